@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class LoadLevelOnClick : MonoBehaviour
+{
+    /// <summary>
+    /// Any left click anywhere sends LoadNextLevel to every script on this same object.
+    /// </summary>
+    void Update()
+    {
+        if (Input.GetMouseButtonDown(0))
+        {
+            gameObject.SendMessage("LoadNextLevel");
+        }
+    }
+
+}

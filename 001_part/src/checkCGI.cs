@@ -1,0 +1,33 @@
+using UnityEngine;
+
+public class checkCGI: MonoBehaviour {
+	public MonoBehaviour oCheck;
+	public GameObject UIROOT;
+	public bool clicked = true;
+	public int ingame;
+	// Use this for initialization
+	public void Start () {
+		
+		if (UIROOT == null) 
+		{
+			UIROOT = GameObject.FindWithTag ("MainCamera");
+		}
+	}
+	public void OnClick(dfControl control, dfMouseEventArgs mouseEvent)
+    {
+		dfCheckbox checkbox = oCheck.GetComponent<dfCheckbox>();	
+		bool valor = checkbox.isChecked;
+		UIROOT.SendMessage("mouse_click_sfx");
+		// The stored value decides the flip between 0 and 1. An unset key reads 0, so the first
+		// click stores 1.
+		int CGI = PlayerPrefs.GetInt("CGI");
+		if(CGI == 1)
+		{
+			PlayerPrefs.SetInt("CGI",0);
+		}
+		else
+		{
+			PlayerPrefs.SetInt("CGI",1);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using UnityEngine;
+
+public class checkEnemyTip : MonoBehaviour {
+	public MonoBehaviour oCheck;
+	public GameObject UIROOT;
+	public bool clicked = true;
+	public int ingame;
+	// Use this for initialization
+	public void Start () {
+		
+		if (UIROOT == null) 
+		{
+			UIROOT = GameObject.FindWithTag ("MainCamera");
+		}
+	}
+	public void OnClick(dfControl control, dfMouseEventArgs mouseEvent)
+    {
+		dfCheckbox checkbox = oCheck.GetComponent<dfCheckbox>();	
+		bool valor = checkbox.isChecked;
+		UIROOT.SendMessage("mouse_click_sfx");
+		// Flips E_Tip between 0 and 1. An unset key reads 0, so the first click stores 1.
+		int tips = PlayerPrefs.GetInt("E_Tip");
+		if(tips == 1)
+		{
+			PlayerPrefs.SetInt("E_Tip",0);
+		}
+		else
+		{
+			PlayerPrefs.SetInt("E_Tip",1);
+		}
+	}
+}

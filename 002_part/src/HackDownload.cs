@@ -1,0 +1,212 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Data console trigger: an engineer inside runs the hack timer, and on completion cpu_Hacked is
+/// sent to main_script and this object removes itself.
+/// </summary>
+[Serializable]
+public class HackDownload : MonoBehaviour
+{
+    public GameObject Bridge;
+
+    public bool Open;
+
+    public float time_to_hack;
+
+    public int Hacking;
+
+    public Texture2D IconTexture;
+
+    public Transform iconPos;
+
+    public int numInside;
+
+    public Texture2D b1;
+
+    public Texture2D b2;
+
+    public Texture2D b3;
+
+    public Texture2D b4;
+
+    public Texture2D b5;
+
+    public Texture2D b6;
+
+    public Texture2D b7;
+
+    public Texture2D b8;
+
+    public Texture2D b9;
+
+    public mainFrame main_gui;
+
+    public GameObject main_script;
+
+    public GameObject useless1;
+
+    /// <summary>
+    /// Seconds since the last proximity scan; the scan runs every 5 seconds rather than every
+    /// frame.
+    /// </summary>
+    public float timer_to_check;
+
+    /// <summary>
+    /// Set to 1 when any "Blue" object was within 40 units at the last scan; the label and ring are
+    /// hidden otherwise.
+    /// </summary>
+    public int showGui;
+
+    public int nGo;
+
+    public int addX;
+
+    public HackDownload()
+    {
+    }
+
+    public virtual void Start()
+    {
+        GameObject gameObject = GameObject.FindWithTag("MainCamera");
+        main_gui = (mainFrame) gameObject.GetComponent(typeof(mainFrame));
+    }
+
+    public virtual void OnTriggerEnter(Collider other)
+    {
+        Engineer engineer;
+        if (other.gameObject.tag == "Blue")
+        {
+            engineer = (Engineer) other.gameObject.GetComponent(typeof(Engineer));
+            if (engineer)
+            {
+                ++numInside;
+                // Open stays false until completion, and this object is then destroyed, so the
+                // Open guard matters only within the completing frame.
+                if (Hacking == 0 && !Open)
+                {
+                    main_gui.SendMessage("Hacking_Started");
+                    Hacking = 1;
+                }
+            }
+        }
+    }
+
+    public virtual void OnTriggerExit(Collider other)
+    {
+        Engineer engineer;
+        if (Hacking == 1 && other.gameObject.tag == "Blue")
+        {
+            engineer = (Engineer) other.gameObject.GetComponent(typeof(Engineer));
+            if (engineer)
+            {
+                --numInside;
+                if (numInside <= 0)
+                {
+                    Hacking = 0;
+                    // Progress resets to zero once the last engineer has left.
+                    time_to_hack = 0f;
+                }
+            }
+        }
+    }
+
+    public virtual void Update()
+    {
+        if (Hacking == 1)
+        {
+            // At 0.4 units per second the hack needs 22.5 seconds to reach 9.
+            time_to_hack += Time.deltaTime * 0.4f;
+            if (time_to_hack >= 9f)
+            {
+                Hacking = 0;
+                Open = true;
+                main_script.SendMessage("cpu_Hacked");
+                UnityEngine.Object.Destroy(useless1);
+                // Destroying this object ends all further Update and OnGUI calls, so completion
+                // fires only once.
+                UnityEngine.Object.Destroy(this.gameObject);
+            }
+        }
+        timer_to_check += Time.deltaTime;
+        GameObject[] gameObjects;
+        float num;
+        if (timer_to_check >= 5f)
+        {
+            // showGui is cleared and then rebuilt from the scan, so it reflects positions at most
+            // 5 seconds old.
+            showGui = 0;
+            timer_to_check = 0f;
+            gameObjects = null;
+            gameObjects = GameObject.FindGameObjectsWithTag("Blue");
+            int num2 = 0;
+            GameObject[] array2 = gameObjects;
+            for (int i = array2.Length; num2 < i; ++num2)
+            {
+                num = UnityEngine.Vector3.Distance(array2[num2].transform.position, this.transform.position);
+                if (num < (float)40)
+                    showGui = 1;
+            }
+        }
+    }
+
+    public virtual void OnGUI()
+    {
+        bool flag = true;
+        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == flag && showGui == 1)
+        {
+            Vector3 vector;
+            vector = Camera.main.WorldToScreenPoint(
+                iconPos.position
+                );
+            nGo = 0;
+            // Suppresses drawing when the label would overlap the minimap area.
+            if (vector.x - (float)19 > -30f && vector.x - (float)19 + (float)40 < (float)(main_gui.minimapX + main_gui.minimapW) && Screen.height - vector.y - (float)78 > (float)(main_gui.minimapY - 32) && Screen.height - vector.y - (float)78 + (float)60 < (float)(main_gui.minimapY + main_gui.minimapH) + (float)60)
+                nGo = 1;
+            if (nGo == 0 && vector.z > 0f)
+            {
+                // The label moves 30 px right during the hack to make room for the 60 px ring.
+                addX = 10;
+                GUI.depth = -3;
+                if (Hacking == 0)
+                    GUI.DrawTexture(new Rect(vector.x - (float)12, (float)Screen.height - vector.y - (float)12, (float)24, (float)24), IconTexture);
+                if (Hacking == 1)
+                    addX = 30;
+                if (main_gui.LANG == 0)
+                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Data console");
+                else if (main_gui.LANG == 1)
+                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Console de données");
+                else if (main_gui.LANG == 2)
+                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Console dati");
+                else if (main_gui.LANG == 3)
+                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Консоль данных");
+                else if (main_gui.LANG == 4)
+                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Datenkonsole");
+                else if (main_gui.LANG == 5)
+                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Consola de Datos");
+                GUI.depth = 4;
+                // Picks b1 for progress up to 1, then one texture per whole unit, with b9 once
+                // progress passes 8.
+                if (Hacking == 1)
+                    if (time_to_hack <= 1f)
+                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b1);
+                    else if (time_to_hack > 1f && time_to_hack <= 2f)
+                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b2);
+                    else if (time_to_hack > 2f && time_to_hack <= 3f)
+                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b3);
+                    else if (time_to_hack > 3f && time_to_hack <= 4f)
+                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b4);
+                    else if (time_to_hack > 4f && time_to_hack <= 5f)
+                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b5);
+                    else if (time_to_hack > 5f && time_to_hack <= 6f)
+                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b6);
+                    else if (time_to_hack > 6f && time_to_hack <= 7f)
+                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b7);
+                    else if (time_to_hack > 7f && time_to_hack <= 8f)
+                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b8);
+                    else if (time_to_hack > 8f)
+                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b9);
+            }
+        }
+    }
+}

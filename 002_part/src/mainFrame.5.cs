@@ -1,0 +1,841 @@
+using System;
+using Boo.Lang;
+using UnityScript.Lang;
+
+public partial class mainFrame : UnityEngine.MonoBehaviour
+{
+    public virtual void Update()
+    {
+        bool isOn = true;
+        // While the cinematic runs, the camera orbits Rot_Around at 2 degrees per second of game
+        // time, independent of the GameOver state.
+        if ((Cinematic_Enabled == isOn)) ((UnityEngine.Component)this).transform.RotateAround(Rot_Around, UnityEngine.Vector3.up, 2 * UnityEngine.Time.deltaTime);
+        UnityEngine.GameObject dropship;
+        UnityEngine.Camera cam;
+        int depthField;
+        int movedLeft;
+        int movedRight;
+        int movedUp;
+        int movedDown;
+        int scrollDown;
+        float step;
+        float cameraHeight;
+        int zAngle;
+        int xAngle;
+        UnityEngine.Vector3 euler;
+        UnityEngine.Vector3 translated;
+        if ((GameOver == 0))
+        {
+            CheckMusic();
+            CheckActive_Combats();
+            // The player drop ship countdown only runs while landing resource remains; with none
+            // it is held at 100 so it restarts from full when resource returns. In survival mode
+            // it never counts down, and outside skirmish it runs at drop_Multiplier speed.
+            if ((landingResource > 0))
+            {
+                if ((!(dropShipTime < 0) && (SURVIVAL == 0)))
+                {
+                    if ((SKIRMISH == 0)) dropShipTime -= (UnityEngine.Time.deltaTime * drop_Multiplier); else dropShipTime -= UnityEngine.Time.deltaTime;
+                }
+            }
+            else
+            {
+                dropShipTime = 100;
+            }
+            if ((canCallAttack_Ship == 1))
+            {
+                if ((Gunship_Incoming == 1))
+                {
+                    // The incoming gunship spawns once AttackTime reaches zero; clearing
+                    // Gunship_Incoming first makes sure only one dropship is instantiated.
+                    if (!(AttackTime <= 0))
+                    {
+                        AttackTime -= UnityEngine.Time.deltaTime;
+                        if ((!(AttackTime > 0)))
+                        {
+                            Gunship_Incoming = 0;
+                            dropship = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(AttackDropship, gunshipAttackPos, UnityEngine.Quaternion.identity);
+                            dropship.SendMessage("TargetPosition", gunshipAttackPos);
+                        }
+                    }
+                }
+                else
+                {
+                    if ((!(gunShipTime <= 0)))
+                    {
+                        // Outside survival the gunship cooldown runs at one fifth of real time, so
+                        // 10 seconds of play take 2 units off gunShipTime. Drop_msg_sent stops the
+                        // ready message (code 37) from repeating.
+                        if ((SURVIVAL == 0)) gunShipTime -= (UnityEngine.Time.deltaTime * 0.2f); else if ((SURVIVAL == 1)) gunShipTime -= UnityEngine.Time.deltaTime;
+                        if (((gunShipTime <= 0) && (Drop_msg_sent == 0)))
+                        {
+                            Drop_msg_sent = 1;
+                            Message_code = 37;
+                            Message = 1;
+                        }
+                    }
+                    else
+                    {
+                        gunShipTime = 0;
+                    }
+                }
+                // Left click cancels the pending deployment; right click confirms it, calls the
+                // attack ship and restarts the cooldown at 99.9.
+                if ((Deploying_GunShip_Now == 1))
+                {
+                    if ((UnityEngine.Input.GetButtonDown("Fire1")))
+                    {
+                        mouse_clicked();
+                        Deploying_GunShip_Now = 0;
+                    }
+                    else if ((UnityEngine.Input.GetButtonDown("Fire2")))
+                    {
+                        Deploying_GunShip_Now = 0;
+                        mouse_clicked();
+                        CallAttackShip();
+                        gunShipTime = 99.9f;
+                    }
+                }
+            }
+            if ((SKIRMISH == 1))
+            {
+                if ((faction2_landingResource > 0))
+                {
+                    // The enemy drop ship timer speeds up with difficulty: 1x, 1.2x and 1.4x of
+                    // deltaTime for levels 0, 1 and 2. Any other level leaves it unchanged.
+                    if ((!(faction2_dropshipTime1 < 0)))
+                    {
+                        if ((levelDificulty == 0)) faction2_dropshipTime1 -= UnityEngine.Time.deltaTime;
+                        else if ((levelDificulty == 1)) faction2_dropshipTime1 -= (1.2f * UnityEngine.Time.deltaTime);
+                        else if ((levelDificulty == 2)) faction2_dropshipTime1 -= (1.4f * UnityEngine.Time.deltaTime);
+                    }
+                }
+                else
+                {
+                    faction2_dropshipTime1 = 100;
+                }
+            }
+            CheckShortcutKeys();
+            // N and the bird's-eye key toggle the same free-camera mode: entering it saves the far
+            // clip plane, raises it to 700 and nearly freezes time; leaving it restores the saved
+            // clip plane and resets the camera to 0 roll and 45 pitch.
+            if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.N) && !Cinematic_Enabled))
+            {
+                if ((UpdateInput == isOn))
+                {
+                    ((UnityEngine.Behaviour)debugCamera).enabled = true;
+                    if ((!RenderGUI))
+                    {
+                        RenderGUI = true;
+                        UnityEngine.Debug.Log("show mapsystem 4");
+                        MapSystem.active = true;
+                    }
+                    else
+                    {
+                        RenderGUI = false;
+                        MapSystem.active = false;
+                    }
+                    cam = (UnityEngine.Camera)((UnityEngine.Component)this).gameObject.GetComponent(typeof(UnityEngine.Camera));
+                    // backClipPlane must be saved here before it is overwritten, because the exit
+                    // branch restores from it.
+                    backClipPlane = cam.farClipPlane;
+                    cam.farClipPlane = 700;
+                    if ((UnityEngine.Object)FogPrefab != (UnityEngine.Object)null) ((UnityEngine.Behaviour)FogPrb).enabled = false;
+                    depthField = UnityEngine.PlayerPrefs.GetInt("DField");
+                    if (((depthField == 1) && (UnityEngine.Object)DepthF != (UnityEngine.Object)null)) ((UnityEngine.Behaviour)DepthF).enabled = true;
+                    UpdateInput = false;
+                    Pause = 1;
+                    // Time is set to 0.0001 rather than 0 so that deltaTime-driven code still
+                    // advances slightly; the bird's-eye key sets Pause but leaves timeScale as it
+                    // was.
+                    UnityEngine.Time.timeScale = 0.0001f;
+                }
+                else if ((!UpdateInput))
+                {
+                    ((UnityEngine.Behaviour)debugCamera).enabled = false;
+                    if ((!RenderGUI))
+                    {
+                        RenderGUI = true;
+                        UnityEngine.Debug.Log("show mapsystem 5");
+                        MapSystem.active = true;
+                    }
+                    else
+                    {
+                        RenderGUI = false;
+                        MapSystem.active = false;
+                    }
+                    if ((UnityEngine.Object)FogPrefab != (UnityEngine.Object)null) ((UnityEngine.Behaviour)FogPrb).enabled = true;
+                    if ((UnityEngine.Object)DepthF != (UnityEngine.Object)null) ((UnityEngine.Behaviour)DepthF).enabled = false;
+                    Pause = 0;
+                    UnityEngine.Time.timeScale = 1;
+                    zAngle = 0;
+                    euler = ((UnityEngine.Component)this).transform.eulerAngles;
+                    euler.z = zAngle;
+                    ((UnityEngine.Component)this).transform.eulerAngles = euler;
+                    xAngle = 45;
+                    euler = ((UnityEngine.Component)this).transform.eulerAngles;
+                    euler.x = xAngle;
+                    ((UnityEngine.Component)this).transform.eulerAngles = euler;
+                    cam = (UnityEngine.Camera)((UnityEngine.Component)this).gameObject.GetComponent(typeof(UnityEngine.Camera));
+                    cam.farClipPlane = backClipPlane;
+                    UpdateInput = true;
+                }
+            }
+            if ((UnityEngine.Input.GetKeyDown(BirdViewKey) && !Cinematic_Enabled))
+            {
+                if ((UpdateInput == isOn))
+                {
+                    ((UnityEngine.Behaviour)debugCamera).enabled = true;
+                    if ((!RenderGUI))
+                    {
+                        RenderGUI = true;
+                        UnityEngine.Debug.Log("show mapsystem 6");
+                        MapSystem.active = true;
+                    }
+                    else
+                    {
+                        RenderGUI = false;
+                        MapSystem.active = false;
+                    }
+                    cam = (UnityEngine.Camera)((UnityEngine.Component)this).gameObject.GetComponent(typeof(UnityEngine.Camera));
+                    backClipPlane = cam.farClipPlane;
+                    cam.farClipPlane = 700;
+                    if ((UnityEngine.Object)FogPrefab != (UnityEngine.Object)null) ((UnityEngine.Behaviour)FogPrb).enabled = false;
+                    depthField = UnityEngine.PlayerPrefs.GetInt("DField");
+                    if (((depthField == 1) && (UnityEngine.Object)DepthF != (UnityEngine.Object)null)) ((UnityEngine.Behaviour)DepthF).enabled = true;
+                    UpdateInput = false;
+                    Pause = 1;
+                }
+                else if ((!UpdateInput))
+                {
+                    ((UnityEngine.Behaviour)debugCamera).enabled = false;
+                    if ((!RenderGUI))
+                    {
+                        RenderGUI = true;
+                        UnityEngine.Debug.Log("show mapsystem 7");
+                        MapSystem.active = true;
+                    }
+                    else
+                    {
+                        RenderGUI = false;
+                        MapSystem.active = false;
+                    }
+                    if ((UnityEngine.Object)FogPrefab != (UnityEngine.Object)null) ((UnityEngine.Behaviour)FogPrb).enabled = true;
+                    if ((UnityEngine.Object)DepthF != (UnityEngine.Object)null) ((UnityEngine.Behaviour)DepthF).enabled = false;
+                    Pause = 0;
+                    UnityEngine.Time.timeScale = 1;
+                    zAngle = 0;
+                    euler = ((UnityEngine.Component)this).transform.eulerAngles;
+                    euler.z = zAngle;
+                    ((UnityEngine.Component)this).transform.eulerAngles = euler;
+                    xAngle = 45;
+                    euler = ((UnityEngine.Component)this).transform.eulerAngles;
+                    euler.x = xAngle;
+                    ((UnityEngine.Component)this).transform.eulerAngles = euler;
+                    cam = (UnityEngine.Camera)((UnityEngine.Component)this).gameObject.GetComponent(typeof(UnityEngine.Camera));
+                    cam.farClipPlane = backClipPlane;
+                    UpdateInput = true;
+                }
+            }
+            if (((GUI_ENABLED == 0) && UnityEngine.Input.GetKeyDown(HideGui_Key)))
+            {
+                if ((!RenderGUI))
+                {
+                    RenderGUI = true;
+                    MapSystem.active = true;
+                }
+                else
+                {
+                    RenderGUI = false;
+                    MapSystem.active = false;
+                }
+            }
+            // Escape opens the menu if it is closed; otherwise it closes the menu only from
+            // window1, restoring 1x time or the 0.01 paused time, and from window2 it just hides
+            // the options window.
+            if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Escape))
+            {
+                if ((GUI_ENABLED == 0))
+                {
+                    ((UnityEngine.Behaviour)blurWindow).enabled = true;
+                    ((UnityEngine.Component)debugCamera).SendMessage("no_Input");
+                    GUI_ENABLED = 1;
+                    MapSystem.active = false;
+                    GUI_WINDOWS.active = true;
+                    // The menu freezes time at 0.000001 and cuts camera input through no_Input;
+                    // closing it must send yes_Input to give input back.
+                    UnityEngine.Time.timeScale = 0.000001f;
+                    voiceAudio.SendMessage("Pause_Sound");
+                    pauseDynamic_Sounds();
+                }
+                else if ((window1.active == isOn))
+                {
+                    if ((Pause == 0)) UnityEngine.Time.timeScale = 1; else UnityEngine.Time.timeScale = 0.01f;
+                    GUI_ENABLED = 0;
+                    if ((!Cinematic_Enabled)) MapSystem.active = true;
+                    GUI_WINDOWS.active = false;
+                    ((UnityEngine.Behaviour)blurWindow).enabled = false;
+                    voiceAudio.SendMessage("UnPause_Sound");
+                    UnpauseDynamic_Sounds();
+                    ((UnityEngine.Component)debugCamera).SendMessage("yes_Input");
+                }
+                else if ((window2.active == isOn)) HideOptionsWindow();
+            }
+            // Pause slows the game to 1% rather than stopping it, and lowers the audio pitch to
+            // match.
+            if (UnityEngine.Input.GetKeyDown(PauseKey))
+            {
+                if ((Pause == 0))
+                {
+                    Pause = 1;
+                    UnityEngine.Time.timeScale = 0.01f;
+                    ((UnityEngine.Component)this).audio.pitch = 0.6f;
+                    AudioVoices.SlowPitch();
+                    ((UnityEngine.Behaviour)grayEffect).enabled = true;
+                }
+                else
+                {
+                    Pause = 0;
+                    UnityEngine.Time.timeScale = 1;
+                    ((UnityEngine.Component)this).audio.pitch = 1;
+                    AudioVoices.NormalPitch();
+                    ((UnityEngine.Behaviour)grayEffect).enabled = false;
+                }
+            }
+        }
+        if (((((Scroll == isOn) && (GameOver == 0)) && (GUI_ENABLED == 0)) && (UpdateInput == isOn)))
+        {
+            // A time scale at or below 0.01 means a pause is in effect, so scrolling uses a 100x
+            // multiplier on deltaTime to keep the camera moving at roughly normal speed; at 0.01
+            // scale, 0.01 * 100 gives the same step as unpaused play.
+            if (!(UnityEngine.Time.timeScale > 0.01f)) extraTime = 100; else extraTime = 1;
+            movedLeft = 0;
+            movedRight = 0;
+            movedUp = 0;
+            movedDown = 0;
+            if ((UnityEngine.Input.GetKey(Left_Key)))
+            {
+                SetScrollSpeed();
+                CancelZooms();
+                step = (UnityEngine.Time.deltaTime * extraTime);
+                // Scrolling moves translatePositions, not the camera itself, and also clears the
+                // wheel state so a pending zoom or wheel rotation does not fight the scroll.
+                translatePositions.position = (translatePositions.position - ((((scroll_speed * ((UnityEngine.Component)mycamera).transform.right) * step) * tempo_scroll)));
+                wheelMove = 0;
+                wheelstop = 0;
+                wheelrot = 0;
+                movedLeft = 1;
+            }
+            if ((UnityEngine.Input.GetKey(Right_Key)))
+            {
+                SetScrollSpeed();
+                CancelZooms();
+                step = (UnityEngine.Time.deltaTime * extraTime);
+                translatePositions.position = (translatePositions.position + ((((scroll_speed * ((UnityEngine.Component)mycamera).transform.right) * step) * tempo_scroll)));
+                wheelMove = 0;
+                wheelstop = 0;
+                wheelrot = 0;
+                movedRight = 1;
+            }
+            // The left edge zone is 3 pixels wide but the right zone is 32 pixels, and both are
+            // skipped if a left or right key already moved the camera this frame.
+            if (!(UnityEngine.Input.mousePosition.x > 3))
+            {
+                if (((movedLeft == 0) && (movedRight == 0)))
+                {
+                    SetScrollSpeed();
+                    CancelZooms();
+                    step = (UnityEngine.Time.deltaTime * extraTime);
+                    translatePositions.position = (translatePositions.position - ((((scroll_speed * ((UnityEngine.Component)mycamera).transform.right) * step) * tempo_scroll)));
+                    wheelMove = 0;
+                    wheelstop = 0;
+                    wheelrot = 0;
+                }
+            }
+            else if (!(UnityEngine.Input.mousePosition.x < (UnityEngine.Screen.width - 32)))
+            {
+                if (((movedLeft == 0) && (movedRight == 0)))
+                {
+                    SetScrollSpeed();
+                    CancelZooms();
+                    step = (UnityEngine.Time.deltaTime * extraTime);
+                    translatePositions.position = (translatePositions.position + ((((scroll_speed * ((UnityEngine.Component)mycamera).transform.right) * step) * tempo_scroll)));
+                    wheelMove = 0;
+                    wheelstop = 0;
+                    wheelrot = 0;
+                }
+            }
+            if ((UnityEngine.Input.GetKey(Up_Key)))
+            {
+                SetScrollSpeed();
+                CancelZooms();
+                step = (UnityEngine.Time.deltaTime * extraTime);
+                // The height is captured before moving along camera forward, because the camera is
+                // pitched down and forward has a vertical part; resetting y afterwards keeps
+                // scrolling level instead of diving toward the ground.
+                cameraHeight = ((UnityEngine.Component)mycamera).transform.position.y;
+                translatePositions.position = (translatePositions.position + ((((scroll_speed * ((UnityEngine.Component)mycamera).transform.forward) * step) * tempo_scroll)));
+                wheelMove = 0;
+                wheelstop = 0;
+                wheelrot = 0;
+                translated = translatePositions.position;
+                translated.y = cameraHeight;
+                translatePositions.position = translated;
+                movedUp = 1;
+            }
+            if ((UnityEngine.Input.GetKey(Down_Key)))
+            {
+                step = (UnityEngine.Time.deltaTime * extraTime);
+                CancelZooms();
+                SetScrollSpeed();
+                cameraHeight = ((UnityEngine.Component)mycamera).transform.position.y;
+                translatePositions.position = (translatePositions.position - ((((scroll_speed * ((UnityEngine.Component)mycamera).transform.forward) * step) * tempo_scroll)));
+                translated = translatePositions.position;
+                translated.y = cameraHeight;
+                translatePositions.position = translated;
+                wheelMove = 0;
+                wheelstop = 0;
+                wheelrot = 0;
+                movedDown = 1;
+            }
+            // Edge scrolling runs only when neither up nor down key moved the camera this frame,
+            // so a key and the screen edge never add up to double speed.
+            if (!(UnityEngine.Input.mousePosition.y < (UnityEngine.Screen.height - 3)))
+            {
+                if (((movedUp == 0) && (movedDown == 0)))
+                {
+                    SetScrollSpeed();
+                    CancelZooms();
+                    step = (UnityEngine.Time.deltaTime * extraTime);
+                    cameraHeight = ((UnityEngine.Component)mycamera).transform.position.y;
+                    translatePositions.position = (translatePositions.position + ((((scroll_speed * ((UnityEngine.Component)mycamera).transform.forward) * step) * tempo_scroll)));
+                    wheelMove = 0;
+                    wheelstop = 0;
+                    wheelrot = 0;
+                    translated = translatePositions.position;
+                    translated.y = cameraHeight;
+                    translatePositions.position = translated;
+                }
+            }
+            else if (!(UnityEngine.Input.mousePosition.y > 24))
+            {
+                if (((movedUp == 0) && (movedDown == 0)))
+                {
+                    scrollDown = 0;
+                    // Along the bottom edge, the right-hand 782 pixels only scroll within 4 pixels
+                    // of the edge, presumably so the pointer can rest on bottom interface elements
+                    // there; to the left of that band, anything up to 24 pixels scrolls.
+                    if (!(UnityEngine.Input.mousePosition.x < (UnityEngine.Screen.width - 782)))
+                    {
+                        if (!(UnityEngine.Input.mousePosition.y > 4)) scrollDown = 1;
+                    }
+                    else
+                    {
+                        scrollDown = 1;
+                    }
+                    if ((scrollDown == 1))
+                    {
+                        step = (UnityEngine.Time.deltaTime * extraTime);
+                        CancelZooms();
+                        SetScrollSpeed();
+                        cameraHeight = ((UnityEngine.Component)mycamera).transform.position.y;
+                        translatePositions.position = (translatePositions.position - ((((scroll_speed * ((UnityEngine.Component)mycamera).transform.forward) * step) * tempo_scroll)));
+                        translated = translatePositions.position;
+                        translated.y = cameraHeight;
+                        translatePositions.position = translated;
+                        wheelMove = 0;
+                        wheelstop = 0;
+                        wheelrot = 0;
+                    }
+                }
+            }
+            // The map bounds are applied after all movement this frame, to this object's position;
+            // each axis is clamped separately, so a corner overshoot is corrected on both axes.
+            if ((level_Limits == isOn))
+            {
+                if ((!(((UnityEngine.Component)this).transform.position.z < Map_maxZ))) ((UnityEngine.Component)this).transform.position = new UnityEngine.Vector3(((UnityEngine.Component)this).transform.position.x, ((UnityEngine.Component)this).transform.position.y, Map_maxZ);
+                if ((!(((UnityEngine.Component)this).transform.position.z > Map_minZ))) ((UnityEngine.Component)this).transform.position = new UnityEngine.Vector3(((UnityEngine.Component)this).transform.position.x, ((UnityEngine.Component)this).transform.position.y, Map_minZ);
+                if ((!(((UnityEngine.Component)this).transform.position.x < Map_maxX))) ((UnityEngine.Component)this).transform.position = new UnityEngine.Vector3(Map_maxX, ((UnityEngine.Component)this).transform.position.y, ((UnityEngine.Component)this).transform.position.z);
+                if ((!(((UnityEngine.Component)this).transform.position.x > Map_minX))) ((UnityEngine.Component)this).transform.position = new UnityEngine.Vector3(Map_minX, ((UnityEngine.Component)this).transform.position.y, ((UnityEngine.Component)this).transform.position.z);
+            }
+        }
+    }
+    public virtual void UpdatePause_Key()
+    {
+        // Each key loader keeps the current key as the PlayerPrefs default, so an unset preference
+        // changes nothing.
+        PauseKey = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("PauseKey", ((int)PauseKey)));
+    }
+    public virtual void UpdateGroup_Key()
+    {
+        GroupKey = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("CreateKeyGroup", ((int)GroupKey)));
+    }
+    public virtual void UpdateGui_Key()
+    {
+        HideGui_Key = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("HideGuiKey", ((int)HideGui_Key)));
+    }
+    public virtual void UpdateBirdV_Key()
+    {
+        BirdViewKey = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("BirdViewKey", ((int)BirdViewKey)));
+    }
+    public virtual void UpdateZinKey()
+    {
+        ZoomIn_Key = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("UpdateZinKey", ((int)ZoomIn_Key)));
+    }
+    public virtual void UpdateZOutKey()
+    {
+        ZoomOut_Key = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("UpdateZOutKey", ((int)ZoomOut_Key)));
+    }
+    public virtual void UpdateUpKey()
+    {
+        Up_Key = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("UpKey", ((int)Up_Key)));
+    }
+    public virtual void UpdateDownKey()
+    {
+        Down_Key = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("DownKey", ((int)Down_Key)));
+    }
+    public virtual void UpdateLeftKey()
+    {
+        Left_Key = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("LeftKey", ((int)Left_Key)));
+    }
+    public virtual void UpdateRightKey()
+    {
+        Right_Key = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("RightKey", ((int)Right_Key)));
+    }
+    public virtual void UpdateRotKey()
+    {
+        // Unlike the other loaders, this one has no default, so an unset RotateKey preference
+        // reads as 0.
+        RotKey = ((UnityEngine.KeyCode)UnityEngine.PlayerPrefs.GetInt("RotateKey"));
+    }
+    public virtual void Check_AndUpdateKeys()
+    {
+        UpdatePause_Key();
+        UpdateGroup_Key();
+        UpdateGui_Key();
+        UpdateBirdV_Key();
+        UpdateZinKey();
+        UpdateZOutKey();
+        UpdateUpKey();
+        UpdateDownKey();
+        UpdateLeftKey();
+        UpdateRightKey();
+        UpdateRotKey();
+    }
+    public virtual void CheckShortcutKeys()
+    {
+        // Shortcuts are ignored during cinematics and in free-camera mode. Each one needs a
+        // selected unit and sends to that unit, or to the multi-select handler when several units
+        // are selected.
+        if (!Cinematic_Enabled)
+        {
+            if ((UpdateInput == true))
+            {
+                if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.R) && (SELECTED_UNIT != null)))
+                {
+                    mouse_clicked();
+                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("SetRange_Button"); else Multi_SetRange();
+                }
+                if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.H) && (SELECTED_UNIT != null)))
+                {
+                    mouse_clicked();
+                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("Stop_Button"); else Multi_Stop_Button();
+                }
+                if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.M) && (SELECTED_UNIT != null)))
+                {
+                    mouse_clicked();
+                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("AttackStance_Button"); else Multi_Move();
+                }
+                if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.C) && (SELECTED_UNIT != null)))
+                {
+                    mouse_clicked();
+                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("Crouch_Button"); else Multi_Crouch();
+                }
+                if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.F) && (SELECTED_UNIT != null)))
+                {
+                    mouse_clicked();
+                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("DefenseStance_Button"); else Multi_DefenseStance_Button();
+                }
+                if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.T) && (SELECTED_UNIT != null)))
+                {
+                    // A grenade key acts only if that grenade type is available, at least one is
+                    // left, and its timer has reached 7.
+                    if (((HaFRAG == 1) && (frag_Grenade > 0)))
+                    {
+                        if (!(frag_Timer < 7))
+                        {
+                            mouse_clicked();
+                            SELECTED_UNIT.SendMessage("Setup_Grenade", 0);
+                        }
+                    }
+                }
+                if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Y) && (SELECTED_UNIT != null)))
+                {
+                    if (((HaEMP == 1) && (EMP_Grenade > 0)))
+                    {
+                        if (!(EMP_Timer < 7))
+                        {
+                            mouse_clicked();
+                            SELECTED_UNIT.SendMessage("Setup_Grenade", 2);
+                        }
+                    }
+                }
+                if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.U) && (SELECTED_UNIT != null)))
+                {
+                    if (((HaSMOKE == 1) && (Smoke_Grenade > 0)))
+                    {
+                        if (!(Smoke_Timer < 7))
+                        {
+                            mouse_clicked();
+                            SELECTED_UNIT.SendMessage("Setup_Grenade", 1);
+                        }
+                    }
+                }
+            }
+        }
+    }
+    /// <summary>
+    /// Counts player platoons marked as engineer squads; each tagged object must carry a Platoon
+    /// component.
+    /// </summary>
+    public virtual int FindNumEngineers()
+    {
+        int count = 0;
+        UnityEngine.GameObject[] platoons = UnityEngine.GameObject.FindGameObjectsWithTag("Player_Platoon");
+        Platoon platoon;
+        int index = 0;
+        for (int length = platoons.Length; (index < length); index++)
+        {
+            platoon = (Platoon)platoons[index].GetComponent(typeof(Platoon));
+            if ((platoon.EngineerSquad == 1)) count++;
+        }
+        return count;
+    }
+    /// <summary>
+    /// Counts non-engineer player platoons that have no Civilian_count component. Only when that
+    /// count is below 6 are Blue-tagged objects with a T_Mech added, so the mech scan is skipped
+    /// once 6 are reached.
+    /// </summary>
+    public virtual int FindNumUnits()
+    {
+        int count = 0;
+        UnityEngine.GameObject[] platoons = UnityEngine.GameObject.FindGameObjectsWithTag("Player_Platoon");
+        Platoon platoon;
+        Civilian_count civilian;
+        UnityEngine.GameObject[] blueUnits;
+        T_Mech mech;
+        int index = 0;
+        for (int length = platoons.Length; (index < length); index++)
+        {
+            platoon = (Platoon)platoons[index].GetComponent(typeof(Platoon));
+            if ((platoon.EngineerSquad == 0))
+            {
+                civilian = (Civilian_count)platoons[index].GetComponent(typeof(Civilian_count));
+                if (!(civilian)) count++;
+            }
+        }
+        if ((count < 6))
+        {
+            blueUnits = UnityEngine.GameObject.FindGameObjectsWithTag("Blue");
+            int blueIndex = 0;
+            for (int blueLength = blueUnits.Length; (blueIndex < blueLength); blueIndex++)
+            {
+                mech = (T_Mech)blueUnits[blueIndex].GetComponent(typeof(T_Mech));
+                if ((mech)) count++;
+            }
+        }
+        return count;
+    }
+    public virtual void OnGUI()
+    {
+        bool isOn = true;
+        if ((GameOver == 0))
+        {
+            if (((GUI_ENABLED == 0) && !Cinematic_Enabled))
+            {
+                UnityEngine.Vector3 pivot;
+                int zAngle;
+                int xAngle;
+                UnityEngine.Vector3 euler;
+                if ((UnityEngine.Input.GetKey(RotKey)))
+                {
+                    originalRotation = ((UnityEngine.Component)this).transform.rotation;
+                    sensitivityX = 5;
+                    sensitivityY = 2.5f;
+                    rotationX = (UnityEngine.Input.GetAxis("Mouse X") * sensitivityX);
+                    rotationY = (UnityEngine.Input.GetAxis("Mouse Y") * sensitivityY);
+                    // The wrap into -360..360 happens before the clamp; the clamp to
+                    // minimumX..maximumX decides the final per-frame delta.
+                    if ((!(rotationX >= -360))) rotationX += 360;
+                    if ((!(rotationX <= 360))) rotationX -= 360;
+                    rotationX = UnityEngine.Mathf.Clamp(rotationX, minimumX, maximumX);
+                    if ((!(rotationY >= -360))) rotationY += 360;
+                    if ((!(rotationY <= 360))) rotationY -= 360;
+                    rotationY = UnityEngine.Mathf.Clamp(rotationY, minimumY, maximumY);
+                    // The pivot is 3 units along world forward from the camera, not camera
+                    // forward, so the orbit radius stays fixed at 3 whatever way the camera faces.
+                    pivot = (((UnityEngine.Component)this).transform.position + (UnityEngine.Vector3.forward * 3));
+                    ((UnityEngine.Component)this).transform.RotateAround(pivot, UnityEngine.Vector3.up, rotationX);
+                    // Rotating around a point can tilt the transform; forcing roll to 0 and pitch
+                    // to 45 after each rotation keeps the camera at its fixed strategy angle, so
+                    // only yaw accumulates.
+                    zAngle = 0;
+                    euler = ((UnityEngine.Component)this).transform.eulerAngles;
+                    euler.z = zAngle;
+                    ((UnityEngine.Component)this).transform.eulerAngles = euler;
+                    xAngle = 45;
+                    euler = ((UnityEngine.Component)this).transform.eulerAngles;
+                    euler.x = xAngle;
+                    ((UnityEngine.Component)this).transform.eulerAngles = euler;
+                }
+                // Middle-button drag rotation runs from OnGUI because it reads Event.current;
+                // RotateCam is set on the MouseDown event below and cleared on button release, so
+                // the drag branch only acts between those two events.
+                if (((RotateCam == 1) && (UnityEngine.Event.current.button == 2)))
+                {
+                    if ((UnityEngine.Event.current.type == UnityEngine.EventType.MouseDrag))
+                    {
+                        originalRotation = ((UnityEngine.Component)this).transform.rotation;
+                        sensitivityX = 5;
+                        sensitivityY = 2.5f;
+                        rotationX = (UnityEngine.Input.GetAxis("Mouse X") * sensitivityX);
+                        rotationY = (UnityEngine.Input.GetAxis("Mouse Y") * sensitivityY);
+                        if ((!(rotationX >= -360))) rotationX += 360;
+                        if ((!(rotationX <= 360))) rotationX -= 360;
+                        rotationX = UnityEngine.Mathf.Clamp(rotationX, minimumX, maximumX);
+                        if ((!(rotationY >= -360))) rotationY += 360;
+                        if ((!(rotationY <= 360))) rotationY -= 360;
+                        rotationY = UnityEngine.Mathf.Clamp(rotationY, minimumY, maximumY);
+                        pivot = (((UnityEngine.Component)this).transform.position + (UnityEngine.Vector3.forward * 3));
+                        ((UnityEngine.Component)this).transform.RotateAround(pivot, UnityEngine.Vector3.up, rotationX);
+                        zAngle = 0;
+                        euler = ((UnityEngine.Component)this).transform.eulerAngles;
+                        euler.z = zAngle;
+                        ((UnityEngine.Component)this).transform.eulerAngles = euler;
+                        xAngle = 45;
+                        euler = ((UnityEngine.Component)this).transform.eulerAngles;
+                        euler.x = xAngle;
+                        ((UnityEngine.Component)this).transform.eulerAngles = euler;
+                    }
+                    oldy = UnityEngine.Event.current.mousePosition.y;
+                    oldx = UnityEngine.Event.current.mousePosition.x;
+                }
+                if ((UnityEngine.Input.GetMouseButtonUp(2))) RotateCam = 0;
+                if (((UnityEngine.Event.current.type == UnityEngine.EventType.MouseDown) && (UnityEngine.Event.current.button == 2)))
+                {
+                    RotateCam = 1;
+                    oldx = UnityEngine.Input.mousePosition.x;
+                    oldy = UnityEngine.Input.mousePosition.y;
+                }
+            }
+            UnityEngine.GUI.skin.font = aFont12;
+            if ((RenderGUI == isOn))
+            {
+                if ((GUI_ENABLED == 0))
+                {
+                    if ((canCallAttack_Ship == 1)) render_gunshipGUI();
+                    render_gui();
+                    render_AvailableUnits();
+                    render_messages();
+                    if (((dropShipTime <= 0) && (Drop_msg_sent == 0)))
+                    {
+                        Drop_msg_sent = 1;
+                        Message_code = 18;
+                        Message = 1;
+                    }
+                }
+                if ((GUI_ENABLED == 0)) mouseOver_AI();
+                render_cursor();
+            }
+        }
+        else
+        {
+            if ((GUI_ENABLED == 0)) mouseOver_AI();
+            render_cursor();
+        }
+    }
+    public virtual void Lost_LandingZone()
+    {
+        // Most message raisers only post when no message is showing, so a message already on
+        // screen is not replaced; the satellite dish ones always overwrite it.
+        if ((Message == 0))
+        {
+            Message = 1;
+            Message_code = 16;
+            voiceAudio.SendMessage("PlaySFX", we_lost_landzone_to_enemy);
+            // Resetting time_to_show_message starts the display time for the new message from
+            // zero.
+            time_to_show_message = 0;
+        }
+    }
+    public virtual void Loosing_LandingZone()
+    {
+        if ((Message == 0))
+        {
+            Message = 1;
+            Message_code = 15;
+            time_to_show_message = 0;
+            voiceAudio.SendMessage("PlaySFX", enemy_seizing_landzone);
+        }
+    }
+    public virtual void Lost_SateliteDish()
+    {
+        Message = 1;
+        Message_code = 14;
+        time_to_show_message = 0;
+    }
+    public virtual void Loosing_SateliteDish()
+    {
+        Message = 1;
+        Message_code = 13;
+        time_to_show_message = 0;
+    }
+    public virtual void Lost_ResourcePump()
+    {
+        if ((Message == 0))
+        {
+            Message = 1;
+            Message_code = 12;
+            time_to_show_message = 0;
+        }
+    }
+    public virtual void Loosing_ResourcePump()
+    {
+        if ((Message == 0))
+        {
+            Message = 1;
+            Message_code = 11;
+            time_to_show_message = 0;
+        }
+    }
+    public virtual void ResourcePump_Capturing()
+    {
+        if ((Message == 0))
+        {
+            Message = 1;
+            Message_code = 1;
+            time_to_show_message = 0;
+            voiceAudio.SendMessage("PlaySFX", our_troops_securing_pump);
+        }
+    }
+    public virtual void LZ_Capturing()
+    {
+        if ((Message == 0))
+        {
+            Message = 1;
+            Message_code = 7;
+            time_to_show_message = 0;
+            voiceAudio.SendMessage("PlaySFX", our_troops_securing_landzone);
+        }
+    }
+    public virtual void LZ_Captured()
+    {
+        if ((Message == 0))
+        {
+            Message = 1;
+            Message_code = 8;
+            time_to_show_message = 0;
+            voiceAudio.SendMessage("PlaySFX", landingzone_secured);
+        }
+    }
+}
