@@ -8,7 +8,7 @@ public partial class A_Mech : MonoBehaviour
     /// from immediate-mode GUI calls, so it has to run from an OnGUI pass and it redraws everything
     /// each time it is called.
     /// </summary>
-    public override void showInfo()
+    public virtual void showInfo()
     {
         // Nothing is drawn unless the legs renderer is active, so a hidden or unrevealed mech
         // shows no tooltip even while the cursor is over it.

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class A_Mech : MonoBehaviour {
+public partial class A_Mech : MonoBehaviour {
 	public int mechType = -1;
 	public GameObject Fogo;
 	public GameObject LightFlare;

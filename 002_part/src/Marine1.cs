@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class Marine1 : MonoBehaviour
+public partial class Marine1 : MonoBehaviour
 {
 	public GameObject long_range_pre;
 	

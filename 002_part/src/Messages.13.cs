@@ -9,7 +9,7 @@ public partial class Messages : MonoBehaviour {
 	/// follows the same steps: the window background, a search for the selected unit, then the
 	/// labels. Only the strings and some x offsets differ between branches.
 	/// </summary>
-	public override void ToolTip_Mech (int xpos){
+	public virtual void ToolTip_Mech (int xpos){
 		// Counter of piloted units seen so far, shared by whichever language branch runs. It
 		// starts at 0 on each call, so main_gui.unitIDX is a 1-based position among piloted units
 		// only. Example: slot 0 empty, slot 1 with pilot_id_index -1, slot 2 piloted gives i = 1

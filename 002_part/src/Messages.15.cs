@@ -10,7 +10,7 @@ public partial class Messages : MonoBehaviour
 	/// bottom-right corner at any resolution. Only the branch matching main_gui.LANG runs; any
 	/// other value draws nothing.
 	/// </summary>
-	public override void ToolTip_EngineerSquad6mp8(int xpos){
+	public virtual void ToolTip_EngineerSquad6mp8(int xpos){
 	// Counts only the squads that pass the Type and Pilot filters, not the slots scanned. It
 	// starts at 0 and is compared after the increment, so main_gui.unitIDX is 1-based among
 	// matching squads. For example, with unitIDX 2, the second engineer squad found is drawn, even
@@ -350,7 +350,7 @@ public partial class Messages : MonoBehaviour
 	/// fixed distances above the screen bottom: title at -152, body at -130 and -115, shortcut at
 	/// -80.
 	/// </summary>
-	public override void ToolTip4(int xpos){
+	public virtual void ToolTip4(int xpos){
 	if (main_gui.LANG == 0){
 	setTitleColor();GUI.Label(new Rect(xpos+8-ofx,Screen.height-152,538,164),"LONG RANGE ATTACK");
 	// The sentence is split by hand across two rows, 15 px apart, rather than relying on the label

@@ -8,7 +8,7 @@ public partial class Messages : MonoBehaviour
     /// no branch, so nothing is drawn. Unity IMGUI may call this several times per frame, so it
     /// must only draw and never change game state.
     /// </summary>
-    public override void ToolTip3_xC(int xpos)
+    public virtual void ToolTip3_xC(int xpos)
     {
         // Every y offset is measured up from the bottom of the screen, so the tooltip stays in
         // place at any resolution. Title at 152, body lines at 130, 115 and 100, cooldown at 85,
@@ -167,7 +167,7 @@ public partial class Messages : MonoBehaviour
     /// Draws the devotion tooltip. The layout, colour order and cooldown rules match ToolTip3_xC.
     /// Only the texts and the line count differ.
     /// </summary>
-    public override void ToolTip3_xD(int xpos)
+    public virtual void ToolTip3_xD(int xpos)
     {
         if (main_gui.LANG == 0)
         {
@@ -317,7 +317,7 @@ public partial class Messages : MonoBehaviour
     /// main_gui.AbilityActive. The description is always shown, and the countdown appears whenever
     /// abilityTimer is above zero.
     /// </summary>
-    public override void ToolTip3_xE(int xpos)
+    public virtual void ToolTip3_xE(int xpos)
     {
         if (main_gui.LANG == 0)
         {

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class Messages : MonoBehaviour
+public partial class Messages : MonoBehaviour
 {
 	/// <summary>
 	/// Placement fields that can be set in the inspector. Apart from ofx, none of them are read by

@@ -498,7 +498,7 @@ public virtual void sNorth_Rage(int valor) {
 			
 			// The GUI's selection mesh moves to the new flag holder only while this squad is the
 			// selected one.
-			if (UnitSelected == 1)
+			if (UnitSelected == true)
 			main_gui.SendMessage("Reassign_selectedMesh", marine1);
 			
 			// Unit_Type 15 uses the quickE components, which cover only slots 1 to 4; other types
@@ -539,7 +539,7 @@ public virtual void sNorth_Rage(int valor) {
 		{
 			marine2.SendMessage ("hasFlag");
 
-			if (UnitSelected == 1)
+			if (UnitSelected == true)
 			main_gui.SendMessage("Reassign_selectedMesh", marine2);
 			
 			if (Unit_Type != 15)
@@ -578,7 +578,7 @@ public virtual void sNorth_Rage(int valor) {
 		{
 			marine3.SendMessage ("hasFlag");
 
-			if (UnitSelected == 1)
+			if (UnitSelected == true)
 			main_gui.SendMessage("Reassign_selectedMesh", marine3);
 			
 			if (Unit_Type != 15)
@@ -617,7 +617,7 @@ public virtual void sNorth_Rage(int valor) {
 		{
 			marine4.SendMessage ("hasFlag");
 			
-			if (UnitSelected == 1)
+			if (UnitSelected == true)
 			main_gui.SendMessage("Reassign_selectedMesh", marine4);
 			if (Unit_Type != 15)
 			{
@@ -654,7 +654,7 @@ public virtual void sNorth_Rage(int valor) {
 		{
 			marine5.SendMessage ("hasFlag");
 			
-			if (UnitSelected == 1)
+			if (UnitSelected == true)
 			main_gui.SendMessage("Reassign_selectedMesh", marine5);
 			if (Unit_Type != 15)
 			{
@@ -680,7 +680,7 @@ public virtual void sNorth_Rage(int valor) {
 		{
 			marine6.SendMessage ("hasFlag");
 			
-			if (UnitSelected == 1)
+			if (UnitSelected == true)
 			main_gui.SendMessage("Reassign_selectedMesh", marine6);
 			if (Unit_Type != 15)
 			{
@@ -728,7 +728,7 @@ public virtual void sNorth_Rage(int valor) {
 			{
 			// Without braces this if covers only the nested hacking check; the building and
 			// grenade blocks below run whether or not the squad is selected.
-			if (UnitSelected == 1)
+			if (UnitSelected == true)
 				if (main_gui.Hacking_Now == 1)
 					main_gui.Hacking_Now = 0;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-[System.Serializable]
 public partial class mainFrame : MonoBehaviour {
     /// <summary>
     /// Returns true when the mouse lies in a box whose corner is x pixels left of the right screen
@@ -24,33 +23,6 @@ public partial class mainFrame : MonoBehaviour {
             }
         return a;
     }
-    public AudioClip unit_sfx_level_up;
-    public AudioClip dropship_sfx_ready_for_deployment;
-    public AudioClip structural_sabotage_initiated;
-    public AudioClip structural_sabotage_done;
-    public AudioClip sound_5;
-    public AudioClip sound_4;
-    public AudioClip sound_3;
-    public AudioClip sound_2;
-    public AudioClip sound_1;
-    public AudioClip mine_detected_sfx;
-    public AudioClip recon_deployed_sfx;
-    public AudioClip civilians_found_sfx;
-    public AudioClip door_hacked_sfx;
-    public AudioClip incoming_air_strike_sfx;
-    public AudioClip gunship_ready_sfx;
-    public AudioClip gunship_heading_target_sfx;
-    public AudioClip no_system_inrange_to_Hack;
-    public AudioClip system_inrange_to_Hack;
-    public AudioClip no_skill_to_hack;
-    public AudioClip turret_sucess_hack;
-    public AudioClip hacking_communication_system;
-    public AudioClip hacking_array_done;
-    public AudioClip water_level_about_go_down;
-    public AudioClip water_level_about_to_rise;
-    public AudioClip water_level_is_rising;
-    public AudioClip hazard_can_kill;
-    public GameObject target_script;
     /// <summary>
     /// Coroutine guard: hazard_play stays 1 for 1.7 seconds, so repeated calls in that window play
     /// the hazard warning only once. It must be started with StartCoroutine; calling it directly
@@ -94,25 +66,6 @@ public partial class mainFrame : MonoBehaviour {
     public virtual void Play_1() {
         Play_SFX_Messages(sound_1);
     }
-    /// <summary>
-    /// Holds the code of the terrain or structure hint under the cursor, set by the methods at the
-    /// end of the class (0 neutral through 10 sabotage terminal).
-    /// </summary>
-    public int Tactics_Info;
-    public int Message;
-    public int Message_code;
-    /// <summary>
-    /// Seconds the current message has been shown; compared with MessageTime_FadeOut each frame.
-    /// </summary>
-    public float time_to_show_message;
-    /// <summary>
-    /// One-shot flag for voice lines: set to 1 once the clip for the current message plays, cleared
-    /// only when the message expires, so a message repeated every frame speaks once.
-    /// </summary>
-    public int play_sound_fx;
-    public int hazard_play;
-    public Vector3 UnderAttackPos;
-    public float MessageTime_FadeOut;
     /// <summary>
     /// Meant to run every frame while Message is 1. Each frame it re-sends the display message for
     /// Message_code to this GameObject, so the receiving method draws the alert for the whole

@@ -9,9 +9,19 @@ using Boo.Lang.Runtime;
 public class bomb : MonoBehaviour
 {
 	public GameObject explode;
+	public Vector3 targetPosition;
 
 	public virtual void Start()
 	{
+	}
+
+	/// <summary>
+	/// Throws the bomb in an arc that comes down on targetPosition after 2 seconds.
+	/// </summary>
+	public virtual void Launch()
+	{
+		float flightTime = 2;
+		rigidbody.velocity = (targetPosition - transform.position) / flightTime - Physics.gravity * (flightTime / 2);
 	}
 
 	public virtual void OnCollisionEnter(Collision collision)

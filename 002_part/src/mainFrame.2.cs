@@ -2283,6 +2283,8 @@ public partial class mainFrame : MonoBehaviour
 		extraTime = 100.0f;
 		dropShipTime = 100.0f;
 		gunShipTime = 99.0f;
+		dropShipESPERA = 4.0f;
+		dropShipSPAWN = 10.3f;
 		RotKey = KeyCode.Space;
 		ZoomIn_Key = KeyCode.KeypadPlus;
 		ZoomOut_Key = KeyCode.KeypadMinus;

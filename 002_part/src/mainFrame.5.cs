@@ -838,4 +838,38 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
             voiceAudio.SendMessage("PlaySFX", landingzone_secured);
         }
     }
+    /// <summary>
+    /// Confirms the gunship call: the ground point under the mouse becomes gunshipAttackPos, and
+    /// Update brings the gunship in there once AttackTime runs out (5 s, the warning time of the
+    /// enemy gunships). If the mouse ray hits nothing, no gunship comes.
+    /// </summary>
+    public virtual void CallAttackShip()
+    {
+        UnityEngine.RaycastHit hit;
+        if (UnityEngine.Physics.Raycast(UnityEngine.Camera.main.ScreenPointToRay(UnityEngine.Input.mousePosition), out hit))
+        {
+            gunshipAttackPos = hit.point;
+            AttackTime = 5;
+            Gunship_Incoming = 1;
+            Message = 1;
+            Message_code = 299;
+            time_to_show_message = 0;
+        }
+    }
+    /// <summary>
+    /// Panel for the selection: the bunker panel while a bunker is selected (SelectionU 200), and
+    /// while a player landing zone is selected (SelectionU 300) with the drop ship ready, the cargo
+    /// grid whose slots call CallDropShip. CheckFactions and CheckMech fill the same slots, so the
+    /// mechs are shown only when the cargo holds no faction squad.
+    /// </summary>
+    public virtual void render_gui()
+    {
+        if ((SelectionU == 200)) render_inside_bunker();
+        else if (((SelectionU == 300) && (dropShipTime <= 0)))
+        {
+            UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(UnityEngine.Screen.width - 316 - 14, UnityEngine.Screen.height - 195 + 2, 301, 141), buildMarines_Background);
+            CheckFactions();
+            if ((numUnits == 0)) CheckMech();
+        }
+    }
 }

@@ -4419,4 +4419,22 @@ public partial class mainFrame : MonoBehaviour {
 			}
 		}
 	}
+
+	/// <summary>
+	/// Player drop of unit code id: the landing ship (the mech one for codes 101 to 109) appears at
+	/// LandingZonePos, the landing zone last selected, and Opos gets the zone's height minus 1.1,
+	/// as skirmish and Caraibas give theirs. The drop timer then restarts. The slot under the mouse
+	/// is kept in myTooltip_Backup and unitIDX_Backup, which myDropShip reads to take that squad
+	/// off the cruiser.
+	/// </summary>
+	public virtual void CallDropShip (int id)
+	{
+		myTooltip_Backup = myTooltip;
+		unitIDX_Backup = unitIDX;
+		GameObject DropS = (GameObject)Instantiate(id >= 101 ? Dropship_LandingMech : Dropship_Landing, LandingZonePos, Quaternion.identity);
+		DropS.SendMessage("Unit_to_Create2", id);
+		DropS.SendMessage("Opos", LandingZonePos.y - 1.1f);
+		dropShipTime = 100;
+		Drop_msg_sent = 0;
+	}
 }

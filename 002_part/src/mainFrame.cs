@@ -853,6 +853,10 @@ public partial class mainFrame : MonoBehaviour
 
 	[SerializeField] public float distance1 = default(float);
 
+	/// <summary>
+	/// Holds the code of the terrain or structure hint under the cursor, set by the cursor hint
+	/// methods at the end of _mainFrame.js_-formated.cs (0 neutral through 10 sabotage terminal).
+	/// </summary>
 	[SerializeField] public int Tactics_Info = default(int);
 
 	[SerializeField] public AudioClip MessageIcon_Audio;
@@ -1952,6 +1956,14 @@ public partial class mainFrame : MonoBehaviour
 	[SerializeField] public float gunShipTime = default(float);
 
 	/// <summary>
+	/// Seconds after a mech drop ship (myDropShipMech) appears at which it announces its arrival
+	/// and then lands its mech; the constructor gives them the squad drop ship's 4 and 10.3.
+	/// </summary>
+	[SerializeField] public float dropShipESPERA = default(float);
+
+	[SerializeField] public float dropShipSPAWN = default(float);
+
+	/// <summary>
 	/// An unassigned KeyCode field defaults to KeyCode.None (value 0). Any key binding left unset
 	/// in the Inspector therefore matches no physical key.
 	/// </summary>
@@ -1987,6 +1999,9 @@ public partial class mainFrame : MonoBehaviour
 
 	[SerializeField] public int Message_code = default(int);
 
+	/// <summary>
+	/// Seconds the current message has been shown; compared with MessageTime_FadeOut each frame.
+	/// </summary>
 	[SerializeField] public float time_to_show_message = default(float);
 
 	[SerializeField] public int XAX = default(int);
@@ -2044,6 +2059,10 @@ public partial class mainFrame : MonoBehaviour
 
 	[SerializeField] public int y11 = default(int);
 
+	/// <summary>
+	/// One-shot flag for voice lines: set to 1 once the clip for the current message plays, cleared
+	/// only when the message expires, so a message repeated every frame speaks once.
+	/// </summary>
 	[SerializeField] public int play_sound_fx = default(int);
 
 	[SerializeField] public int hazard_play = default(int);

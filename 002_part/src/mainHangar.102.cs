@@ -241,7 +241,7 @@ public partial class mainHangar : MonoBehaviour {
 						GUI.Label(new Rect( varOffsetMap + planetMpos.x + 311 + 60 - 24 + 99  + 4  + t_offsetX, planetMpos.y - 42  , 300 , 200 ), "Attack Area");
 						GUI.Label(new Rect( varOffsetMap + planetMpos.x + 311 + 60 - 24 + 99 + 74  + t_offsetX2, planetMpos.y - 18  , 300 , 200 ), "6");
 						// Pay is read from dd at draw time, so the figure shown always matches
-						// what the accept handler copies into h.current_pay.
+						// what the accept handler copies into dd.current_pay.
 						GUI.Label(new Rect( varOffsetMap + planetMpos.x + 311 + 60 - 24 + 99 + 68  + t_offsetX3, planetMpos.y +  6  , 300 , 200 ),          "$" + dd.forest1_1_PAY);	
 					}
 					else if( dd.forest1_1_LEVELS == 121 )
@@ -1170,10 +1170,10 @@ public partial class mainHangar : MonoBehaviour {
  							mouse_clicked();
 
 							// The drop ship is cleared before the new level and mission data are
-							// written into current_level and h.
+							// written into current_level and dd.
 							ClearDropShip();
 	 						// The story contracts only set current_level. Pay, target, contractor
-	 						// and TipoMissao on h are not touched on this path.
+	 						// and TipoMissao on dd are not touched on this path.
 	 						if( currentTREE_level == 4 && !dd.niveis_Tree5_Caraibas ) current_level = 5;  //tree 5
 	 						else if( currentTREE_level == 9 && !dd.niveis_waterAlien) current_level = 11; //tree 9
 							else if( currentTREE_level == 13 && !dd.niveis_Eliminate_Palace ) current_level = 15; //tree 13
@@ -1183,50 +1183,50 @@ public partial class mainHangar : MonoBehaviour {
 								// default. The LEVELS check below overwrites them when the stored
 								// code is 120–125, and otherwise the default stands.
 								current_level = 120;
-								h.TipoMissao = 1;									
+								dd.TipoMissao = 1;									
 								// Maps the target faction to the numeric index used by
-								// h.currentFaction. NOCTAE_FACTION has no entry, so for that
-								// target h.currentFaction keeps whatever value it already held.
-								if( dd.forest1_1_Target == SANTOS_FACTION ) h.currentFaction = 3;
-								else if( dd.forest1_1_Target == UBER_FACTION ) h.currentFaction = 6;
-								else if( dd.forest1_1_Target == NORTHSTAR_FACTION ) h.currentFaction = 4;
-								else if( dd.forest1_1_Target == LEONIS_FACTION ) h.currentFaction = 7;
-								else if( dd.forest1_1_Target == TZANAR_FACTION ) h.currentFaction = 5;
-								else if( dd.forest1_1_Target == RGC_FACTION ) h.currentFaction = 1;
-								else if( dd.forest1_1_Target == ELC_FACTION ) h.currentFaction = 0;
+								// dd.currentFaction. NOCTAE_FACTION has no entry, so for that
+								// target dd.currentFaction keeps whatever value it already held.
+								if( dd.forest1_1_Target == SANTOS_FACTION ) dd.currentFaction = 3;
+								else if( dd.forest1_1_Target == UBER_FACTION ) dd.currentFaction = 6;
+								else if( dd.forest1_1_Target == NORTHSTAR_FACTION ) dd.currentFaction = 4;
+								else if( dd.forest1_1_Target == LEONIS_FACTION ) dd.currentFaction = 7;
+								else if( dd.forest1_1_Target == TZANAR_FACTION ) dd.currentFaction = 5;
+								else if( dd.forest1_1_Target == RGC_FACTION ) dd.currentFaction = 1;
+								else if( dd.forest1_1_Target == ELC_FACTION ) dd.currentFaction = 0;
 		
 								// Pay, target and contractor are copied from dd, so the mission
 								// runs with exactly the values shown on the board.
-								h.current_pay = dd.forest1_1_PAY;
-								h.Target = dd.forest1_1_Target;	
-								h.Contractor = dd.forest1_1_Contractor;	
+								dd.current_pay = dd.forest1_1_PAY;
+								dd.Target = dd.forest1_1_Target;	
+								dd.Contractor = dd.forest1_1_Contractor;	
 								
 								// Even codes launch with TipoMissao 1 (attack) and odd codes with
 								// 0 (defend), matching the "Attack Area" / "Defend Area" labels
 								// drawn above.
 								if( dd.forest1_1_LEVELS == 120 ){
 									current_level = 120;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest1_1_LEVELS == 121 ){
 									current_level = 121;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest1_1_LEVELS == 122 ){
 									current_level = 122;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest1_1_LEVELS == 123 ){
 									current_level = 123;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest1_1_LEVELS == 124 ){
 									current_level = 124;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest1_1_LEVELS == 125 ){
 									current_level = 125;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}	
 							}
 							else if ( currentTREE_level == 5 && !dd.forest1_2 ){
@@ -1234,204 +1234,204 @@ public partial class mainHangar : MonoBehaviour {
 								// 120–125. Each forest branch has its own default code from 121 to
 								// 125.
 								current_level = 121; //first time
-								h.TipoMissao = 0;
-								if( dd.forest1_2_Target == SANTOS_FACTION ) h.currentFaction = 3;
-								else if( dd.forest1_2_Target == UBER_FACTION ) h.currentFaction = 6;
-								else if( dd.forest1_2_Target == NORTHSTAR_FACTION ) h.currentFaction = 4;
-								else if( dd.forest1_2_Target == LEONIS_FACTION ) h.currentFaction = 7;
-								else if( dd.forest1_2_Target == TZANAR_FACTION ) h.currentFaction = 5;
-								else if( dd.forest1_2_Target == RGC_FACTION ) h.currentFaction = 1;
-								else if( dd.forest1_2_Target == ELC_FACTION ) h.currentFaction = 0;
+								dd.TipoMissao = 0;
+								if( dd.forest1_2_Target == SANTOS_FACTION ) dd.currentFaction = 3;
+								else if( dd.forest1_2_Target == UBER_FACTION ) dd.currentFaction = 6;
+								else if( dd.forest1_2_Target == NORTHSTAR_FACTION ) dd.currentFaction = 4;
+								else if( dd.forest1_2_Target == LEONIS_FACTION ) dd.currentFaction = 7;
+								else if( dd.forest1_2_Target == TZANAR_FACTION ) dd.currentFaction = 5;
+								else if( dd.forest1_2_Target == RGC_FACTION ) dd.currentFaction = 1;
+								else if( dd.forest1_2_Target == ELC_FACTION ) dd.currentFaction = 0;
 
 								if( dd.forest1_2_LEVELS == 120 ){
 									current_level = 120;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest1_2_LEVELS == 121 ){
 									current_level = 121;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest1_2_LEVELS == 122 ){
 									current_level = 122;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest1_2_LEVELS == 123 ){
 									current_level = 123;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest1_2_LEVELS == 124 ){
 									current_level = 124;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest1_2_LEVELS == 125 ){
 									current_level = 125;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 
-								h.current_pay = dd.forest1_2_PAY;
-								h.Target = dd.forest1_2_Target;	
-								h.Contractor = dd.forest1_2_Contractor;		
+								dd.current_pay = dd.forest1_2_PAY;
+								dd.Target = dd.forest1_2_Target;	
+								dd.Contractor = dd.forest1_2_Contractor;		
 							}
 							else if ( currentTREE_level == 7 && !dd.forest2_1 ){
 								current_level = 122; //first time
-								h.TipoMissao = 1;
-								if( dd.forest2_1_Target == SANTOS_FACTION ) h.currentFaction = 3;
-								else if( dd.forest2_1_Target == UBER_FACTION ) h.currentFaction = 6;
-								else if( dd.forest2_1_Target == NORTHSTAR_FACTION ) h.currentFaction = 4;
-								else if( dd.forest2_1_Target == LEONIS_FACTION ) h.currentFaction = 7;
-								else if( dd.forest2_1_Target == TZANAR_FACTION ) h.currentFaction = 5;
-								else if( dd.forest2_1_Target == RGC_FACTION ) h.currentFaction = 1;
-								else if( dd.forest2_1_Target == ELC_FACTION ) h.currentFaction = 0;
+								dd.TipoMissao = 1;
+								if( dd.forest2_1_Target == SANTOS_FACTION ) dd.currentFaction = 3;
+								else if( dd.forest2_1_Target == UBER_FACTION ) dd.currentFaction = 6;
+								else if( dd.forest2_1_Target == NORTHSTAR_FACTION ) dd.currentFaction = 4;
+								else if( dd.forest2_1_Target == LEONIS_FACTION ) dd.currentFaction = 7;
+								else if( dd.forest2_1_Target == TZANAR_FACTION ) dd.currentFaction = 5;
+								else if( dd.forest2_1_Target == RGC_FACTION ) dd.currentFaction = 1;
+								else if( dd.forest2_1_Target == ELC_FACTION ) dd.currentFaction = 0;
 
 								if( dd.forest2_1_LEVELS == 120 ){
 									current_level = 120;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest2_1_LEVELS == 121 ){
 									current_level = 121;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest2_1_LEVELS == 122 ){
 									current_level = 122;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest2_1_LEVELS == 123 ){
 									current_level = 123;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest2_1_LEVELS == 124 ){
 									current_level = 124;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest2_1_LEVELS == 125 ){
 									current_level = 125;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 
-								h.current_pay = dd.forest2_1_PAY;
-								h.Target = dd.forest2_1_Target;	
-								h.Contractor = dd.forest2_1_Contractor;		
+								dd.current_pay = dd.forest2_1_PAY;
+								dd.Target = dd.forest2_1_Target;	
+								dd.Contractor = dd.forest2_1_Contractor;		
 							}
 							else if ( currentTREE_level == 11 && !dd.forest2_2 ){
 								current_level = 123; //first time
-								h.TipoMissao = 0;
-								if( dd.forest2_2_Target == SANTOS_FACTION ) h.currentFaction = 3;
-								else if( dd.forest2_2_Target == UBER_FACTION ) h.currentFaction = 6;
-								else if( dd.forest2_2_Target == NORTHSTAR_FACTION ) h.currentFaction = 4;
-								else if( dd.forest2_2_Target == LEONIS_FACTION ) h.currentFaction = 7;
-								else if( dd.forest2_2_Target == TZANAR_FACTION ) h.currentFaction = 5;
-								else if( dd.forest2_2_Target == RGC_FACTION ) h.currentFaction = 1;
-								else if( dd.forest2_2_Target == ELC_FACTION ) h.currentFaction = 0;
+								dd.TipoMissao = 0;
+								if( dd.forest2_2_Target == SANTOS_FACTION ) dd.currentFaction = 3;
+								else if( dd.forest2_2_Target == UBER_FACTION ) dd.currentFaction = 6;
+								else if( dd.forest2_2_Target == NORTHSTAR_FACTION ) dd.currentFaction = 4;
+								else if( dd.forest2_2_Target == LEONIS_FACTION ) dd.currentFaction = 7;
+								else if( dd.forest2_2_Target == TZANAR_FACTION ) dd.currentFaction = 5;
+								else if( dd.forest2_2_Target == RGC_FACTION ) dd.currentFaction = 1;
+								else if( dd.forest2_2_Target == ELC_FACTION ) dd.currentFaction = 0;
 
 								if( dd.forest2_2_LEVELS == 120 ){
 									current_level = 120;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest2_2_LEVELS == 121 ){
 									current_level = 121;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest2_2_LEVELS == 122 ){
 									current_level = 122;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest2_2_LEVELS == 123 ){
 									current_level = 123;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest2_2_LEVELS == 124 ){
 									current_level = 124;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest2_2_LEVELS == 125 ){
 									current_level = 125;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 
-								h.current_pay = dd.forest2_2_PAY;
-								h.Target = dd.forest2_2_Target;	
-								h.Contractor = dd.forest2_2_Contractor;	
+								dd.current_pay = dd.forest2_2_PAY;
+								dd.Target = dd.forest2_2_Target;	
+								dd.Contractor = dd.forest2_2_Contractor;	
 							}
 							
 							else if ( currentTREE_level == 3 && !dd.forest3_1 ){
 								current_level = 124; //first time
-								h.TipoMissao = 1;
-								if( dd.forest3_1_Target == SANTOS_FACTION ) h.currentFaction = 3;
-								else if( dd.forest3_1_Target == UBER_FACTION ) h.currentFaction = 6;
-								else if( dd.forest3_1_Target == NORTHSTAR_FACTION ) h.currentFaction = 4;
-								else if( dd.forest3_1_Target == LEONIS_FACTION ) h.currentFaction = 7;
-								else if( dd.forest3_1_Target == TZANAR_FACTION ) h.currentFaction = 5;
-								else if( dd.forest3_1_Target == RGC_FACTION ) h.currentFaction = 1;
-								else if( dd.forest3_1_Target == ELC_FACTION ) h.currentFaction = 0;
+								dd.TipoMissao = 1;
+								if( dd.forest3_1_Target == SANTOS_FACTION ) dd.currentFaction = 3;
+								else if( dd.forest3_1_Target == UBER_FACTION ) dd.currentFaction = 6;
+								else if( dd.forest3_1_Target == NORTHSTAR_FACTION ) dd.currentFaction = 4;
+								else if( dd.forest3_1_Target == LEONIS_FACTION ) dd.currentFaction = 7;
+								else if( dd.forest3_1_Target == TZANAR_FACTION ) dd.currentFaction = 5;
+								else if( dd.forest3_1_Target == RGC_FACTION ) dd.currentFaction = 1;
+								else if( dd.forest3_1_Target == ELC_FACTION ) dd.currentFaction = 0;
 
 								if( dd.forest3_1_LEVELS == 120 ){
 									current_level = 120;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest3_1_LEVELS == 121 ){
 									current_level = 121;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest3_1_LEVELS == 122 ){
 									current_level = 122;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest3_1_LEVELS == 123 ){
 									current_level = 123;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest3_1_LEVELS == 124 ){
 									current_level = 124;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest3_1_LEVELS == 125 ){
 									current_level = 125;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 
-								h.current_pay = dd.forest3_1_PAY;
-								h.Target = dd.forest3_1_Target;	
-								h.Contractor = dd.forest3_1_Contractor;		
+								dd.current_pay = dd.forest3_1_PAY;
+								dd.Target = dd.forest3_1_Target;	
+								dd.Contractor = dd.forest3_1_Contractor;		
 							}
 							else if ( currentTREE_level == 8 && !dd.forest3_2 ){
 								current_level = 125; //first time
-								h.TipoMissao = 0;
-								if( dd.forest3_2_Target == SANTOS_FACTION ) h.currentFaction = 3;
-								else if( dd.forest3_2_Target == UBER_FACTION ) h.currentFaction = 6;
-								else if( dd.forest3_2_Target == NORTHSTAR_FACTION ) h.currentFaction = 4;
-								else if( dd.forest3_2_Target == LEONIS_FACTION ) h.currentFaction = 7;
-								else if( dd.forest3_2_Target == TZANAR_FACTION ) h.currentFaction = 5;
-								else if( dd.forest3_2_Target == RGC_FACTION ) h.currentFaction = 1;
-								else if( dd.forest3_2_Target == ELC_FACTION ) h.currentFaction = 0;
+								dd.TipoMissao = 0;
+								if( dd.forest3_2_Target == SANTOS_FACTION ) dd.currentFaction = 3;
+								else if( dd.forest3_2_Target == UBER_FACTION ) dd.currentFaction = 6;
+								else if( dd.forest3_2_Target == NORTHSTAR_FACTION ) dd.currentFaction = 4;
+								else if( dd.forest3_2_Target == LEONIS_FACTION ) dd.currentFaction = 7;
+								else if( dd.forest3_2_Target == TZANAR_FACTION ) dd.currentFaction = 5;
+								else if( dd.forest3_2_Target == RGC_FACTION ) dd.currentFaction = 1;
+								else if( dd.forest3_2_Target == ELC_FACTION ) dd.currentFaction = 0;
 
 								if( dd.forest3_2_LEVELS == 120 ){
 									current_level = 120;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest3_2_LEVELS == 121 ){
 									current_level = 121;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest3_2_LEVELS == 122 ){
 									current_level = 122;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest3_2_LEVELS == 123 ){
 									current_level = 123;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 								else if( dd.forest3_2_LEVELS == 124 ){
 									current_level = 124;
-									h.TipoMissao = 1;
+									dd.TipoMissao = 1;
 								}
 								else if( dd.forest3_2_LEVELS == 125 ){
 									current_level = 125;
-									h.TipoMissao = 0;
+									dd.TipoMissao = 0;
 								}
 
-								h.current_pay = dd.forest3_2_PAY;
-								h.Target = dd.forest3_2_Target;	
-								h.Contractor = dd.forest3_2_Contractor;	
+								dd.current_pay = dd.forest3_2_PAY;
+								dd.Target = dd.forest3_2_Target;	
+								dd.Contractor = dd.forest3_2_Contractor;	
 							}
 
 						

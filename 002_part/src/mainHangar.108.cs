@@ -1,7 +1,6 @@
 using System;
 
-[System.Serializable]
-public class mainHangar : UnityEngine.MonoBehaviour
+public partial class mainHangar : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Empty entry point; the hangar scene gets no behaviour from this component.

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
 public partial class mainHangar : MonoBehaviour {
     /// <summary>
     /// Renders the UI for the 3xLaser Rifle, SMG and 3xMP8 weapons.

@@ -7,7 +7,7 @@ public partial class mainHangar : MonoBehaviour
 /// values, and plus buttons that spend upgrade points. It runs on every GUI event, so all state
 /// changes below must be guarded by the event type or by counters.
 /// </summary>
-public override void Render_3MP20_3MP8() {
+public virtual void Render_3MP20_3MP8() {
 	ShowEquipment_LightRecon();
 	// The weapon panels sit at a fixed offset from the right screen edge, so they stay anchored
 	// when the width changes. Only their vertical positions are absolute.

@@ -2,7 +2,6 @@ using System;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-[Serializable]
 public partial class mainHangar : MonoBehaviour
 {
     /// <summary>
@@ -10,7 +9,7 @@ public partial class mainHangar : MonoBehaviour
     /// per IMGUI event, so a single frame can call it several times. Anything drawn later sits on
     /// top of anything drawn earlier.
     /// </summary>
-    public override void Render_3MP20_3Lasers()
+    public virtual void Render_3MP20_3Lasers()
     {
         // The shared tactical equipment is drawn first, so the weapon cards below paint over it.
         ShowEquipment_LightTactical();

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Boo.Lang.Runtime;
 
-[System.Serializable]
 public partial class mainHangar : UnityEngine.MonoBehaviour
 {
 	public virtual void Render_Medium_3Assault_3Lasers()

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 
-[System.Serializable]
 
 public partial class mainHangar : MonoBehaviour
 {

@@ -11,7 +11,7 @@ public partial class mainHangar : MonoBehaviour{
 	/// points. It is IMGUI code, so it runs for every GUI event, and all state changes happen only
 	/// inside the MouseDown checks.
 	/// </summary>
-	public override void Render_Heavy_6HAssault(){		
+	public virtual void Render_Heavy_6HAssault(){		
 		ShowEquipment_TacticalHeavy();
 		GUI.DrawTexture(new Rect(Screen.width - 152,187,152,100), weaponConfig, ScaleMode.StretchToFill, true);
 		GUI.DrawTexture(new Rect(Screen.width - (111+24-20),209,65,22), Hassault_icon, ScaleMode.StretchToFill, true);

@@ -466,6 +466,20 @@ Engineer1_light.enabled = false;
 Engineer2_light.enabled = false;
 }
 
+// Switches off every background area (barracks, mech bay, engineering, market), as the hangar
+// reset does before a view opens.
+public virtual void  DisableBgs (){
+DisableBarracks();
+DisableMechBay();
+Disable_Engineering();
+DisableMarketShaders();
+}
+
+// Opens the equipment panel (Expand_* 0 is collapsed).
+public virtual void  enableEquipment (){
+Expand_Equipment = 1;
+}
+
 public virtual void  setRed (){
 // Each channel is written back to GUI.color in turn. Only the final assignment matters for the
 // resulting tint: 0.8, 0.3, 0.3 with the alpha unchanged.

@@ -7,7 +7,7 @@ public partial class mainHangar : MonoBehaviour {
  /// service record and, while points remain, the upgrade buttons. All positions are fixed pixels,
  /// with only the weapon panel anchored to the right edge.
  /// </summary>
- public override void ELC_6Staff() {
+ public virtual void ELC_6Staff() {
 	ShowEquipment_ELC();
 	// The weapon panel is placed relative to Screen.width so it stays against the right edge at
 	// any resolution.

@@ -1,7 +1,6 @@
 using System;
 using Random = System.Random;
 
-[System.Serializable]
 public partial class mainHangar : UnityEngine.MonoBehaviour
 {   
     /// <summary>

@@ -10,7 +10,7 @@ public partial class mainHangar : MonoBehaviour
     /// the same code both lays out and hit-tests. Draw order matters: a later GUI call paints over
     /// an earlier one.
     /// </summary>
-    public override void Uber_4Mp26_2Mini()
+    public virtual void Uber_4Mp26_2Mini()
     {
         this.ShowEquipment_Uber();
         // Weapon slots are anchored to the right edge via Screen.width, while the squad panel

@@ -3,7 +3,7 @@ using System;
 
 public partial class mainHangar : MonoBehaviour {
 
-	public override void Santos_4RPG_2Mp20 (){
+	public virtual void Santos_4RPG_2Mp20 (){
 		ShowEquipment_Santos (); //texture, well.....
 		//Panels 
 		GUI.DrawTexture(new Rect(Screen.width-152,187,152,100), weaponConfig);

@@ -1,7 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-public class mainHangar: MonoBehaviour {
+public partial class mainHangar: MonoBehaviour {
 
 	virtual public void UpdateSkills(tsquad oSquad)
 	{

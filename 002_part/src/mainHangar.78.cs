@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class mainHangar : MonoBehaviour
 {
+	// Label box size, the 208x164 used by the other hangar panels (the BUY label at the same spot too).
+	const int DIMENSION_x = 208, DIMENSION_y = 164, DIMENSION_BUTTONS_x = 208;
+
 	/// <summary>
 	/// Draws the details panel for one squad or pilot offered for hire, along with its HIRE button.
 	/// It uses immediate-mode GUI, so it runs on every OnGUI event and redraws everything each

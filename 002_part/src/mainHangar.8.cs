@@ -6,7 +6,7 @@ public partial class mainHangar : MonoBehaviour {
 	/// cycles the side contracts tied to that tier. Every timer here is measured in days, and one
 	/// day lasts 100 seconds of real play time.
 	/// </summary>
-	public override void Update_Mission_Time(){	
+	public virtual void Update_Mission_Time(){	
 		int aleat = -1;
 		GameObject cargo = null;
 		// Looked up by tag on every call. If no object carries the "Platoon_Load" tag, cargo is

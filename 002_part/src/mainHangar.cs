@@ -6,7 +6,7 @@ using UnityEngine;
 /// existing scenes, and so does changing its type.
 /// </summary>
 [System.Serializable]
-public class mainHangar : MonoBehaviour {
+public partial class mainHangar : MonoBehaviour {
 
 	//Cache/LanguagePacks/LanguagePack.js
 	public int LANG=1;
@@ -1765,6 +1765,13 @@ public int current_level;
 public int squadGenerated;
 public int equipmentGenerated;
 public int mechGenerated;
+// Set by StartedGame for a new game (mainHangar.6); firstMissionNoButtons 1 opens the equipment view once.
+public int mechGen;
+public int squadGen;
+public int progress_shots;
+public int progress_range;
+public int progress_cover;
+public int firstMissionNoButtons;
 public int randomSquad_num;
 public int randomMech_num;
 public int ShowSquadDetails;

@@ -6,7 +6,7 @@ public partial class mainHangar : MonoBehaviour
 	{
 		// The equipment view is drawn first, so the weapon panel and squad stats drawn after it
 		// appear on top of it.
-		ShowEquipment_GALTETOR();
+		ShowEquipment_RGC();
 		
 		//right panel
 		GUI.DrawTexture(new Rect(Screen.width - 152, 187, 152, 100), weaponConfig, ScaleMode.StretchToFill, true);
@@ -43,7 +43,7 @@ public partial class mainHangar : MonoBehaviour
 		GUI.skin.font = aFont12;
 						
 		// The info panel is drawn in the small font, which is set just before this call.
-		GALTETOR_Info();
+		RGC_Info();
 
 		setTitleColor();
 		if (LANG == 0) {

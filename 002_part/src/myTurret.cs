@@ -804,7 +804,7 @@ public class myTurret : MonoBehaviour
                     GameObject muzzle_blast= (GameObject)Object.Instantiate(MorteiroMuzzle, firePos.transform.position, Head.transform.rotation);
                     GameObject weapon_effect= (GameObject)Object.Instantiate(weapon_shot, firePos.transform.position, Head.transform.rotation);
                     
-                    Bomb my_script = (Bomb) weapon_effect.GetComponent (typeof (Bomb) );
+                    bomb my_script = (bomb) weapon_effect.GetComponent (typeof (bomb) );
                     my_script.targetPosition=myTarget.transform.position;
                     my_script.Launch();
                }

@@ -1,14 +1,13 @@
 using System;
 using UnityEngine;
 
-[Serializable]
 public partial class skirmish_Campaign : MonoBehaviour
 {
 	/// <summary>
 	/// Runs on each GUI pass. It advances the intro clock, draws the objectives box, and ends the
 	/// mission once timer passes 600.
 	/// </summary>
-	public override void Infestation_Allieds_GUI()
+	public virtual void Infestation_Allieds_GUI()
 	{
 		bool flag = true;
 

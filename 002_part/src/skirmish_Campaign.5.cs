@@ -43,7 +43,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// given, so the clone sits at the scene root. The prefab must be assigned:
 					// Instantiate with a null original throws, which ends this coroutine and
 					// leaves all later points empty.
-					uni =  Instantiate(ELC_6staff, AttackGroup1_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup1_p1.position,Quaternion.identity);
 					// SendMessage defaults to RequireReceiver, so it logs an error if no component
 					// on the clone's root object has a KeepGuard method. It reaches components on
 					// that root object only, not on its children. It runs in the same frame as
@@ -58,14 +58,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 		
 					if(AttackGroup1_p4)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup1_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup1_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p9)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup1_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup1_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -73,7 +73,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup1_p15)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup1_p15.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup1_p15.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -81,7 +81,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 				// p2 appears at 4 s and p16, the sixteenth spawn, at 15 s.
 				if(AttackGroup1_p2)
 				{
-		 		uni =  Instantiate(ELC_6mp20, AttackGroup1_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_6mp20, AttackGroup1_p2.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -89,28 +89,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p3)
 				{
-		 		uni =  Instantiate(ELC_6mp20, AttackGroup1_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_6mp20, AttackGroup1_p3.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p7)
 				{
-	 			uni =  Instantiate(ELC_6mp20, AttackGroup1_p7.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(ELC_6mp20, AttackGroup1_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p12)
 				{
-		 		uni =  Instantiate(ELC_6mp20, AttackGroup1_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_6mp20, AttackGroup1_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p6)
 				{
-	 			uni =  Instantiate(ELC_6mp20, AttackGroup1_p6.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(ELC_6mp20, AttackGroup1_p6.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -118,14 +118,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p5)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2mp20, AttackGroup1_p5.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2mp20, AttackGroup1_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p13)
 				{
-	 			uni =  Instantiate(ELC_4xrpg_2mp20, AttackGroup1_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(ELC_4xrpg_2mp20, AttackGroup1_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -133,28 +133,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p17)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2mp20, AttackGroup1_p17.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2mp20, AttackGroup1_p17.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p8)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup1_p8.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup1_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p11)
 				{
-	 			uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup1_p11.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup1_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p14)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup1_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup1_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -163,7 +163,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 		// completes one second after the final squad, at 16 s when every point is present.
 		 		if(AttackGroup1_p16)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup1_p16.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup1_p16.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -175,21 +175,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// at p14 in this mission.
 					if(AttackGroup1_p1)
 				{
-					uni =  Instantiate(RGC_2mp20_4mini, AttackGroup1_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_2mp20_4mini, AttackGroup1_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p4)
 				{
-					uni =  Instantiate(RGC_4mp20_2RPG, AttackGroup1_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_4mp20_2RPG, AttackGroup1_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p9)
 				{
-					uni =  Instantiate(RGC_6mp20, AttackGroup1_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_6mp20, AttackGroup1_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -197,7 +197,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup1_p15)
 				{
-					uni =  Instantiate(RGC_2mp20_4mini, AttackGroup1_p15.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_2mp20_4mini, AttackGroup1_p15.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -209,7 +209,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		// after p16.
 		if(AttackGroup1_p2)
 			{
-		 		uni =  Instantiate(RGC_4mp20_2mini, AttackGroup1_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_4mp20_2mini, AttackGroup1_p2.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 			}
@@ -217,28 +217,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup1_p3)
 			{
-		 		uni =  Instantiate(RGC_4mp20_2RPG, AttackGroup1_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_4mp20_2RPG, AttackGroup1_p3.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup1_p7)
 			{
-	 			uni =  Instantiate(RGC_6mini, AttackGroup1_p7.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(RGC_6mini, AttackGroup1_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup1_p12)
 			{
-		 		uni =  Instantiate(RGC_6mp20, AttackGroup1_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_6mp20, AttackGroup1_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup1_p6)
 			{
-	 			uni =  Instantiate(RGC_4mp20_2RPG, AttackGroup1_p6.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(RGC_4mp20_2RPG, AttackGroup1_p6.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -246,14 +246,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup1_p5)
 			{
-		 		uni =  Instantiate(RGC_2mp20_4mini, AttackGroup1_p5.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_2mp20_4mini, AttackGroup1_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup1_p13)
 			{
-	 			uni =  Instantiate(RGC_4mp20_2mini, AttackGroup1_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(RGC_4mp20_2mini, AttackGroup1_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -261,35 +261,35 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup1_p17)
 			{
-		 		uni =  Instantiate(RGC_6mp20, AttackGroup1_p17.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_6mp20, AttackGroup1_p17.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup1_p8)
 			{
-		 		uni =  Instantiate(RGC_6mini, AttackGroup1_p8.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_6mini, AttackGroup1_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup1_p11)
 			{
-	 			uni =  Instantiate(RGC_4mp20_2mini, AttackGroup1_p11.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(RGC_4mp20_2mini, AttackGroup1_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup1_p14)
 			{
-		 		uni =  Instantiate(RGC_2mp20_4RPG, AttackGroup1_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_2mp20_4RPG, AttackGroup1_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup1_p16)
 			{
-		 		uni =  Instantiate(RGC_6mini, AttackGroup1_p16.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_6mini, AttackGroup1_p16.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -300,21 +300,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// and p14. USF_4mp20_2RPG and USF_2mp20_4RPG fill three points each.
 					if(AttackGroup1_p1)
 				{
-					uni =  Instantiate(USF_4mp20_2RPG, AttackGroup1_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_4mp20_2RPG, AttackGroup1_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p4)
 				{
-					uni =  Instantiate(USF_2mp20_4mini, AttackGroup1_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_2mp20_4mini, AttackGroup1_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p9)
 				{
-					uni =  Instantiate(USF_6RPG, AttackGroup1_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_6RPG, AttackGroup1_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -322,13 +322,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup1_p15)
 				{
-					uni =  Instantiate(USF_4mp20_2RPG, AttackGroup1_p15.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_4mp20_2RPG, AttackGroup1_p15.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup1_p2)
 				{
-		 		uni =  Instantiate(USF_2mp20_4mini, AttackGroup1_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4mini, AttackGroup1_p2.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -336,7 +336,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p3)
 				{
-		 		uni =  Instantiate(USF_6mp20, AttackGroup1_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_6mp20, AttackGroup1_p3.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 	 			yield return new WaitForSeconds(1);
 
@@ -344,21 +344,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p7)
 				{
-	 			uni =  Instantiate(USF_4mp20_2RPG, AttackGroup1_p7.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(USF_4mp20_2RPG, AttackGroup1_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p12)
 				{
-		 		uni =  Instantiate(USF_6RPG, AttackGroup1_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_6RPG, AttackGroup1_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p6)
 				{
-	 			uni =  Instantiate(USF_6mp20, AttackGroup1_p6.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(USF_6mp20, AttackGroup1_p6.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -366,14 +366,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p5)
 				{
-		 		uni =  Instantiate(USF_2mp20_4RPG, AttackGroup1_p5.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4RPG, AttackGroup1_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p13)
 				{
-	 			uni =  Instantiate(USF_6mini, AttackGroup1_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(USF_6mini, AttackGroup1_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -381,35 +381,35 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p17)
 				{
-		 		uni =  Instantiate(USF_6mp20, AttackGroup1_p17.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_6mp20, AttackGroup1_p17.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p8)
 				{
-		 		uni =  Instantiate(USF_2mp20_4RPG, AttackGroup1_p8.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4RPG, AttackGroup1_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p11)
 				{
-	 			uni =  Instantiate(USF_4mp20_2mini, AttackGroup1_p11.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(USF_4mp20_2mini, AttackGroup1_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p14)
 				{
-		 		uni =  Instantiate(USF_6mp20, AttackGroup1_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_6mp20, AttackGroup1_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p16)
 				{
-		 		uni =  Instantiate(USF_2mp20_4RPG, AttackGroup1_p16.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4RPG, AttackGroup1_p16.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -422,21 +422,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// set.
 					if(AttackGroup1_p1)
 				{
-					uni =  Instantiate(SANTOS_6mp20, AttackGroup1_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_6mp20, AttackGroup1_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p4)
 				{
-					uni =  Instantiate(SANTOS_4mp20_2RPG, AttackGroup1_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_4mp20_2RPG, AttackGroup1_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p9)
 				{
-					uni =  Instantiate(SANTOS_6mp20, AttackGroup1_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_6mp20, AttackGroup1_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -444,13 +444,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup1_p15)
 				{
-					uni =  Instantiate(SANTOS_4rpg_2mp20, AttackGroup1_p15.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_4rpg_2mp20, AttackGroup1_p15.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup1_p2)
 				{
-		 		uni =  Instantiate(SANTOS_4mp20_2mini, AttackGroup1_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_4mp20_2mini, AttackGroup1_p2.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -458,7 +458,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p3)
 				{
-		 		uni =  Instantiate(SANTOS_6mp20, AttackGroup1_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_6mp20, AttackGroup1_p3.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 	 			yield return new WaitForSeconds(1);
 
@@ -466,21 +466,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p7)
 				{
-	 			uni =  Instantiate(SANTOS_4rpg_2mp20, AttackGroup1_p7.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(SANTOS_4rpg_2mp20, AttackGroup1_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p12)
 				{
-		 		uni =  Instantiate(SANTOS_4mp20_2RPG, AttackGroup1_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_4mp20_2RPG, AttackGroup1_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p6)
 				{
-	 			uni =  Instantiate(SANTOS_6mp20, AttackGroup1_p6.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(SANTOS_6mp20, AttackGroup1_p6.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -488,14 +488,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p5)
 				{
-		 		uni =  Instantiate(SANTOS_4mp20_2mini, AttackGroup1_p5.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_4mp20_2mini, AttackGroup1_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p13)
 				{
-	 			uni =  Instantiate(SANTOS_6mini, AttackGroup1_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(SANTOS_6mini, AttackGroup1_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -503,35 +503,35 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p17)
 				{
-		 		uni =  Instantiate(SANTOS_4mp20_2mini, AttackGroup1_p17.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_4mp20_2mini, AttackGroup1_p17.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p8)
 				{
-		 		uni =  Instantiate(SANTOS_4mp20_2RPG, AttackGroup1_p8.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_4mp20_2RPG, AttackGroup1_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p11)
 				{
-	 			uni =  Instantiate(SANTOS_2mp20_4mini, AttackGroup1_p11.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(SANTOS_2mp20_4mini, AttackGroup1_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p14)
 				{
-		 		uni =  Instantiate(SANTOS_6mini, AttackGroup1_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_6mini, AttackGroup1_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p16)
 				{
-		 		uni =  Instantiate(SANTOS_2mp20_4mini, AttackGroup1_p16.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_2mp20_4mini, AttackGroup1_p16.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -543,21 +543,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// p3, p11 and p16.
 					if(AttackGroup1_p1)
 				{
-					uni =  Instantiate(North_6mp20, AttackGroup1_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_6mp20, AttackGroup1_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p4)
 				{
-					uni =  Instantiate(North_4mp20_2RPG, AttackGroup1_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_4mp20_2RPG, AttackGroup1_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p9)
 				{
-					uni =  Instantiate(North_4mp20_2Flamer, AttackGroup1_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_4mp20_2Flamer, AttackGroup1_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -565,13 +565,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup1_p15)
 				{
-					uni =  Instantiate(North_6mp20, AttackGroup1_p15.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_6mp20, AttackGroup1_p15.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup1_p2)
 				{
-		 		uni =  Instantiate(North_6mp20, AttackGroup1_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_6mp20, AttackGroup1_p2.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -579,7 +579,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p3)
 				{
-		 		uni =  Instantiate(North_4xrpg_2Flamer, AttackGroup1_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4xrpg_2Flamer, AttackGroup1_p3.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 	 			yield return new WaitForSeconds(1);
 
@@ -587,21 +587,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p7)
 				{
-	 			uni =  Instantiate(North_6mp20, AttackGroup1_p7.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(North_6mp20, AttackGroup1_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p12)
 				{
-		 		uni =  Instantiate(North_4xrpg_2mp20, AttackGroup1_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4xrpg_2mp20, AttackGroup1_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p6)
 				{
-	 			uni =  Instantiate(North_4mp20_2RPG, AttackGroup1_p6.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(North_4mp20_2RPG, AttackGroup1_p6.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -609,14 +609,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p5)
 				{
-		 		uni =  Instantiate(North_6mp20, AttackGroup1_p5.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_6mp20, AttackGroup1_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p13)
 				{
-	 			uni =  Instantiate(North_4mp20_2RPG, AttackGroup1_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(North_4mp20_2RPG, AttackGroup1_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -624,35 +624,35 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p17)
 				{
-		 		uni =  Instantiate(North_4mp20_2Flamer, AttackGroup1_p17.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4mp20_2Flamer, AttackGroup1_p17.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p8)
 				{
-		 		uni =  Instantiate(North_6mp20, AttackGroup1_p8.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_6mp20, AttackGroup1_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p11)
 				{
-	 			uni =  Instantiate(North_4xrpg_2Flamer, AttackGroup1_p11.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(North_4xrpg_2Flamer, AttackGroup1_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p14)
 				{
-		 		uni =  Instantiate(North_4xrpg_2mp20, AttackGroup1_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4xrpg_2mp20, AttackGroup1_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p16)
 				{
-		 		uni =  Instantiate(North_4xrpg_2Flamer, AttackGroup1_p16.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4xrpg_2Flamer, AttackGroup1_p16.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -664,21 +664,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// mission's table, so that field matters only when missaoID is 0.
 					if(AttackGroup1_p1)
 				{
-					uni =  Instantiate(medium_4xrifle_2xrpg, AttackGroup1_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(medium_4xrifle_2xrpg, AttackGroup1_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p4)
 				{
-					uni =  Instantiate(medium_6xrifles, AttackGroup1_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup1_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p9)
 				{
-					uni =  Instantiate(heavy_6xrifles, AttackGroup1_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup1_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -686,13 +686,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup1_p15)
 				{
-					uni =  Instantiate(medium_6xrifles, AttackGroup1_p15.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup1_p15.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup1_p2)
 				{
-		 		uni =  Instantiate(medium_4xrifle_2xrpg, AttackGroup1_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(medium_4xrifle_2xrpg, AttackGroup1_p2.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -700,7 +700,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p3)
 				{
-		 		uni =  Instantiate(medium_6xrifles, AttackGroup1_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup1_p3.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 	 			yield return new WaitForSeconds(1);
 
@@ -708,21 +708,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p7)
 				{
-	 			uni =  Instantiate(heavy_6xrifles, AttackGroup1_p7.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup1_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p12)
 				{
-		 		uni =  Instantiate(heavy_4xrifles_2xmini, AttackGroup1_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_4xrifles_2xmini, AttackGroup1_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p6)
 				{
-	 			uni =  Instantiate(medium_4xrifle_2xrpg, AttackGroup1_p6.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(medium_4xrifle_2xrpg, AttackGroup1_p6.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -730,14 +730,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p5)
 				{
-		 		uni =  Instantiate(heavy_6xrifles, AttackGroup1_p5.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup1_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p13)
 				{
-	 			uni =  Instantiate(medium_6xrifles, AttackGroup1_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup1_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -745,35 +745,35 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p17)
 				{
-		 		uni =  Instantiate(heavy_4xrifles_2xmini, AttackGroup1_p17.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_4xrifles_2xmini, AttackGroup1_p17.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p8)
 				{
-		 		uni =  Instantiate(medium_4xrifle_2xrpg, AttackGroup1_p8.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(medium_4xrifle_2xrpg, AttackGroup1_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p11)
 				{
-	 			uni =  Instantiate(heavy_6xrifles, AttackGroup1_p11.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup1_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p14)
 				{
-		 		uni =  Instantiate(medium_6xrifles, AttackGroup1_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup1_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p16)
 				{
-		 		uni =  Instantiate(heavy_6xrifles, AttackGroup1_p16.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup1_p16.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -784,21 +784,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// p17 and p14. Uber_3xMini_3xRpg appears only at p3 in this mission.
 					if(AttackGroup1_p1)
 				{
-					uni =  Instantiate(Uber_6xRifle, AttackGroup1_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup1_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p4)
 				{
-					uni =  Instantiate(Uber_4xRifle_2xMini, AttackGroup1_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_4xRifle_2xMini, AttackGroup1_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p9)
 				{
-					uni =  Instantiate(Uber_4xRifle_2xMini, AttackGroup1_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_4xRifle_2xMini, AttackGroup1_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -806,13 +806,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup1_p15)
 				{
-					uni =  Instantiate(Uber_6xRifle, AttackGroup1_p15.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup1_p15.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup1_p2)
 				{
-		 		uni =  Instantiate(Uber_6xMini, AttackGroup1_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup1_p2.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -820,7 +820,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p3)
 				{
-		 		uni =  Instantiate(Uber_3xMini_3xRpg, AttackGroup1_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_3xMini_3xRpg, AttackGroup1_p3.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 	 			yield return new WaitForSeconds(1);
 
@@ -828,21 +828,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p7)
 				{
-	 			uni =  Instantiate(Uber_6xRifle, AttackGroup1_p7.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup1_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p12)
 				{
-		 		uni =  Instantiate(Uber_6xMini, AttackGroup1_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup1_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p6)
 				{
-	 			uni =  Instantiate(Uber_4xRifle_2xMini, AttackGroup1_p6.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Uber_4xRifle_2xMini, AttackGroup1_p6.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -850,14 +850,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p5)
 				{
-		 		uni =  Instantiate(Uber_3xRifle_3xRpg, AttackGroup1_p5.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_3xRifle_3xRpg, AttackGroup1_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p13)
 				{
-	 			uni =  Instantiate(Uber_6xMini, AttackGroup1_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup1_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -865,35 +865,35 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p17)
 				{
-		 		uni =  Instantiate(Uber_6xRifle, AttackGroup1_p17.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup1_p17.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p8)
 				{
-		 		uni =  Instantiate(Uber_6xMini, AttackGroup1_p8.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup1_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p11)
 				{
-	 			uni =  Instantiate(Uber_4xRifle_2xMini, AttackGroup1_p11.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Uber_4xRifle_2xMini, AttackGroup1_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p14)
 				{
-		 		uni =  Instantiate(Uber_6xRifle, AttackGroup1_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup1_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p16)
 				{
-		 		uni =  Instantiate(Uber_3xRifle_3xRpg, AttackGroup1_p16.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_3xRifle_3xRpg, AttackGroup1_p16.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -904,21 +904,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// and p16. Leonis_6xShield covers p15, p12 and p17.
 					if(AttackGroup1_p1)
 				{
-					uni =  Instantiate(Leonis_3xRifle_3xMini, AttackGroup1_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_3xRifle_3xMini, AttackGroup1_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p4)
 				{
-					uni =  Instantiate(Leonis_3xRifle_3xRpg, AttackGroup1_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_3xRifle_3xRpg, AttackGroup1_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup1_p9)
 				{
-					uni =  Instantiate(Leonis_3xRifle_3xRpg, AttackGroup1_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_3xRifle_3xRpg, AttackGroup1_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -926,13 +926,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup1_p15)
 				{
-					uni =  Instantiate(Leonis_6xShield, AttackGroup1_p15.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_6xShield, AttackGroup1_p15.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup1_p2)
 				{
-		 		uni =  Instantiate(Leonis_3xRifle_3xMini, AttackGroup1_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xRifle_3xMini, AttackGroup1_p2.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -940,7 +940,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p3)
 				{
-		 		uni =  Instantiate(Leonis_3xRifle_3xRpg, AttackGroup1_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xRifle_3xRpg, AttackGroup1_p3.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 	 			yield return new WaitForSeconds(1);
 
@@ -948,21 +948,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p7)
 				{
-	 			uni =  Instantiate(Leonis_6xRifle, AttackGroup1_p7.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup1_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p12)
 				{
-		 		uni =  Instantiate(Leonis_6xShield, AttackGroup1_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_6xShield, AttackGroup1_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p6)
 				{
-	 			uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup1_p6.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup1_p6.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -970,14 +970,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p5)
 				{
-		 		uni =  Instantiate(Leonis_6xRifle, AttackGroup1_p5.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup1_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p13)
 				{
-	 			uni =  Instantiate(Leonis_6xRifle, AttackGroup1_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup1_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -985,35 +985,35 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup1_p17)
 				{
-		 		uni =  Instantiate(Leonis_6xShield, AttackGroup1_p17.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_6xShield, AttackGroup1_p17.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p8)
 				{
-		 		uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup1_p8.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup1_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p11)
 				{
-	 			uni =  Instantiate(Leonis_6xRifle, AttackGroup1_p11.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup1_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p14)
 				{
-		 		uni =  Instantiate(Leonis_6xRifle, AttackGroup1_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup1_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup1_p16)
 				{
-		 		uni =  Instantiate(Leonis_6xRifle, AttackGroup1_p16.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup1_p16.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -1031,21 +1031,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 			{
 					if(AttackGroup2_p1)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup2_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup2_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p4)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup2_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup2_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p9)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup2_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup2_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -1053,13 +1053,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup2_p7)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup2_p7.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup2_p7.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup2_p12)
 				{
-		 		uni =  Instantiate(ELC_6staff, AttackGroup2_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup2_p12.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -1067,7 +1067,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup2_p2)
 				{
-		 		uni =  Instantiate(ELC_6mp20, AttackGroup2_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_6mp20, AttackGroup2_p2.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 	 			yield return new WaitForSeconds(1);
 
@@ -1075,21 +1075,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup2_p8)
 				{
-	 			uni =  Instantiate(ELC_6mp20, AttackGroup2_p8.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(ELC_6mp20, AttackGroup2_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup2_p13)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2mp20, AttackGroup2_p13.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2mp20, AttackGroup2_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup2_p5)
 				{
-	 			uni =  Instantiate(ELC_4xrpg_2mp20, AttackGroup2_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(ELC_4xrpg_2mp20, AttackGroup2_p5.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -1097,14 +1097,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup2_p10)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2mp20, AttackGroup2_p10.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2mp20, AttackGroup2_p10.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup2_p3)
 				{
-	 			uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup2_p3.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup2_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -1112,14 +1112,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup2_p6)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup2_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup2_p6.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup2_p11)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup2_p11.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup2_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -1129,7 +1129,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 		// appears, not one second later as in mission 0.
 		 		if(AttackGroup2_p14)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup2_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup2_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				}	
 			}
@@ -1141,21 +1141,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// different points. RGC_6mini fills p2, p8, p11 and p14.
 					if(AttackGroup2_p1)
 				{
-					uni =  Instantiate(RGC_4mp20_2RPG, AttackGroup2_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_4mp20_2RPG, AttackGroup2_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p4)
 				{
-					uni =  Instantiate(RGC_6mp20, AttackGroup2_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_6mp20, AttackGroup2_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p9)
 				{
-					uni =  Instantiate(RGC_2mp20_4RPG, AttackGroup2_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_2mp20_4RPG, AttackGroup2_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -1163,13 +1163,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup2_p7)
 				{
-					uni =  Instantiate(RGC_2mp20_4mini, AttackGroup2_p7.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_2mp20_4mini, AttackGroup2_p7.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup2_p12)
 				{
-		 		uni =  Instantiate(RGC_4mp20_2mini, AttackGroup2_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_4mp20_2mini, AttackGroup2_p12.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -1177,28 +1177,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup2_p2)
 			{
-		 		uni =  Instantiate(RGC_6mini, AttackGroup2_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_6mini, AttackGroup2_p2.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p8)
 			{
-	 			uni =  Instantiate(RGC_6mini, AttackGroup2_p8.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(RGC_6mini, AttackGroup2_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p13)
 			{
-		 		uni =  Instantiate(RGC_4mp20_2RPG, AttackGroup2_p13.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_4mp20_2RPG, AttackGroup2_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p5)
 			{
-	 			uni =  Instantiate(RGC_4mp20_2mini, AttackGroup2_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(RGC_4mp20_2mini, AttackGroup2_p5.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1206,14 +1206,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p10)
 			{
-		 		uni =  Instantiate(RGC_2mp20_4mini, AttackGroup2_p10.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_2mp20_4mini, AttackGroup2_p10.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p3)
 			{
-	 			uni =  Instantiate(RGC_6mp20, AttackGroup2_p3.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(RGC_6mp20, AttackGroup2_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1221,14 +1221,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p6)
 			{
-		 		uni =  Instantiate(RGC_2mp20_4RPG, AttackGroup2_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_2mp20_4RPG, AttackGroup2_p6.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p11)
 			{
-		 		uni =  Instantiate(RGC_6mini, AttackGroup2_p11.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_6mini, AttackGroup2_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1236,7 +1236,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Final point for this faction; no wait follows, so the coroutine finishes here.
 		 	if(AttackGroup2_p14)
 			{
-		 		uni =  Instantiate(RGC_6mini, AttackGroup2_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_6mini, AttackGroup2_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -1246,21 +1246,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// 2 = 14 points). Changing one entry breaks that even split.
 					if(AttackGroup2_p1)
 				{
-					uni =  Instantiate(USF_4mp20_2mini, AttackGroup2_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_4mp20_2mini, AttackGroup2_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p4)
 				{
-					uni =  Instantiate(USF_6mini, AttackGroup2_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_6mini, AttackGroup2_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p9)
 				{
-					uni =  Instantiate(USF_6RPG, AttackGroup2_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_6RPG, AttackGroup2_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -1268,13 +1268,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup2_p7)
 				{
-					uni =  Instantiate(USF_4mp20_2mini, AttackGroup2_p7.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_4mp20_2mini, AttackGroup2_p7.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup2_p12)
 				{
-		 		uni =  Instantiate(USF_6mini, AttackGroup2_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_6mini, AttackGroup2_p12.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -1282,28 +1282,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup2_p2)
 			{
-		 		uni =  Instantiate(USF_2mp20_4mini, AttackGroup2_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4mini, AttackGroup2_p2.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p8)
 			{
-	 			uni =  Instantiate(USF_6mp20, AttackGroup2_p8.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(USF_6mp20, AttackGroup2_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p13)
 			{
-		 		uni =  Instantiate(USF_2mp20_4RPG, AttackGroup2_p13.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4RPG, AttackGroup2_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p5)
 			{
-	 			uni =  Instantiate(USF_4mp20_2RPG, AttackGroup2_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(USF_4mp20_2RPG, AttackGroup2_p5.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1311,14 +1311,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p10)
 			{
-		 		uni =  Instantiate(USF_2mp20_4mini, AttackGroup2_p10.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4mini, AttackGroup2_p10.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p3)
 			{
-	 			uni =  Instantiate(USF_6RPG, AttackGroup2_p3.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(USF_6RPG, AttackGroup2_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1326,14 +1326,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p6)
 			{
-		 		uni =  Instantiate(USF_4mp20_2RPG, AttackGroup2_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_4mp20_2RPG, AttackGroup2_p6.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p11)
 			{
-		 		uni =  Instantiate(USF_6mp20, AttackGroup2_p11.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_6mp20, AttackGroup2_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1341,7 +1341,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// No wait after the last USF squad; the coroutine completes in this frame.
 		 	if(AttackGroup2_p14)
 			{
-		 		uni =  Instantiate(USF_2mp20_4RPG, AttackGroup2_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4RPG, AttackGroup2_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -1351,21 +1351,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// table. SANTOS_6mini appears only at p14.
 					if(AttackGroup2_p1)
 				{
-					uni =  Instantiate(SANTOS_6mp20, AttackGroup2_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_6mp20, AttackGroup2_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p4)
 				{
-					uni =  Instantiate(SANTOS_4rpg_2mp20, AttackGroup2_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_4rpg_2mp20, AttackGroup2_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p9)
 				{
-					uni =  Instantiate(SANTOS_4mp20_2mini, AttackGroup2_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_4mp20_2mini, AttackGroup2_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -1373,13 +1373,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup2_p7)
 				{
-					uni =  Instantiate(SANTOS_4mp20_2RPG, AttackGroup2_p7.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_4mp20_2RPG, AttackGroup2_p7.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup2_p12)
 				{
-		 		uni =  Instantiate(SANTOS_4mp20_2mini, AttackGroup2_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_4mp20_2mini, AttackGroup2_p12.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -1387,28 +1387,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup2_p2)
 			{
-		 		uni =  Instantiate(SANTOS_2mp20_4RPG, AttackGroup2_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_2mp20_4RPG, AttackGroup2_p2.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 	 			yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p8)
 			{
-	 			uni =  Instantiate(SANTOS_6mp20, AttackGroup2_p8.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(SANTOS_6mp20, AttackGroup2_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p13)
 			{
-		 		uni =  Instantiate(SANTOS_4mp20_2RPG, AttackGroup2_p13.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_4mp20_2RPG, AttackGroup2_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p5)
 			{
-	 			uni =  Instantiate(SANTOS_4rpg_2mp20, AttackGroup2_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(SANTOS_4rpg_2mp20, AttackGroup2_p5.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 			}
@@ -1416,14 +1416,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p10)
 			{
-		 		uni =  Instantiate(SANTOS_4mp20_2RPG, AttackGroup2_p10.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_4mp20_2RPG, AttackGroup2_p10.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p3)
 			{
-	 			uni =  Instantiate(SANTOS_4rpg_2mp20, AttackGroup2_p3.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(SANTOS_4rpg_2mp20, AttackGroup2_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 			}
@@ -1431,14 +1431,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p6)
 			{
-		 		uni =  Instantiate(SANTOS_6mp20, AttackGroup2_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_6mp20, AttackGroup2_p6.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p11)
 			{
-		 		uni =  Instantiate(SANTOS_2mp20_4RPG, AttackGroup2_p11.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_2mp20_4RPG, AttackGroup2_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 			}
@@ -1446,7 +1446,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Last SANTOS point of mission 1; the coroutine ends with no trailing wait.
 		 	if(AttackGroup2_p14)
 			{
-		 		uni =  Instantiate(SANTOS_6mini, AttackGroup2_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_6mini, AttackGroup2_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -1456,21 +1456,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// North_6mp20 fills five points in total.
 					if(AttackGroup2_p1)
 				{
-					uni =  Instantiate(North_6mp20, AttackGroup2_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_6mp20, AttackGroup2_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p4)
 				{
-					uni =  Instantiate(North_4mp20_2RPG, AttackGroup2_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_4mp20_2RPG, AttackGroup2_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p9)
 				{
-					uni =  Instantiate(North_6mp20, AttackGroup2_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_6mp20, AttackGroup2_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -1478,13 +1478,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup2_p7)
 				{
-					uni =  Instantiate(North_4mp20_2RPG, AttackGroup2_p7.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_4mp20_2RPG, AttackGroup2_p7.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup2_p12)
 				{
-		 		uni =  Instantiate(North_6mp20, AttackGroup2_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_6mp20, AttackGroup2_p12.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -1492,28 +1492,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup2_p2)
 			{
-		 		uni =  Instantiate(North_4mp20_2Flamer, AttackGroup2_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4mp20_2Flamer, AttackGroup2_p2.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p8)
 			{
-	 			uni =  Instantiate(North_4xrpg_2mp20, AttackGroup2_p8.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(North_4xrpg_2mp20, AttackGroup2_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p13)
 			{
-		 		uni =  Instantiate(North_4mp20_2Flamer, AttackGroup2_p13.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4mp20_2Flamer, AttackGroup2_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p5)
 			{
-	 			uni =  Instantiate(North_4xrpg_2mp20, AttackGroup2_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(North_4xrpg_2mp20, AttackGroup2_p5.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1521,14 +1521,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p10)
 			{
-		 		uni =  Instantiate(North_4xrpg_2Flamer, AttackGroup2_p10.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4xrpg_2Flamer, AttackGroup2_p10.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p3)
 			{
-	 			uni =  Instantiate(North_4xrpg_2Flamer, AttackGroup2_p3.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(North_4xrpg_2Flamer, AttackGroup2_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1536,14 +1536,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p6)
 			{
-		 		uni =  Instantiate(North_6mp20, AttackGroup2_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_6mp20, AttackGroup2_p6.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p11)
 			{
-		 		uni =  Instantiate(North_4xrpg_2mp20, AttackGroup2_p11.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4xrpg_2mp20, AttackGroup2_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1551,7 +1551,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Final North spawn; nothing waits after it.
 		 	if(AttackGroup2_p14)
 			{
-		 		uni =  Instantiate(North_6mp20, AttackGroup2_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_6mp20, AttackGroup2_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -1563,21 +1563,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// prefab fields, and each must be set for any mission that uses it.
 					if(AttackGroup2_p1)
 				{
-					uni =  Instantiate(medium_6xrifles, AttackGroup2_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup2_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p4)
 				{
-					uni =  Instantiate(heavy_2xrifles_4xmini, AttackGroup2_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(heavy_2xrifles_4xmini, AttackGroup2_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p9)
 				{
-					uni =  Instantiate(heavy_2xrifles_4xrpg, AttackGroup2_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(heavy_2xrifles_4xrpg, AttackGroup2_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -1585,13 +1585,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup2_p7)
 				{
-					uni =  Instantiate(medium_6xrifles, AttackGroup2_p7.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup2_p7.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup2_p12)
 				{
-		 		uni =  Instantiate(heavy_6xrifles, AttackGroup2_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup2_p12.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -1599,28 +1599,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup2_p2)
 			{
-		 		uni =  Instantiate(medium_6xrifles, AttackGroup2_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup2_p2.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p8)
 			{
-	 			uni =  Instantiate(heavy_6xrifles, AttackGroup2_p8.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup2_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p13)
 			{
-		 		uni =  Instantiate(medium_6xrifles, AttackGroup2_p13.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup2_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p5)
 			{
-	 			uni =  Instantiate(heavy_2xrifles_4xmini, AttackGroup2_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(heavy_2xrifles_4xmini, AttackGroup2_p5.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1628,14 +1628,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p10)
 			{
-		 		uni =  Instantiate(heavy_2xrifles_4xrpg, AttackGroup2_p10.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_2xrifles_4xrpg, AttackGroup2_p10.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p3)
 			{
-	 			uni =  Instantiate(heavy_6xrifles, AttackGroup2_p3.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup2_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1643,14 +1643,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p6)
 			{
-		 		uni =  Instantiate(heavy_2xrifles_4xmini, AttackGroup2_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_2xrifles_4xmini, AttackGroup2_p6.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p11)
 			{
-		 		uni =  Instantiate(heavy_6xrifles, AttackGroup2_p11.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup2_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1658,7 +1658,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Ends the coroutine with no wait after this squad.
 		 	if(AttackGroup2_p14)
 			{
-		 		uni =  Instantiate(heavy_2xrifles_4xrpg, AttackGroup2_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_2xrifles_4xrpg, AttackGroup2_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -1668,21 +1668,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// p1, p7, p8, p13, p3 and p14.
 					if(AttackGroup2_p1)
 				{
-					uni =  Instantiate(Uber_6xRifle, AttackGroup2_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup2_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p4)
 				{
-					uni =  Instantiate(Uber_6xMini, AttackGroup2_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup2_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p9)
 				{
-					uni =  Instantiate(Uber_3xRifle_3xRpg, AttackGroup2_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_3xRifle_3xRpg, AttackGroup2_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -1690,13 +1690,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup2_p7)
 				{
-					uni =  Instantiate(Uber_6xRifle, AttackGroup2_p7.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup2_p7.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup2_p12)
 				{
-		 		uni =  Instantiate(Uber_6xMini, AttackGroup2_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup2_p12.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -1704,28 +1704,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup2_p2)
 			{
-		 		uni =  Instantiate(Uber_3xRifle_3xRpg, AttackGroup2_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_3xRifle_3xRpg, AttackGroup2_p2.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p8)
 			{
-	 			uni =  Instantiate(Uber_6xRifle, AttackGroup2_p8.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup2_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p13)
 			{
-		 		uni =  Instantiate(Uber_6xRifle, AttackGroup2_p13.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup2_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p5)
 			{
-	 			uni =  Instantiate(Uber_3xRifle_3xRpg, AttackGroup2_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Uber_3xRifle_3xRpg, AttackGroup2_p5.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1733,14 +1733,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p10)
 			{
-		 		uni =  Instantiate(Uber_6xMini, AttackGroup2_p10.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup2_p10.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p3)
 			{
-	 			uni =  Instantiate(Uber_6xRifle, AttackGroup2_p3.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup2_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1748,14 +1748,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p6)
 			{
-		 		uni =  Instantiate(Uber_3xMini_3xRpg, AttackGroup2_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_3xMini_3xRpg, AttackGroup2_p6.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p11)
 			{
-		 		uni =  Instantiate(Uber_6xMini, AttackGroup2_p11.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup2_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1763,7 +1763,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Last Uber point of mission 1; no wait follows.
 		 	if(AttackGroup2_p14)
 			{
-		 		uni =  Instantiate(Uber_6xRifle, AttackGroup2_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xRifle, AttackGroup2_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -1773,21 +1773,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// most frequent, on p1, p12, p13, p5 and p14.
 					if(AttackGroup2_p1)
 				{
-					uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup2_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup2_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p4)
 				{
-					uni =  Instantiate(Leonis_3xRifle_3xRpg, AttackGroup2_p4.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_3xRifle_3xRpg, AttackGroup2_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup2_p9)
 				{
-					uni =  Instantiate(Leonis_6xRifle, AttackGroup2_p9.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup2_p9.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -1795,13 +1795,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup2_p7)
 				{
-					uni =  Instantiate(Leonis_6xRifle, AttackGroup2_p7.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup2_p7.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup2_p12)
 				{
-		 		uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup2_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup2_p12.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -1809,28 +1809,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup2_p2)
 			{
-		 		uni =  Instantiate(Leonis_6xShield, AttackGroup2_p2.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_6xShield, AttackGroup2_p2.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p8)
 			{
-	 			uni =  Instantiate(Leonis_6xRifle, AttackGroup2_p8.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup2_p8.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p13)
 			{
-		 		uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup2_p13.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup2_p13.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p5)
 			{
-	 			uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup2_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup2_p5.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1838,14 +1838,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p10)
 			{
-		 		uni =  Instantiate(Leonis_6xRifle, AttackGroup2_p10.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup2_p10.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p3)
 			{
-	 			uni =  Instantiate(Leonis_6xShield, AttackGroup2_p3.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Leonis_6xShield, AttackGroup2_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1853,14 +1853,14 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup2_p6)
 			{
-		 		uni =  Instantiate(Leonis_3xRifle_3xRpg, AttackGroup2_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xRifle_3xRpg, AttackGroup2_p6.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup2_p11)
 			{
-		 		uni =  Instantiate(Leonis_3xRifle_3xRpg, AttackGroup2_p11.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xRifle_3xRpg, AttackGroup2_p11.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -1868,7 +1868,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Final Leonis spawn; the coroutine ends in this frame.
 		 	if(AttackGroup2_p14)
 			{
-		 		uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup2_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup2_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -1881,21 +1881,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 			{
 					if(AttackGroup3_p1)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup3_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup3_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p10)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup3_p10.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup3_p10.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p11)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup3_p11.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup3_p11.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -1903,13 +1903,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup3_p8)
 				{
-					uni =  Instantiate(ELC_6staff, AttackGroup3_p8.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(ELC_6staff, AttackGroup3_p8.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup3_p4)
 				{
-		 		uni =  Instantiate(ELC_6mp20, AttackGroup3_p4.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_6mp20, AttackGroup3_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -1917,7 +1917,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup3_p6)
 				{
-		 		uni =  Instantiate(ELC_6mp20, AttackGroup3_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_6mp20, AttackGroup3_p6.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 	 			yield return new WaitForSeconds(1);
 
@@ -1925,21 +1925,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup3_p5)
 				{
-	 			uni =  Instantiate(ELC_4xrpg_2mp20, AttackGroup3_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(ELC_4xrpg_2mp20, AttackGroup3_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup3_p3)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2mp20, AttackGroup3_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2mp20, AttackGroup3_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup3_p13)
 				{
-	 			uni =  Instantiate(ELC_4xrpg_2mp20, AttackGroup3_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(ELC_4xrpg_2mp20, AttackGroup3_p13.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -1947,21 +1947,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 		if(AttackGroup3_p7)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup3_p7.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup3_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup3_p12)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup3_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup3_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
 
 		 		if(AttackGroup3_p9)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup3_p9.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup3_p9.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				yield return new WaitForSeconds(1);
 				}
@@ -1970,7 +1970,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 		// thirteen when all thirteen points exist.
 		 		if(AttackGroup3_p14)
 				{
-		 		uni =  Instantiate(ELC_4xrpg_2Staff, AttackGroup3_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(ELC_4xrpg_2Staff, AttackGroup3_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 				}	
 			}
@@ -1982,21 +1982,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// point fields differ, the same prefab lands at different places.
 					if(AttackGroup3_p1)
 				{
-					uni =  Instantiate(RGC_4mp20_2RPG, AttackGroup3_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_4mp20_2RPG, AttackGroup3_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p10)
 				{
-					uni =  Instantiate(RGC_6mp20, AttackGroup3_p10.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_6mp20, AttackGroup3_p10.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p11)
 				{
-					uni =  Instantiate(RGC_2mp20_4RPG, AttackGroup3_p11.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_2mp20_4RPG, AttackGroup3_p11.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -2004,13 +2004,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup3_p8)
 				{
-					uni =  Instantiate(RGC_2mp20_4mini, AttackGroup3_p8.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(RGC_2mp20_4mini, AttackGroup3_p8.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup3_p4)
 				{
-		 		uni =  Instantiate(RGC_4mp20_2mini, AttackGroup3_p4.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_4mp20_2mini, AttackGroup3_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -2018,28 +2018,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup3_p6)
 			{
-		 		uni =  Instantiate(RGC_2mp20_4RPG, AttackGroup3_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_2mp20_4RPG, AttackGroup3_p6.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p5)
 			{
-	 			uni =  Instantiate(RGC_6mp20, AttackGroup3_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(RGC_6mp20, AttackGroup3_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p3)
 			{
-		 		uni =  Instantiate(RGC_4mp20_2RPG, AttackGroup3_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_4mp20_2RPG, AttackGroup3_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p13)
 			{
-	 			uni =  Instantiate(RGC_2mp20_4mini, AttackGroup3_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(RGC_2mp20_4mini, AttackGroup3_p13.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2047,21 +2047,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup3_p7)
 			{
-		 		uni =  Instantiate(RGC_6mp20, AttackGroup3_p7.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_6mp20, AttackGroup3_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p12)
 			{
-		 		uni =  Instantiate(RGC_4mp20_2mini, AttackGroup3_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_4mp20_2mini, AttackGroup3_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p9)
 			{
-		 		uni =  Instantiate(RGC_6mini, AttackGroup3_p9.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_6mini, AttackGroup3_p9.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2069,7 +2069,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Last RGC point of mission 2; no trailing wait.
 		 	if(AttackGroup3_p14)
 			{
-		 		uni =  Instantiate(RGC_6mini, AttackGroup3_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(RGC_6mini, AttackGroup3_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -2079,21 +2079,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// USF_6mini covers p7 and p9.
 					if(AttackGroup3_p1)
 				{
-					uni =  Instantiate(USF_6mp20, AttackGroup3_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_6mp20, AttackGroup3_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p10)
 				{
-					uni =  Instantiate(USF_4mp20_2RPG, AttackGroup3_p10.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_4mp20_2RPG, AttackGroup3_p10.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p11)
 				{
-					uni =  Instantiate(USF_2mp20_4RPG, AttackGroup3_p11.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_2mp20_4RPG, AttackGroup3_p11.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -2101,13 +2101,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup3_p8)
 				{
-					uni =  Instantiate(USF_6mp20, AttackGroup3_p8.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(USF_6mp20, AttackGroup3_p8.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup3_p4)
 				{
-		 		uni =  Instantiate(USF_2mp20_4RPG, AttackGroup3_p4.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4RPG, AttackGroup3_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -2115,28 +2115,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup3_p6)
 			{
-		 		uni =  Instantiate(USF_4mp20_2mini, AttackGroup3_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_4mp20_2mini, AttackGroup3_p6.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p5)
 			{
-	 			uni =  Instantiate(USF_4mp20_2RPG, AttackGroup3_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(USF_4mp20_2RPG, AttackGroup3_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p3)
 			{
-		 		uni =  Instantiate(USF_6mp20, AttackGroup3_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_6mp20, AttackGroup3_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p13)
 			{
-	 			uni =  Instantiate(USF_4mp20_2RPG, AttackGroup3_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(USF_4mp20_2RPG, AttackGroup3_p13.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2144,21 +2144,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup3_p7)
 			{
-		 		uni =  Instantiate(USF_6mini, AttackGroup3_p7.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_6mini, AttackGroup3_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p12)
 			{
-		 		uni =  Instantiate(USF_2mp20_4mini, AttackGroup3_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4mini, AttackGroup3_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p9)
 			{
-		 		uni =  Instantiate(USF_6mini, AttackGroup3_p9.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_6mini, AttackGroup3_p9.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2166,7 +2166,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Coroutine ends right after this spawn.
 		 	if(AttackGroup3_p14)
 			{
-		 		uni =  Instantiate(USF_2mp20_4mini, AttackGroup3_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(USF_2mp20_4mini, AttackGroup3_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -2176,21 +2176,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// every point present, that prefab appears at 10 s, 11 s and 12 s.
 					if(AttackGroup3_p1)
 				{
-					uni =  Instantiate(SANTOS_6mp20, AttackGroup3_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_6mp20, AttackGroup3_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p10)
 				{
-					uni =  Instantiate(SANTOS_4mp20_2RPG, AttackGroup3_p10.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_4mp20_2RPG, AttackGroup3_p10.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p11)
 				{
-					uni =  Instantiate(SANTOS_4rpg_2mp20, AttackGroup3_p11.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_4rpg_2mp20, AttackGroup3_p11.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -2198,13 +2198,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup3_p8)
 				{
-					uni =  Instantiate(SANTOS_4mp20_2mini, AttackGroup3_p8.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(SANTOS_4mp20_2mini, AttackGroup3_p8.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup3_p4)
 				{
-		 		uni =  Instantiate(SANTOS_4mp20_2RPG, AttackGroup3_p4.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_4mp20_2RPG, AttackGroup3_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -2212,28 +2212,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup3_p6)
 			{
-		 		uni =  Instantiate(SANTOS_6mp20, AttackGroup3_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_6mp20, AttackGroup3_p6.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p5)
 			{
-	 			uni =  Instantiate(SANTOS_4rpg_2mp20, AttackGroup3_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(SANTOS_4rpg_2mp20, AttackGroup3_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p3)
 			{
-		 		uni =  Instantiate(SANTOS_4mp20_2RPG, AttackGroup3_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_4mp20_2RPG, AttackGroup3_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p13)
 			{
-	 			uni =  Instantiate(SANTOS_4mp20_2mini, AttackGroup3_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(SANTOS_4mp20_2mini, AttackGroup3_p13.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2241,21 +2241,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup3_p7)
 			{
-		 		uni =  Instantiate(SANTOS_6mp20, AttackGroup3_p7.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_6mp20, AttackGroup3_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p12)
 			{
-		 		uni =  Instantiate(SANTOS_6mini, AttackGroup3_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_6mini, AttackGroup3_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p9)
 			{
-		 		uni =  Instantiate(SANTOS_6mini, AttackGroup3_p9.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_6mini, AttackGroup3_p9.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2263,7 +2263,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Final SANTOS spawn; no wait after it.
 		 	if(AttackGroup3_p14)
 			{
-		 		uni =  Instantiate(SANTOS_6mini, AttackGroup3_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(SANTOS_6mini, AttackGroup3_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -2273,21 +2273,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// North_4mp20_2RPG, North_4xrpg_2Flamer. North_4xrpg_2mp20 is used only at p9.
 					if(AttackGroup3_p1)
 				{
-					uni =  Instantiate(North_6mp20, AttackGroup3_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_6mp20, AttackGroup3_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p10)
 				{
-					uni =  Instantiate(North_4mp20_2RPG, AttackGroup3_p10.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_4mp20_2RPG, AttackGroup3_p10.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p11)
 				{
-					uni =  Instantiate(North_4xrpg_2Flamer, AttackGroup3_p11.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_4xrpg_2Flamer, AttackGroup3_p11.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -2295,13 +2295,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup3_p8)
 				{
-					uni =  Instantiate(North_6mp20, AttackGroup3_p8.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(North_6mp20, AttackGroup3_p8.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup3_p4)
 				{
-		 		uni =  Instantiate(North_4mp20_2RPG, AttackGroup3_p4.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4mp20_2RPG, AttackGroup3_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -2309,28 +2309,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup3_p6)
 			{
-		 		uni =  Instantiate(North_4xrpg_2Flamer, AttackGroup3_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4xrpg_2Flamer, AttackGroup3_p6.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p5)
 			{
-	 			uni =  Instantiate(North_6mp20, AttackGroup3_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(North_6mp20, AttackGroup3_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p3)
 			{
-		 		uni =  Instantiate(North_4mp20_2RPG, AttackGroup3_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4mp20_2RPG, AttackGroup3_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p13)
 			{
-	 			uni =  Instantiate(North_4mp20_2Flamer, AttackGroup3_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(North_4mp20_2Flamer, AttackGroup3_p13.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2338,21 +2338,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup3_p7)
 			{
-		 		uni =  Instantiate(North_4mp20_2RPG, AttackGroup3_p7.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4mp20_2RPG, AttackGroup3_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p12)
 			{
-		 		uni =  Instantiate(North_6mp20, AttackGroup3_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_6mp20, AttackGroup3_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p9)
 			{
-		 		uni =  Instantiate(North_4xrpg_2mp20, AttackGroup3_p9.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4xrpg_2mp20, AttackGroup3_p9.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2360,7 +2360,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Last North spawn of mission 2; the coroutine finishes here.
 		 	if(AttackGroup3_p14)
 			{
-		 		uni =  Instantiate(North_4mp20_2Flamer, AttackGroup3_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(North_4mp20_2Flamer, AttackGroup3_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -2372,21 +2372,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// squads.
 					if(AttackGroup3_p1)
 				{
-					uni =  Instantiate(medium_6xrifles, AttackGroup3_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup3_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p10)
 				{
-					uni =  Instantiate(heavy_6xrifles, AttackGroup3_p10.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup3_p10.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p11)
 				{
-					uni =  Instantiate(medium_6xrifles, AttackGroup3_p11.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup3_p11.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -2394,13 +2394,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup3_p8)
 				{
-					uni =  Instantiate(heavy_2xrifles_4xrpg, AttackGroup3_p8.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(heavy_2xrifles_4xrpg, AttackGroup3_p8.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup3_p4)
 				{
-		 		uni =  Instantiate(heavy_6xrifles, AttackGroup3_p4.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_6xrifles, AttackGroup3_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -2408,28 +2408,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup3_p6)
 			{
-		 		uni =  Instantiate(heavy_4xrifles_2xmini, AttackGroup3_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_4xrifles_2xmini, AttackGroup3_p6.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p5)
 			{
-	 			uni =  Instantiate(heavy_2xrifles_4xrpg, AttackGroup3_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(heavy_2xrifles_4xrpg, AttackGroup3_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p3)
 			{
-		 		uni =  Instantiate(medium_6xrifles, AttackGroup3_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup3_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p13)
 			{
-	 			uni =  Instantiate(heavy_4xrifles_2xmini, AttackGroup3_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(heavy_4xrifles_2xmini, AttackGroup3_p13.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2437,21 +2437,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup3_p7)
 			{
-		 		uni =  Instantiate(heavy_2xrifles_4xrpg, AttackGroup3_p7.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_2xrifles_4xrpg, AttackGroup3_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p12)
 			{
-		 		uni =  Instantiate(heavy_4xrifles_2xmini, AttackGroup3_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_4xrifles_2xmini, AttackGroup3_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p9)
 			{
-		 		uni =  Instantiate(heavy_2xrifles_4xrpg, AttackGroup3_p9.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(heavy_2xrifles_4xrpg, AttackGroup3_p9.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2459,7 +2459,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// No wait after this squad; the coroutine completes.
 		 	if(AttackGroup3_p14)
 			{
-		 		uni =  Instantiate(medium_6xrifles, AttackGroup3_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(medium_6xrifles, AttackGroup3_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -2469,21 +2469,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// them. Uber_6xMini falls on p5, p7 and p14.
 					if(AttackGroup3_p1)
 				{
-					uni =  Instantiate(Uber_3xMini_3xRpg, AttackGroup3_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_3xMini_3xRpg, AttackGroup3_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p10)
 				{
-					uni =  Instantiate(Uber_4xRifle_2xMini, AttackGroup3_p10.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_4xRifle_2xMini, AttackGroup3_p10.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p11)
 				{
-					uni =  Instantiate(Uber_4xRifle_2xMini, AttackGroup3_p11.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_4xRifle_2xMini, AttackGroup3_p11.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -2491,13 +2491,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup3_p8)
 				{
-					uni =  Instantiate(Uber_3xMini_3xRpg, AttackGroup3_p8.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Uber_3xMini_3xRpg, AttackGroup3_p8.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup3_p4)
 				{
-		 		uni =  Instantiate(Uber_3xMini_3xRpg, AttackGroup3_p4.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_3xMini_3xRpg, AttackGroup3_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -2505,28 +2505,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup3_p6)
 			{
-		 		uni =  Instantiate(Uber_4xRifle_2xMini, AttackGroup3_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_4xRifle_2xMini, AttackGroup3_p6.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p5)
 			{
-	 			uni =  Instantiate(Uber_6xMini, AttackGroup3_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup3_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p3)
 			{
-		 		uni =  Instantiate(Uber_3xMini_3xRpg, AttackGroup3_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_3xMini_3xRpg, AttackGroup3_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p13)
 			{
-	 			uni =  Instantiate(Uber_4xRifle_2xMini, AttackGroup3_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Uber_4xRifle_2xMini, AttackGroup3_p13.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2534,21 +2534,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup3_p7)
 			{
-		 		uni =  Instantiate(Uber_6xMini, AttackGroup3_p7.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup3_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p12)
 			{
-		 		uni =  Instantiate(Uber_3xMini_3xRpg, AttackGroup3_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_3xMini_3xRpg, AttackGroup3_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p9)
 			{
-		 		uni =  Instantiate(Uber_4xRifle_2xMini, AttackGroup3_p9.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_4xRifle_2xMini, AttackGroup3_p9.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2556,7 +2556,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Final Uber spawn; nothing waits after it.
 		 	if(AttackGroup3_p14)
 			{
-		 		uni =  Instantiate(Uber_6xMini, AttackGroup3_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Uber_6xMini, AttackGroup3_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}
@@ -2566,21 +2566,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// on p10 and p9, but not in mission 1.
 					if(AttackGroup3_p1)
 				{
-					uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup3_p1.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup3_p1.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p10)
 				{
-					uni =  Instantiate(Leonis_3xRifle_3xMini, AttackGroup3_p10.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_3xRifle_3xMini, AttackGroup3_p10.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 		
 					if(AttackGroup3_p11)
 				{
-					uni =  Instantiate(Leonis_3xRifle_3xRpg, AttackGroup3_p11.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_3xRifle_3xRpg, AttackGroup3_p11.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
@@ -2588,13 +2588,13 @@ public partial class skirmish_Campaign : MonoBehaviour
 				
 					if(AttackGroup3_p8)
 				{
-					uni =  Instantiate(Leonis_6xRifle, AttackGroup3_p8.position,Quaternion.identity);
+					uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup3_p8.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 				}
 				if(AttackGroup3_p4)
 				{
-		 		uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup3_p4.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup3_p4.position,Quaternion.identity);
 					uni.SendMessage("KeepGuard");
 	 				yield return new WaitForSeconds(1);
 				}
@@ -2602,28 +2602,28 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 				if(AttackGroup3_p6)
 			{
-		 		uni =  Instantiate(Leonis_3xRifle_3xRpg, AttackGroup3_p6.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xRifle_3xRpg, AttackGroup3_p6.position,Quaternion.identity);
 	 			uni.SendMessage("KeepGuard");	
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p5)
 			{
-	 			uni =  Instantiate(Leonis_6xRifle, AttackGroup3_p5.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup3_p5.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p3)
 			{
-		 		uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup3_p3.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup3_p3.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p13)
 			{
-	 			uni =  Instantiate(Leonis_3xRifle_3xRpg, AttackGroup3_p13.position,Quaternion.identity);
+	 			uni =  (GameObject)Instantiate(Leonis_3xRifle_3xRpg, AttackGroup3_p13.position,Quaternion.identity);
           			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2631,21 +2631,21 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 		 	if(AttackGroup3_p7)
 			{
-		 		uni =  Instantiate(Leonis_3xMini_3xRpg, AttackGroup3_p7.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xMini_3xRpg, AttackGroup3_p7.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p12)
 			{
-		 		uni =  Instantiate(Leonis_6xRifle, AttackGroup3_p12.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup3_p12.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
 
 		 	if(AttackGroup3_p9)
 			{
-		 		uni =  Instantiate(Leonis_3xRifle_3xMini, AttackGroup3_p9.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_3xRifle_3xMini, AttackGroup3_p9.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 					yield return new WaitForSeconds(1);
 			}
@@ -2653,7 +2653,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		 	// Last point of the last table; the coroutine ends in the same frame as this spawn.
 		 	if(AttackGroup3_p14)
 			{
-		 		uni =  Instantiate(Leonis_6xRifle, AttackGroup3_p14.position,Quaternion.identity);
+		 		uni =  (GameObject)Instantiate(Leonis_6xRifle, AttackGroup3_p14.position,Quaternion.identity);
 	  			uni.SendMessage("KeepGuard");
 			}	
 			}

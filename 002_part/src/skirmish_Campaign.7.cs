@@ -1,81 +1,8 @@
 using UnityEngine;
 using System;
 
-[Serializable]
-public class skirmish_Campaign : MonoBehaviour
+public partial class skirmish_Campaign : MonoBehaviour
 {
-	public AudioClip creepy_music;
-	public GameObject Alien_Assets;
-	public GameObject Alien_Assets2;
-	public int nAlien_Assets;
-
-	public GameObject Defend1LZ;
-	public GameObject Defend2LZ;
-	public GameObject Defend3LZ;
-	public GameObject PlayerLandingZone;
-	public GameObject elc_squad;
-	public GameObject rgc_squad;
-	public int Contractor;
-	public Single timer;
-	
-	
-	//CONTROL POINT MISSION
-	public Vector3 Control_Start_Position;
-	public Vector3 Control_Start_Rotation;
-	public GameObject Control_Point1;
-	public GameObject Control_Point2;
-	public GameObject Control_Point3;
-	public GameObject Control_LandZone1;
-	public GameObject Control_LandZone2;
-	public GameObject Control_LandZone3;
-	public mainFrame main_gui;
-	public int animateOBJ;
-	public int levelDificulty;
-	
-	//DEFEND ATTACKS MISSION
-	
-	public int TipoMissao;
-	public int missaoID;	//1st..2..3	
-	public GameObject turrets_group1;
-	public GameObject turrets_group2;
-	public GameObject turrets_group3;
-	public GameObject landingZone1;
-	public GameObject landingZone2;
-	public GameObject landingZone3;
-	
-	public GameObject AttackGeneral;
-	public GameObject AttackGroup1;
-	public GameObject AttackGroup2;
-	public GameObject AttackGroup3;
-	public GameObject attack_landingZone1;
-	public GameObject attack_landingZone2;
-	public GameObject attack_landingZone3;
-	public Vector3 attack_Start_position1;
-	public Vector3 attack_Start_rotation1;
-	public Vector3 attack_Start_position2;
-	public Vector3 attack_Start_rotation2;
-	public Vector3 attack_Start_position3;
-	public Vector3 attack_Start_rotation3;
-	public MonoBehaviour level_Setup;
-	public int FACTION;
-	public GameObject theCamera;
-	public Transform placeToattack;
-	public Vector3 D0;
-	public Vector3 R0;
-	public Vector3 D1;
-	public Vector3 R1;
-	public Vector3 D2;
-	public Vector3 R2;
-	public int Current_Level;
-	
-	//CONTROL POINTS snippet
-	public int conta_squad;
-	public int conta_squad_stop;
-	
-	
-	
-	
-	
 	
 	public void Start()
 	{

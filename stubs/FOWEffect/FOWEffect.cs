@@ -1,0 +1,7 @@
+// Stand-in for FOWEffect, the fog-of-war camera image effect that mainFrame.4.cs switches on and
+// off through `enabled`. It draws nothing.
+using UnityEngine;
+
+public class FOWEffect : MonoBehaviour
+{
+}
