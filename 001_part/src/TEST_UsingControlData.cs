@@ -70,9 +70,18 @@ public class TEST_UsingControlData: MonoBehaviour {
 		if (dropdown.SelectedIndex != -1)
         {
 			Resolution tmpRes = availableResolutions_now[dropdown.SelectedIndex];
-			// The current size is saved before switching, so Revert can restore it.
+			// The current size and window mode are saved before switching, so Revert can restore
+			// them. The mode is read from the screen, as window_mode already holds the new choice.
 			PlayerPrefs.SetInt("OldX",Screen.width);
 			PlayerPrefs.SetInt("OldY",Screen.height);
+			if(Screen.fullScreen)
+			{
+				PlayerPrefs.SetInt("Old_window",1);
+			}
+			else
+			{
+				PlayerPrefs.SetInt("Old_window",0);
+			}
 			int wm = PlayerPrefs.GetInt("window_mode");
 			// window_mode 0 applies windowed mode; any other value applies full screen.
 			if(wm == 0)

@@ -18,7 +18,7 @@ public class checkDif : MonoBehaviour {
 	}
 	/// <summary>
 	/// Each difficulty button carries its own me of 0, 1 or 2, which is stored as Game_Difficulty.
-	/// Other values store nothing.
+	/// Other values store nothing. Either way the new campaign then starts with the intro scene.
 	/// </summary>
 	public void OnClick(dfControl control, dfMouseEventArgs mouseEvent)
     {
@@ -35,5 +35,7 @@ public class checkDif : MonoBehaviour {
 		{
 			PlayerPrefs.SetInt("Game_Difficulty", 2);
  		}	
+		// The intro scene is named after its script, Intro_to_Hangar, which goes on to "to_Incision".
+		Application.LoadLevel("Intro_to_Hangar");
 	}
 }

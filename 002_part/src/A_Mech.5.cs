@@ -420,6 +420,21 @@ public partial class A_Mech : MonoBehaviour {
 		}
 	}
 
+	public virtual void Let_StunnI(){}
+
+	/// <summary>
+	/// EMP grenades with the explosion damage upgrade hit the shields: 60 at level 1, 80 at level 2.
+	/// </summary>
+	public virtual void EMP_Damage1(){
+		Shields -= 60;
+		if(Shields<0) Shields = 0;
+	}
+
+	public virtual void EMP_Damage2(){
+		Shields -= 80;
+		if(Shields<0) Shields = 0;
+	}
+
 	public virtual void ExtraMine_Damage(){
 		Damage_from_Mine_Bonus = 160;
 	}

@@ -434,6 +434,10 @@ public partial class A_Mech : MonoBehaviour {
 		GameObject newRagDoll = (GameObject) Instantiate( RagDoll_Mesh, transform.position, transform.rotation) as GameObject;
 		GameObject.Destroy ( (UnityEngine.Object) this.gameObject);
 	}
+
+	public void metgoragdoll_help() {
+		Kill_old();
+	}
 	/// <summary>
 	/// The platoon is told about the loss before the ragdoll message is sent, so its unit count
 	/// drops even if the ragdoll handler destroys this object.

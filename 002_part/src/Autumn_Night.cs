@@ -551,6 +551,11 @@ public class Autumn_Night : MonoBehaviour
 		}
 	}
 
+	public void Player_Detected()
+	{
+		Mission_Action();
+	}
+
 	public void Saboteur_WorkDone()
 	{
 		SaboteurDone = 1;

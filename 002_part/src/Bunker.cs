@@ -225,6 +225,7 @@ public float muzzleTimeSound = 0;
 		}
 	}
 	public virtual void Let_Stunn(){}
+	public virtual void Let_StunnI(){}
 	
 	public virtual void FireWeapon(int muzzleID)
 	{

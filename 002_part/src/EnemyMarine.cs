@@ -152,6 +152,23 @@ public partial class EnemyMarine : MonoBehaviour {
   public virtual void Let_Stunn() {
   }
 
+  /// <summary>
+  /// Infantry stun: the unit stops where it stands for 15 seconds under its platoon's Stunned
+  /// marker; Update_AI counts it down and sends a unit that was moving on to back_stunnedPos.
+  /// </summary>
+  public virtual void Let_StunnI() {
+	if(!STUNN_Hit){
+		STUNN_Hit = true;
+		Vector3 tPos = transform.position;
+		tPos.y += 2;
+		Stunn_Time = 15;
+		theStunned = Instantiate(opelotao.Stunned, tPos, Quaternion.identity) as GameObject;
+		back_stunnedPos = myAgent.destination;
+		anim_.CrossFade("Idle", 0.1f, PlayMode.StopAll);
+		myAgent.Stop();
+	}
+  }
+
 public virtual void SetPatrol_Begin(Transform pos) {
 	Patrol_Waypoint1 = pos;
 }
@@ -245,6 +262,10 @@ public virtual void Kill()
 	Destroy(gameObject);
 }
 
+public virtual void metgoragdoll_help() {
+	Kill();
+}
+
 public virtual void AgentStop() {
 	float dist = Vector3.Distance(transform.position, myAgent.destination);
 	if(dist<2)
@@ -335,6 +356,21 @@ public virtual void Supression_Turret() {
 	{
 		Turret_Supression = 1;
 		MyPlatoon.SendMessage("Platoon_Surpressed");
+	}
+}
+
+/// <summary>
+/// Caught in crossfire, a unit in cover is flanked, so it leaves that cover for the one linked to
+/// it, as TakeDamage does when no cover stands between it and the shooter.
+/// </summary>
+public virtual void underCrossfire() {
+	if(CoverGround == 1 && !(Stunn_Time > 0) && !(searchingNew_cover > 0))
+	{
+		CoverGround = 0;
+		searchingNew_cover = 80f;
+		searchCoverTiming = -40f;
+		searchCover = 1;
+		opelotao.FindTCover_NoGood2(coverMesh);
 	}
 }
 

@@ -445,6 +445,15 @@ public class Engineer : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The ragdoll takes the engineer's place and pose.
+	/// </summary>
+	public virtual void metgoragdoll_help()
+	{
+		Instantiate(RagDoll_Mesh, transform.position, transform.rotation);
+		Destroy(gameObject);
+	}
+
+	/// <summary>
 	/// This rebuilds the walkable mask from scratch: base layers plus each obstacle layer that
 	/// main_gui marks as open. Earlier additions such as Bridge1 are dropped. Names missing from
 	/// the navmesh return a negative layer and are skipped.

@@ -103,6 +103,11 @@ public class EngineerAI : UnityEngine.MonoBehaviour
         UnityEngine.Object.Destroy(this.gameObject);
     }
 
+    public virtual void metgoragdoll_help()
+    {
+        Kill();
+    }
+
     public virtual void AgentStop()
     {
         float dist = UnityEngine.Vector3.Distance(this.transform.position, myAgent.destination);

@@ -1347,7 +1347,7 @@ public partial class Marine1 : MonoBehaviour {
 		if(steamSent == 0 && main_gui.sent_to_Steam2== 0 && opelotao.numKills >= 100)
 		{
 			steamSent = 1;
-			main_gui.SendMessage("top100kills");
+			main_gui.SendMessage("top100_achievement");
 		}
 			if(opelotao.Unit_Type == 3)
 			opelotao.Experience = opelotao.Experience + 18;
@@ -1401,7 +1401,7 @@ public partial class Marine1 : MonoBehaviour {
 			opelotao.SkillLevel = 6;
 			
 			if(main_gui.sent_to_Steam3 == 0)
-				main_gui.SendMessage("topExperience");
+				main_gui.SendMessage("top_experience");
 			}
 		}
 		

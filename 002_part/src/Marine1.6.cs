@@ -113,6 +113,12 @@ public partial class Marine1 : MonoBehaviour
 
 	}
 
+	public virtual void res_Attacking(){
+
+		Attacking = 0;
+
+	}
+
 	public virtual void TakeDamageLaser(float damage){
 
 	}

@@ -662,6 +662,11 @@ GameObject ragdoll2 = (GameObject)Instantiate(RagDoll_Mesh, this.transform.posit
 
 }
 
+public virtual void metgoragdoll_help()
+{
+	Kill_old();
+}
+
 
 	/// <summary>
 	/// Flags the unit as killed and tells the platoon before the ragdoll helper runs. MyPlatoon

@@ -250,7 +250,7 @@ public partial class Platoon : MonoBehaviour {
                 jor.upgradePoints = jor.upgradePoints + upgradePoints;
 					if ((numMission+1) >= 10)
 					{
-						if (main_gui.sent_to_Steam5 == 0) main_gui.SendMessage("top10Missions"); //ACHIEVEMENT: 10 MISSIONS completed
+						if (main_gui.sent_to_Steam5 == 0) main_gui.SendMessage("top_10_missions"); //ACHIEVEMENT: 10 MISSIONS completed
 					}
 				 }
 				}
@@ -311,7 +311,7 @@ public partial class Platoon : MonoBehaviour {
 		{
 			LevelUp();
 			SkillLevel = 6;
-			if (main_gui.sent_to_Steam3 == 0) main_gui.SendMessage("topExperience"); //ACHIEVEMENT: LVL 6 
+			if (main_gui.sent_to_Steam3 == 0) main_gui.SendMessage("top_experience"); //ACHIEVEMENT: LVL 6 
 		}
 		
 		

@@ -1651,7 +1651,7 @@ public class T_Mech : MonoBehaviour
 						LevelUp();
 						piloto.SkillLevel = 6;
 						if (main_gui.sent_to_Steam2==0)
-							main_gui.SendMessage("topMechExperience");
+							main_gui.SendMessage("top_mechexperience");
 					}
 				
 			}

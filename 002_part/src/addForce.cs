@@ -12,6 +12,13 @@ public int count;
 		}
 
 		/// <summary>
+		/// Sent by the unit that spawns this ragdoll: the push lands on the next Update.
+		/// </summary>
+		public void AddForce (){
+				count = 1;
+		}
+
+		/// <summary>
 		/// The first frame only raises count to 1, so the single push lands on the second Update;
 		/// resetting to -1000 holds off the next push for about a thousand frames.
 		/// </summary>

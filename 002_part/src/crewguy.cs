@@ -14,6 +14,7 @@ public int mySquadID;
 public bool selected;
 public int Health;
 public int Done;
+public GameObject RagDoll_Mesh;
 public crewguy (){
 Health = 100;
 }
@@ -72,6 +73,11 @@ Health = (int)(Health - damage);
 	}
 }
 }	
+
+public void metgoragdoll_help(){
+Instantiate(RagDoll_Mesh, transform.position, transform.rotation);
+Destroy(gameObject);
+}
 	
 	
 	

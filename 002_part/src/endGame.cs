@@ -210,7 +210,7 @@ public class endGame : MonoBehaviour {
 	}
 	
 	public virtual void Delete_Stuff(){
-		main_gui.SendMessage("DeleteSounds");
+		main_gui.SendMessage("DeleteAudio_Sounds");
 	}
 	
 	/// <summary>

@@ -49,6 +49,11 @@ public void PlayWarning ()
 	voiceAudio.SendMessage ("PlaySFX", MessageIcon_Audio);
 }
 
+public void Consoles_Close ()
+{
+	voiceAudio.SendMessage ("PlaySFX", console_Close);
+}
+
 /// <summary>
 /// Plays the icon alert at most once per 2.6 seconds; calls made while time_playIcon is 1 do
 /// nothing and are not queued. Only has effect when run with StartCoroutine.

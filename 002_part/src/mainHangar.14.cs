@@ -662,6 +662,18 @@ public partial class mainHangar : MonoBehaviour {
 		    tempo_keyboard = 0;
 		 }
 
+	// Launch_Mission raises LetsStart. The chosen mission, the campaign stage and the credits go to
+	// the cargo object, where loadScene (LoadLevel) and lets_load (LetsLoad) read the mission.
+	// Setting 2 makes the load run once.
+	if(LetsStart==1){
+		LetsStart = 2;
+		Dropship_Cargo launchCargo = (Dropship_Cargo)GameObject.FindWithTag("Platoon_Load").GetComponent(typeof(Dropship_Cargo));
+		launchCargo.current_level = current_level;
+		launchCargo.currentCredits = PlayerCredits;
+		SetCurrentLevel();
+		Application.LoadLevel("loadScene");
+	}
+
 	// This runs every frame, whatever happened with Escape or the menus above.
 	checkPoliticalAchievements();
 }

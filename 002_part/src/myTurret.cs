@@ -412,6 +412,18 @@ public class myTurret : MonoBehaviour
      public virtual void Let_Stunn()
     {}
     
+     public virtual void Let_StunnI()
+    {}
+    
+     /// <summary>
+     /// EMP damage strikes shields, and a turret has none: only TakeDamage_EMP disables it.
+     /// </summary>
+     public virtual void EMP_Damage1()
+    {}
+    
+     public virtual void EMP_Damage2()
+    {}
+    
     public virtual void EnemyPosition()
     {}
      

@@ -83,7 +83,7 @@ public class toIncision : MonoBehaviour
 		public int squadID = 1;	
 		public int photoID;
 		public GameObject SquadPrefab=null;
-		public GameObject[] mySquadPrefabs = new GameObject[30];
+		public GameObject[] mySquadPrefabs = new GameObject[42];
 		public GameObject[] mySquadforHire = new GameObject[15];
 		public GameObject[] myMechforHire = new GameObject[15];	
 		public int[] myCruiserUpgrades = new int[5];

@@ -547,7 +547,7 @@ namespace UnityEngine
         {
             foreach (GameObject g in objects.ToArray()) Object.DestroyImmediate(g);
             objects.Clear(); pendingDestroy.Clear(); timers.Clear(); log.Clear();
-            Time.Reset(); Input.Reset(); PlayerPrefs.DeleteAll(); Application.Reset(); BuiltinState.Reset();
+            Time.Reset(); Input.Reset(); PlayerPrefs.DeleteAll(); Application.Reset(); BuiltinState.Reset(); GUI.Reset();
             Event.current = null; frameCount = 0;
         }
 

@@ -1,0 +1,165 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+// Issue 6: the hangar (save and load, loading screens, new campaign, roster, mail).
+public class HangarTests : GameTest
+{
+    // Stands for the image effects (blur, tilt, grey) the hangar switches on and off.
+    class CameraEffect : MonoBehaviour { }
+
+    // The persistent campaign object, as the intro scene hands it over.
+    static GameObject PlatoonLoad()
+    {
+        return Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
+    }
+
+    // A project asset: an object of the inactive "Assets" holder, so the scene does not see it,
+    // whose copies made by Instantiate are live scene objects.
+    static GameObject Prefab(string name, string tag, Type script)
+    {
+        GameObject assets = GameObject.Find("Assets") ?? Make("Assets");
+        assets.SetActive(false);
+        var go = new GameObject(name) { tag = tag };
+        go.transform.parent = assets.transform;
+        go.AddComponent(script);
+        return go;
+    }
+
+    // The name lists of Resources (recruits, pilots) the roster draws its names from.
+    static void NameLists()
+    {
+        Resources.Add("names_bt", new TextAsset(string.Join("\n", Enumerable.Range(0, 62).Select(i => "Recruit" + i))));
+        Resources.Add("names_pilots_EN", new TextAsset(string.Join("\n", Enumerable.Range(0, 19).Select(i => "Pilot" + i))));
+    }
+
+    // The to_Incision scene's campaign start, run on its first frame: it builds the whole roster
+    // (squads Squad0.., hire lists, pilots, mechs, mech weapons) from the unit assets.
+    static toIncision NewCampaign()
+    {
+        NameLists();
+        GameObject platoon = PlatoonLoad();
+        var start = Make("Incision", "Untagged", typeof(toIncision)).GetComponent<toIncision>();
+        start.SquadPrefab = Prefab("Squad", "SquadDeploy", typeof(tsquad));
+        start.MechPrefab = Prefab("Mech", "MechDeploy", typeof(tmech));
+        start.MechWeapons = Prefab("MechWeapon", "Untagged", typeof(tweapons));
+        start.cargoDropship = platoon;
+        Engine.Frame();
+        return start;
+    }
+
+    // Back from the first mission: the persistent campaign goes to the hangar scene, its ship
+    // marked as the mission marks it and its roster as go_to_Hangar marks it, and the hangar
+    // starts on its first frame.
+    static mainHangar HangarOfNewCampaign()
+    {
+        NewCampaign();
+        Engine.UnloadScene();
+        GameObject platoon = GameObject.FindWithTag("Platoon_Load");
+        platoon.GetComponent<Dropship_Cargo>().GoodShip = 1;
+        platoon.GetComponent<SquadsOnCruiser>().Loaded = 1;
+        mainHangar h = Hangar();
+        Engine.Frame();
+        return h;
+    }
+
+    // A persistent roster unit named as the hangar looks it up.
+    static tsquad Squad(string name, int type, int armor)
+    {
+        var s = Make(name, "SquadDeploy", typeof(tsquad)).GetComponent<tsquad>();
+        (s.Type, s.Armor, s.Health, s.activo) = (type, armor, 100, 1);
+        return s;
+    }
+
+    // The hangar scene's MainCamera: camera, music and mainHangar, its lists sized as in the
+    // scene, and every object the inspector links to it (windows, rooms, planet models, effects) present.
+    static mainHangar Hangar()
+    {
+        GameObject cam = Make("Main Camera", "MainCamera", typeof(Camera), typeof(AudioSource), typeof(mainHangar));
+        var h = cam.GetComponent<mainHangar>();
+        foreach (FieldInfo f in typeof(mainHangar).GetFields(BindingFlags.Public | BindingFlags.Instance))
+        {
+            if (f.GetValue(h) != null) continue;
+            if (f.FieldType == typeof(GameObject)) f.SetValue(h, Make(f.Name, "Untagged", typeof(Renderer)));
+            else if (f.FieldType == typeof(MonoBehaviour)) f.SetValue(h, Make(f.Name, "Untagged", typeof(CameraEffect)).GetComponent<CameraEffect>());
+            else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(Light)) f.SetValue(h, Make(f.Name, "Untagged", f.FieldType).GetComponent(f.FieldType));
+            else if (f.FieldType == typeof(Transform)) f.SetValue(h, Make(f.Name).transform);
+        }
+        (h.Total_num_Squads, h.Total_num_Mechs) = (42, 8);
+        (h.mySquadPrefabs, h.mySquadforHire, h.myMechforHire) = (new GameObject[42], new GameObject[15], new GameObject[15]);
+        (h.myMechPrefabs, h.myPilotsPrefabs, h.myMechWeapons) = (new GameObject[8], new GameObject[10], new GameObject[28]);
+        (h.ListaNomes, h.myCruiserUpgrades, h.myEquipmentToBuy, h.mydata) = (new string[70], new int[5], new int[15], new float[300]);
+        h.cargoDropship = GameObject.FindWithTag("Platoon_Load");   // as Start leaves it
+        return h;
+    }
+
+    // A save/load slot button of the hangar's save and load windows.
+    static dfButton Slot(mainHangar h, int id)
+    {
+        GameObject slot = Make("Slot" + id, "Untagged", typeof(dfButton), typeof(slot_save), typeof(mouse_simple_Click));
+        var click = slot.GetComponent<mouse_simple_Click>();
+        (click.UIROOT, click.Hangar, click.ID) = (h.gameObject, h.gameObject, id);
+        return slot.GetComponent<dfButton>();
+    }
+
+    static dfButton Button(string name, mainHangar h, Type script)
+    {
+        GameObject b = Make(name, "Untagged", typeof(dfButton), script);
+        script.GetField("UIROOT").SetValue(b.GetComponent(script), h.gameObject);
+        return b.GetComponent<dfButton>();
+    }
+
+    [Fact]
+    public void NewCampaignBoardsTheStartingSquadsWithTheStartingMoney()
+    {
+        toIncision start = NewCampaign();
+        System.IO.File.WriteAllLines("/tmp/t6a/log.txt", Engine.log);
+
+        var cargo = GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>();
+        Assert.Equal((0, 0, 2000, 4000), (cargo.current_level, cargo.current_Tree_level, cargo.currentCredits, cargo.current_pay));
+        Assert.Equal(Enumerable.Range(6, 5).Select(i => "Squad" + i), cargo.mySquad_toDrop.Where(g => g).Select(g => g.name));
+        Assert.All(cargo.mySquad_toDrop.Where(g => g), g => Assert.Equal(1, g.GetComponent<tsquad>().BOARDED));
+        var cruiser = GameObject.FindWithTag("Platoon_Load").GetComponent<SquadsOnCruiser>();
+        Assert.DoesNotContain(cruiser.mySquad_inCruiser.Where(g => g), g => g.name == "Squad6");
+        Assert.Contains(cruiser.mySquad_inCruiser.Where(g => g), g => g.name == "Squad0");
+        Assert.Equal(42, GameObject.FindGameObjectsWithTag("SquadDeploy").Count(g => g.name.StartsWith("Squad") && !g.name.Contains("Hire")));
+        Assert.StartsWith("Recruit", GameObject.Find("Squad6").GetComponent<tsquad>().Name);
+    }
+
+    [Fact]
+    public void SavedCampaignLoadsBackIntoTheCargoAndTheSquads()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        var cargo = GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>();
+        (cargo.current_level, cargo.current_Tree_level, cargo.current_pay, cargo.UPGRADE_SQUAD) = (3, 1, 5000, 1);
+        tsquad squad = GameObject.Find("Squad4").GetComponent<tsquad>();
+        (squad.Armor, squad.upgradePoints, squad.TotalKills) = (245, 2, 17);
+        string name = squad.Name;
+        h.PlayerCredits = 7300;
+        dfButton slot = Slot(h, 3);
+        h.slot3_save = slot.gameObject;
+        dfButton save = Button("SaveIt", h, typeof(saveIT));
+        dfButton load = Button("LoadIt", h, typeof(loadIT));
+
+        slot.Click();
+        save.Click();
+        Assert.True(h.window_game_saved.activeSelf);
+        Assert.EndsWith("Credits: $7300", slot.text);
+
+        // The campaign goes on after the save...
+        (cargo.current_level, cargo.current_Tree_level, cargo.current_pay, cargo.UPGRADE_SQUAD) = (5, 2, 9000, 0);
+        (squad.Armor, squad.upgradePoints, squad.TotalKills, squad.Name) = (120, 0, 30, "Someone");
+        h.PlayerCredits = 100;
+
+        // ...and loading the slot brings it back.
+        slot.Click();
+        load.Click();
+        System.IO.File.WriteAllLines("/tmp/t6a/log.txt", Engine.log);
+        Assert.True(h.window_game_loaded.activeSelf);
+        Assert.Equal((3, 1, 5000, 1), (cargo.current_level, cargo.current_Tree_level, cargo.current_pay, cargo.UPGRADE_SQUAD));
+        Assert.Equal(7300, h.PlayerCredits);
+        Assert.Equal((245, 2, 17, name), (squad.Armor, squad.upgradePoints, squad.TotalKills, squad.Name));
+    }
+}

@@ -1,0 +1,182 @@
+using System;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+// Issue 5: the links between screens that nothing started.
+public class LinksTests : GameTest
+{
+    // Stands for the camera image effects and the hangar's effect components.
+    class CameraEffect : MonoBehaviour { }
+
+    // Stands for a Daikon Forge window panel or label, which takes these messages in the scenes.
+    class Panel : MonoBehaviour
+    {
+        public string text;
+        public void setVisible() { gameObject.SetActive(true); }
+        public void setText(string t) { text = t; }
+    }
+
+    // The menu scene's MainCamera object: music source and menuSounds with its sound-effect
+    // channel and the seven fly-by shots.
+    static GameObject MenuCamera()
+    {
+        GameObject hub = Make("Main Camera", "MainCamera", typeof(AudioSource), typeof(menuSounds));
+        var sounds = hub.GetComponent<menuSounds>();
+        sounds.audio_sfx_Channel = Make("SFX", "Untagged", typeof(AudioSource), typeof(audio));
+        sounds.mouse_click = new AudioClip("click", 0.1f);
+        for (int i = 1; i <= 7; i++)
+        {
+            GameObject shot = Make("camera" + i, "Untagged", typeof(Animation), typeof(Camera), typeof(CameraEffect));
+            typeof(menuSounds).GetField("camera" + i).SetValue(sounds, shot.GetComponent<Animation>());
+            typeof(menuSounds).GetField("camera" + i + "V").SetValue(sounds, shot);
+            typeof(menuSounds).GetField("camera" + i + "d").SetValue(sounds, shot.GetComponent<CameraEffect>());
+        }
+        return hub;
+    }
+
+    static GameObject PlatoonLoad()
+    {
+        return Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
+    }
+
+    // The hangar scene's MainCamera with mainHangar, every object its inspector links present and
+    // its lists sized as in the scene; the GUI is on, as the scene starts it.
+    static mainHangar Hangar()
+    {
+        GameObject cam = Make("Main Camera", "MainCamera", typeof(Camera), typeof(AudioSource), typeof(mainHangar));
+        var h = cam.GetComponent<mainHangar>();
+        foreach (FieldInfo f in typeof(mainHangar).GetFields(BindingFlags.Public | BindingFlags.Instance))
+        {
+            if (f.GetValue(h) != null) continue;
+            if (f.FieldType == typeof(GameObject)) f.SetValue(h, Make(f.Name, "Untagged", typeof(Renderer)));
+            else if (f.FieldType == typeof(MonoBehaviour)) f.SetValue(h, Make(f.Name, "Untagged", typeof(CameraEffect)).GetComponent<CameraEffect>());
+            else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(Light)) f.SetValue(h, Make(f.Name, "Untagged", f.FieldType).GetComponent(f.FieldType));
+            else if (f.FieldType == typeof(Transform)) f.SetValue(h, Make(f.Name).transform);
+        }
+        (h.Total_num_Squads, h.Total_num_Mechs, h.CAN_DRAW_GUI) = (42, 8, 1);
+        (h.mySquadPrefabs, h.mySquadforHire, h.myMechforHire) = (new GameObject[42], new GameObject[15], new GameObject[15]);
+        (h.myMechPrefabs, h.myPilotsPrefabs, h.myMechWeapons) = (new GameObject[8], new GameObject[10], new GameObject[28]);
+        (h.mydata, h.myEquipmentToBuy) = (new float[300], new int[15]);
+        return h;
+    }
+
+    static void NoErrors()
+    {
+        Assert.DoesNotContain(Engine.log, l => l.StartsWith("Exception") || l.StartsWith("Error") || l.Contains("no receiver"));
+    }
+
+    [Fact]
+    public void DifficultyChoiceStartsTheIntro()
+    {
+        MenuCamera();
+        GameObject hard = Make("Hard", "Untagged", typeof(dfButton), typeof(checkDif));
+        hard.GetComponent<checkDif>().me = 2;
+        Engine.Frame();
+
+        Assert.True(hard.GetComponent<dfButton>().Click());
+        Assert.Equal(2, PlayerPrefs.GetInt("Game_Difficulty"));
+        Assert.Equal("Intro_to_Hangar", Application.levelRequested);
+        NoErrors();
+    }
+
+    [Fact]
+    public void SurvivalStartLoadsTheChosenMapWithTheFaction()
+    {
+        GameObject cam = MenuCamera();
+        GameObject tcam = Make("tCamera", "tCamera", typeof(menu_Load), typeof(menuCursor));
+        var menu = tcam.GetComponent<menu_Load>();
+        (menu.checkbox64, menu.checkbox32) = (Make("Check64"), Make("Check32"));
+        tcam.GetComponent<menuCursor>().RealCamera = cam;
+        GameObject start = Make("Start", "Untagged", typeof(dfButton), typeof(mouse_start_survival));
+        menu.botaoStart = start;
+        GameObject map = Make("Map4", "Untagged", typeof(dfButton), typeof(mouse_clickUpdateName));
+        var pick = map.GetComponent<mouse_clickUpdateName>();
+        (pick.mainframe, pick.mapName, pick.mapID, pick.myname) = (tcam, Make("MapName", "Untagged", typeof(Panel)), 4, "Frozen Outpost");
+        Engine.Frame();
+
+        map.GetComponent<dfButton>().Click();
+        tcam.SendMessage("Selected_Item", "Noctae Republic");     // the faction list's choice
+        start.GetComponent<dfButton>().Click();
+        Assert.Equal("load_survival", Application.levelRequested);
+
+        Engine.UnloadScene();
+        Make("Loader", "Untagged", typeof(Loadsurvival));
+        Engine.Frames(60);
+        Assert.Equal("sv4", Application.levelRequested);
+        Assert.Equal(1, GameObject.FindWithTag("survival_Game").GetComponent<SurvivalSetup>().factionID);
+        NoErrors();
+    }
+
+    [Fact]
+    public void LaunchLoadsTheChosenMission()
+    {
+        var cargo = PlatoonLoad().GetComponent<Dropship_Cargo>();
+        cargo.GetComponent<SquadsOnCruiser>().Loaded = 1;
+        for (int i = 0; i < 15; i++) Make("Squad_to_Hire_" + i, "Untagged", typeof(tsquad));
+        mainHangar h = Hangar();
+        GameObject launch = Make("Launch", "Untagged", typeof(dfButton), typeof(mouse_Launch));
+        launch.GetComponent<mouse_Launch>().UIROOT = h.gameObject;
+        Engine.Frame();
+        (h.current_level, h.currentTREE_level, h.PlayerCredits) = (4, 3, 6500);   // the snow planet's Bear Claw, accepted
+
+        launch.GetComponent<dfButton>().Click();
+        Engine.Frame();
+        Assert.Equal("loadScene", Application.levelRequested);
+        Assert.Equal((4, 3, 6500), (cargo.current_level, cargo.current_Tree_level, cargo.currentCredits));
+
+        Engine.UnloadScene();
+        Make("LoadScene", "Untagged", typeof(AudioSource), typeof(LoadLevel));
+        Engine.Frames(30);
+        Assert.Equal("lets_load", Application.levelRequested);
+        Engine.UnloadScene();
+        Make("LetsLoad", "Untagged", typeof(LetsLoad));
+        Engine.Frames(60);
+        Assert.Equal("Sabotage_5", Application.levelRequested);
+        System.IO.File.WriteAllLines("/tmp/links/launch.log", Engine.log);
+    }
+
+    [Fact]
+    public void BarracksDrawsTheSelectedSquadsPage()
+    {
+        PlatoonLoad().GetComponent<SquadsOnCruiser>().Loaded = 1;
+        mainHangar h = Hangar();
+        var squad = Make("Squad0", "SquadDeploy", typeof(tsquad)).GetComponent<tsquad>();
+        (squad.Name, squad.Type, squad.Armor) = ("Vance", 2, 170);
+        h.mySquadPrefabs[0] = squad.gameObject;
+        h.ResetSquadPosition();
+        h.EnableBarracks();
+
+        Engine.Frame();
+        System.IO.File.WriteAllLines("/tmp/links/barracks.log", Engine.log);
+        Assert.True(GUI.WasDrawn("CAPTAIN Vance"));
+        Assert.True(GUI.WasDrawn("TACTICAL SQUAD"));
+        Assert.True(GUI.WasDrawn("6x Autorifle"));
+    }
+
+    [Fact]
+    public void RevertAfterAChangeFromFullScreenGoesBackToFullScreen()
+    {
+        Screen.SetResolution(1280, 800, true);
+        PlayerPrefs.SetInt("window_mode", 1);
+        MenuCamera();
+        GameObject options = Make("Resolutions", "Untagged", typeof(dfDropdown), typeof(TEST_UsingControlData));
+        options.GetComponent<TEST_UsingControlData>().dropdown = options.GetComponent<dfDropdown>();
+        GameObject windowed = Make("WindowMode", "Untagged", typeof(dfCheckbox), typeof(checkwindow_mode));
+        (windowed.GetComponent<checkwindow_mode>().oCheck, windowed.GetComponent<checkwindow_mode>().MainUI) = (windowed.GetComponent<dfCheckbox>(), options);
+        GameObject apply = Make("Apply", "Untagged", typeof(dfButton), typeof(Apply_ButtonEvents));
+        apply.GetComponent<Apply_ButtonEvents>().MainUI = options;
+        GameObject revert = Make("Revert", "Untagged", typeof(dfButton), typeof(Revert));
+        (revert.GetComponent<Revert>().aJanela, revert.GetComponent<Revert>().ChangeRes_Window) = (Make("Options", "Untagged", typeof(Panel)), Make("KeepOrRevert"));
+        Engine.Frame();
+
+        options.GetComponent<dfDropdown>().SelectedIndex = Array.IndexOf(options.GetComponent<dfDropdown>().Items, "1920x1080");
+        windowed.GetComponent<dfCheckbox>().Click();
+        apply.GetComponent<dfButton>().Click();
+        Assert.Equal((1920, 1080, false), (Screen.width, Screen.height, Screen.fullScreen));
+
+        revert.GetComponent<dfButton>().Click();
+        Assert.Equal((1280, 800, true), (Screen.width, Screen.height, Screen.fullScreen));
+        NoErrors();
+    }
+}

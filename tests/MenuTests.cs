@@ -1,0 +1,205 @@
+using System.Linq;
+using ManagedSteam;
+using UnityEngine;
+using Xunit;
+
+// Issue 2: boot and main menu.
+public class MenuTests : GameTest, System.IDisposable
+{
+    static int n; public new void Dispose(){ System.IO.File.WriteAllLines("/tmp/t2/log"+(n++)+".txt", Engine.log); base.Dispose(); }
+
+    // Stands for the camera image effect (depth of field) the menu's fly-by cameras carry.
+    class CameraEffect : MonoBehaviour { }
+
+    // The menu scene's MainCamera object: the music source and menuSounds, with its sound-effect
+    // channel and the seven fly-by shots (animation, camera, image effect).
+    static GameObject MenuCamera()
+    {
+        GameObject hub = Make("Main Camera", "MainCamera", typeof(AudioSource), typeof(menuSounds));
+        var sounds = hub.GetComponent<menuSounds>();
+        sounds.audio_sfx_Channel = Make("SFX", "Untagged", typeof(AudioSource), typeof(audio));
+        sounds.mouse_click = new AudioClip("click", 0.1f);
+        for (int i = 1; i <= 7; i++)
+        {
+            GameObject shot = Make("camera" + i, "Untagged", typeof(Animation), typeof(Camera), typeof(CameraEffect));
+            typeof(menuSounds).GetField("camera" + i).SetValue(sounds, shot.GetComponent<Animation>());
+            typeof(menuSounds).GetField("camera" + i + "V").SetValue(sounds, shot);
+            typeof(menuSounds).GetField("camera" + i + "d").SetValue(sounds, shot.GetComponent<CameraEffect>());
+        }
+        return hub;
+    }
+
+    // The six main-menu buttons: exit, options, new, load, survival, credits.
+    static dfButton[] MainButtons()
+    {
+        return new[] { "Exit", "Options", "New", "Load", "Survival", "Credits" }
+            .Select(n => Make(n + "_Button", "Untagged", typeof(dfButton)).GetComponent<dfButton>()).ToArray();
+    }
+
+    [Fact]
+    public void BootWritesMissingPreferencesKeepsSetOnesAndGoesToTheLogo()
+    {
+        PlayerPrefs.SetInt("shadows", 0);
+        PlayerPrefs.SetFloat("MasterVolume", 0.3f);
+        GameObject boot = Make("Boot", "Untagged", typeof(AudioSource), typeof(InitGame));
+        boot.GetComponent<InitGame>().logomovie = new MovieTexture(5f) { audioClip = new AudioClip("logo", 5f) };
+
+        Engine.Frame();
+        Assert.Equal(0, PlayerPrefs.GetInt("shadows"));
+        Assert.Equal(0.3f, PlayerPrefs.GetFloat("MasterVolume"));
+        Assert.Equal(0.3f, boot.audio.volume);
+        Assert.Equal(1, PlayerPrefs.GetInt("Tips", -1));
+        Assert.Equal((int)KeyCode.P, PlayerPrefs.GetInt("PauseKey", -1));
+        Assert.Equal(1280, PlayerPrefs.GetInt("Xres", -1));
+        Assert.Equal(800, PlayerPrefs.GetInt("Yres", -1));
+        Assert.Equal((1280, 800, true), (Screen.width, Screen.height, Screen.fullScreen));
+        Assert.Null(Application.levelRequested);
+
+        GUI.Press(100, 100);            // a left click skips the logo movie
+        Engine.Frames(2);
+        Assert.Equal("logo0", Application.levelRequested);
+    }
+
+    [Fact]
+    public void SurvivalButtonHidesTheMainButtonsAndShowsItsWindow()
+    {
+        MenuCamera();
+        dfButton[] main = MainButtons();
+        var window = Make("SurvivalWindow", "Untagged", typeof(dfPanel)).GetComponent<dfPanel>();
+        window.IsVisible = false;
+        var survival = main[4].gameObject.AddComponent<Survival_Game>();
+        (survival.exit_button, survival.options_button, survival.new_button, survival.load_button, survival.survival_button, survival.credits_button)
+            = (main[0], main[1], main[2], main[3], main[4], main[5]);
+        survival.SurvivalWindow = window;
+        Engine.Frame();
+
+        Assert.True(main[4].Click());
+        Assert.All(main, b => Assert.False(b.IsVisible));
+        Assert.True(window.IsVisible);
+        Assert.False(main[3].Click());
+    }
+
+    [Fact]
+    public void ShadowsCheckboxTogglesThePreferenceAndTheSceneLight()
+    {
+        PlayerPrefs.SetInt("shadows", 1);
+        var sun = Make("Sun", "Untagged", typeof(Light)).GetComponent<Light>();
+        MenuCamera().GetComponent<menuSounds>().aLuz = sun;
+        GameObject box = Make("Shadows", "Untagged", typeof(dfCheckbox), typeof(checkShadows));
+        box.GetComponent<checkShadows>().aLuz = sun;
+        Engine.Frame();
+        Assert.Equal(LightShadows.Soft, sun.shadows);
+
+        box.GetComponent<dfCheckbox>().Click();
+        Assert.Equal((0, LightShadows.None), (PlayerPrefs.GetInt("shadows"), sun.shadows));
+        box.GetComponent<dfCheckbox>().Click();
+        Assert.Equal((1, LightShadows.Hard), (PlayerPrefs.GetInt("shadows"), sun.shadows));
+    }
+
+    [Fact]
+    public void MasterVolumeSliderInAMissionStoresAndSetsTheMusicVolume()
+    {
+        GameObject camera = Make("Main Camera", "MainCamera", typeof(AudioSource), typeof(mainFrame));
+        GameObject slider = Make("MasterVolume", "Untagged", typeof(dfSlider), typeof(MasterVolume));
+        // Wired to the mission's MainCamera (what its Start would find), with no frame run: the
+        // rest of a mission scene is not built here.
+        (slider.GetComponent<MasterVolume>().UIROOT, slider.GetComponent<MasterVolume>().Ingame) = (camera, 1);
+
+        slider.GetComponent<dfSlider>().Value = 0.4f;
+        Assert.Equal(0.4f, PlayerPrefs.GetFloat("MasterVolume"));
+        Assert.Equal(0.4f, camera.audio.volume);
+    }
+
+    [Fact]
+    public void ApplyStoresTheOldSizeAndSwitchesToTheChosenResolution()
+    {
+        Screen.SetResolution(1280, 720, false);
+        PlayerPrefs.SetInt("window_mode", 0);
+        MenuCamera();
+        GameObject list = Make("Resolutions", "Untagged", typeof(dfDropdown), typeof(TEST_UsingControlData));
+        list.GetComponent<TEST_UsingControlData>().dropdown = list.GetComponent<dfDropdown>();
+        GameObject apply = Make("Apply", "Untagged", typeof(dfButton), typeof(Apply_ButtonEvents));
+        apply.GetComponent<Apply_ButtonEvents>().MainUI = list;
+        Engine.Frame();
+
+        list.GetComponent<dfDropdown>().SelectedIndex = 0;
+        Assert.Equal("1920x1080", list.GetComponent<dfDropdown>().Items[0]);
+        apply.GetComponent<dfButton>().Click();
+        Assert.Equal((1920, 1080, false), (Screen.width, Screen.height, Screen.fullScreen));
+        Assert.Equal((1280, 720), (PlayerPrefs.GetInt("OldX"), PlayerPrefs.GetInt("OldY")));
+        Assert.Equal((1920, 1080), (PlayerPrefs.GetInt("Xres"), PlayerPrefs.GetInt("Yres")));
+    }
+
+    [Fact]
+    public void LoadWindowShowsSavedAndEmptySlotsAndTheChosenSave()
+    {
+        // Slot 2 as the hangar's Save_IT_GO writes it: credits at 208; hour, minute, day, month,
+        // year at 211-215; the campaign tree level at 216.
+        var save = new float[300];
+        (save[208], save[211], save[212], save[213], save[214], save[215], save[216]) = (5400, 14, 5, 3, 7, 2024, 1);
+        EasySave.save(save, "MySaves/Slot2/hangar.txt", EasySave.Mode.Human);
+
+        GameObject hub = MenuCamera();
+        GameObject tCamera = Make("tCamera", "tCamera", typeof(menu_Load), typeof(menuCursor), typeof(Load_temp));
+        var menu = tCamera.GetComponent<menu_Load>();
+        (menu.checkbox64, menu.checkbox32) = (Make("Checkbox64"), Make("Checkbox32"));
+        menu.LoadGameObject = Make("LoadIt", "Untagged", typeof(dfButton), typeof(loadITN));
+        var slots = new dfButton[13];
+        for (int i = 1; i <= 12; i++)
+        {
+            GameObject slot = Make("Slot" + i, "Untagged", typeof(dfButton), typeof(slot_load), typeof(mouse_simple_Click));
+            (slot.GetComponent<mouse_simple_Click>().UIROOT, slot.GetComponent<mouse_simple_Click>().Hangar, slot.GetComponent<mouse_simple_Click>().ID) = (hub, tCamera, i);
+            typeof(menu_Load).GetField("slot" + i + "_load").SetValue(menu, slot);
+            slots[i] = slot.GetComponent<dfButton>();
+        }
+        (menu.SavedDate, menu.CreditsAvailable, menu.LevelName, menu.LProgress, menu.LevelProgress, menu.LevelImage)
+            = (Make("SavedDate"), Make("Credits"), Make("LevelName"), Make("LProgress"), Make("LevelProgress"), Make("LevelImage"));
+        dfButton[] main = MainButtons();
+        GameObject window = Make("LoadWindow");
+        window.SetActive(false);
+        var load = main[3].gameObject.AddComponent<Load_Game_Button>();
+        (load.exit_button, load.options_button, load.new_button, load.load_button, load.survival_button) = (main[0], main[1], main[2], main[3], main[4]);
+        (load.LoadWindow, load.Tcamera) = (window, tCamera);
+        Engine.Frame();
+
+        Assert.True(main[3].Click());
+        Assert.True(window.activeSelf);
+        Assert.False(main[0].IsEnabled);
+        Assert.Equal("...Empty...", slots[1].text);
+        Assert.False(slots[1].Click());
+        Assert.StartsWith("Saved Date : 7/3/2024", slots[2].text);
+        Assert.EndsWith("Credits: $5400", slots[2].text);
+
+        Assert.True(slots[2].Click());
+        Assert.Equal(2, menu.LoadGameObject.GetComponent<loadITN>().loadSlot);
+    }
+
+    [Fact]
+    public void CreditsButtonLoadsTheCredits()
+    {
+        GameObject hub = MenuCamera();
+        GameObject credits = Make("Credits_Button", "Untagged", typeof(dfButton), typeof(credit_button));
+        credits.GetComponent<credit_button>().UIROOT = hub;
+        Engine.Frame();
+
+        credits.GetComponent<dfButton>().Click();
+        Assert.Equal("credits", Application.levelRequested);
+    }
+
+    [Fact]
+    public void CampaignEndingUnlocksItsSteamAchievement()
+    {
+        SteamStats steam = Steamworks.Initialize(480).Stats;
+        try
+        {
+            Make("Platoon", "Platoon_Load", typeof(Dropship_Cargo));
+            GameObject ending = Make("Ending", "Untagged", typeof(AudioSource), typeof(end_Game));
+            ending.GetComponent<end_Game>().dropmovie = new MovieTexture(60f);
+            ending.GetComponent<end_Game>().steamStats = Make("Steam", "Untagged", typeof(Stats)).GetComponent<Stats>();
+            Engine.Frame();
+
+            Assert.Equal(new[] { "Oberon_Hero" }, steam.Stored);
+        }
+        finally { Steamworks.Shutdown(); }
+    }
+}
