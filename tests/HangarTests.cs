@@ -10,6 +10,14 @@ public class HangarTests : GameTest
     // Stands for the image effects (blur, tilt, grey) the hangar switches on and off.
     class CameraEffect : MonoBehaviour { }
 
+    // The barracks' hire view: the hangar's hire list (Build_SquadList) drawn each GUI pass. The
+    // hangar's own OnGUI does not draw it.
+    class HireView : MonoBehaviour
+    {
+        public mainHangar hangar;
+        void OnGUI() { hangar.Build_SquadList(); }
+    }
+
     // The persistent campaign object, as the intro scene hands it over.
     static GameObject PlatoonLoad()
     {
@@ -53,12 +61,12 @@ public class HangarTests : GameTest
     // Back from the first mission: the persistent campaign goes to the hangar scene, its ship
     // marked as the mission marks it and its roster as go_to_Hangar marks it, and the hangar
     // starts on its first frame.
-    static mainHangar HangarOfNewCampaign()
+    static mainHangar HangarOfNewCampaign(int squadUpgrade = 0)
     {
         NewCampaign();
         Engine.UnloadScene();
         GameObject platoon = GameObject.FindWithTag("Platoon_Load");
-        platoon.GetComponent<Dropship_Cargo>().GoodShip = 1;
+        (platoon.GetComponent<Dropship_Cargo>().GoodShip, platoon.GetComponent<Dropship_Cargo>().UPGRADE_SQUAD) = (1, squadUpgrade);
         platoon.GetComponent<SquadsOnCruiser>().Loaded = 1;
         mainHangar h = Hangar();
         Engine.Frame();
@@ -82,17 +90,30 @@ public class HangarTests : GameTest
         foreach (FieldInfo f in typeof(mainHangar).GetFields(BindingFlags.Public | BindingFlags.Instance))
         {
             if (f.GetValue(h) != null) continue;
-            if (f.FieldType == typeof(GameObject)) f.SetValue(h, Make(f.Name, "Untagged", typeof(Renderer)));
-            else if (f.FieldType == typeof(MonoBehaviour)) f.SetValue(h, Make(f.Name, "Untagged", typeof(CameraEffect)).GetComponent<CameraEffect>());
+            if (f.FieldType == typeof(GameObject))
+            {
+                f.SetValue(h, Make(f.Name, "Untagged", typeof(Renderer)));
+                if (f.Name.StartsWith("window")) ((GameObject)f.GetValue(h)).SetActive(false);
+            }
+            else if (f.FieldType == typeof(MonoBehaviour)) f.SetValue(h, Effect(f.Name));
             else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(Light)) f.SetValue(h, Make(f.Name, "Untagged", f.FieldType).GetComponent(f.FieldType));
             else if (f.FieldType == typeof(Transform)) f.SetValue(h, Make(f.Name).transform);
         }
         (h.Total_num_Squads, h.Total_num_Mechs) = (42, 8);
+        h.Active_Slot = -1;   // no save slot chosen (Load_from_menu at Start loads nothing)
+        h.CAN_DRAW_GUI = 1;   // the hangar screens drawn (not paused)
         (h.mySquadPrefabs, h.mySquadforHire, h.myMechforHire) = (new GameObject[42], new GameObject[15], new GameObject[15]);
         (h.myMechPrefabs, h.myPilotsPrefabs, h.myMechWeapons) = (new GameObject[8], new GameObject[10], new GameObject[28]);
         (h.ListaNomes, h.myCruiserUpgrades, h.myEquipmentToBuy, h.mydata) = (new string[70], new int[5], new int[15], new float[300]);
         h.cargoDropship = GameObject.FindWithTag("Platoon_Load");   // as Start leaves it
         return h;
+    }
+
+    static CameraEffect Effect(string name)
+    {
+        var effect = Make(name, "Untagged", typeof(CameraEffect)).GetComponent<CameraEffect>();
+        effect.enabled = false;
+        return effect;
     }
 
     // A save/load slot button of the hangar's save and load windows.
@@ -161,5 +182,83 @@ public class HangarTests : GameTest
         Assert.Equal((3, 1, 5000, 1), (cargo.current_level, cargo.current_Tree_level, cargo.current_pay, cargo.UPGRADE_SQUAD));
         Assert.Equal(7300, h.PlayerCredits);
         Assert.Equal((245, 2, 17, name), (squad.Armor, squad.upgradePoints, squad.TotalKills, squad.Name));
+    }
+
+    [Fact]
+    public void LoadingScreensAskForTheNextScene()
+    {
+        GameObject platoon = PlatoonLoad();
+        var cargo = platoon.GetComponent<Dropship_Cargo>();
+
+        // lets_load: the mission the campaign is at, once the picture has faded in.
+        cargo.current_level = 5;
+        Make("Loading", "Untagged", typeof(LetsLoad));
+        Engine.Frames(5);
+        Assert.Null(Application.levelRequested);
+        Engine.Frames(30);
+        Assert.Equal("caraibas", Application.levelRequested);
+
+        // go_to_Hangar after a won first mission, cinematics on: a click skips the landing movie.
+        Engine.UnloadScene();
+        PlayerPrefs.SetInt("CGI", 1);
+        (cargo.current_level, cargo.newCash) = (0, 1500);
+        var back = Make("Loading", "Untagged", typeof(AudioSource), typeof(Load_to_Hangar)).GetComponent<Load_to_Hangar>();
+        back.red_drop_win = new MovieTexture(60f) { audioClip = new AudioClip("landing", 60f) };
+        Engine.Frames(35);
+        Assert.Null(Application.levelRequested);
+        GUI.Press(640, 360);
+        Engine.Frames(35);
+        Assert.Equal("Hangar", Application.levelRequested);
+        Assert.Equal(1, platoon.GetComponent<SquadsOnCruiser>().Loaded);
+
+        // to_Hangar (a game loaded from the menu) and to_Menu.
+        Engine.UnloadScene();
+        Make("Loading", "Untagged", typeof(to_Hangar));
+        Engine.Frames(35);
+        Assert.Equal("Hangar", Application.levelRequested);
+        Engine.UnloadScene();
+        Make("Loading", "Untagged", typeof(to_Menu));
+        Engine.Frames(35);
+        Assert.Equal("menu", Application.levelRequested);
+    }
+
+    [Fact]
+    public void BarracksBrowsesHiresAndUpgradesWithUndo()
+    {
+        UnityEngine.Random.seed = 6;
+        mainHangar h = HangarOfNewCampaign(squadUpgrade: 1);
+        h.PlayerCredits = 5000;
+
+        // The roster: next and previous squad, never before the first.
+        h.NextSquad();
+        Assert.Equal((1, h.mySquadPrefabs[1].GetComponent<tsquad>().Type), (h.activeSquad_id, h.squadID));
+        h.PreviousSquad();
+        h.PreviousSquad();
+        tsquad first = h.mySquadPrefabs[0].GetComponent<tsquad>();
+        Assert.Equal((0, first.Type), (h.activeSquad_id, h.squadID));
+
+        // Hiring: pick an offer in the list, then HIRE.
+        Make("HireView", "Untagged", typeof(HireView)).GetComponent<HireView>().hangar = h;
+        Engine.Frame();
+        int row = Enumerable.Range(0, h.randomSquad_num).First(i => h.mySquadforHire[i].GetComponent<tsquad>() is { Pilot: 0, buyPrice: > 0 });
+        tsquad offer = h.mySquadforHire[row].GetComponent<tsquad>();
+        GUI.Click(Screen.width - 224, 178 + 30 * row + 14);
+        Engine.Frame();
+        GUI.Press(374, 480);
+        Engine.Frame();
+        System.IO.File.WriteAllLines("/tmp/t6a/log.txt", Engine.log);
+        Assert.Equal(5000 - offer.buyPrice, h.PlayerCredits);
+        Assert.Equal(0, offer.activo);
+        Assert.Contains(h.mySquadPrefabs.Where(g => g), g => g.GetComponent<tsquad>() is { activo: 1 } t && t.Name == offer.Name && t.Type == offer.Type);
+
+        // An upgrade in the barracks (the fitness + of the squad page), then its undo.
+        h.EnableBarracks();
+        first.upgradePoints = 2;
+        int health = first.Health;
+        GUI.Press(30, 334);
+        Engine.Frame();
+        Assert.Equal((health + 10, 1), (first.Health, first.upgradePoints));
+        h.Apply_Undo();
+        Assert.Equal((health, 2), (first.Health, first.upgradePoints));
     }
 }

@@ -35,9 +35,19 @@ public class LinksTests : GameTest
         return hub;
     }
 
-    static GameObject PlatoonLoad()
+    // The campaign object and the units kept from the scene before, named as the hangar finds them.
+    static Dropship_Cargo Campaign()
     {
-        return Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
+        GameObject platoon = Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
+        platoon.GetComponent<SquadsOnCruiser>().Loaded = 1;
+        platoon.GetComponent<Dropship_Cargo>().GoodShip = 1;
+        for (int i = 0; i < 42; i++) Make("Squad" + i, "SquadDeploy", typeof(tsquad));
+        for (int i = 0; i < 15; i++) Make("Squad_to_Hire_" + i, "Untagged", typeof(tsquad));
+        for (int i = 0; i < 15; i++) Make("Mech_to_Hire_" + i, "Untagged", typeof(tmech));
+        for (int i = 0; i < 8; i++) Make("Mech" + i, "Untagged", typeof(tmech));
+        for (int i = 0; i < 10; i++) Make("Pilots_" + i, "Untagged", typeof(tsquad));
+        for (int i = 0; i < 28; i++) Make("MechWeapon_" + i, "Untagged", typeof(tweapons));
+        return platoon.GetComponent<Dropship_Cargo>();
     }
 
     // The hangar scene's MainCamera with mainHangar, every object its inspector links present and
@@ -57,7 +67,7 @@ public class LinksTests : GameTest
         (h.Total_num_Squads, h.Total_num_Mechs, h.CAN_DRAW_GUI) = (42, 8, 1);
         (h.mySquadPrefabs, h.mySquadforHire, h.myMechforHire) = (new GameObject[42], new GameObject[15], new GameObject[15]);
         (h.myMechPrefabs, h.myPilotsPrefabs, h.myMechWeapons) = (new GameObject[8], new GameObject[10], new GameObject[28]);
-        (h.mydata, h.myEquipmentToBuy) = (new float[300], new int[15]);
+        (h.mydata, h.myEquipmentToBuy, h.ListaNomes) = (new float[300], new int[15], new string[62]);
         return h;
     }
 
@@ -111,9 +121,7 @@ public class LinksTests : GameTest
     [Fact]
     public void LaunchLoadsTheChosenMission()
     {
-        var cargo = PlatoonLoad().GetComponent<Dropship_Cargo>();
-        cargo.GetComponent<SquadsOnCruiser>().Loaded = 1;
-        for (int i = 0; i < 15; i++) Make("Squad_to_Hire_" + i, "Untagged", typeof(tsquad));
+        Dropship_Cargo cargo = Campaign();
         mainHangar h = Hangar();
         GameObject launch = Make("Launch", "Untagged", typeof(dfButton), typeof(mouse_Launch));
         launch.GetComponent<mouse_Launch>().UIROOT = h.gameObject;
@@ -133,25 +141,25 @@ public class LinksTests : GameTest
         Make("LetsLoad", "Untagged", typeof(LetsLoad));
         Engine.Frames(60);
         Assert.Equal("Sabotage_5", Application.levelRequested);
-        System.IO.File.WriteAllLines("/tmp/links/launch.log", Engine.log);
+        NoErrors();
     }
 
     [Fact]
     public void BarracksDrawsTheSelectedSquadsPage()
     {
-        PlatoonLoad().GetComponent<SquadsOnCruiser>().Loaded = 1;
+        Campaign();
         mainHangar h = Hangar();
-        var squad = Make("Squad0", "SquadDeploy", typeof(tsquad)).GetComponent<tsquad>();
-        (squad.Name, squad.Type, squad.Armor) = ("Vance", 2, 170);
-        h.mySquadPrefabs[0] = squad.gameObject;
+        Engine.Frame();
+        var squad = h.mySquadPrefabs[0].GetComponent<tsquad>();
+        (squad.Name, squad.Type, squad.activo) = ("Vance", 2, 1);    // an autorifle squad
         h.ResetSquadPosition();
         h.EnableBarracks();
 
         Engine.Frame();
-        System.IO.File.WriteAllLines("/tmp/links/barracks.log", Engine.log);
         Assert.True(GUI.WasDrawn("CAPTAIN Vance"));
         Assert.True(GUI.WasDrawn("TACTICAL SQUAD"));
         Assert.True(GUI.WasDrawn("6x Autorifle"));
+        NoErrors();
     }
 
     [Fact]

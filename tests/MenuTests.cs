@@ -36,6 +36,9 @@ public class MenuTests : GameTest, System.IDisposable
             .Select(n => Make(n + "_Button", "Untagged", typeof(dfButton)).GetComponent<dfButton>()).ToArray();
     }
 
+    // A text widget of the load window's detail panel.
+    static GameObject Label(string name) { return Make(name, "Untagged", typeof(dfLabel), typeof(label_text)); }
+
     [Fact]
     public void BootWritesMissingPreferencesKeepsSetOnesAndGoesToTheLogo()
     {
@@ -152,8 +155,10 @@ public class MenuTests : GameTest, System.IDisposable
             typeof(menu_Load).GetField("slot" + i + "_load").SetValue(menu, slot);
             slots[i] = slot.GetComponent<dfButton>();
         }
-        (menu.SavedDate, menu.CreditsAvailable, menu.LevelName, menu.LProgress, menu.LevelProgress, menu.LevelImage)
-            = (Make("SavedDate"), Make("Credits"), Make("LevelName"), Make("LProgress"), Make("LevelProgress"), Make("LevelImage"));
+        (menu.SavedDate, menu.CreditsAvailable, menu.LevelName, menu.LProgress, menu.LevelProgress)
+            = (Label("SavedDate"), Label("Credits"), Label("LevelName"), Label("LProgress"), Label("LevelProgress"));
+        menu.LevelImage = Make("LevelImage", "Untagged", typeof(dfTextureSprite), typeof(image_texture));
+        menu.ambush_jpg = new Texture2D(256, 128);
         dfButton[] main = MainButtons();
         GameObject window = Make("LoadWindow");
         window.SetActive(false);
@@ -172,6 +177,10 @@ public class MenuTests : GameTest, System.IDisposable
 
         Assert.True(slots[2].Click());
         Assert.Equal(2, menu.LoadGameObject.GetComponent<loadITN>().loadSlot);
+        Assert.Equal("Saved Date : 3/7/2024", menu.SavedDate.GetComponent<dfLabel>().Text);
+        Assert.Equal("Credits : 5400", menu.CreditsAvailable.GetComponent<dfLabel>().Text);
+        Assert.Equal("Level : Desert Fire", menu.LevelName.GetComponent<dfLabel>().Text);
+        Assert.Same(menu.ambush_jpg, menu.LevelImage.GetComponent<dfTextureSprite>().Texture);
     }
 
     [Fact]

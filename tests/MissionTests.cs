@@ -68,6 +68,30 @@ public class MissionTests : GameTest
         ground.transform.localScale = new Vector3(400f, 1f, 400f);
     }
 
+    // A soldier's body: voice, animation, a man-high collider, its agent and its script.
+    static GameObject Soldier(string name, string tag, System.Type script)
+    {
+        GameObject m = Make(name, tag, typeof(AudioSource), typeof(Animation), typeof(BoxCollider), typeof(NavMeshAgent), script);
+        (m.GetComponent<BoxCollider>().center, m.GetComponent<BoxCollider>().size) = (new Vector3(0f, 0.9f, 0f), new Vector3(0.6f, 1.8f, 0.6f));
+        return m;
+    }
+
+    static Transform Muzzle(GameObject soldier)
+    {
+        Transform muzzle = Make(soldier.name + "_Muzzle").transform;
+        muzzle.parent = soldier.transform;
+        muzzle.localPosition = new Vector3(0f, 1.5f, 0.5f);
+        return muzzle;
+    }
+
+    // A rifle's tracer (with its hit and dirt puffs) and muzzle flash prefabs, and its sound.
+    static (GameObject, GameObject, AudioClip) Gun()
+    {
+        GameObject tracer = Prefab("Tracer", typeof(weaponShot));
+        tracer.GetComponent<weaponShot>().particle_hit = tracer.GetComponent<weaponShot>().particle_dirt = Prefab("Impact");
+        return (tracer, Prefab("Flash"), new AudioClip("rifle", 0.3f));
+    }
+
     // A squad as levelSetup drops it: the platoon (tagged Player_Platoon) and its marines (tagged
     // Blue, with their agent, voice, animation and a body collider) that know their platoon.
     static Platoon Squad(string name, Vector3 at, int marines)
@@ -77,12 +101,15 @@ public class MissionTests : GameTest
         platoon.revealer = Make(name + "_Revealer");
         for (int i = 1; i <= marines; i++)
         {
-            GameObject m = Make(name + "_Marine" + i, "Blue", typeof(AudioSource), typeof(Animation), typeof(BoxCollider), typeof(NavMeshAgent), typeof(Marine1));
+            GameObject m = Soldier(name + "_Marine" + i, "Blue", typeof(Marine1));
+            m.layer = 17;
             m.transform.position = at + new Vector3(2f * (i - 1), 0f, 0f);
             var marine = m.GetComponent<Marine1>();
             marine.MyPlatoon = platoon.gameObject;
             marine.myAgent = m.GetComponent<NavMeshAgent>();
             marine.long_range_pre = Make(name + "_Range" + i, "Untagged", typeof(Projector));
+            marine.weapon_shoot_position = Muzzle(m);
+            (marine.weapon_shot, marine.muzzleParticle, marine.weapons_sound) = Gun();
             typeof(Platoon).GetField("marine" + i).SetValue(platoon, m);
         }
         for (int i = 1; i <= 6; i++)
@@ -165,20 +192,15 @@ public class MissionTests : GameTest
         var squad = Make("EnemySquad", "Enemy_Platoon", typeof(EPlatoon)).GetComponent<EPlatoon>();
         squad.transform.position = at;
         squad.revealer = Make("EnemyRevealer");
-        GameObject m = Make("EnemyMarine", "Red", typeof(AudioSource), typeof(Animation), typeof(BoxCollider), typeof(NavMeshAgent), typeof(EnemyMarine));
+        GameObject m = Soldier("EnemyMarine", "Red", typeof(EnemyMarine));
         m.transform.position = at;
         var enemy = m.GetComponent<EnemyMarine>();
         enemy.MyPlatoon = squad.gameObject;
         enemy.myAgent = m.GetComponent<NavMeshAgent>();
         enemy.head = Make("EnemyHead", "Untagged", typeof(Renderer));
         enemy.head.transform.parent = m.transform;
-        enemy.weapon_shoot_position = Make("EnemyMuzzle").transform;
-        enemy.weapon_shoot_position.parent = m.transform;
-        enemy.weapon_shoot_position.localPosition = new Vector3(0f, 1.5f, 0.5f);
-        enemy.weapon_shot = Prefab("Tracer", typeof(weaponShot));
-        enemy.weapon_shot.GetComponent<weaponShot>().particle_hit = enemy.weapon_shot.GetComponent<weaponShot>().particle_dirt = Prefab("Impact");
-        enemy.muzzleParticle = Prefab("Flash");
-        enemy.weapons_sound = new AudioClip("rifle", 0.3f);
+        enemy.weapon_shoot_position = Muzzle(m);
+        (enemy.weapon_shot, enemy.muzzleParticle, enemy.weapons_sound) = Gun();
         squad.marine1 = m;
         return enemy;
     }
@@ -195,8 +217,9 @@ public class MissionTests : GameTest
         Dump();
         float health = marine.Health;
 
-        Engine.Frames(600);
+        for (int i = 0; i < 300 && marine.Health == health; i++) Engine.Frame();
         Dump();
+        output.WriteLine(Time.time + " " + marine.Health + " " + enemy.Health + " " + (enemy.myTarget ? enemy.myTarget.name : "-") + " " + (marine.myTarget ? marine.myTarget.name : "-"));
         Assert.Equal(squad.marine1, enemy.myTarget);
         Assert.True(marine.Health < health);
     }
@@ -272,5 +295,210 @@ public class MissionTests : GameTest
         Assert.NotNull(GameObject.Find("Explosion(Clone)"));
         Engine.Frames(70);
         Assert.False(missile);
+    }
+
+    // ---- the rules and branches these jobs rest on ----
+
+    static void Key(KeyCode key)
+    {
+        Input.Press(key);
+        Engine.Frame();
+        Input.Release(key);
+        Engine.Frame();
+    }
+
+    [Fact]
+    public void PauseKeySlowsAndGreysTheGameAndTheMenuResumesIntoThatSlowPause()
+    {
+        PlayerPrefs.SetInt("PauseKey", (int)KeyCode.P);
+        mainFrame main = MissionCamera();
+        GameObject resume = Make("Resume", "Untagged", typeof(dfButton), typeof(resumeGame));
+        resume.transform.parent = main.window1.transform;
+        Engine.Frame();
+
+        Key(KeyCode.P);
+        Assert.Equal((0.01f, 0.6f, true), (Time.timeScale, main.audio.pitch, main.grayEffect.enabled));
+        Key(KeyCode.Escape);
+        Assert.True(Time.timeScale < 0.001f);
+        resume.GetComponent<dfButton>().Click();
+        Assert.Equal(0.01f, Time.timeScale);
+        Key(KeyCode.P);
+        Assert.Equal((1f, 1f, false), (Time.timeScale, main.audio.pitch, main.grayEffect.enabled));
+    }
+
+    [Fact]
+    public void EscapeInTheOptionsWindowGoesBackToTheMenuAndEscapeThereResumes()
+    {
+        mainFrame main = MissionCamera();
+        Engine.Frame();
+        Key(KeyCode.Escape);
+        main.ShowOptionsWindow();
+
+        Key(KeyCode.Escape);
+        Assert.Equal((true, false, true), (main.window1.activeSelf, main.window2.activeSelf, main.GUI_WINDOWS.activeSelf));
+        Assert.True(Time.timeScale < 0.001f);
+        Key(KeyCode.Escape);
+        Assert.False(main.GUI_WINDOWS.activeSelf);
+        Assert.Equal(1f, Time.timeScale);
+    }
+
+    [Fact]
+    public void ThePauseKeyDoesNotRunTheGameBehindTheOpenMenu()
+    {
+        PlayerPrefs.SetInt("PauseKey", (int)KeyCode.P);
+        mainFrame main = MissionCamera();
+        Engine.Frame();
+        Key(KeyCode.P);
+        Key(KeyCode.Escape);
+
+        Key(KeyCode.P);
+        Assert.True(main.GUI_WINDOWS.activeSelf);
+        Assert.True(Time.timeScale < 0.001f);
+    }
+
+    [Fact]
+    public void ClickingASquadsHudButtonSelectsIt()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        mouseClickTarget orders = Orders(main);
+        Platoon squad = Squad("Alpha", new Vector3(-10f, 0f, 0f), 2);
+        Engine.Frame();
+
+        GUI.Click(10 + 65, Screen.height - 80 - main.startY + 25);
+        Engine.Frame();
+        Dump();
+        Assert.Equal(squad.marine1, orders.selectedMesh);
+        Assert.True(squad.UnitSelected);
+    }
+
+    [Fact]
+    public void BoxSelectingTwoSquadsAndOrderingAMoveSpreadsThemAroundThePoint()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        mouseClickTarget orders = Orders(main);
+        Platoon alpha = Squad("Alpha", new Vector3(-10f, 0f, 0f), 2);
+        Platoon bravo = Squad("Bravo", new Vector3(-10f, 0f, -6f), 2);
+        Platoon charlie = Squad("Charlie", new Vector3(15f, 0f, -6f), 2);
+        Engine.Frame();
+
+        Input.mousePosition = Camera.main.WorldToScreenPoint(new Vector3(-14f, 0f, 4f));
+        Input.Press(KeyCode.Mouse0);
+        Engine.Frame();
+        Input.mousePosition = Camera.main.WorldToScreenPoint(new Vector3(-4f, 0f, -10f));
+        Engine.Frame();
+        Input.Release(KeyCode.Mouse0);
+        Engine.Frame();
+        Dump();
+        Assert.Equal((true, true, false), (alpha.UnitSelected, bravo.UnitSelected, charlie.UnitSelected));
+        Assert.Equal(1, main.multiple_selections);
+
+        ClickAt(new Vector3(10f, 0f, 10f), KeyCode.Mouse1);
+        Dump();
+        Assert.Equal(new Vector3(10f, 0f, 10f), alpha.marine1.GetComponent<NavMeshAgent>().destination);
+        Assert.Equal(new Vector3(13f, 0f, 11f), bravo.marine1.GetComponent<NavMeshAgent>().destination);
+        Assert.False(charlie.marine1.GetComponent<NavMeshAgent>().hasPath);
+    }
+
+    [Fact]
+    public void RightClickingOnTheHudPanelGivesNoOrder()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        Orders(main).selectedMesh = Squad("Alpha", new Vector3(-10f, 0f, 0f), 1).marine1;
+        Engine.Frame();
+        NavMeshAgent agent = GameObject.Find("Alpha_Marine1").GetComponent<NavMeshAgent>();
+
+        Input.mousePosition = new Vector3(Screen.width - 100, 100, 0);
+        Input.Press(KeyCode.Mouse1);
+        Engine.Frame();
+        Assert.False(agent.hasPath);
+    }
+
+    [Fact]
+    public void RightClickingAnEnemyOrdersTheSquadToAttackIt()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        mouseClickTarget orders = Orders(main);
+        Platoon squad = Squad("Alpha", new Vector3(-30f, 0f, -20f), 2);
+        EnemyMarine enemy = Rifleman(new Vector3(15f, 0f, 20f));
+        Engine.Frame();
+        orders.SelectThis(squad.marine1);
+
+        Input.mousePosition = Camera.main.WorldToScreenPoint(enemy.transform.position + new Vector3(0f, 1f, 0f));
+        Input.Press(KeyCode.Mouse1);
+        Engine.Frame();
+        foreach (var mm in new[] { squad.marine1, squad.marine2 }) { var q = mm.GetComponent<Marine1>(); output.WriteLine(q.MoveAway_fromFire + " " + q.newTarget + " " + q.myTarget + " " + q.Attacking + " " + q.myAgent.destination); }
+        Input.Release(KeyCode.Mouse1);
+        Engine.Frame();
+        Dump();
+        Assert.Equal(1, orders.Attacking_GUI);
+        Assert.All(new[] { squad.marine1, squad.marine2 }, m => Assert.Equal(enemy.gameObject, m.GetComponent<Marine1>().myTarget));
+        float health = enemy.Health;
+        for (int i = 0; i < 600 && enemy.Health == health; i++) Engine.Frame();
+        Dump();
+        Assert.True(enemy.Health < health);
+    }
+
+    [Fact]
+    public void AnEnemyOutOfRangeOrBehindAWallDoesNotHitTheMarine()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        var far = Squad("Alpha", new Vector3(0f, 0f, -40f), 1).marine1.GetComponent<Marine1>();
+        var hidden = Squad("Bravo", new Vector3(30f, 0f, 0f), 1).marine1.GetComponent<Marine1>();
+        GameObject wall = Make("Wall", "Untagged", typeof(BoxCollider));
+        (wall.transform.position, wall.transform.localScale) = (new Vector3(30f, 2f, 10f), new Vector3(6f, 4f, 1f));
+        EnemyMarine enemy = Rifleman(new Vector3(30f, 0f, 20f));
+        Engine.Frame();
+        enemy.myAgent.speed = 0f;           // holds its ground
+        (float f, float h) = (far.Health, hidden.Health);
+
+        Engine.Frames(300);
+        Dump();
+        Assert.Equal((f, h), (far.Health, hidden.Health));
+    }
+
+    [Fact]
+    public void ATurretHidesBeyondSightAndDoesNotFireOutOfRangeBlockedOrShutDown()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        myTurret turret = Turret(Vector3.zero);
+        turret.Head.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+        var marine = Squad("Alpha", new Vector3(80f, 0f, 0f), 1).marine1.GetComponent<Marine1>();
+        Engine.Frame();
+        Engine.Frame();
+        Assert.False(turret.turret.renderer.enabled);
+
+        marine.transform.position = new Vector3(50f, 0f, 0f);     // seen, out of range
+        Engine.Frames(60);
+        Assert.True(turret.turret.renderer.enabled);
+        float health = marine.Health;
+
+        marine.transform.position = new Vector3(20f, 0f, 0f);     // in range behind a wall
+        GameObject wall = Make("Wall", "Untagged", typeof(BoxCollider));
+        (wall.transform.position, wall.transform.localScale) = (new Vector3(10f, 2f, 0f), new Vector3(1f, 4f, 6f));
+        Engine.Frames(150);
+        Object.DestroyImmediate(wall);
+        turret.ShutDownTurret();                                  // EMP
+        Engine.Frames(150);
+        Dump();
+        Assert.Equal(health, marine.Health);
+        Assert.Null(GameObject.Find("TurretTracer(Clone)"));
+    }
+
+    [Fact]
+    public void APunchSwingsItsObjectOutAndBackAndAgain()
+    {
+        GameObject logo = Make("Logo", "Untagged", typeof(ExamplePunchJS));
+        Engine.Frames(3);
+        Assert.NotEqual(Quaternion.identity, logo.transform.rotation);
+        Engine.Frames(27);
+        Assert.True(Vector3.Angle(Vector3.forward, logo.transform.forward) < 1f);
+        Engine.Frames(3);
+        Assert.True(Vector3.Angle(Vector3.forward, logo.transform.forward) > 1f);
     }
 }

@@ -18,6 +18,6 @@ public class Yes_Menu : MonoBehaviour
 	public void OnClick (dfControl control, dfMouseEventArgs mouseEvent)
 	{
 		UIROOT.SendMessage ("mouse_click_sfx");
-		UIROOT.SendMessage ("Show_ReturnMainMenu");
+		UIROOT.SendMessage ("show_Load_MainMenu");
 	}
 }

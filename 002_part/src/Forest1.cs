@@ -331,6 +331,17 @@ public class Forest1 : MonoBehaviour
 	}
 	
 	/// <summary>
+	/// A FuelDepot_Detonation sends this once when its depot blows: one depot fewer, and the
+	/// objective icon plays, as Industrial1.TruckGone does for a launcher.
+	/// </summary>
+	public virtual void FuelDepotGone()
+	{
+		FuelDepots--;
+		animateOBJ = 1;
+		main_gui.SendMessage("PlayIcon");
+	}
+	
+	/// <summary>
 	/// Sends Remove_Obs to every Blue unit that has an Engineer, Marine1 or T_Mech component. Other
 	/// Blue units are left alone.
 	/// </summary>

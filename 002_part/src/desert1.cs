@@ -256,6 +256,17 @@ public class desert1 : MonoBehaviour
 	}
 
     /// <summary>
+    /// A FuelDepot_Detonation sends this once when its depot blows: one depot fewer, and the
+    /// objective icon plays, as Industrial1.TruckGone does for a launcher.
+    /// </summary>
+    public virtual void FuelDepotGone()
+    {
+		FuelDepots--;
+		animateOBJ = 1;
+		main_gui.SendMessage("PlayIcon");
+	}
+
+    /// <summary>
     /// Each Blue object with an Engineer, Marine1 or T_Mech component gets exactly one Remove_Obs.
     /// The continue statements stop an object with several of these components from getting the
     /// message twice.

@@ -17,6 +17,7 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
         if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WindowsPlayer)
         {noCursor = 0;}
         
+        LANG = UnityEngine.PlayerPrefs.GetInt("LANGUAGE");
         
         // Faction news is checked before the squads and weapons below exist, so it cannot rely on
         // any of the objects this method creates.

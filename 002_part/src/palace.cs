@@ -102,6 +102,16 @@ public virtual void HackVictory() {
 	VICTORY = 1;
 }
 
+/// <summary>
+/// A FuelDepot_Detonation sends this once when its depot blows: one depot fewer, and the
+/// objective icon plays, as Industrial1.TruckGone does for a launcher.
+/// </summary>
+public virtual void FuelDepotGone() {
+	FuelDepots--;
+	animateOBJ = 1;
+	main_gui.SendMessage("PlayIcon");
+}
+
 public virtual void Setup_Marines(){
 	GameObject[] objectList=GameObject.FindGameObjectsWithTag ("Blue");
 	

@@ -43,6 +43,8 @@ public class dfControl : MonoBehaviour
     public bool MouseLeave() { return Mouse("OnMouseLeave", null); }
     public bool MouseHover() { return Mouse("OnMouseHover", null); }
 
+    public float Height { get; set; }
+
     public bool TakesInput
     {
         get { return this && enabled && isEnabled && isInteractive && gameObject.activeInHierarchy; }
@@ -121,7 +123,28 @@ public class dfCheckbox : dfControl
 
 public class dfPanel : dfControl { }
 
-public class dfLabel : dfControl { }
+public class dfLabel : dfControl
+{
+    public string Text { get; set; } = "";
+    public float TextScale { get; set; } = 1f;
+}
+
+public class dfTextureSprite : dfControl
+{
+    public Texture2D Texture { get; set; }
+}
+
+public class dfListbox : dfControl
+{
+    public string[] Items { get; set; } = new string[0];
+    public void AddItem(string item) { Items = Items.Concat(new[] { item }).ToArray(); }
+}
+
+public class dfScrollPanel : dfControl
+{
+    public Vector2 ScrollPosition { get; set; }
+    public void ScrollToTop() { ScrollPosition = new Vector2(ScrollPosition.x, 0f); }
+}
 
 // Setting SelectedIndex (from a script or from the host) to a new value calls
 // OnSelectedIndexChanged(dfControl, int) on the scripts of the dropdown's GameObject.

@@ -123,3 +123,16 @@ namespace UnityEngine
         internal static void Reset() { texture = null; hotSpot = Vector2.zero; mode = CursorMode.Auto; }
     }
 }
+
+namespace UnityEngine
+{
+    // Render targets and blits: the image effects hand frames on through them; nothing is drawn.
+    public sealed class RenderTexture : Texture
+    {
+        public RenderTexture(int width, int height, int depth) : base(width, height) { }
+    }
+    public static class Graphics
+    {
+        public static void Blit(Texture source, RenderTexture dest, Material mat) { }
+    }
+}
