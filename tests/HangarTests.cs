@@ -40,12 +40,13 @@ public class HangarTests : GameTest
     static void NameLists()
     {
         Resources.Add("names_bt", new TextAsset(string.Join("\n", Enumerable.Range(0, 62).Select(i => "Recruit" + i))));
-        Resources.Add("names_pilots_EN", new TextAsset(string.Join("\n", Enumerable.Range(0, 19).Select(i => "Pilot" + i))));
+        foreach (string lang in new[] { "EN", "FR", "IT", "RU", "DE", "ES" })
+            Resources.Add("names_pilots_" + lang, new TextAsset(string.Join("\n", Enumerable.Range(0, 19).Select(i => "Pilot" + i + " " + lang))));
     }
 
     // The to_Incision scene's campaign start, run on its first frame: it builds the whole roster
     // (squads Squad0.., hire lists, pilots, mechs, mech weapons) from the unit assets.
-    static toIncision NewCampaign()
+    static void NewCampaign()
     {
         NameLists();
         GameObject platoon = PlatoonLoad();
@@ -55,7 +56,6 @@ public class HangarTests : GameTest
         start.MechWeapons = Prefab("MechWeapon", "Untagged", typeof(tweapons));
         start.cargoDropship = platoon;
         Engine.Frame();
-        return start;
     }
 
     // Back from the first mission: the persistent campaign goes to the hangar scene, its ship
@@ -73,16 +73,9 @@ public class HangarTests : GameTest
         return h;
     }
 
-    // A persistent roster unit named as the hangar looks it up.
-    static tsquad Squad(string name, int type, int armor)
-    {
-        var s = Make(name, "SquadDeploy", typeof(tsquad)).GetComponent<tsquad>();
-        (s.Type, s.Armor, s.Health, s.activo) = (type, armor, 100, 1);
-        return s;
-    }
-
     // The hangar scene's MainCamera: camera, music and mainHangar, its lists sized as in the
-    // scene, and every object the inspector links to it (windows, rooms, planet models, effects) present.
+    // scene, and every object the inspector links to it present: rooms and planet models,
+    // effects (off) and the 2D windows (closed).
     static mainHangar Hangar()
     {
         GameObject cam = Make("Main Camera", "MainCamera", typeof(Camera), typeof(AudioSource), typeof(mainHangar));
@@ -93,7 +86,7 @@ public class HangarTests : GameTest
             if (f.FieldType == typeof(GameObject))
             {
                 f.SetValue(h, Make(f.Name, "Untagged", typeof(Renderer)));
-                if (f.Name.StartsWith("window")) ((GameObject)f.GetValue(h)).SetActive(false);
+                if (f.Name.StartsWith("window") || f.Name.StartsWith("GUI_")) ((GameObject)f.GetValue(h)).SetActive(false);
             }
             else if (f.FieldType == typeof(MonoBehaviour)) f.SetValue(h, Effect(f.Name));
             else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(Light)) f.SetValue(h, Make(f.Name, "Untagged", f.FieldType).GetComponent(f.FieldType));
@@ -105,7 +98,7 @@ public class HangarTests : GameTest
         (h.mySquadPrefabs, h.mySquadforHire, h.myMechforHire) = (new GameObject[42], new GameObject[15], new GameObject[15]);
         (h.myMechPrefabs, h.myPilotsPrefabs, h.myMechWeapons) = (new GameObject[8], new GameObject[10], new GameObject[28]);
         (h.ListaNomes, h.myCruiserUpgrades, h.myEquipmentToBuy, h.mydata) = (new string[70], new int[5], new int[15], new float[300]);
-        h.cargoDropship = GameObject.FindWithTag("Platoon_Load");   // as Start leaves it
+        h.cargoDropship = GameObject.FindWithTag("Platoon_Load");   // the campaign's ship
         return h;
     }
 
@@ -114,6 +107,25 @@ public class HangarTests : GameTest
         var effect = Make(name, "Untagged", typeof(CameraEffect)).GetComponent<CameraEffect>();
         effect.enabled = false;
         return effect;
+    }
+
+    // Opens the barracks' hire list (its offers are rolled on the first pass) and returns the row
+    // of the first offer that fits.
+    static int OpenHireList(mainHangar h, Func<tsquad, bool> fits)
+    {
+        Make("HireView", "Untagged", typeof(HireView)).GetComponent<HireView>().hangar = h;
+        Engine.Frame();
+        return Enumerable.Range(0, h.randomSquad_num).First(i => fits(h.mySquadforHire[i].GetComponent<tsquad>()));
+    }
+
+    // Clicks the row of the list, then the HIRE button of the offer's details.
+    static tsquad Hire(mainHangar h, int row)
+    {
+        GUI.Click(Screen.width - 224, 178 + 30 * row + 14);
+        Engine.Frame();
+        GUI.Press(374, 480);
+        Engine.Frame();
+        return h.mySquadforHire[row].GetComponent<tsquad>();
     }
 
     // A save/load slot button of the hangar's save and load windows.
@@ -132,11 +144,11 @@ public class HangarTests : GameTest
         return b.GetComponent<dfButton>();
     }
 
+    // Issue 6, job 3.
     [Fact]
     public void NewCampaignBoardsTheStartingSquadsWithTheStartingMoney()
     {
-        toIncision start = NewCampaign();
-        System.IO.File.WriteAllLines("/tmp/t6a/log.txt", Engine.log);
+        NewCampaign();
 
         var cargo = GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>();
         Assert.Equal((0, 0, 2000, 4000), (cargo.current_level, cargo.current_Tree_level, cargo.currentCredits, cargo.current_pay));
@@ -177,7 +189,6 @@ public class HangarTests : GameTest
         // ...and loading the slot brings it back.
         slot.Click();
         load.Click();
-        System.IO.File.WriteAllLines("/tmp/t6a/log.txt", Engine.log);
         Assert.True(h.window_game_loaded.activeSelf);
         Assert.Equal((3, 1, 5000, 1), (cargo.current_level, cargo.current_Tree_level, cargo.current_pay, cargo.UPGRADE_SQUAD));
         Assert.Equal(7300, h.PlayerCredits);
@@ -238,15 +249,7 @@ public class HangarTests : GameTest
         Assert.Equal((0, first.Type), (h.activeSquad_id, h.squadID));
 
         // Hiring: pick an offer in the list, then HIRE.
-        Make("HireView", "Untagged", typeof(HireView)).GetComponent<HireView>().hangar = h;
-        Engine.Frame();
-        int row = Enumerable.Range(0, h.randomSquad_num).First(i => h.mySquadforHire[i].GetComponent<tsquad>() is { Pilot: 0, buyPrice: > 0 });
-        tsquad offer = h.mySquadforHire[row].GetComponent<tsquad>();
-        GUI.Click(Screen.width - 224, 178 + 30 * row + 14);
-        Engine.Frame();
-        GUI.Press(374, 480);
-        Engine.Frame();
-        System.IO.File.WriteAllLines("/tmp/t6a/log.txt", Engine.log);
+        tsquad offer = Hire(h, OpenHireList(h, o => o is { Pilot: 0, buyPrice: > 0 }));
         Assert.Equal(5000 - offer.buyPrice, h.PlayerCredits);
         Assert.Equal(0, offer.activo);
         Assert.Contains(h.mySquadPrefabs.Where(g => g), g => g.GetComponent<tsquad>() is { activo: 1 } t && t.Name == offer.Name && t.Type == offer.Type);
@@ -260,5 +263,145 @@ public class HangarTests : GameTest
         Assert.Equal((health + 10, 1), (first.Health, first.upgradePoints));
         h.Apply_Undo();
         Assert.Equal((health, 2), (first.Health, first.upgradePoints));
+    }
+
+    [Fact]
+    public void InboxListsTheMailsAndShowsTheChosenOne()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        GameObject list = Make("Listbox", "Untagged", typeof(dfListbox), typeof(listbox_options));
+        var mail = Make("MailText", "Untagged", typeof(mailContent)).GetComponent<mailContent>();
+        mail.caixaTexto = Make("MailBody", "Untagged", typeof(dfLabel), typeof(label_text));
+        mail.painelScroll = Make("MailPanel", "Untagged", typeof(dfScrollPanel), typeof(painel_scroll));
+        mail.painelScroll.GetComponent<dfScrollPanel>().ScrollPosition = new Vector2(0, 500);
+        mail.Mail0 = "Welcome aboard the Paladin, Commander.";
+        list.transform.parent = mail.transform.parent = h.GUI_Inbox.transform;
+        h.mailText = mail.gameObject;
+
+        h.ShowInbox = 1;
+        Engine.Frame();
+        Assert.Equal(new[] { "Surrender at once", "Welcome" }, list.GetComponent<dfListbox>().Items);
+
+        h.Selected_Item("Welcome");
+        Assert.Equal("Welcome aboard the Paladin, Commander.", mail.caixaTexto.GetComponent<dfLabel>().Text);
+        Assert.Equal((270f, 0f), (mail.painelScroll.GetComponent<dfScrollPanel>().Height, mail.painelScroll.GetComponent<dfScrollPanel>().ScrollPosition.y));
+    }
+
+    // Each language has its own list of pilot names; German ones too.
+    [Fact]
+    public void GermanSaveLoadsWithItsPilotNames()
+    {
+        PlayerPrefs.SetInt("LANGUAGE", 4);
+        mainHangar h = HangarOfNewCampaign();
+        tsquad pilot = GameObject.Find("Pilots_0").GetComponent<tsquad>();
+        string name = pilot.Name;
+        h.LActiveID(1);
+        h.Save_Now();
+        pilot.Name = "";
+
+        h.Load_Now();
+        Assert.True(h.window_game_loaded.activeSelf);
+        Assert.EndsWith(" DE", name);
+        Assert.Equal(name, pilot.Name);
+    }
+
+    // Loading from the main menu: a fresh hangar builds its roster, then reads the chosen slot.
+    [Fact]
+    public void SaveLoadedFromTheMainMenuRestoresTheCampaign()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        var cargo = GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>();
+        (cargo.current_level, cargo.current_Tree_level, cargo.current_pay) = (4, 2, 6000);
+        tsquad squad = GameObject.Find("Squad4").GetComponent<tsquad>();
+        (squad.Armor, squad.TotalKills) = (245, 17);
+        h.PlayerCredits = 8100;
+        h.LActiveID(2);
+        h.Save_Now();
+
+        // The player quits, starts the game again and loads slot 2 from the main menu.
+        Engine.Reset();
+        NameLists();
+        Make("LoadPre", "Load_from_menu", typeof(load_from_menu)).SendMessage("Slot_to_Load", 2);
+        PlatoonLoad();
+        h = Hangar();
+        h.SquadPrefab = Prefab("Squad", "SquadDeploy", typeof(tsquad));
+        h.MechPrefab = Prefab("Mech", "MechDeploy", typeof(tmech));
+        h.MechWeapons = Prefab("MechWeapon", "Untagged", typeof(tweapons));
+        Engine.Frame();
+
+        cargo = GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>();
+        Assert.Equal((4, 2, 6000), (cargo.current_level, cargo.current_Tree_level, cargo.current_pay));
+        Assert.Equal(8100, h.PlayerCredits);
+        squad = GameObject.Find("Squad4").GetComponent<tsquad>();
+        Assert.Equal((245, 17, 1), (squad.Armor, squad.TotalKills, squad.activo));
+        Assert.Null(GameObject.FindWithTag("Load_from_menu"));
+    }
+
+    // A new campaign has four light squads: without the squad upgrade no fifth one is hired, and
+    // no offer is hired without its price.
+    [Fact]
+    public void HireIsRefusedAtTheClassLimitOrWithoutTheMoney()
+    {
+        UnityEngine.Random.seed = 1;
+        mainHangar h = HangarOfNewCampaign();
+        h.PlayerCredits = 5000;
+        int light = OpenHireList(h, o => o is { Pilot: 0, Type: <= 8, buyPrice: > 0 });
+        tsquad offer = Hire(h, light);
+        Assert.Equal((5000, 1, 1), (h.PlayerCredits, h.ERROR_WINDOW_MAX_SQUADS, offer.activo));
+
+        int other = Enumerable.Range(0, h.randomSquad_num).First(i => h.mySquadforHire[i].GetComponent<tsquad>() is { Type: >= 16, buyPrice: > 0 });
+        h.PlayerCredits = h.mySquadforHire[other].GetComponent<tsquad>().buyPrice - 1;
+        offer = Hire(h, other);
+        Assert.Equal((offer.buyPrice - 1, 1, 11), (h.PlayerCredits, offer.activo, h.numSquads_id));
+    }
+
+    // Saving needs a chosen slot, and a used slot is written over only once the player says yes.
+    [Fact]
+    public void SavingNeedsASlotAndAsksBeforeOverwriting()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        dfButton slot = Slot(h, 5);
+        h.slot5_save = slot.gameObject;
+        dfButton save = Button("SaveIt", h, typeof(saveIT));
+        dfButton yes = Button("YesSave", h, typeof(Yes_SaveIT));
+
+        save.Click();
+        Assert.True(h.window3.activeSelf);
+
+        h.PlayerCredits = 1000;
+        slot.Click();
+        save.Click();
+        h.PlayerCredits = 2500;
+        h.window_game_saved.SetActive(false);
+        slot.Click();
+        save.Click();
+        Assert.True(h.window4.activeSelf);
+        Assert.False(h.window_game_saved.activeSelf);
+
+        yes.Click();
+        Assert.True(h.window_game_saved.activeSelf);
+        Assert.EndsWith("Credits: $2500", slot.text);
+    }
+
+    // The island contract's map is rolled on the loading screen and the roll kept for the mission;
+    // the night mission has a scene for low texture quality.
+    [Fact]
+    public void LoadingScreenRollsTheContractMapAndKeepsTheRoll()
+    {
+        UnityEngine.Random.seed = 3;
+        var cargo = PlatoonLoad().GetComponent<Dropship_Cargo>();
+        cargo.current_level = 100;
+        Make("Loading", "Untagged", typeof(LetsLoad));
+        Engine.Frames(35);
+        Assert.NotEqual(0, cargo.random_level);
+        string expected = cargo.random_level < 30 ? "C_Skirmish" : cargo.random_level < 60 ? "Melsarel_Islands_2" : "Melsarel_Islands_3";
+        Assert.Equal(expected, Application.levelRequested);
+
+        Engine.UnloadScene();
+        PlayerPrefs.SetInt("texture_quality", 0);
+        cargo.current_level = 3;
+        Make("Loading", "Untagged", typeof(LetsLoad));
+        Engine.Frames(35);
+        Assert.Equal("Autumn_Night32", Application.levelRequested);
     }
 }

@@ -9,14 +9,6 @@ public class LinksTests : GameTest
     // Stands for the camera image effects and the hangar's effect components.
     class CameraEffect : MonoBehaviour { }
 
-    // Stands for a Daikon Forge window panel or label, which takes these messages in the scenes.
-    class Panel : MonoBehaviour
-    {
-        public string text;
-        public void setVisible() { gameObject.SetActive(true); }
-        public void setText(string t) { text = t; }
-    }
-
     // The menu scene's MainCamera object: music source and menuSounds with its sound-effect
     // channel and the seven fly-by shots.
     static GameObject MenuCamera()
@@ -102,7 +94,7 @@ public class LinksTests : GameTest
         menu.botaoStart = start;
         GameObject map = Make("Map4", "Untagged", typeof(dfButton), typeof(mouse_clickUpdateName));
         var pick = map.GetComponent<mouse_clickUpdateName>();
-        (pick.mainframe, pick.mapName, pick.mapID, pick.myname) = (tcam, Make("MapName", "Untagged", typeof(Panel)), 4, "Frozen Outpost");
+        (pick.mainframe, pick.mapName, pick.mapID, pick.myname) = (tcam, Make("MapName", "Untagged", typeof(dfLabel), typeof(label_text)), 4, "Frozen Outpost");
         Engine.Frame();
 
         map.GetComponent<dfButton>().Click();
@@ -165,6 +157,7 @@ public class LinksTests : GameTest
     [Fact]
     public void RevertAfterAChangeFromFullScreenGoesBackToFullScreen()
     {
+        var screen = (Screen.width, Screen.height, Screen.fullScreen);
         Screen.SetResolution(1280, 800, true);
         PlayerPrefs.SetInt("window_mode", 1);
         MenuCamera();
@@ -175,7 +168,7 @@ public class LinksTests : GameTest
         GameObject apply = Make("Apply", "Untagged", typeof(dfButton), typeof(Apply_ButtonEvents));
         apply.GetComponent<Apply_ButtonEvents>().MainUI = options;
         GameObject revert = Make("Revert", "Untagged", typeof(dfButton), typeof(Revert));
-        (revert.GetComponent<Revert>().aJanela, revert.GetComponent<Revert>().ChangeRes_Window) = (Make("Options", "Untagged", typeof(Panel)), Make("KeepOrRevert"));
+        (revert.GetComponent<Revert>().aJanela, revert.GetComponent<Revert>().ChangeRes_Window) = (Make("Options", "Untagged", typeof(dfPanel), typeof(window_visible)), Make("KeepOrRevert"));
         Engine.Frame();
 
         options.GetComponent<dfDropdown>().SelectedIndex = Array.IndexOf(options.GetComponent<dfDropdown>().Items, "1920x1080");
@@ -186,5 +179,6 @@ public class LinksTests : GameTest
         revert.GetComponent<dfButton>().Click();
         Assert.Equal((1280, 800, true), (Screen.width, Screen.height, Screen.fullScreen));
         NoErrors();
+        Screen.SetResolution(screen.Item1, screen.Item2, screen.Item3);
     }
 }

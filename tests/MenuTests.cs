@@ -4,10 +4,8 @@ using UnityEngine;
 using Xunit;
 
 // Issue 2: boot and main menu.
-public class MenuTests : GameTest, System.IDisposable
+public class MenuTests : GameTest
 {
-    static int n; public new void Dispose(){ System.IO.File.WriteAllLines("/tmp/t2/log"+(n++)+".txt", Engine.log); base.Dispose(); }
-
     // Stands for the camera image effect (depth of field) the menu's fly-by cameras carry.
     class CameraEffect : MonoBehaviour { }
 
@@ -151,7 +149,8 @@ public class MenuTests : GameTest, System.IDisposable
         for (int i = 1; i <= 12; i++)
         {
             GameObject slot = Make("Slot" + i, "Untagged", typeof(dfButton), typeof(slot_load), typeof(mouse_simple_Click));
-            (slot.GetComponent<mouse_simple_Click>().UIROOT, slot.GetComponent<mouse_simple_Click>().Hangar, slot.GetComponent<mouse_simple_Click>().ID) = (hub, tCamera, i);
+            var pick = slot.GetComponent<mouse_simple_Click>();
+            (pick.UIROOT, pick.Hangar, pick.ID) = (hub, tCamera, i);
             typeof(menu_Load).GetField("slot" + i + "_load").SetValue(menu, slot);
             slots[i] = slot.GetComponent<dfButton>();
         }

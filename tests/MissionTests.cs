@@ -1,36 +1,27 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
 
 // Issue 6: in-mission HUD and pause, orders, unit and enemy AI, effects.
 public class MissionTests : GameTest
 {
-    readonly ITestOutputHelper output;
-    public MissionTests(ITestOutputHelper output) { this.output = output; }
-
-    // Stands for the camera image effects and the free (debug) camera the mission camera carries.
+    // Stands for the camera image effects (blur, grey, FXAA) the mission camera carries.
     class CameraEffect : MonoBehaviour { }
 
-    void Dump()
-    {
-        foreach (var g in Engine.log.Select(l => string.Join(" | ", l.Split('\n').Take(5))).GroupBy(l => l)) output.WriteLine(g.Count() + "x " + g.Key);
-        output.WriteLine("----");
-        Engine.log.Clear();
-    }
-
     // The mission scene's MainCamera object as the scene holds it: mainFrame with its music source,
-    // the voice channel, the voices, the image effects, the minimap, the pause windows and the
-    // combat markers, over the campaign's Platoon_Load object.
+    // the voice channel, the voices, the image effects, the free camera (off until N), the minimap,
+    // the pause windows and the combat markers, over the campaign's Platoon_Load object.
     static mainFrame MissionCamera()
     {
         Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
-        GameObject hub = Make("Main Camera", "MainCamera", typeof(Camera), typeof(AudioSource), typeof(CameraEffect), typeof(mainFrame));
+        GameObject hub = Make("Main Camera", "MainCamera", typeof(Camera), typeof(AudioSource), typeof(CameraEffect), typeof(CameraMove), typeof(mainFrame));
         var main = hub.GetComponent<mainFrame>();
         main.mycamera = hub.transform;
         main.voiceAudio = Make("Voices", "Untagged", typeof(AudioSource), typeof(audio));
         main.AudioVoices = Make("AudioOrders", "Untagged", typeof(AudioSource), typeof(AudioOrders)).GetComponent<AudioOrders>();
-        main.fxaa_mono = main.blurWindow = main.grayEffect = main.debugCamera = hub.GetComponent<CameraEffect>();
+        main.fxaa_mono = main.blurWindow = main.grayEffect = hub.GetComponent<CameraEffect>();
+        main.debugCamera = hub.GetComponent<CameraMove>();
+        main.debugCamera.enabled = false;
         main.MapSystem = Make("MiniMap");
         main.GUI_WINDOWS = Make("PauseMenu");
         main.window1 = Make("MainWindow");
@@ -144,45 +135,39 @@ public class MissionTests : GameTest
         mouseClickTarget orders = Orders(main);
         Platoon squad = Squad("Alpha", new Vector3(-10f, 0f, 0f), 3);
         Engine.Frame();
-        Dump();
 
         ClickAt(squad.marine1.transform.position, KeyCode.Mouse0);
-        Dump();
         Assert.Equal(squad.marine1, orders.selectedMesh);
         Assert.True(squad.marine1.GetComponent<Marine1>().selected);
 
         var target = new Vector3(10f, 0f, 10f);
         ClickAt(target, KeyCode.Mouse1);
-        Dump();
         NavMeshAgent[] agents = new[] { squad.marine1, squad.marine2, squad.marine3 }.Select(m => m.GetComponent<NavMeshAgent>()).ToArray();
         Assert.All(agents, a => Assert.True(Vector3.Distance(a.destination, target) < 3f));
         Engine.Frames(300);
-        Dump();
-        foreach (var a in agents) output.WriteLine(a.destination + " " + a.transform.position + " " + a.speed);
         Assert.All(agents, a => Assert.True(Vector3.Distance(a.transform.position, target) < 3f));
     }
 
     [Fact]
     public void EscapeOpensThePauseMenuAndStopsTimeAndResumeGoesOn()
     {
-        PlayerPrefs.SetInt("PauseKey", (int)KeyCode.P);
         mainFrame main = MissionCamera();
         GameObject resume = Make("Resume", "Untagged", typeof(dfButton), typeof(resumeGame));
         resume.transform.parent = main.window1.transform;
         Engine.Frame();
-        Dump();
 
         Input.Press(KeyCode.Escape);
         Engine.Frames(2);
-        Dump();
         Assert.True(main.GUI_WINDOWS.activeSelf);
         Assert.False(main.MapSystem.activeSelf);
         Assert.True(Time.timeScale < 0.001f);
+        Assert.False(main.GetComponent<CameraMove>().takeInput);
 
         Assert.True(resume.GetComponent<dfButton>().Click());
         Assert.False(main.GUI_WINDOWS.activeSelf);
         Assert.True(main.MapSystem.activeSelf);
         Assert.Equal(1f, Time.timeScale);
+        Assert.True(main.GetComponent<CameraMove>().takeInput);
     }
 
     // An enemy squad (EPlatoon, tagged Enemy_Platoon) of one rifleman (EnemyMarine, tagged Red)
@@ -191,7 +176,7 @@ public class MissionTests : GameTest
     {
         var squad = Make("EnemySquad", "Enemy_Platoon", typeof(EPlatoon)).GetComponent<EPlatoon>();
         squad.transform.position = at;
-        squad.revealer = Make("EnemyRevealer");
+        squad.revealer = Make("EnemyIcon", "Untagged", typeof(Renderer), typeof(minimap_icon));
         GameObject m = Soldier("EnemyMarine", "Red", typeof(EnemyMarine));
         m.transform.position = at;
         var enemy = m.GetComponent<EnemyMarine>();
@@ -214,12 +199,9 @@ public class MissionTests : GameTest
         var marine = squad.marine1.GetComponent<Marine1>();
         EnemyMarine enemy = Rifleman(new Vector3(0f, 0f, 20f));
         Engine.Frame();
-        Dump();
         float health = marine.Health;
 
         for (int i = 0; i < 300 && marine.Health == health; i++) Engine.Frame();
-        Dump();
-        output.WriteLine(Time.time + " " + marine.Health + " " + enemy.Health + " " + (enemy.myTarget ? enemy.myTarget.name : "-") + " " + (marine.myTarget ? marine.myTarget.name : "-"));
         Assert.Equal(squad.marine1, enemy.myTarget);
         Assert.True(marine.Health < health);
     }
@@ -239,7 +221,7 @@ public class MissionTests : GameTest
         turret.MuzzleOrigin.localPosition = new Vector3(0f, 0f, 1.5f);
         turret.muzzle1 = turret.MuzzleOrigin.gameObject;
         (turret.turret, turret.@base) = (Make("TurretGun", "Untagged", typeof(Renderer)), Make("TurretBase", "Untagged", typeof(Renderer)));
-        turret.minimap_Object = Make("TurretIcon");
+        turret.minimap_Object = Make("TurretIcon", "Untagged", typeof(Renderer), typeof(minimap_icon));
         turret.iconPos = turret.Head.transform;
         turret.weapon_shot = Prefab("TurretTracer", typeof(weaponShot));
         turret.weapon_shot.GetComponent<weaponShot>().particle_hit = turret.weapon_shot.GetComponent<weaponShot>().particle_dirt = Prefab("TurretImpact");
@@ -257,11 +239,9 @@ public class MissionTests : GameTest
         var marine = squad.marine1.GetComponent<Marine1>();
         myTurret turret = Turret(Vector3.zero);
         Engine.Frame();
-        Dump();
         float health = marine.Health;
 
         Engine.Frames(600);
-        Dump();
         Assert.True(Vector3.Angle(turret.Head.transform.forward, squad.marine1.transform.position - turret.Head.transform.position) < 10f);
         Assert.True(marine.Health < health);
     }
@@ -286,11 +266,9 @@ public class MissionTests : GameTest
         (curve.explode, curve.ExplosionSound) = (Prefab("Explosion"), Prefab("Boom"));
         curve.Target(target);
         Engine.Frames(15);
-        Dump();
         Vector3 halfway = missile.transform.position;
         Assert.True(halfway != Vector3.zero && Vector3.Distance(halfway, target) > 1f);
         Engine.Frames(20);
-        Dump();
         Assert.True(Vector3.Distance(target, missile.transform.position) < 0.01f);
         Assert.NotNull(GameObject.Find("Explosion(Clone)"));
         Engine.Frames(70);
@@ -367,7 +345,6 @@ public class MissionTests : GameTest
 
         GUI.Click(10 + 65, Screen.height - 80 - main.startY + 25);
         Engine.Frame();
-        Dump();
         Assert.Equal(squad.marine1, orders.selectedMesh);
         Assert.True(squad.UnitSelected);
     }
@@ -390,14 +367,12 @@ public class MissionTests : GameTest
         Engine.Frame();
         Input.Release(KeyCode.Mouse0);
         Engine.Frame();
-        Dump();
         Assert.Equal((true, true, false), (alpha.UnitSelected, bravo.UnitSelected, charlie.UnitSelected));
         Assert.Equal(1, main.multiple_selections);
 
         ClickAt(new Vector3(10f, 0f, 10f), KeyCode.Mouse1);
-        Dump();
-        Assert.Equal(new Vector3(10f, 0f, 10f), alpha.marine1.GetComponent<NavMeshAgent>().destination);
-        Assert.Equal(new Vector3(13f, 0f, 11f), bravo.marine1.GetComponent<NavMeshAgent>().destination);
+        Assert.True(Vector3.Distance(new Vector3(10f, 0f, 10f), alpha.marine1.GetComponent<NavMeshAgent>().destination) < 0.01f);
+        Assert.True(Vector3.Distance(new Vector3(13f, 0f, 11f), bravo.marine1.GetComponent<NavMeshAgent>().destination) < 0.01f);
         Assert.False(charlie.marine1.GetComponent<NavMeshAgent>().hasPath);
     }
 
@@ -406,9 +381,11 @@ public class MissionTests : GameTest
     {
         mainFrame main = MissionCamera();
         Field(main);
-        Orders(main).selectedMesh = Squad("Alpha", new Vector3(-10f, 0f, 0f), 1).marine1;
+        mouseClickTarget orders = Orders(main);
+        GameObject marine = Squad("Alpha", new Vector3(-10f, 0f, 0f), 1).marine1;
         Engine.Frame();
-        NavMeshAgent agent = GameObject.Find("Alpha_Marine1").GetComponent<NavMeshAgent>();
+        orders.SelectThis(marine);
+        NavMeshAgent agent = marine.GetComponent<NavMeshAgent>();
 
         Input.mousePosition = new Vector3(Screen.width - 100, 100, 0);
         Input.Press(KeyCode.Mouse1);
@@ -427,18 +404,11 @@ public class MissionTests : GameTest
         Engine.Frame();
         orders.SelectThis(squad.marine1);
 
-        Input.mousePosition = Camera.main.WorldToScreenPoint(enemy.transform.position + new Vector3(0f, 1f, 0f));
-        Input.Press(KeyCode.Mouse1);
-        Engine.Frame();
-        foreach (var mm in new[] { squad.marine1, squad.marine2 }) { var q = mm.GetComponent<Marine1>(); output.WriteLine(q.MoveAway_fromFire + " " + q.newTarget + " " + q.myTarget + " " + q.Attacking + " " + q.myAgent.destination); }
-        Input.Release(KeyCode.Mouse1);
-        Engine.Frame();
-        Dump();
+        ClickAt(enemy.transform.position + new Vector3(0f, 1f, 0f), KeyCode.Mouse1);
         Assert.Equal(1, orders.Attacking_GUI);
         Assert.All(new[] { squad.marine1, squad.marine2 }, m => Assert.Equal(enemy.gameObject, m.GetComponent<Marine1>().myTarget));
         float health = enemy.Health;
         for (int i = 0; i < 600 && enemy.Health == health; i++) Engine.Frame();
-        Dump();
         Assert.True(enemy.Health < health);
     }
 
@@ -453,11 +423,9 @@ public class MissionTests : GameTest
         (wall.transform.position, wall.transform.localScale) = (new Vector3(30f, 2f, 10f), new Vector3(6f, 4f, 1f));
         EnemyMarine enemy = Rifleman(new Vector3(30f, 0f, 20f));
         Engine.Frame();
-        enemy.myAgent.speed = 0f;           // holds its ground
         (float f, float h) = (far.Health, hidden.Health);
 
         Engine.Frames(300);
-        Dump();
         Assert.Equal((f, h), (far.Health, hidden.Health));
     }
 
@@ -471,11 +439,11 @@ public class MissionTests : GameTest
         var marine = Squad("Alpha", new Vector3(80f, 0f, 0f), 1).marine1.GetComponent<Marine1>();
         Engine.Frame();
         Engine.Frame();
-        Assert.False(turret.turret.renderer.enabled);
+        Assert.False(turret.turret.renderer.enabled || turret.minimap_Object.renderer.enabled);
 
         marine.transform.position = new Vector3(50f, 0f, 0f);     // seen, out of range
         Engine.Frames(60);
-        Assert.True(turret.turret.renderer.enabled);
+        Assert.True(turret.turret.renderer.enabled && turret.minimap_Object.renderer.enabled);
         float health = marine.Health;
 
         marine.transform.position = new Vector3(20f, 0f, 0f);     // in range behind a wall
@@ -485,7 +453,6 @@ public class MissionTests : GameTest
         Object.DestroyImmediate(wall);
         turret.ShutDownTurret();                                  // EMP
         Engine.Frames(150);
-        Dump();
         Assert.Equal(health, marine.Health);
         Assert.Null(GameObject.Find("TurretTracer(Clone)"));
     }

@@ -13,4 +13,12 @@ public class LoadLevelOnClick : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// Loads the level that follows the current one in the build order.
+    /// </summary>
+    void LoadNextLevel()
+    {
+        Application.LoadLevel(Application.loadedLevel + 1);
+    }
+
 }

@@ -676,6 +676,7 @@ public partial class mainHangar : MonoBehaviour {
 
 	// This runs every frame, whatever happened with Escape or the menus above.
 	checkPoliticalAchievements();
+	Update_Mission_Time();
 }
 		/// <summary>
 		/// numSquads_id is treated as the last valid index, because the bound is inclusive. It must

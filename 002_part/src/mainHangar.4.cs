@@ -383,6 +383,10 @@ else if (LANG == 3) {
 	tnames = (TextAsset)Resources.Load("names_pilots_RU", typeof(TextAsset));
 	if (name >= 800) name = name-800;
 }
+else if (LANG == 4) {
+	tnames = (TextAsset)Resources.Load("names_pilots_DE", typeof(TextAsset));
+	if (name >= 800) name = name-800;
+}
 else if (LANG == 5) {
 	tnames = (TextAsset)Resources.Load("names_pilots_ES", typeof(TextAsset));
 	if (name >= 800) name = name-800;

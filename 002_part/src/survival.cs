@@ -665,6 +665,9 @@ public class survival : MonoBehaviour
         main_gui.levelDificulty = levelDificulty;
         var seed_num = UnityEngine.Random.Range(0, 90);
         QualitySettings.shadowDistance = 150;
+        // The faction picked in the menu's survival window picks the force setupSkirmish lands.
+        var sSetup = GameObject.FindWithTag("survival_Game");
+        if (sSetup) main_gui.Survival_Player_Faction = ((SurvivalSetup)sSetup.GetComponent(typeof(SurvivalSetup))).factionID;
         level_Setup.SendMessage("setDropPosition", landingZone1.transform);
         level_Setup.SendMessage("setupSkirmish");
         placeToattack = landingZone1.transform;

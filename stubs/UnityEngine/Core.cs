@@ -547,7 +547,7 @@ namespace UnityEngine
         {
             foreach (GameObject g in objects.ToArray()) Object.DestroyImmediate(g);
             objects.Clear(); pendingDestroy.Clear(); timers.Clear(); log.Clear();
-            Time.Reset(); Input.Reset(); PlayerPrefs.DeleteAll(); Application.Reset(); BuiltinState.Reset(); GUI.Reset();
+            Time.Reset(); Input.Reset(); PlayerPrefs.DeleteAll(); Application.Reset(); BuiltinState.Reset(); GUI.Reset(); Screen.Reset();
             Event.current = null; frameCount = 0;
         }
 
@@ -759,6 +759,7 @@ namespace UnityEngine
             new Resolution { width = 1280, height = 720, refreshRate = 60 },
             new Resolution { width = 1920, height = 1080, refreshRate = 60 } };
         public static Resolution currentResolution { get { return new Resolution { width = width, height = height, refreshRate = 60 }; } }
+        internal static void Reset() { width = 1280; height = 720; fullScreen = false; showCursor = true; lockCursor = false; }
         public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
         public static void SetResolution(int w, int h, bool full, int refreshRate) { SetResolution(w, h, full); }
     }

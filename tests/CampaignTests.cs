@@ -1,0 +1,318 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+using Xunit.Abstractions;
+
+// Issue 6: the campaign (mission selection, a campaign mission won, a skirmish contract).
+public class CampaignTests : GameTest
+{
+    readonly ITestOutputHelper output;
+    public CampaignTests(ITestOutputHelper output) { this.output = output; }
+
+    // Stands for the image effects the hangar and the mission camera switch on and off.
+    class CameraEffect : MonoBehaviour { }
+
+    void Dump()
+    {
+        foreach (var g in Engine.log.Select(l => string.Join(" | ", l.Split('\n').Take(4))).GroupBy(l => l)) output.WriteLine(g.Count() + "x " + g.Key);
+        output.WriteLine("----");
+        Engine.log.Clear();
+    }
+
+    // The persistent campaign object, as the intro scene hands it over.
+    static GameObject PlatoonLoad()
+    {
+        return Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
+    }
+
+    // A project asset: an object of the inactive "Assets" holder, whose copies are live.
+    static GameObject Prefab(string name, string tag = "Untagged", params Type[] scripts)
+    {
+        GameObject assets = GameObject.Find("Assets") ?? Make("Assets");
+        assets.SetActive(false);
+        GameObject go = Make(name, tag, scripts);
+        go.transform.parent = assets.transform;
+        return go;
+    }
+
+    // Every object the inspector links to a script, present: the GameObject, Transform,
+    // Animation, Light and effect fields still empty get an object of their own.
+    static void Linked(MonoBehaviour script)
+    {
+        foreach (FieldInfo f in script.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+        {
+            if (f.GetValue(script) != null) continue;
+            if (f.FieldType == typeof(GameObject)) f.SetValue(script, Make(f.Name, "Untagged", typeof(Renderer)));
+            else if (f.FieldType == typeof(MonoBehaviour)) f.SetValue(script, Make(f.Name, "Untagged", typeof(CameraEffect)).GetComponent<CameraEffect>());
+            else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(Light)) f.SetValue(script, Make(f.Name, "Untagged", f.FieldType).GetComponent(f.FieldType));
+            else if (f.FieldType == typeof(Transform)) f.SetValue(script, Make(f.Name).transform);
+        }
+    }
+
+    // A new campaign back from its first mission in the hangar: to_Incision builds the roster on
+    // the campaign object, the hangar scene's MainCamera (camera, music, mainHangar with its
+    // lists sized as in the scene) starts on the next frame.
+    static mainHangar Hangar(Action<Dropship_Cargo> campaign = null)
+    {
+        Resources.Add("names_bt", new TextAsset(string.Join("\n", Enumerable.Range(0, 62).Select(i => "Recruit" + i))));
+        Resources.Add("names_pilots_EN", new TextAsset(string.Join("\n", Enumerable.Range(0, 19).Select(i => "Pilot" + i))));
+        GameObject platoon = PlatoonLoad();
+        var start = Make("Incision", "Untagged", typeof(toIncision)).GetComponent<toIncision>();
+        (start.SquadPrefab, start.MechPrefab) = (Prefab("Squad", "SquadDeploy", typeof(tsquad)), Prefab("Mech", "MechDeploy", typeof(tmech)));
+        start.MechWeapons = Prefab("MechWeapon", "Untagged", typeof(tweapons));
+        start.cargoDropship = platoon;
+        Engine.Frame();
+        Engine.UnloadScene();
+        (platoon.GetComponent<Dropship_Cargo>().GoodShip, platoon.GetComponent<SquadsOnCruiser>().Loaded) = (1, 1);
+        campaign?.Invoke(platoon.GetComponent<Dropship_Cargo>());
+
+        GameObject cam = Make("Main Camera", "MainCamera", typeof(Camera), typeof(AudioSource), typeof(mainHangar));
+        var h = cam.GetComponent<mainHangar>();
+        Linked(h);
+        foreach (FieldInfo f in typeof(mainHangar).GetFields().Where(f => f.FieldType == typeof(MonoBehaviour))) ((MonoBehaviour)f.GetValue(h)).enabled = false;
+        (h.Total_num_Squads, h.Total_num_Mechs, h.Active_Slot) = (42, 8, -1);
+        (h.mySquadPrefabs, h.mySquadforHire, h.myMechforHire) = (new GameObject[42], new GameObject[15], new GameObject[15]);
+        (h.myMechPrefabs, h.myPilotsPrefabs, h.myMechWeapons) = (new GameObject[8], new GameObject[10], new GameObject[28]);
+        (h.ListaNomes, h.myCruiserUpgrades, h.myEquipmentToBuy, h.mydata) = (new string[70], new int[5], new int[15], new float[300]);
+        h.cargoDropship = platoon;
+        h.CAN_DRAW_GUI = 1;   // the hangar screens are drawn (nothing in the tree raises it before a pause)
+        Engine.Frame();
+        return h;
+    }
+
+    // ---- job 6: mission selection ----
+
+    [Fact]
+    public void AcceptingAPlanetContractSelectsItsMissionAndLaunchHandsItToTheCargo()
+    {
+        // Back from the first two missions, both won: the hangar opens the campaign's next stage,
+        // whose side contracts come up as the days pass.
+        UnityEngine.Random.seed = 6;
+        mainHangar h = Hangar(c => c.niveis_Tree0_Evacuation = c.niveis_Tree0_Industrial = true);
+        var cargo = GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>();
+        Assert.Equal((1, 1), (h.currentTREE_level, h.NEW_EMAIL));
+        Engine.Frames(75, 1f);
+        Dump();
+        Assert.False(cargo.snow1_1);
+
+        // The mission panel's preview opens the planet map; the snow planet's panel is opened
+        // there (the planet click itself is not in the tree).
+        Vector3 planet = OpenSnowPlanet(h);
+        Assert.Equal(6, h.menuID);
+        Dump();
+        string kind = new[] { 113, 116, 118 }.Contains(cargo.snow1_1_LEVELS) ? "Defend Area" : "Attack Area";
+        Assert.True(GUI.WasDrawn(kind));
+        Assert.True(GUI.WasDrawn("$" + cargo.snow1_1_PAY));
+
+        // ACCEPT (the button right of the planet) takes the contract.
+        GUI.Press(planet.x + 325 + h.pselectX + 70, planet.y + 300 + h.pselectY + 30);
+        Engine.Frame();
+        Dump();
+        Assert.False(h.show_snow);
+        Assert.Equal(cargo.snow1_1_LEVELS, h.current_level);
+        Assert.Equal((cargo.snow1_1_PAY, cargo.snow1_1_Target, cargo.snow1_1_Contractor), (cargo.current_pay, cargo.Target, cargo.Contractor));
+
+        // LAUNCH: the chosen mission goes to the campaign object and the loading scene is asked for.
+        var launch = Make("Launch", "Untagged", typeof(dfButton), typeof(mouse_Launch));
+        launch.GetComponent<mouse_Launch>().UIROOT = h.gameObject;
+        launch.GetComponent<dfButton>().Click();
+        Engine.Frame();
+        Dump();
+        Assert.Equal(h.current_level, cargo.current_level);
+        Assert.Equal("loadScene", Application.levelRequested);
+    }
+
+    // The snow planet's panel opened on the planet map, the planet in sight; returns where the
+    // planet sits on screen.
+    static Vector3 OpenSnowPlanet(mainHangar h)
+    {
+        GUI.Press(Screen.width - 150, Screen.height - 150);
+        Engine.Frame();
+        h.planetaObj.transform.position = h.transform.position + h.transform.forward * 100f;
+        h.show_snow = true;
+        Engine.Frame();
+        return Camera.main.WorldToScreenPoint(h.planetaObj.transform.position);
+    }
+
+    [Fact]
+    public void TheSnowPanelOffersTheStageStoryMissionUntilItIsDoneAndBackChoosesNothing()
+    {
+        mainHangar h = Hangar();
+        var cargo = GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>();
+        Vector3 planet = OpenSnowPlanet(h);
+        Assert.True(GUI.WasDrawn("Winter Rescue") && GUI.WasDrawn("$9000") && GUI.WasDrawn("ACCEPT"));
+        GUI.Press(planet.x + 325 + h.pselectX + 70, planet.y + 300 + h.pselectY + 30);
+        Engine.Frame();
+        Assert.Equal((6, false), (h.current_level, h.show_snow));
+
+        // Won: the planet has nothing more to offer at this stage, and BACK leaves the choice as it was.
+        cargo.niveis_Tree0_Evacuation = true;
+        h.current_level = -1;
+        planet = OpenSnowPlanet(h);
+        Assert.True(GUI.WasDrawn("No contracts currently available "));
+        Assert.False(GUI.WasDrawn("ACCEPT"));
+        GUI.Press(planet.x + 325 + h.pselectX + 70, planet.y + 300 + h.pselectY + 30);
+        Engine.Frame();
+        Assert.Equal((-1, true), (h.current_level, h.show_snow));
+        GUI.Press(planet.x + 325 + 168 + h.pselectX2 + 70, planet.y + 300 + h.pselectY2 + 30);
+        Engine.Frame();
+        Assert.Equal((-1, false), (h.current_level, h.show_snow));
+    }
+
+    // ---- job 10: a campaign mission won ----
+
+    // The mission scene's MainCamera: mainFrame with its alerts (Messages), music, voices,
+    // effects, minimap and pause windows.
+    static mainFrame MissionCamera()
+    {
+        GameObject hub = Make("Main Camera", "MainCamera", typeof(Camera), typeof(AudioSource), typeof(CameraEffect), typeof(mainFrame), typeof(Messages));
+        var main = hub.GetComponent<mainFrame>();
+        main.mycamera = hub.transform;
+        main.voiceAudio = Make("Voices", "Untagged", typeof(AudioSource), typeof(audio));
+        main.AudioVoices = Make("AudioOrders", "Untagged", typeof(AudioSource), typeof(AudioOrders)).GetComponent<AudioOrders>();
+        main.fxaa_mono = main.blurWindow = main.grayEffect = main.debugCamera = hub.GetComponent<CameraEffect>();
+        (main.MapSystem, main.GUI_WINDOWS, main.window1, main.window2) = (Make("MiniMap"), Make("PauseMenu"), Make("MainWindow"), Make("OptionsWindow"));
+        main.window1.transform.parent = main.window2.transform.parent = main.GUI_WINDOWS.transform;
+        main.GUI_WINDOWS.SetActive(false);
+        (main.mapCombat1, main.mapCombat2, main.mapCombat3, main.mapCombat4) = (Make("Combat1"), Make("Combat2"), Make("Combat3"), Make("Combat4"));
+        foreach (GameObject m in new[] { main.mapCombat1, main.mapCombat2, main.mapCombat3, main.mapCombat4 }) m.SetActive(false);
+        main.DropshipType = Prefab("Dropship", "Untagged", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
+        main.UpdateInput = main.RenderGUI = true;
+        return main;
+    }
+
+    // The end screen object of a mission scene, its textures named for what they show.
+    static endGame EndScreen()
+    {
+        var end = Make("EndGame", "Untagged", typeof(endGame)).GetComponent<endGame>();
+        foreach (FieldInfo f in typeof(endGame).GetFields().Where(f => f.FieldType == typeof(Texture2D)))
+            f.SetValue(end, new Texture2D(64, 64) { name = f.Name });
+        return end;
+    }
+
+    [Fact]
+    public void DestroyingTheFiveCannonsOfIncisionWinsItMarksItDoneAndPaysTheContract()
+    {
+        var cargo = PlatoonLoad().GetComponent<Dropship_Cargo>();
+        cargo.noctae_status = 50;
+        MissionCamera();
+        endGame end = EndScreen();
+        end.first_level = 1;
+        var mission = Make("Mission", "Untagged", typeof(Industrial)).GetComponent<Industrial>();
+        Linked(mission);
+        mission.endScript = end;
+        mission.voiceAudio = Make("MissionVoice", "Untagged", typeof(AudioSource), typeof(audio));
+        AAguns[] cannons = Enumerable.Range(1, 5).Select(i =>
+        {
+            var gun = Make("AA" + i, "Untagged", typeof(AAguns)).GetComponent<AAguns>();
+            (gun.good1, gun.good2, gun.AA_Damaged, gun.Mscript) = (Make("AA" + i + "a", "Untagged", typeof(Renderer)).renderer, Make("AA" + i + "b", "Untagged", typeof(Renderer)).renderer, Make("AA" + i + "Wreck"), mission.gameObject);
+            gun.AA_Damaged.SetActive(false);
+            return gun;
+        }).ToArray();
+        Engine.Frame();
+        Dump();
+
+        // The sabotage charges blow the cannons up one after another (AA_Sabotage's detonation).
+        foreach (AAguns gun in cannons.Take(4)) gun.SendMessage("Exploded");
+        Engine.Frames(300);
+        Dump();
+        Assert.Equal(-1, end.Victory);
+        cannons[4].SendMessage("Exploded");
+        Engine.Frames(2);
+        Dump();
+
+        Assert.Equal(1, end.Victory);
+        Assert.True(cargo.niveis_Tree0_Industrial);
+        Assert.Equal((8000, 60), (cargo.newCash, cargo.noctae_status));
+        Assert.True(GUI.WasDrawn("victoryString"));
+
+        // The end screen's button takes the campaign back to the hangar.
+        GUI.Press(Screen.width / 2 - 256 + 333 + 72, 182 + 454 + 30);
+        Engine.Frame();
+        Dump();
+        Assert.Equal("go_to_Hangar2", Application.levelRequested);
+        Assert.Equal(1, cargo.GoodShip);
+    }
+
+    // ---- job 11: a skirmish contract ----
+
+    // A player squad as levelSetup drops it: the platoon (tagged Player_Platoon) and its marines
+    // (tagged Blue, with agent, voice, animation, body, muzzle and rifle) that know their platoon.
+    static Platoon Squad(string name, Vector3 at)
+    {
+        var platoon = Make(name, "Player_Platoon", typeof(Platoon)).GetComponent<Platoon>();
+        platoon.transform.position = at;
+        platoon.revealer = Make(name + "_Revealer");
+        GameObject m = Make(name + "_Marine1", "Blue", typeof(AudioSource), typeof(Animation), typeof(BoxCollider), typeof(NavMeshAgent), typeof(Marine1));
+        (m.layer, m.transform.position) = (17, at);
+        var marine = m.GetComponent<Marine1>();
+        (marine.MyPlatoon, marine.myAgent) = (platoon.gameObject, m.GetComponent<NavMeshAgent>());
+        marine.long_range_pre = Make(name + "_Range", "Untagged", typeof(Projector));
+        marine.weapon_shoot_position = Make(name + "_Muzzle").transform;
+        marine.weapon_shoot_position.parent = m.transform;
+        (marine.weapon_shot, marine.muzzleParticle, marine.weapons_sound) = (Prefab("Tracer", "Untagged", typeof(weaponShot)), Prefab("Flash"), new AudioClip("rifle", 0.3f));
+        platoon.marine1 = m;
+        for (int i = 1; i <= 6; i++)
+            typeof(Platoon).GetField("unit_selection" + i).SetValue(platoon, Make(name + "_Ring" + i, "Untagged", typeof(Renderer)));
+        return platoon;
+    }
+
+    // A landing zone of the map, neutral at first, with its minimap icon, fog revealer and ring.
+    static LandingZone Zone(string name, Vector3 at)
+    {
+        var zone = Make(name, "LandingZone_Neutral", typeof(LandingZone)).GetComponent<LandingZone>();
+        zone.transform.position = at;
+        zone.minimap_Object = Make(name + "_Icon", "Untagged", typeof(Renderer), typeof(minimap_icon));
+        Linked(zone);
+        return zone;
+    }
+
+    // The skirmish map scene of a contract: the campaign object carrying the accepted contract,
+    // the mission camera, the end screen, the drop (levelSetup) and the map's skirmish_Campaign
+    // with its three control zones.
+    static (skirmish_Campaign, LandingZone[], endGame, mainFrame, Dropship_Cargo) Contract(int level, int type, int pay)
+    {
+        var cargo = PlatoonLoad().GetComponent<Dropship_Cargo>();
+        (cargo.current_level, cargo.TipoMissao, cargo.current_pay, cargo.currentFaction) = (level, type, pay, 6);
+        mainFrame main = MissionCamera();
+        endGame end = EndScreen();
+        var drop = Make("LevelSetup", "Untagged", typeof(levelSetup)).GetComponent<levelSetup>();
+        drop.dropArea = Make("DropArea").transform;
+        var map = Make("Skirmish", "Untagged", typeof(skirmish_Campaign)).GetComponent<skirmish_Campaign>();
+        LandingZone[] zones = { Zone("LZ1", new Vector3(100f, 0f, 0f)), Zone("LZ2", new Vector3(100f, 0f, 60f)), Zone("LZ3", new Vector3(160f, 0f, 30f)) };
+        (map.Control_LandZone1, map.Control_LandZone2, map.Control_LandZone3) = (zones[0].gameObject, zones[1].gameObject, zones[2].gameObject);
+        (map.level_Setup, map.missionScript, map.endScript) = (drop, drop, end);
+        map.voiceAudio = Make("MapVoice", "Untagged", typeof(AudioSource), typeof(audio));
+        map.theCamera = main.gameObject;
+        Linked(map);
+        return (map, zones, end, main, cargo);
+    }
+
+    [Fact]
+    public void HoldingAllThreeControlZonesOfAControlContractWinsItAndPaysTheContract()
+    {
+        (skirmish_Campaign map, LandingZone[] zones, endGame end, mainFrame main, Dropship_Cargo cargo) = Contract(100, 2, 4200);
+        Platoon[] squads = zones.Select((z, i) => Squad("Squad" + i, z.transform.position + new Vector3(3f, 0f, 0f))).ToArray();
+        Engine.Frame();
+        Dump();
+
+        // Each squad is ordered to capture the zone it stands on (mouseClickTarget's capture order).
+        foreach (Platoon s in squads) s.SendMessage("Capture_Resources");
+        Engine.Frames(240, 0.1f);
+        Dump();
+        Assert.All(zones, z => Assert.Equal("LandingZone_Player", z.tag));
+        Assert.Equal(3, main.landingResource);
+        Assert.True(GUI.WasDrawn("Landing Zone has been secured."));
+        Assert.Equal(-1, end.Victory);
+
+        // Five minutes holding them all.
+        for (int i = 0; i < 4000 && end.Victory == -1; i++) Engine.Frame(0.1f);
+        Dump();
+        output.WriteLine(map.underPlayer_Control + " " + map.mission_time);
+        Assert.Equal(1, end.Victory);
+        Assert.True(cargo.cSkirmish1);
+        Assert.Equal(4200, cargo.newCash);
+    }
+}
