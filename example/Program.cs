@@ -1,6 +1,7 @@
 // The host: does what Unity does for the game's start (boot scene, then the main menu) and no
 // more. Usage: dotnet run --project example -- [CONTROL ...] ; each CONTROL is clicked in turn
-// (see Menu.cs for the names; NAME=VALUE moves a slider or picks a dropdown entry).
+// (see Menu.cs for the names; NAME=VALUE moves a slider or picks a dropdown entry; press=KEY
+// presses a key).
 // Preferences and saves go to $EXAMPLE_DATA, else to <temp>/example-game.
 using System;
 using System.Globalization;

@@ -48,13 +48,13 @@ public class CampaignTests : GameTest
             else if (f.FieldType == typeof(MonoBehaviour)) f.SetValue(script, Make(f.Name, "Untagged", typeof(CameraEffect)).GetComponent<CameraEffect>());
             else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(Light)) f.SetValue(script, Make(f.Name, "Untagged", f.FieldType).GetComponent(f.FieldType));
             else if (f.FieldType == typeof(Transform)) f.SetValue(script, Make(f.Name).transform);
+            else if (f.FieldType == typeof(Renderer)) f.SetValue(script, Make(f.Name, "Untagged", typeof(Renderer)).renderer);
         }
     }
 
-    // A new campaign back from its first mission in the hangar: to_Incision builds the roster on
-    // the campaign object, the hangar scene's MainCamera (camera, music, mainHangar with its
-    // lists sized as in the scene) starts on the next frame.
-    static mainHangar Hangar(Action<Dropship_Cargo> campaign = null)
+    // A new campaign out of its first scene: to_Incision builds the roster (Squad0.., hire lists,
+    // pilots, mechs) on the campaign object and boards the first drop; its scene is then left.
+    static GameObject NewCampaign()
     {
         Resources.Add("names_bt", new TextAsset(string.Join("\n", Enumerable.Range(0, 62).Select(i => "Recruit" + i))));
         Resources.Add("names_pilots_EN", new TextAsset(string.Join("\n", Enumerable.Range(0, 19).Select(i => "Pilot" + i))));
@@ -65,9 +65,22 @@ public class CampaignTests : GameTest
         start.cargoDropship = platoon;
         Engine.Frame();
         Engine.UnloadScene();
+        return platoon;
+    }
+
+    // Back from the first missions in the hangar (the campaign marked as a mission leaves it):
+    // the hangar scene's MainCamera (camera, music, mainHangar with its lists sized as in the
+    // scene) starts on the next frame.
+    static mainHangar Hangar(Action<Dropship_Cargo> campaign = null)
+    {
+        GameObject platoon = NewCampaign();
         (platoon.GetComponent<Dropship_Cargo>().GoodShip, platoon.GetComponent<SquadsOnCruiser>().Loaded) = (1, 1);
         campaign?.Invoke(platoon.GetComponent<Dropship_Cargo>());
+        return HangarScene(platoon);
+    }
 
+    static mainHangar HangarScene(GameObject platoon)
+    {
         GameObject cam = Make("Main Camera", "MainCamera", typeof(Camera), typeof(AudioSource), typeof(mainHangar));
         var h = cam.GetComponent<mainHangar>();
         Linked(h);
@@ -179,6 +192,9 @@ public class CampaignTests : GameTest
         (main.mapCombat1, main.mapCombat2, main.mapCombat3, main.mapCombat4) = (Make("Combat1"), Make("Combat2"), Make("Combat3"), Make("Combat4"));
         foreach (GameObject m in new[] { main.mapCombat1, main.mapCombat2, main.mapCombat3, main.mapCombat4 }) m.SetActive(false);
         main.DropshipType = Prefab("Dropship", "Untagged", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
+        GameObject orders = Make("Orders", "Untagged", typeof(mouseClickTarget));
+        orders.GetComponent<mouseClickTarget>().marker = Make("Marker").transform;
+        main.target_script = orders;
         main.UpdateInput = main.RenderGUI = true;
         return main;
     }
@@ -192,18 +208,16 @@ public class CampaignTests : GameTest
         return end;
     }
 
-    [Fact]
-    public void DestroyingTheFiveCannonsOfIncisionWinsItMarksItDoneAndPaysTheContract()
+    // The Incision scene (the first mission): the mission camera, the end screen of a first
+    // level, the Industrial controller and its five AA cannons (AAguns) reporting to it.
+    static (Industrial, endGame, mainFrame, AAguns[]) Incision()
     {
-        var cargo = PlatoonLoad().GetComponent<Dropship_Cargo>();
-        cargo.noctae_status = 50;
-        MissionCamera();
+        mainFrame main = MissionCamera();
         endGame end = EndScreen();
         end.first_level = 1;
         var mission = Make("Mission", "Untagged", typeof(Industrial)).GetComponent<Industrial>();
         Linked(mission);
-        mission.endScript = end;
-        mission.voiceAudio = Make("MissionVoice", "Untagged", typeof(AudioSource), typeof(audio));
+        (mission.endScript, mission.voiceAudio) = (end, Make("MissionVoice", "Untagged", typeof(AudioSource), typeof(audio)));
         AAguns[] cannons = Enumerable.Range(1, 5).Select(i =>
         {
             var gun = Make("AA" + i, "Untagged", typeof(AAguns)).GetComponent<AAguns>();
@@ -211,6 +225,21 @@ public class CampaignTests : GameTest
             gun.AA_Damaged.SetActive(false);
             return gun;
         }).ToArray();
+        return (mission, end, main, cannons);
+    }
+
+    static void PressEndScreenButton()
+    {
+        GUI.Press(Screen.width / 2 - 256 + 333 + 72, 182 + 454 + 30);
+        Engine.Frame();
+    }
+
+    [Fact]
+    public void DestroyingTheFiveCannonsOfIncisionWinsItMarksItDoneAndPaysTheContract()
+    {
+        var cargo = PlatoonLoad().GetComponent<Dropship_Cargo>();
+        cargo.noctae_status = 50;
+        (_, endGame end, _, AAguns[] cannons) = Incision();
         Engine.Frame();
         Dump();
 
@@ -229,11 +258,74 @@ public class CampaignTests : GameTest
         Assert.True(GUI.WasDrawn("victoryString"));
 
         // The end screen's button takes the campaign back to the hangar.
-        GUI.Press(Screen.width / 2 - 256 + 333 + 72, 182 + 454 + 30);
-        Engine.Frame();
+        PressEndScreenButton();
         Dump();
         Assert.Equal("go_to_Hangar2", Application.levelRequested);
         Assert.Equal(1, cargo.GoodShip);
+    }
+
+    [Fact]
+    public void IncisionLostWithNoUnitLeftIsNotDoneNotPaidAndRestartRevivesTheSquadsAndReloadsIt()
+    {
+        var cargo = NewCampaign().GetComponent<Dropship_Cargo>();
+        tsquad lost = GameObject.Find("Squad6").GetComponent<tsquad>();
+        (Industrial mission, endGame end, mainFrame main, _) = Incision();
+        var skip = Make("SkipTutorials", "Untagged", typeof(dfCheckbox), typeof(checkSkip)).GetComponent<checkSkip>();
+        (skip.oCheck, skip.aMissao) = (skip, mission.gameObject);
+        var close = Make("CloseTutorial", "Untagged", typeof(dfButton), typeof(Yes_tutorial));
+        close.GetComponent<Yes_tutorial>().Incision = mission.gameObject;
+        Engine.Frame();
+        lost.DEAD = 1;                              // the last squad in the field has fallen
+
+        // The first tutorial comes up; the player ticks "skip tutorials" and closes it.
+        for (int i = 0; i < 900 && main.GUI_ENABLED == 0; i++) Engine.Frame();
+        Assert.True(mission.Tutorial_Movement.activeSelf);
+        skip.GetComponent<dfCheckbox>().Click();
+        close.GetComponent<dfButton>().Click();
+        Assert.Equal(-1, end.Victory);
+        Engine.Frames(12 * 30);
+        Dump();
+
+        Assert.Equal(0, end.Victory);
+        Assert.False(cargo.niveis_Tree0_Industrial);
+        Assert.Equal(0, cargo.newCash);
+        Assert.True(GUI.WasDrawn("defeatString") && GUI.WasDrawn("Restart"));
+
+        PressEndScreenButton();
+        Dump();
+        Assert.Equal("loadnLevel", Application.levelRequested);
+        Assert.Equal(0, lost.DEAD);
+    }
+
+    [Fact]
+    public void AfterAWinTheSurvivorsGoBackAboardTheFallenAreStruckOffAndTheHangarPaysTheContract()
+    {
+        GameObject platoon = NewCampaign();
+        var (cargo, cruiser) = (platoon.GetComponent<Dropship_Cargo>(), platoon.GetComponent<SquadsOnCruiser>());
+        string[] dropped = cargo.mySquad_toDrop.Where(g => g).Select(g => g.name).ToArray();
+        (_, endGame end, _, AAguns[] cannons) = Incision();
+        Engine.Frame();
+        tsquad fallen = GameObject.Find(dropped[1]).GetComponent<tsquad>();
+        fallen.DEAD = 1;
+        Engine.Frames(300);
+        foreach (AAguns gun in cannons) gun.SendMessage("Exploded");
+        Engine.Frames(2);
+        PressEndScreenButton();
+        Dump();
+        Assert.DoesNotContain(cargo.mySquad_toDrop, g => g);
+        Assert.Equal(dropped.Where(n => n != fallen.name).OrderBy(n => n), cruiser.mySquad_inCruiser.Where(g => g && dropped.Contains(g.name)).Select(g => g.name).OrderBy(n => n));
+
+        // go_to_Hangar2, then the hangar.
+        Engine.UnloadScene();
+        Make("Loading", "Untagged", typeof(Load_to_Hangar2));
+        Engine.Frames(12);
+        Assert.Equal("Hangar", Application.levelRequested);
+        Engine.UnloadScene();
+        mainHangar h = HangarScene(platoon);
+        Dump();
+        Assert.Equal((2000 + 8000, 0), (h.PlayerCredits, cargo.newCash));
+        Assert.Equal((0, 0), (fallen.DEAD, fallen.activo));
+        Assert.Equal((0, true), (h.currentTREE_level, cargo.niveis_Tree0_Industrial));   // Evacuation still to win
     }
 
     // ---- job 11: a skirmish contract ----
@@ -247,6 +339,7 @@ public class CampaignTests : GameTest
         platoon.revealer = Make(name + "_Revealer");
         GameObject m = Make(name + "_Marine1", "Blue", typeof(AudioSource), typeof(Animation), typeof(BoxCollider), typeof(NavMeshAgent), typeof(Marine1));
         (m.layer, m.transform.position) = (17, at);
+        (m.GetComponent<BoxCollider>().center, m.GetComponent<BoxCollider>().size) = (new Vector3(0f, 0.9f, 0f), new Vector3(0.6f, 1.8f, 0.6f));
         var marine = m.GetComponent<Marine1>();
         (marine.MyPlatoon, marine.myAgent) = (platoon.gameObject, m.GetComponent<NavMeshAgent>());
         marine.long_range_pre = Make(name + "_Range", "Untagged", typeof(Projector));
@@ -283,10 +376,15 @@ public class CampaignTests : GameTest
         var map = Make("Skirmish", "Untagged", typeof(skirmish_Campaign)).GetComponent<skirmish_Campaign>();
         LandingZone[] zones = { Zone("LZ1", new Vector3(100f, 0f, 0f)), Zone("LZ2", new Vector3(100f, 0f, 60f)), Zone("LZ3", new Vector3(160f, 0f, 30f)) };
         (map.Control_LandZone1, map.Control_LandZone2, map.Control_LandZone3) = (zones[0].gameObject, zones[1].gameObject, zones[2].gameObject);
+        (map.Defend1LZ, map.Defend2LZ, map.Defend3LZ) = (map.landingZone1, map.landingZone2, map.landingZone3) = (zones[0].gameObject, zones[1].gameObject, zones[2].gameObject);
         (map.level_Setup, map.missionScript, map.endScript) = (drop, drop, end);
         map.voiceAudio = Make("MapVoice", "Untagged", typeof(AudioSource), typeof(audio));
         map.theCamera = main.gameObject;
+        (map.Control_Start_Position, map.Control_Start_Rotation) = (new Vector3(130f, 60f, -60f), new Vector3(50f, 0f, 0f));
+        GameObject ground = Make("Terrain", "Untagged", typeof(BoxCollider));
+        (ground.transform.position, ground.transform.localScale) = (new Vector3(0f, -0.5f, 0f), new Vector3(600f, 1f, 600f));
         Linked(map);
+        Input.mousePosition = new Vector3(Screen.width / 2, Screen.height / 2, 0f);   // the pointer rests mid-screen (an edge scrolls the view)
         return (map, zones, end, main, cargo);
     }
 
@@ -310,9 +408,109 @@ public class CampaignTests : GameTest
         // Five minutes holding them all.
         for (int i = 0; i < 4000 && end.Victory == -1; i++) Engine.Frame(0.1f);
         Dump();
-        output.WriteLine(map.underPlayer_Control + " " + map.mission_time);
         Assert.Equal(1, end.Victory);
         Assert.True(cargo.cSkirmish1);
         Assert.Equal(4200, cargo.newCash);
+    }
+
+    // An enemy rifleman (EnemyMarine, tagged Red) of an enemy squad, holding its ground.
+    static EnemyMarine Rifleman(Vector3 at)
+    {
+        var squad = Make("EnemySquad", "Enemy_Platoon", typeof(EPlatoon)).GetComponent<EPlatoon>();
+        (squad.transform.position, squad.revealer) = (at, Make("EnemyRevealer"));
+        squad.revealer.AddComponent<Renderer>();
+        squad.revealer.AddComponent<minimap_icon>();
+        GameObject m = Make("EnemyMarine", "Red", typeof(AudioSource), typeof(Animation), typeof(BoxCollider), typeof(NavMeshAgent), typeof(EnemyMarine));
+        m.transform.position = at;
+        var enemy = m.GetComponent<EnemyMarine>();
+        (enemy.MyPlatoon, enemy.myAgent, squad.marine1) = (squad.gameObject, m.GetComponent<NavMeshAgent>(), m);
+        enemy.head = Make("EnemyHead", "Untagged", typeof(Renderer));
+        enemy.head.transform.parent = m.transform;
+        enemy.weapon_shoot_position = Make("EnemyMuzzle").transform;
+        enemy.weapon_shoot_position.parent = m.transform;
+        (enemy.weapon_shot, enemy.muzzleParticle, enemy.weapons_sound) = (Prefab("EnemyTracer", "Untagged", typeof(weaponShot)), Prefab("EnemyFlash"), new AudioClip("rifle", 0.3f));
+        return enemy;
+    }
+
+    static void ClickAt(Vector3 world, KeyCode button)
+    {
+        Input.mousePosition = Camera.main.WorldToScreenPoint(world);
+        Input.Press(button);
+        Engine.Frame(0.1f);
+        Input.Release(button);
+        Engine.Frame(0.1f);
+    }
+
+    // The player selects the squad (a click on its soldier) and orders it to a point (a right click there).
+    static void Order(Platoon squad, Vector3 to)
+    {
+        ClickAt(squad.marine1.transform.position + Vector3.up, KeyCode.Mouse0);
+        ClickAt(to, KeyCode.Mouse1);
+    }
+
+    [Fact]
+    public void AZoneIsOnlyTakenWhileTheCapturerStaysAndAnEnemyRetakingOneStopsTheControlClock()
+    {
+        (skirmish_Campaign map, LandingZone[] zones, endGame end, mainFrame main, Dropship_Cargo cargo) = Contract(101, 2, 5000);
+        Platoon[] squads = zones.Select((z, i) => Squad("Squad" + i, z.transform.position + new Vector3(3f, 0f, 0f))).ToArray();
+        Engine.Frame();
+
+        // The first squad walks off its zone halfway through: the capture is lost.
+        squads[0].SendMessage("Capture_Resources");
+        Engine.Frames(100, 0.1f);
+        Order(squads[0], zones[0].transform.position + new Vector3(30f, 0f, 0f));
+        Engine.Frames(200, 0.1f);
+        Assert.Equal(("LandingZone_Neutral", 0, 0f), (zones[0].tag, zones[0].Capturing, zones[0].time_to_capture));
+
+        // Back on it, all three zones are taken and the clock runs.
+        Order(squads[0], zones[0].transform.position + new Vector3(3f, 0f, 0f));
+        Engine.Frames(200, 0.1f);
+        foreach (Platoon s in squads) s.SendMessage("Capture_Resources");
+        Engine.Frames(300, 0.1f);
+        Assert.All(zones, z => Assert.Equal("LandingZone_Player", z.tag));
+        Assert.True(map.underPlayer_Control > 0f);
+
+        // The second squad leaves its zone to an enemy rifleman, who takes it over.
+        Order(squads[1], zones[1].transform.position + new Vector3(-100f, 0f, 0f));
+        Engine.Frames(200, 0.1f);
+        EnemyMarine enemy = Rifleman(zones[1].transform.position + new Vector3(-2f, 0f, 0f));
+        Engine.Frame(0.1f);
+        enemy.myAgent.speed = 0f;
+        zones[1].SendMessage("AI_Capturing_Initialized");   // as the enemy's capture order sends it
+        Engine.Frames(240, 0.1f);
+        Dump();
+        Assert.Equal("LandingZone_AI", zones[1].tag);
+        Assert.Equal((2, 1), (main.landingResource, main.faction2_landingResource));
+        Assert.True(GUI.WasDrawn("We lost a Landing Zone to the enemy."));
+        float held = map.underPlayer_Control;
+        Engine.Frames(100, 0.1f);
+        Assert.Equal(held, map.underPlayer_Control);
+        Assert.Equal((-1, 0), (end.Victory, cargo.newCash));
+    }
+
+    [Fact]
+    public void LosingTheDefendedZoneOfADefendContractIsADefeatWithoutPay()
+    {
+        UnityEngine.Random.seed = 11;
+        (skirmish_Campaign map, LandingZone[] zones, endGame end, mainFrame main, Dropship_Cargo cargo) = Contract(113, 0, 3500);
+        Engine.Frame();
+        LandingZone defended = zones[map.missaoID];
+        Assert.Equal("LandingZone_Player", defended.tag);
+        LandingZone other = zones.First(z => z != defended);
+        Squad("Squad0", other.transform.position);      // the player's squad holds elsewhere
+
+        EnemyMarine enemy = Rifleman(defended.transform.position + new Vector3(2f, 0f, 0f));
+        Engine.Frame(0.1f);
+        enemy.myAgent.speed = 0f;
+        defended.SendMessage("AI_Capturing_Initialized");   // as the enemy's capture order sends it
+        Engine.Frames(200, 0.1f);
+        Assert.Equal((-1, "LandingZone_Player"), (end.Victory, defended.tag));
+        Engine.Frames(170, 0.1f);
+        Dump();
+
+        Assert.Equal("LandingZone_AI", defended.tag);
+        Assert.Equal(0, end.Victory);
+        Assert.False(cargo.snow1_1);
+        Assert.Equal(0, cargo.newCash);
     }
 }

@@ -9,6 +9,51 @@ public class EndingTests : MissionScene
     public EndingTests(ITestOutputHelper output) : base(output) { }
 
     [Fact]
+    public void SurvivalLandsTheChosenFactionAndCountsTheKillsOfTheWavesThatComeAtIt()
+    {
+        UnityEngine.Random.seed = 3;
+        // What the menu's survival window keeps across the load (LinksTests follows it there):
+        // map 1, faction Noctae Republic (1).
+        var chosen = Make("SurvivalSetup", "survival_Game", typeof(SurvivalSetup)).GetComponent<SurvivalSetup>();
+        (chosen.mapID, chosen.factionID) = (1, 1);
+
+        // The sv1 scene: the mission camera, the level setup that lands the player's force, and the
+        // survival script with its landing zone, attack points and wave squads.
+        mainFrame main = MissionCamera(campaign: false);
+        var setup = Make("LevelSetup", "Untagged", typeof(levelSetup)).GetComponent<levelSetup>();
+        (setup.SURVIVAL, setup.Dropship_FAKE) = (1, Prefab("Dropship_FAKE"));
+        setup.engineer_squad = AsPrefab(Squad("engineer_squad", Vector3.zero, 1));
+        setup.noctae_3mini_3grenades = AsPrefab(Squad("noctae_3mini_3grenades", Vector3.zero, 1));
+        setup.noctae_6grenades = AsPrefab(Squad("noctae_6grenades", Vector3.zero, 1));
+        setup.noctae_6rifles = AsPrefab(Squad("noctae_6rifles", Vector3.zero, 2));
+        setup.noctae_3rifles_3grenades = AsPrefab(Squad("noctae_3rifles_3grenades", Vector3.zero, 1));
+        var waves = Make("Survival", "Untagged", typeof(survival)).GetComponent<survival>();
+        waves.landingZone1 = waves.landing_faction = Make("LandingZone1", "LandingZone_Player");
+        (waves.level_Setup, waves.voiceAudio, waves.endScript) = (setup, main.voiceAudio, Make("EndGame", "Untagged", typeof(endGame)).GetComponent<endGame>());
+        Transform attack = Make("AttackPoint").transform;
+        attack.position = new Vector3(0f, 0f, 24f);
+        (waves.attackp1, waves.attackp2, waves.attackp3, waves.attackp4, waves.attackp5, waves.attackp6, waves.attackp7) = (attack, attack, attack, attack, attack, attack, attack);
+        GameObject wave = AsPrefab(Rifleman(Vector3.zero).MyPlatoon.GetComponent<EPlatoon>());
+        (waves.heavy_2xrifles_4xrpg, waves.medium_6xrifles, waves.heavy_2xrifles_4xmini) = (wave, wave, wave);
+        (waves.medium_6xlasers, waves.heavy_6xrifles, waves.medium_4xrifle_2xmini) = (wave, wave, wave);
+        Engine.Frame();
+        Dump();
+        Assert.NotEmpty(GameObject.FindGameObjectsWithTag("Enemy_Platoon"));   // the first squad of wave 1
+
+        Engine.Frames(16 * 30);   // the drop ship lands the player's force on the landing zone
+        Dump();
+        Assert.Equal(new[] { "engineer_squad", "noctae_3mini_3grenades", "noctae_6grenades", "noctae_6rifles", "noctae_3rifles_3grenades" },
+            GameObject.FindGameObjectsWithTag("Player_Platoon").Select(g => g.name.Replace("(Clone)", "")));
+        for (int i = 0; i < 3000 && main.Survival_Kills == 0; i++) Engine.Frame();
+        Assert.Equal(1, main.Survival_Kills);
+        for (int i = 0; i < 600 && waves.mission_time < 18; i++) Engine.Frame();   // the wave banner is over
+        Engine.Frame();
+        Dump();
+        Assert.Contains("  KILLS THIS ROUND : 1", GUI.DrawnTexts);
+        Assert.Contains("  TOTAL KILLS : 1", GUI.DrawnTexts);
+    }
+
+    [Fact]
     public void TheEndOfMissionScreenShowsTheSquadsKillsAndExperienceAndItsHangarButtonGoesThere()
     {
         PlayerPrefs.SetInt("texture_quality", 1);
@@ -21,8 +66,9 @@ public class EndingTests : MissionScene
         cargo.Add_Cargo(roster.gameObject);
         Platoon squad = Squad("Alpha", Vector3.zero, 1);
         squad.SendMessage("setName", "Captain Leo");
+        squad.SendMessage("setNumberMissions", 4);
         EnemyMarine enemy = Rifleman(new Vector3(0f, 0f, 20f));
-        enemy.weapon_damage = 0f;
+        enemy.weapon_damage = 0f;   // he fires blanks: the marine wins
         Engine.Frame();
         for (int i = 0; i < 3000 && enemy; i++) Engine.Frame();
         Dump();
@@ -31,10 +77,10 @@ public class EndingTests : MissionScene
         end.SendMessage("Victory_Script");
         Engine.Frame();
         Dump();
-        output.WriteLine(string.Join(" | ", GUI.DrawnTexts));
         Assert.Contains("Captain Leo", GUI.DrawnTexts);
         Assert.Contains("Total Kills :", GUI.DrawnTexts);
-        Assert.Contains("1", GUI.DrawnTexts);
+        Assert.Contains("1", GUI.DrawnTexts);          // kills
+        Assert.Contains("5", GUI.DrawnTexts);          // missions, this one included
         Assert.Contains("150/1000", GUI.DrawnTexts);   // 50 for the kill, 100 for the victory
         Assert.Contains("Hangar", GUI.DrawnTexts);
 
@@ -70,59 +116,5 @@ public class EndingTests : MissionScene
         Dump();
         Assert.Equal("to_menu", Application.levelRequested);
         Assert.Null(GameObject.FindWithTag("Platoon_Load"));
-    }
-    [Fact]
-    public void SurvivalLandsTheChosenFactionAndCountsTheKillsOfTheWavesThatComeAtIt()
-    {
-        UnityEngine.Random.seed = 3;
-        // The menu's survival window: map 1, faction Noctae Republic (1), then Start.
-        var start = Make("StartSurvival", "Untagged", typeof(dfButton), typeof(mouse_start_survival)).GetComponent<mouse_start_survival>();
-        start.UIROOT = Make("UI Root");
-        (start.mapID, start.factionID) = (1, 1);
-        start.GetComponent<dfButton>().Click();
-        Assert.Equal("load_survival", Application.levelRequested);
-        Engine.UnloadScene();
-        Make("Loading", "Untagged", typeof(Loadsurvival));
-        Engine.Frames(40);
-        Assert.Equal("sv1", Application.levelRequested);
-        Engine.UnloadScene();
-
-        // The sv1 scene: the mission camera, the level setup that lands the player's force, and the
-        // survival script with its landing zone, attack points and wave squads.
-        mainFrame main = MissionCamera(campaign: false);
-        var setup = Make("LevelSetup", "Untagged", typeof(levelSetup)).GetComponent<levelSetup>();
-        (setup.SURVIVAL, setup.campaignMap) = (1, 0);   // lands when survival's setupSkirmish says so
-        setup.engineer_squad = AsPrefab(Squad("engineer_squad", Vector3.zero, 1));
-        setup.noctae_3mini_3grenades = AsPrefab(Squad("noctae_3mini_3grenades", Vector3.zero, 1));
-        setup.noctae_6grenades = AsPrefab(Squad("noctae_6grenades", Vector3.zero, 1));
-        setup.noctae_6rifles = AsPrefab(Squad("noctae_6rifles", Vector3.zero, 2));
-        setup.noctae_3rifles_3grenades = AsPrefab(Squad("noctae_3rifles_3grenades", Vector3.zero, 1));
-        var waves = Make("Survival", "Untagged", typeof(survival)).GetComponent<survival>();
-        waves.landingZone1 = waves.landing_faction = Make("LandingZone1", "LandingZone_Player");
-        (waves.level_Setup, waves.voiceAudio, waves.endScript) = (setup, main.voiceAudio, Make("EndGame", "Untagged", typeof(endGame)).GetComponent<endGame>());
-        Transform attack = Make("AttackPoint").transform;
-        attack.position = new Vector3(0f, 0f, 24f);
-        (waves.attackp1, waves.attackp2, waves.attackp3, waves.attackp4, waves.attackp5, waves.attackp6, waves.attackp7) = (attack, attack, attack, attack, attack, attack, attack);
-        EnemyMarine rifleman = Rifleman(Vector3.zero);
-        rifleman.weapon_damage = 0f;
-        GameObject wave = AsPrefab(rifleman.opelotao ?? rifleman.MyPlatoon.GetComponent<EPlatoon>());
-        (waves.heavy_2xrifles_4xrpg, waves.medium_6xrifles, waves.heavy_2xrifles_4xmini) = (wave, wave, wave);
-        (waves.medium_6xlasers, waves.heavy_6xrifles, waves.medium_4xrifle_2xmini) = (wave, wave, wave);
-        Engine.Frame();
-        Dump();
-        output.WriteLine(string.Join(" | ", GameObject.FindGameObjectsWithTag("Player_Platoon").Select(g => g.name)));
-        Assert.NotNull(GameObject.Find("noctae_6rifles(Clone)"));
-
-        for (int i = 0; i < 3000 && GameObject.FindGameObjectsWithTag("Enemy_Platoon").Length == 0; i++) Engine.Frame();
-        Dump();
-        output.WriteLine(Time.time + " " + string.Join(" | ", GameObject.FindGameObjectsWithTag("Enemy_Platoon").Select(g => g.name)));
-        Assert.NotEmpty(GameObject.FindGameObjectsWithTag("Enemy_Platoon"));
-        for (int i = 0; i < 3000 && main.Survival_Kills == 0; i++) Engine.Frame();
-        Assert.Equal(1, main.Survival_Kills);
-        for (int i = 0; i < 600 && waves.mission_time < 18; i++) Engine.Frame();   // the wave banner is over
-        Engine.Frame();
-        Dump();
-        output.WriteLine(Time.time + " " + string.Join(" | ", GUI.DrawnTexts));
-        Assert.Contains("  TOTAL KILLS : 1", GUI.DrawnTexts);
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 using Xunit;
 
@@ -15,7 +16,11 @@ public abstract class GameTest : IDisposable
         Engine.echo = false;
         Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
         PlayerPrefs.file = Path.Combine(Application.persistentDataPath, "PlayerPrefs.txt");
+        Resources.Clear();
+        Resources.folder = Path.Combine(RepoRoot(), "002_part", "Resources");
     }
+
+    static string RepoRoot([CallerFilePath] string here = "") { return Path.GetDirectoryName(Path.GetDirectoryName(here)); }
 
     public void Dispose()
     {

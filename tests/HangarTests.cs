@@ -144,7 +144,7 @@ public class HangarTests : GameTest
         return b.GetComponent<dfButton>();
     }
 
-    // Issue 6, job 3.
+    // Job 3: a new campaign.
     [Fact]
     public void NewCampaignBoardsTheStartingSquadsWithTheStartingMoney()
     {
@@ -161,6 +161,7 @@ public class HangarTests : GameTest
         Assert.StartsWith("Recruit", GameObject.Find("Squad6").GetComponent<tsquad>().Name);
     }
 
+    // Job 1: save and load in the hangar.
     [Fact]
     public void SavedCampaignLoadsBackIntoTheCargoAndTheSquads()
     {
@@ -195,6 +196,7 @@ public class HangarTests : GameTest
         Assert.Equal((245, 2, 17, name), (squad.Armor, squad.upgradePoints, squad.TotalKills, squad.Name));
     }
 
+    // Job 2: the loading screens.
     [Fact]
     public void LoadingScreensAskForTheNextScene()
     {
@@ -233,6 +235,7 @@ public class HangarTests : GameTest
         Assert.Equal("menu", Application.levelRequested);
     }
 
+    // Job 4: the roster, hiring, an upgrade and its undo.
     [Fact]
     public void BarracksBrowsesHiresAndUpgradesWithUndo()
     {
@@ -265,6 +268,7 @@ public class HangarTests : GameTest
         Assert.Equal((health, 2), (first.Health, first.upgradePoints));
     }
 
+    // Job 5: the hangar mail.
     [Fact]
     public void InboxListsTheMailsAndShowsTheChosenOne()
     {

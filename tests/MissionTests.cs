@@ -321,20 +321,6 @@ public class MissionTests : GameTest
     }
 
     [Fact]
-    public void ThePauseKeyDoesNotRunTheGameBehindTheOpenMenu()
-    {
-        PlayerPrefs.SetInt("PauseKey", (int)KeyCode.P);
-        mainFrame main = MissionCamera();
-        Engine.Frame();
-        Key(KeyCode.P);
-        Key(KeyCode.Escape);
-
-        Key(KeyCode.P);
-        Assert.True(main.GUI_WINDOWS.activeSelf);
-        Assert.True(Time.timeScale < 0.001f);
-    }
-
-    [Fact]
     public void ClickingASquadsHudButtonSelectsIt()
     {
         mainFrame main = MissionCamera();

@@ -149,7 +149,11 @@ public class MissionWebTests : MissionScene
         Engine.Frame();
         Dump();
 
-        squad.marine1.SendMessage("TakeDamage", 5000f);
+        for (int shot = 0; shot < 20 && squad.marine1; shot++)   // hits until his armour gives
+        {
+            squad.marine1.SendMessage("TakeDamage", 500f);
+            Engine.Frame();
+        }
         Engine.Frames(20);
         Dump();
         Assert.False(squad.marine1);
@@ -177,6 +181,7 @@ public class MissionWebTests : MissionScene
         Assert.Equal(1, squad.numKills);
         Assert.NotNull(GameObject.Find("EnemyMarine_Ragdoll(Clone)"));
     }
+
     static void ClickAt(Vector3 world, KeyCode button)
     {
         Input.mousePosition = Camera.main.WorldToScreenPoint(world);
@@ -224,10 +229,12 @@ public class MissionWebTests : MissionScene
     }
 
     // The hangar scene's MainCamera: camera, music and mainHangar, its lists sized as in the scene
-    // and every object the inspector links to it present, over a loaded campaign.
+    // and every object the inspector links to it present, over a campaign back from a mission (its
+    // ship marked as the mission marks it).
     static mainHangar Hangar()
     {
         GameObject.FindWithTag("Platoon_Load").GetComponent<SquadsOnCruiser>().Loaded = 1;
+        GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>().GoodShip = 1;
         GameObject cam = Make("Main Camera", "MainCamera", typeof(Camera), typeof(AudioSource), typeof(mainHangar));
         var h = cam.GetComponent<mainHangar>();
         foreach (var f in typeof(mainHangar).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
@@ -272,9 +279,8 @@ public class MissionWebTests : MissionScene
         h.EnableBarracks();
         Engine.Frame();
         Dump();
-        output.WriteLine(string.Join(" | ", GUI.DrawnTexts));
         Assert.Equal(36, h.squadID);
-        foreach (string text in new[] { "LEONIS SQUAD", "CAPTAIN Leo", "Chaingun", "Rocket Launcher", "Health", "Total Kills : ", "120" })
+        foreach (string text in new[] { "LEONIS SQUAD", "CAPTAIN Leo", "Chaingun", "Rocket Launcher", "Health", "Total Kills : ", "120", "7" })
             Assert.Contains(text, GUI.DrawnTexts);
     }
 }

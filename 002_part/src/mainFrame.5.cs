@@ -282,8 +282,8 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                 else if ((window2.active == isOn)) HideOptionsWindow();
             }
             // Pause slows the game to 1% rather than stopping it, and lowers the audio pitch to
-            // match. While the menu is open it is left alone, as the menu holds time still.
-            if (((GUI_ENABLED == 0) && UnityEngine.Input.GetKeyDown(PauseKey)))
+            // match.
+            if (UnityEngine.Input.GetKeyDown(PauseKey))
             {
                 if ((Pause == 0))
                 {

@@ -164,6 +164,18 @@ public class menu_Load : UnityEngine.MonoBehaviour
     {
     }
 
+    // The other key buttons' updates, as empty in the menu as UpdateRotKey: the key is already stored.
+    public virtual void UpdateZinKey() { }
+    public virtual void UpdateZOutKey() { }
+    public virtual void UpdateUpKey() { }
+    public virtual void UpdateDownKey() { }
+    public virtual void UpdateLeftKey() { }
+    public virtual void UpdateRightKey() { }
+    public virtual void UpdatePause_Key() { }
+    public virtual void UpdateGroup_Key() { }
+    public virtual void UpdateGui_Key() { }
+    public virtual void UpdateBirdV_Key() { }
+
     public UnityEngine.GameObject checkbox64;
 
     public UnityEngine.GameObject checkbox32;
