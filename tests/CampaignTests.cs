@@ -11,9 +11,6 @@ public class CampaignTests : GameTest
     readonly ITestOutputHelper output;
     public CampaignTests(ITestOutputHelper output) { this.output = output; }
 
-    // Stands for the image effects the hangar and the mission camera switch on and off.
-    class CameraEffect : MonoBehaviour { }
-
     void Dump()
     {
         foreach (var g in Engine.log.Select(l => string.Join(" | ", l.Split('\n').Take(4))).GroupBy(l => l)) output.WriteLine(g.Count() + "x " + g.Key);
@@ -25,16 +22,6 @@ public class CampaignTests : GameTest
     static GameObject PlatoonLoad()
     {
         return Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
-    }
-
-    // A project asset: an object of the inactive "Assets" holder, whose copies are live.
-    static GameObject Prefab(string name, string tag = "Untagged", params Type[] scripts)
-    {
-        GameObject assets = GameObject.Find("Assets") ?? Make("Assets");
-        assets.SetActive(false);
-        GameObject go = Make(name, tag, scripts);
-        go.transform.parent = assets.transform;
-        return go;
     }
 
     // Every object the inspector links to a script, present: the GameObject, Transform,

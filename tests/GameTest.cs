@@ -35,4 +35,37 @@ public abstract class GameTest : IDisposable
         foreach (Type t in scripts) go.AddComponent(t);
         return go;
     }
+
+    // Stands for the camera image effects (the menu's fly-by cameras, the hangar's effect slots).
+    protected class CameraEffect : MonoBehaviour { }
+
+    // The menu scene's MainCamera object: the music source and menuSounds, with its sound-effect
+    // channel and the seven fly-by shots (animation, camera, image effect).
+    protected static GameObject MenuCamera()
+    {
+        GameObject hub = Make("Main Camera", "MainCamera", typeof(AudioSource), typeof(menuSounds));
+        var sounds = hub.GetComponent<menuSounds>();
+        sounds.audio_sfx_Channel = Make("SFX", "Untagged", typeof(AudioSource), typeof(audio));
+        sounds.mouse_click = new AudioClip("click", 0.1f);
+        for (int i = 1; i <= 7; i++)
+        {
+            GameObject shot = Make("camera" + i, "Untagged", typeof(Animation), typeof(Camera), typeof(CameraEffect));
+            typeof(menuSounds).GetField("camera" + i).SetValue(sounds, shot.GetComponent<Animation>());
+            typeof(menuSounds).GetField("camera" + i + "V").SetValue(sounds, shot);
+            typeof(menuSounds).GetField("camera" + i + "d").SetValue(sounds, shot.GetComponent<CameraEffect>());
+        }
+        return hub;
+    }
+
+    // A prefab or project asset: an object kept under an inactive holder, so the scene does not
+    // see it; its copies (Instantiate) are live.
+    protected static GameObject Prefab(string name, params Type[] scripts) { return Prefab(name, "Untagged", scripts); }
+    protected static GameObject Prefab(string name, string tag, params Type[] scripts)
+    {
+        GameObject holder = GameObject.Find("Prefabs") ?? Make("Prefabs");
+        holder.SetActive(false);
+        GameObject p = Make(name, tag, scripts);
+        p.transform.parent = holder.transform;
+        return p;
+    }
 }

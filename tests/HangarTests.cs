@@ -7,9 +7,6 @@ using Xunit;
 // Issue 6: the hangar (save and load, loading screens, new campaign, roster, mail).
 public class HangarTests : GameTest
 {
-    // Stands for the image effects (blur, tilt, grey) the hangar switches on and off.
-    class CameraEffect : MonoBehaviour { }
-
     // The barracks' hire view: the hangar's hire list (Build_SquadList) drawn each GUI pass. The
     // hangar's own OnGUI does not draw it.
     class HireView : MonoBehaviour
@@ -22,18 +19,6 @@ public class HangarTests : GameTest
     static GameObject PlatoonLoad()
     {
         return Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
-    }
-
-    // A project asset: an object of the inactive "Assets" holder, so the scene does not see it,
-    // whose copies made by Instantiate are live scene objects.
-    static GameObject Prefab(string name, string tag, Type script)
-    {
-        GameObject assets = GameObject.Find("Assets") ?? Make("Assets");
-        assets.SetActive(false);
-        var go = new GameObject(name) { tag = tag };
-        go.transform.parent = assets.transform;
-        go.AddComponent(script);
-        return go;
     }
 
     // The name lists of Resources (recruits, pilots) the roster draws its names from.

@@ -6,27 +6,6 @@ using Xunit;
 // Issue 2: boot and main menu.
 public class MenuTests : GameTest
 {
-    // Stands for the camera image effect (depth of field) the menu's fly-by cameras carry.
-    class CameraEffect : MonoBehaviour { }
-
-    // The menu scene's MainCamera object: the music source and menuSounds, with its sound-effect
-    // channel and the seven fly-by shots (animation, camera, image effect).
-    static GameObject MenuCamera()
-    {
-        GameObject hub = Make("Main Camera", "MainCamera", typeof(AudioSource), typeof(menuSounds));
-        var sounds = hub.GetComponent<menuSounds>();
-        sounds.audio_sfx_Channel = Make("SFX", "Untagged", typeof(AudioSource), typeof(audio));
-        sounds.mouse_click = new AudioClip("click", 0.1f);
-        for (int i = 1; i <= 7; i++)
-        {
-            GameObject shot = Make("camera" + i, "Untagged", typeof(Animation), typeof(Camera), typeof(CameraEffect));
-            typeof(menuSounds).GetField("camera" + i).SetValue(sounds, shot.GetComponent<Animation>());
-            typeof(menuSounds).GetField("camera" + i + "V").SetValue(sounds, shot);
-            typeof(menuSounds).GetField("camera" + i + "d").SetValue(sounds, shot.GetComponent<CameraEffect>());
-        }
-        return hub;
-    }
-
     // The six main-menu buttons: exit, options, new, load, survival, credits.
     static dfButton[] MainButtons()
     {

@@ -5,9 +5,6 @@ using Xunit;
 // Issue 6: in-mission HUD and pause, orders, unit and enemy AI, effects.
 public class MissionTests : GameTest
 {
-    // Stands for the camera image effects (blur, grey, FXAA) the mission camera carries.
-    class CameraEffect : MonoBehaviour { }
-
     // The mission scene's MainCamera object as the scene holds it: mainFrame with its music source,
     // the voice channel, the voices, the image effects, the free camera (off until N), the minimap,
     // the pause windows and the combat markers, over the campaign's Platoon_Load object.
@@ -35,17 +32,6 @@ public class MissionTests : GameTest
         main.DropshipType = Prefab("Dropship", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
         main.UpdateInput = main.RenderGUI = true;
         return main;
-    }
-
-    // A prefab: an object kept under an inactive holder, as an asset the scene refers to; its copies
-    // (Instantiate) are live.
-    static GameObject Prefab(string name, params System.Type[] scripts)
-    {
-        GameObject holder = GameObject.Find("Prefabs") ?? Make("Prefabs");
-        holder.SetActive(false);
-        GameObject p = Make(name, "Untagged", scripts);
-        p.transform.parent = holder.transform;
-        return p;
     }
 
     // Looks at the ground from above and behind, as the mission camera does; the ground is a

@@ -10,9 +10,6 @@ public abstract class MissionScene : GameTest
     protected readonly ITestOutputHelper output;
     protected MissionScene(ITestOutputHelper output) { this.output = output; }
 
-    // Stands for the camera image effects and the free (debug) camera the mission camera carries.
-    protected class CameraEffect : MonoBehaviour { }
-
     protected void Dump()
     {
         foreach (var g in Engine.log.Select(l => string.Join(" | ", l.Split('\n').Take(9))).GroupBy(l => l)) output.WriteLine(g.Count() + "x " + g.Key);
@@ -49,17 +46,6 @@ public abstract class MissionScene : GameTest
         ground.transform.position = new Vector3(0f, -0.5f, 0f);
         ground.transform.localScale = new Vector3(400f, 1f, 400f);
         return main;
-    }
-
-    // A prefab: an object under an inactive holder, an asset the scene refers to; its copies
-    // (Instantiate) are live.
-    protected static GameObject Prefab(string name, params System.Type[] scripts)
-    {
-        GameObject holder = GameObject.Find("Prefabs") ?? Make("Prefabs");
-        holder.SetActive(false);
-        GameObject p = Make(name, "Untagged", scripts);
-        p.transform.parent = holder.transform;
-        return p;
     }
 
     // A soldier's body (voice, animation, man-high collider, agent) with its script, its muzzle,
