@@ -1,7 +1,6 @@
 /* Stand-in for the native renderer plug-in "HH-UnityPlugin_Win32" that FxCamera.cs calls through
  * DllImport: UpdateCamDesc(int, CamDesc) and Reset(). It renders nothing; it keeps the last camera
- * description sent for each camera id (Reset forgets them all), and HH_GetCamDesc /
- * HH_CamDescCount let a host read them back. */
+ * description sent for each camera id (Reset forgets them all). */
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
@@ -64,23 +63,4 @@ EXPORT void Reset(void)
     entries = NULL;
     count = capacity = 0;
     pthread_mutex_unlock(&lock);
-}
-
-/* Copies the last description sent for camID into *out; returns 1, or 0 if none is kept. */
-EXPORT int HH_GetCamDesc(int camID, CamDesc *out)
-{
-    pthread_mutex_lock(&lock);
-    Entry *e = find(camID);
-    if (e && out) *out = e->desc;
-    pthread_mutex_unlock(&lock);
-    return e != NULL;
-}
-
-/* Number of camera ids with a kept description. */
-EXPORT int HH_CamDescCount(void)
-{
-    pthread_mutex_lock(&lock);
-    int n = count;
-    pthread_mutex_unlock(&lock);
-    return n;
 }
