@@ -271,7 +271,8 @@ public class HangarTests : GameTest
         Engine.Frame();
         Assert.Equal(new[] { "Surrender at once", "Welcome" }, list.GetComponent<dfListbox>().Items);
 
-        h.Selected_Item("Welcome");
+        Engine.Frame();
+        list.GetComponent<dfListbox>().SelectedIndex = 1;
         Assert.Equal("Welcome aboard the Paladin, Commander.", mail.caixaTexto.GetComponent<dfLabel>().Text);
         Assert.Equal((270f, 0f), (mail.painelScroll.GetComponent<dfScrollPanel>().Height, mail.painelScroll.GetComponent<dfScrollPanel>().ScrollPosition.y));
     }

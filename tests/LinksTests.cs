@@ -74,10 +74,13 @@ public class LinksTests : GameTest
         GameObject map = Make("Map4", "Untagged", typeof(dfButton), typeof(mouse_clickUpdateName));
         var pick = map.GetComponent<mouse_clickUpdateName>();
         (pick.mainframe, pick.mapName, pick.mapID, pick.myname) = (tcam, Make("MapName", "Untagged", typeof(dfLabel), typeof(label_text)), 4, "Frozen Outpost");
+        GameObject factions = Make("Factions", "Untagged", typeof(dfListbox), typeof(listbox_options));
+        factions.GetComponent<dfListbox>().Items = new[] { "BlackTalons", "Noctae Republic" };
+        factions.GetComponent<listbox_options>().UIROOT = tcam;
         Engine.Frame();
 
         map.GetComponent<dfButton>().Click();
-        tcam.SendMessage("Selected_Item", "Noctae Republic");     // the faction list's choice
+        factions.GetComponent<dfListbox>().SelectedIndex = 1;
         start.GetComponent<dfButton>().Click();
         Assert.Equal("load_survival", Application.levelRequested);
 

@@ -134,10 +134,23 @@ public class dfTextureSprite : dfControl
     public Texture2D Texture { get; set; }
 }
 
+// Setting SelectedIndex to a new value calls OnSelectedIndexChanged(dfControl, int) on the scripts
+// of the list's GameObject.
 public class dfListbox : dfControl
 {
+    int selectedIndex = -1;
     public string[] Items { get; set; } = new string[0];
     public void AddItem(string item) { Items = Items.Concat(new[] { item }).ToArray(); }
+    public int SelectedIndex
+    {
+        get { return selectedIndex; }
+        set
+        {
+            if (value == selectedIndex) return;
+            selectedIndex = value;
+            Raise("OnSelectedIndexChanged", value);
+        }
+    }
 }
 
 public class dfScrollPanel : dfControl
