@@ -547,7 +547,7 @@ namespace UnityEngine
         {
             foreach (GameObject g in objects.ToArray()) Object.DestroyImmediate(g);
             objects.Clear(); pendingDestroy.Clear(); timers.Clear(); log.Clear();
-            Time.Reset(); Input.Reset(); PlayerPrefs.DeleteAll(); Application.Reset(); BuiltinState.Reset(); GUI.Reset(); Screen.Reset();
+            Time.Reset(); Input.Reset(); PlayerPrefs.DeleteAll(); Application.Reset(); BuiltinState.Reset(); GUI.Reset(); Screen.Reset(); Random.seed = 1;
             Event.current = null; frameCount = 0;
         }
 
