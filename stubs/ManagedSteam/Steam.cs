@@ -54,7 +54,6 @@ namespace ManagedSteam
         // Result the callbacks report (host side).
         public SteamTypes.Result Result { get; set; } = SteamTypes.Result.OK;
         // Achievements set so far, and those that StoreStats has saved (host side).
-        public IEnumerable<string> Achieved { get { return achieved; } }
         public IEnumerable<string> Stored { get { return stored; } }
 
         public bool RequestCurrentStats()

@@ -285,8 +285,6 @@ namespace UnityEngine
         public static void SetGlobalVector(string propertyName, Vector4 vec) { globals[propertyName] = vec; }
         public static void SetGlobalMatrix(string propertyName, Matrix4x4 mat) { globals[propertyName] = mat; }
         public static void SetGlobalTexture(string propertyName, Texture tex) { globals[propertyName] = tex; }
-        // Host: the global shader property last set under that name, or null.
-        public static object GetGlobal(string propertyName) { return globals.TryGetValue(propertyName, out object v) ? v : null; }
         internal static void Reset() { globals.Clear(); }
     }
 
@@ -317,7 +315,7 @@ namespace UnityEngine
         T Get<T>(string name, T fallback) { return Props.TryGetValue(name, out object v) && v is T t ? t : fallback; }
 
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
-        public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
+        public Texture mainTexture { get { return Get<Texture>("_MainTex", null); } set { SetTexture("_MainTex", value); } }
 
         public void SetColor(string propertyName, Color color) { Props[propertyName] = color; }
         public Color GetColor(string propertyName) { return Get(propertyName, propertyName == "_Color" ? Geo.White : new Color(0f, 0f, 0f, 0f)); }
@@ -329,11 +327,6 @@ namespace UnityEngine
         public void SetTextureScale(string propertyName, Vector2 scale) { Props[propertyName + "@scale"] = scale; }
         // Host: read back what was set.
         public float GetFloat(string propertyName) { return Get(propertyName, 0f); }
-        public Vector4 GetVector(string propertyName) { return Get(propertyName, new Vector4(0f, 0f, 0f, 0f)); }
-        public Matrix4x4 GetMatrix(string propertyName) { return Get(propertyName, Matrix4x4.identity); }
-        public Texture GetTexture(string propertyName) { return Get<Texture>(propertyName, null); }
-        public Vector2 GetTextureOffset(string propertyName) { return Get(propertyName + "@offset", new Vector2(0f, 0f)); }
-        public Vector2 GetTextureScale(string propertyName) { return Get(propertyName + "@scale", new Vector2(1f, 1f)); }
     }
 
     // ---------------------------------------------------------------- renderers
@@ -364,7 +357,7 @@ namespace UnityEngine
         }
     }
 
-    // A line through the positions set; it keeps them for the host (positionCount, GetPosition).
+    // A line through the positions set; it keeps them.
     public sealed class LineRenderer : Renderer
     {
         Vector3[] positions = new Vector3[0];
@@ -395,7 +388,6 @@ namespace UnityEngine
         public float startWidth { get; private set; } = 1f;
         public float endWidth { get; private set; } = 1f;
         public int positionCount { get { return Positions.Length; } }
-        public Vector3 GetPosition(int index) { return Positions[index]; }
     }
 
     // Projects a material onto the scene; nothing is drawn.
@@ -565,7 +557,6 @@ namespace UnityEngine
             vSyncCount = levelVSync[level];
         }
         // Host.
-        public static int GetQualityLevel() { return level; }
         internal static void Reset() { SetQualityLevel(5); }
     }
 

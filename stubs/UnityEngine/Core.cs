@@ -129,12 +129,8 @@ namespace UnityEngine
         {
             return Engine.objects.ToList().SelectMany(g => g.components).Where(c => type.IsInstanceOfType(c)).Cast<Object>().ToArray();
         }
-        public static Object FindObjectOfType(Type type) { return FindObjectsOfType(type).FirstOrDefault(); }
     }
 
-    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
-    public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
-    public enum Space { World, Self }
 
     public sealed partial class GameObject : Object
     {
@@ -162,7 +158,6 @@ namespace UnityEngine
         public GameObject gameObject { get { return this; } }
         public bool activeInHierarchy { get { return activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
         public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
-        public bool CompareTag(string t) { return tag == t; }
 
         public void SetActive(bool value)
         {
@@ -221,20 +216,15 @@ namespace UnityEngine
         }
         public T GetComponentInChildren<T>() where T : Component { return (T)GetComponentInChildren(typeof(T)); }
 
-        public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
-        public void SendMessage(string methodName, object value, SendMessageOptions options)
+        public void SendMessage(string methodName) { SendMessage(methodName, null); }
+        public void SendMessage(string methodName, object value)
         {
-            if (!Deliver(methodName, value) && options == SendMessageOptions.RequireReceiver)
-                Debug.LogError("SendMessage " + methodName + " has no receiver!");
+            if (!Deliver(methodName, value)) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, object value) { BroadcastMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, object value, SendMessageOptions options)
+        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null); }
+        public void BroadcastMessage(string methodName, object value)
         {
-            if (!Broadcast(methodName, value) && options == SendMessageOptions.RequireReceiver)
-                Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
+            if (!Broadcast(methodName, value)) Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
         }
         bool Broadcast(string methodName, object value)
         {
@@ -296,7 +286,6 @@ namespace UnityEngine
         public Transform transform { get { return owner.transform; } }
         public string tag { get { return owner.tag; } set { owner.tag = value; } }
         public override string name { get { return owner.name; } set { owner.name = value; } }
-        public bool CompareTag(string t) { return owner.tag == t; }
         public bool active { get { return owner.active; } set { owner.active = value; } }
 
         public Component GetComponent(Type type) { return owner.GetComponent(type); }
@@ -309,7 +298,6 @@ namespace UnityEngine
 
         public void SendMessage(string methodName) { owner.SendMessage(methodName); }
         public void SendMessage(string methodName, object value) { owner.SendMessage(methodName, value); }
-        public void SendMessage(string methodName, object value, SendMessageOptions options) { owner.SendMessage(methodName, value, options); }
         public void BroadcastMessage(string methodName) { owner.BroadcastMessage(methodName); }
         public void BroadcastMessage(string methodName, object value) { owner.BroadcastMessage(methodName, value); }
 
@@ -357,13 +345,10 @@ namespace UnityEngine
         internal float seconds;
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
 
     public sealed class Coroutine : YieldInstruction
     {
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
-        internal string methodName;
         internal float resumeAt;
         internal Coroutine waitFor;
         internal bool done;
@@ -372,8 +357,6 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
-        public bool useGUILayout = true;
-
         public Coroutine StartCoroutine(IEnumerator routine)
         {
             var co = new Coroutine();
@@ -390,18 +373,16 @@ namespace UnityEngine
             if (m == null) { Debug.LogError("Coroutine '" + methodName + "' couldn't be started!"); return null; }
             object[] args = m.GetParameters().Length == 0 ? null : new[] { Engine.Convert(value, m.GetParameters()[0].ParameterType) };
             var routine = (IEnumerator)m.Invoke(this, args);
-            var co = new Coroutine { methodName = methodName };
+            var co = new Coroutine();
             co.stack.Push(routine);
             coroutines.Add(co);
             Engine.Step(this, co);
             return co;
         }
-        public void StopCoroutine(string methodName) { foreach (Coroutine c in coroutines.Where(c => c.methodName == methodName)) c.done = true; }
-        public void StopAllCoroutines() { foreach (Coroutine c in coroutines) c.done = true; }
         public static void print(object message) { Debug.Log(message); }
     }
 
-    public partial class Transform : Component, IEnumerable
+    public partial class Transform : Component
     {
         internal readonly List<Transform> children = new List<Transform>();
         Transform parentT;
@@ -419,21 +400,6 @@ namespace UnityEngine
             position = p; rotation = r;
         }
         public Transform root { get { return parentT == null ? this : parentT.root; } }
-        public int childCount { get { return children.Count; } }
-        public Transform GetChild(int index) { return children[index]; }
-        public IEnumerator GetEnumerator() { return children.ToList().GetEnumerator(); }
-        public Transform Find(string name)
-        {
-            Transform t = this;
-            foreach (string part in name.Split('/'))
-            {
-                t = t.children.FirstOrDefault(c => c.name == part);
-                if (t == null) return null;
-            }
-            return t;
-        }
-        public Transform FindChild(string name) { return Find(name); }
-        public void DetachChildren() { foreach (Transform c in children.ToArray()) c.SetParent(null); }
 
         public Vector3 position
         {
@@ -448,7 +414,7 @@ namespace UnityEngine
         public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
         public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
         public Vector3 lossyScale { get { return parentT == null ? localScale : Vector3.Scale(parentT.lossyScale, localScale); } }
-        public Vector3 forward { get { return rotation * Vector3.forward; } set { rotation = Quaternion.LookRotation(value); } }
+        public Vector3 forward { get { return rotation * Vector3.forward; } }
         public Vector3 right { get { return rotation * Vector3.right; } }
         public Vector3 up { get { return rotation * Vector3.up; } }
 
@@ -459,19 +425,10 @@ namespace UnityEngine
             Vector3 s = lossyScale;
             return new Vector3(s.x == 0 ? 0 : local.x / s.x, s.y == 0 ? 0 : local.y / s.y, s.z == 0 ? 0 : local.z / s.z);
         }
-        public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-        public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
 
-        public void Translate(Vector3 translation) { Translate(translation, Space.Self); }
-        public void Translate(Vector3 translation, Space relativeTo) { position += relativeTo == Space.Self ? TransformDirection(translation) : translation; }
-        public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z)); }
-        public void Rotate(Vector3 eulers) { Rotate(eulers, Space.Self); }
-        public void Rotate(Vector3 eulers, Space relativeTo)
-        {
-            Quaternion q = Quaternion.Euler(eulers);
-            if (relativeTo == Space.Self) localRotation = localRotation * q;
-            else rotation = q * rotation;
-        }
+        // Translate and Rotate work in the object's own space, as the engine's defaults do.
+        public void Translate(float x, float y, float z) { position += rotation * new Vector3(x, y, z); }
+        public void Rotate(Vector3 eulers) { localRotation = localRotation * Quaternion.Euler(eulers); }
         public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
         public void Rotate(Vector3 axis, float angle) { rotation = rotation * Quaternion.AngleAxis(angle, axis); }
         public void RotateAround(Vector3 point, Vector3 axis, float angle)
@@ -481,11 +438,10 @@ namespace UnityEngine
             rotation = q * rotation;
         }
         public void LookAt(Transform target) { LookAt(target.position); }
-        public void LookAt(Vector3 worldPosition) { LookAt(worldPosition, Vector3.up); }
-        public void LookAt(Vector3 worldPosition, Vector3 worldUp)
+        public void LookAt(Vector3 worldPosition)
         {
             Vector3 d = worldPosition - position;
-            if (d != Vector3.zero) rotation = Quaternion.LookRotation(d, worldUp);
+            if (d != Vector3.zero) rotation = Quaternion.LookRotation(d, Vector3.up);
         }
     }
 
@@ -541,7 +497,6 @@ namespace UnityEngine
         {
             foreach (GameObject g in objects.ToArray()) if (g.transform.parent == null && !g.keepOnLoad) Object.DestroyImmediate(g);
             Application.levelRequested = null;
-            Time.timeSinceLevelLoad = 0f;
         }
         public static void Reset()
         {
@@ -615,21 +570,19 @@ namespace UnityEngine
 
     public static class Time
     {
-        public static float time, deltaTime, realtimeSinceStartup, timeSinceLevelLoad;
+        public static float time, deltaTime, realtimeSinceStartup;
         public static float timeScale = 1f;
         public static float fixedDeltaTime = 0.02f;
         public static float smoothDeltaTime { get { return deltaTime; } }
         public static float unscaledDeltaTime;
-        public static int frameCount { get { return Engine.frameCount; } }
         internal static void Advance(float dt)
         {
             unscaledDeltaTime = dt;
             deltaTime = dt * timeScale;
             time += deltaTime;
-            timeSinceLevelLoad += deltaTime;
             realtimeSinceStartup += dt;
         }
-        internal static void Reset() { time = deltaTime = realtimeSinceStartup = timeSinceLevelLoad = 0f; timeScale = 1f; }
+        internal static void Reset() { time = deltaTime = realtimeSinceStartup = 0f; timeScale = 1f; }
     }
 
     public static class Debug
@@ -646,8 +599,6 @@ namespace UnityEngine
         public static void LogException(Exception e) { Write("Exception: ", e.GetType().Name + ": " + e.Message + "\n" + e.StackTrace); }
         public static void DrawRay(Vector3 start, Vector3 dir) { }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
-        public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
     }
 
     public static class Random
@@ -659,14 +610,6 @@ namespace UnityEngine
         public static int Range(int min, int max) { return max <= min ? min : rng.Next(min, max); }
         public static float Range(float min, float max) { return min + (float)rng.NextDouble() * (max - min); }
         public static Quaternion rotation { get { return Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f)); } }
-        public static Vector3 insideUnitSphere
-        {
-            get { Vector3 v; do v = new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f)); while (v.sqrMagnitude > 1f); return v; }
-        }
-        public static Vector2 insideUnitCircle
-        {
-            get { Vector2 v; do v = new Vector2(Range(-1f, 1f), Range(-1f, 1f)); while (v.sqrMagnitude > 1f); return v; }
-        }
     }
 
     // Preferences are kept in memory and written to a text file on Save (and by the host at exit).
@@ -696,15 +639,10 @@ namespace UnityEngine
 
         public static void SetInt(string key, int value) { Set(key, value); }
         public static void SetFloat(string key, float value) { Set(key, value); }
-        public static void SetString(string key, string value) { Set(key, value); }
         public static int GetInt(string key) { return Get(key, 0); }
         public static int GetInt(string key, int defaultValue) { return Get(key, defaultValue); }
         public static float GetFloat(string key) { return Get(key, 0f); }
         public static float GetFloat(string key, float defaultValue) { return Get(key, defaultValue); }
-        public static string GetString(string key) { return Get(key, ""); }
-        public static string GetString(string key, string defaultValue) { return Get(key, defaultValue); }
-        public static bool HasKey(string key) { Load(); return values.ContainsKey(key); }
-        public static void DeleteKey(string key) { Load(); values.Remove(key); }
         public static void DeleteAll() { values.Clear(); loaded = true; }
         public static void Save()
         {
@@ -715,25 +653,18 @@ namespace UnityEngine
         }
     }
 
-    public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, LinuxPlayer = 13 }
+    public enum RuntimePlatform { OSXPlayer = 1, WindowsPlayer = 2, LinuxPlayer = 13 }
 
-    public class AsyncOperation : YieldInstruction
-    {
-        public bool isDone { get { return true; } }
-        public float progress { get { return 1f; } }
-        public bool allowSceneActivation = true;
-    }
+    // A level load or asset unload: done at once here.
+    public class AsyncOperation : YieldInstruction { }
 
     public static class Application
     {
         public static string levelRequested;
         public static bool quitRequested;
-        public static string loadedLevelName = "";
         public static int loadedLevel;
         public static string persistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "game-data");
-        public static string dataPath { get { return persistentDataPath; } }
         public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
-        public static bool isLoadingLevel { get { return levelRequested != null; } }
         public static event Action<string> LevelRequested;
 
         public static void LoadLevel(string name) { levelRequested = name; LevelRequested?.Invoke(name); }
@@ -745,7 +676,7 @@ namespace UnityEngine
 
     public struct Resolution
     {
-        public int width, height, refreshRate;
+        public int width, height;
     }
 
     public static class Screen
@@ -753,15 +684,12 @@ namespace UnityEngine
         public static int width = 1280, height = 720;
         public static bool fullScreen;
         public static bool showCursor = true;
-        public static bool lockCursor;
         public static Resolution[] resolutions = {
-            new Resolution { width = 1024, height = 768, refreshRate = 60 },
-            new Resolution { width = 1280, height = 720, refreshRate = 60 },
-            new Resolution { width = 1920, height = 1080, refreshRate = 60 } };
-        public static Resolution currentResolution { get { return new Resolution { width = width, height = height, refreshRate = 60 }; } }
-        internal static void Reset() { width = 1280; height = 720; fullScreen = false; showCursor = true; lockCursor = false; }
+            new Resolution { width = 1024, height = 768 },
+            new Resolution { width = 1280, height = 720 },
+            new Resolution { width = 1920, height = 1080 } };
+        internal static void Reset() { width = 1280; height = 720; fullScreen = false; showCursor = true; }
         public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
-        public static void SetResolution(int w, int h, bool full, int refreshRate) { SetResolution(w, h, full); }
     }
 
     // Input as the host sets it: keys and buttons held, pressed this frame or released this frame.
@@ -770,20 +698,18 @@ namespace UnityEngine
         static readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
         static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
         public static Vector3 mousePosition;
-        public static string inputString = "";
 
         public static void Press(KeyCode key) { held.Add(key); down.Add(key); }
         public static void Release(KeyCode key) { held.Remove(key); up.Add(key); }
         public static void SetAxis(string name, float value) { axes[name] = value; }
-        internal static void EndFrame() { down.Clear(); up.Clear(); inputString = ""; }
+        internal static void EndFrame() { down.Clear(); up.Clear(); }
         internal static void Reset() { held.Clear(); EndFrame(); axes.Clear(); mousePosition = Vector3.zero; }
 
         public static bool GetKey(KeyCode key) { return held.Contains(key); }
         public static bool GetKeyDown(KeyCode key) { return down.Contains(key); }
-        public static bool GetKeyUp(KeyCode key) { return up.Contains(key); }
+        static bool GetKeyUp(KeyCode key) { return up.Contains(key); }
         public static bool GetKey(string name) { return GetKey(KeyFromName(name)); }
         public static bool GetKeyDown(string name) { return GetKeyDown(KeyFromName(name)); }
-        public static bool GetKeyUp(string name) { return GetKeyUp(KeyFromName(name)); }
         public static bool GetMouseButton(int button) { return GetKey(KeyCode.Mouse0 + button); }
         public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
         public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
@@ -791,45 +717,16 @@ namespace UnityEngine
         public static bool GetButtonDown(string name) { return GetKeyDown(ButtonKey(name)); }
         public static bool GetButtonUp(string name) { return GetKeyUp(ButtonKey(name)); }
         public static float GetAxis(string name) { return axes.TryGetValue(name, out float v) ? v : 0f; }
-        public static bool anyKey { get { return held.Count > 0; } }
-        public static bool anyKeyDown { get { return down.Count > 0; } }
 
         // The default input manager's buttons.
-        static KeyCode ButtonKey(string name)
-        {
-            switch (name)
-            {
-                case "Fire1": return KeyCode.Mouse0;
-                case "Fire2": return KeyCode.Mouse1;
-                case "Fire3": return KeyCode.Mouse2;
-                case "Jump": return KeyCode.Space;
-                case "Cancel": return KeyCode.Escape;
-                case "Submit": return KeyCode.Return;
-                default: return KeyFromName(name);
-            }
-        }
-        static KeyCode KeyFromName(string name)
-        {
-            switch (name)
-            {
-                case "escape": return KeyCode.Escape;
-                case "space": return KeyCode.Space;
-                case "return": case "enter": return KeyCode.Return;
-                case "left shift": return KeyCode.LeftShift;
-                case "left ctrl": return KeyCode.LeftControl;
-                default:
-                    return name.Length == 1 && char.IsLetterOrDigit(name[0]) ? (KeyCode)char.ToLowerInvariant(name[0])
-                        : Enum.TryParse(name.Replace(" ", ""), true, out KeyCode k) ? k : KeyCode.None;
-            }
-        }
+        static KeyCode ButtonKey(string name) { return name == "Fire2" ? KeyCode.Mouse1 : KeyCode.Mouse0; }
+        // The game names only single letters and digits, whose key codes are their characters.
+        static KeyCode KeyFromName(string name) { return (KeyCode)char.ToLowerInvariant(name[0]); }
     }
 
     [AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }
-    [AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class RequireComponent : Attribute { public RequireComponent(Type type) { } }
-    [AttributeUsage(AttributeTargets.Class)] public sealed class ExecuteInEditMode : Attribute { }
-    [AttributeUsage(AttributeTargets.Class)] public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menu) { } }
 }
 
 namespace UnityEngine.SceneManagement { internal static class SceneManagementNamespace { } }
