@@ -232,6 +232,60 @@ public class MissionTests : GameTest
         Assert.True(marine.Health < health);
     }
 
+    // A thrown or fired body as its prefab holds it: its script, a small collider and a Rigidbody
+    // of that mass.
+    static GameObject Body(string name, System.Type script, float mass)
+    {
+        GameObject p = Prefab(name, typeof(SphereCollider), typeof(Rigidbody), script);
+        p.transform.localScale = new Vector3(0.2f, 0.2f, 0.2f);
+        p.GetComponent<Rigidbody>().mass = mass;
+        return p;
+    }
+
+    [Fact]
+    public void AFragGrenadeThrownAtAnEnemyGroupGoesOffAmongThemOutOfReachOfTheSquad()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        Orders(main);
+        Platoon squad = Squad("Alpha", new Vector3(0f, 0f, -6f), 1);
+        squad.SendMessage("Frag_1", 1);                         // the squad's frag upgrade, as levelSetup gives it
+        squad.grenadeTarget = Prefab("GrenadeMarker", typeof(ProjectorM));
+        var marker = squad.grenadeTarget.GetComponent<ProjectorM>();
+        (marker.projector_green, marker.projector_red) = (Make("Green"), Make("Red"));
+        (marker.projector_green.transform.parent, marker.projector_red.transform.parent) = (squad.grenadeTarget.transform, squad.grenadeTarget.transform);
+        squad.frag_grenade = Body("FragGrenade", typeof(Frag), 0.1f);
+        squad.frag_grenade.GetComponent<Frag>().Explosao = Prefab("GrenadeBlast");
+        EnemyMarine[] group = { Rifleman(new Vector3(-1f, 0f, 10f)), Rifleman(new Vector3(1f, 0f, 10f)) };
+        Engine.Frame();
+        ClickAt(squad.marine1.transform.position, KeyCode.Mouse0);
+
+        Input.mousePosition = Camera.main.WorldToScreenPoint(new Vector3(0f, 0f, 10f));
+        Key(KeyCode.T);
+        ClickAt(new Vector3(0f, 0f, 10f), KeyCode.Mouse1);
+        for (int i = 0; i < 300 && GameObject.Find("GrenadeBlast(Clone)") == null; i++) Engine.Frame();
+        Vector3 blast = GameObject.Find("GrenadeBlast(Clone)").transform.position;
+        Assert.True(Vector3.Distance(blast, new Vector3(0f, 0f, 10f)) < 3f);
+        Assert.True(Vector3.Distance(blast, squad.marine1.transform.position) > 8f);
+        Assert.All(group, e => Assert.True(e.Health < 100f));
+    }
+
+    [Fact]
+    public void AMortarTurretsShellLandsByItsTargetAndBlowsUp()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        Platoon squad = Squad("Alpha", new Vector3(20f, 0f, 0f), 1);
+        myTurret turret = Turret(Vector3.zero);
+        (turret.Morteiro, turret.firePos, turret.MorteiroMuzzle) = (1, turret.MuzzleOrigin, Prefab("MortarFlash"));
+        turret.weapon_shot = Body("Shell", typeof(bomb), 1f);
+        turret.weapon_shot.GetComponent<bomb>().explode = Prefab("ShellBlast");
+        Engine.Frame();
+
+        for (int i = 0; i < 900 && GameObject.Find("ShellBlast(Clone)") == null; i++) Engine.Frame();
+        Assert.True(Vector3.Distance(GameObject.Find("ShellBlast(Clone)").transform.position, squad.marine1.transform.position) < 2f);
+    }
+
     [Fact]
     public void ATimedDestroyRemovesItsObjectAfterItsTime()
     {

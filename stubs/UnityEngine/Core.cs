@@ -458,8 +458,9 @@ namespace UnityEngine
 
         internal static void Later(float when, Action action) { timers.Add(new KeyValuePair<float, Action>(when, action)); }
 
-        // Runs one frame of dt seconds: Start where due, Update, coroutines, LateUpdate, OnGUI,
-        // then the destroys asked for during the frame.
+        // Runs one frame of dt seconds: Start where due, the physics step (bodies move, collisions
+        // and triggers), Update, coroutines, LateUpdate, OnGUI, then the destroys asked for during
+        // the frame.
         public static void Frame(float dt = 1f / 30f)
         {
             frameCount++;

@@ -1,8 +1,9 @@
 // Stand-in for Unity 4's physics as the game's scripts call it: Physics (ray casts, overlap
 // query), RaycastHit, Collider, BoxCollider, SphereCollider, Rigidbody, Collision and LayerMask.
 // Not a physics engine: queries are answered for real against the enabled colliders of active
-// objects (boxes, oriented by their transform, and spheres); a Rigidbody keeps the velocity that
-// forces give it, but nothing moves it. Physics.Step (for the frame driver) sends
+// objects (boxes, oriented by their transform, and spheres). Physics.Step (for the frame driver)
+// moves each non-kinematic Rigidbody by its velocity and gravity until its colliders meet another
+// object's (OnCollisionEnter to both), with no friction, bounce, rotation or solver, and sends
 // OnTriggerEnter/Stay/Exit for overlapping colliders. Members marked "host" are not called by the
 // game: the host sets scenes up through them.
 using System;
@@ -27,7 +28,7 @@ namespace UnityEngine
         public Collider collider { get { return hitCollider; } }
     }
 
-    // Only a parameter type in the game's scripts: collisions are not simulated.
+    // OnCollisionEnter's parameter: the game's scripts read nothing from it.
     public class Collision { }
 
     // A collider as a box of the transform's size (scaled and rotated by it); the subclasses give
@@ -152,8 +153,8 @@ namespace UnityEngine
         }
     }
 
-    // Keeps the velocity that forces give it (over one physics step, Time.fixedDeltaTime); nothing
-    // moves it. A kinematic body ignores forces.
+    // Forces change its velocity (over one physics step, Time.fixedDeltaTime); Physics.Step moves
+    // it by that velocity and gravity. A kinematic body ignores forces and does not move.
     public sealed class Rigidbody : Component
     {
         public Vector3 velocity;
@@ -230,6 +231,71 @@ namespace UnityEngine
             }).ToArray();
         }
 
+        // ---- bodies
+
+        static float At(Vector3 v, int i) { return i == 0 ? v.x : i == 1 ? v.y : v.z; }
+
+        // When a's box, moved by `move`, first touches b's box, as a part of the move (0..1); a box
+        // already sunk more than a hair into the other's is let through.
+        static bool Sweep(Collider a, Collider b, Vector3 move, out float t)
+        {
+            t = 0f;
+            a.WorldBox(out Vector3 amin, out Vector3 amax);
+            b.WorldBox(out Vector3 bmin, out Vector3 bmax);
+            float enter = float.NegativeInfinity, exit = float.PositiveInfinity, gap = 0f;
+            for (int i = 0; i < 3; i++)
+            {
+                float d = At(move, i);
+                if (d == 0f)
+                {
+                    if (At(amax, i) <= At(bmin, i) || At(bmax, i) <= At(amin, i)) return false;
+                    continue;
+                }
+                float toIn = d > 0f ? At(bmin, i) - At(amax, i) : At(amin, i) - At(bmax, i);
+                float toOut = d > 0f ? At(bmax, i) - At(amin, i) : At(amax, i) - At(bmin, i);
+                if (toIn / Math.Abs(d) > enter) { enter = toIn / Math.Abs(d); gap = toIn; }
+                exit = Math.Min(exit, toOut / Math.Abs(d));
+            }
+            if (float.IsNegativeInfinity(enter) || enter > exit || enter > 1f || exit <= 0f || gap < -1e-3f) return false;
+            t = Math.Max(enter, 0f);
+            return true;
+        }
+
+        // The bodies' part of the step: each non-kinematic Rigidbody of an active object falls by
+        // gravity and moves by its velocity over the frame's time, its non-trigger colliders swept
+        // along the way against the other objects' (as bounding boxes, as OverlapSphere has them).
+        // At the first it meets it stops (velocity zero); a pair that was not touching at the last
+        // step gets OnCollisionEnter on both sides.
+        static void MoveBodies()
+        {
+            float dt = Time.deltaTime;
+            if (dt <= 0f) return;
+            List<Collider> solid = Colliders(AllLayers).Where(c => !c.isTrigger).ToList();
+            var now = new HashSet<(Collider, Collider)>(pairs);
+            foreach (Rigidbody body in Engine.objects.ToList().Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<Rigidbody>()).ToList())
+            {
+                if (!body || body.isKinematic) continue;
+                Vector3 move = body.velocity * dt + gravity * (0.5f * dt * dt);
+                body.velocity += gravity * dt;
+                float first = 1f;
+                Collider own = null, met = null;
+                foreach (Collider a in solid.Where(c => c.attachedRigidbody == body))
+                    foreach (Collider b in solid.Where(c => c.attachedRigidbody != body))
+                        if (Sweep(a, b, move, out float t) && (met == null || t < first)) { first = t; own = a; met = b; }
+                body.transform.position += move * first;
+                if (met == null) continue;
+                body.velocity = Vector3.zero;
+                now.Add(Key(own, met));
+            }
+            foreach ((Collider a, Collider b) in now)
+                if (!contacts.Contains((a, b)))
+                {
+                    SendTo("OnCollisionEnter", a, b, new Collision());
+                    if (a && b) SendTo("OnCollisionEnter", b, a, new Collision());
+                }
+            contacts = now;
+        }
+
         // ---- triggers
 
         // Pairs are told apart by identity (a destroyed Object compares equal to null with ==).
@@ -243,6 +309,8 @@ namespace UnityEngine
         }
         static readonly PairComparer pairs = new PairComparer();
         static readonly HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>(pairs);
+        // The pairs (Key) of a body's collider and another's that touched at the last step.
+        static HashSet<(Collider, Collider)> contacts = new HashSet<(Collider, Collider)>(pairs);
 
         static bool Overlap(Collider a, Collider b)
         {
@@ -256,14 +324,15 @@ namespace UnityEngine
             return amin.x <= bmax.x && bmin.x <= amax.x && amin.y <= bmax.y && bmin.y <= amax.y && amin.z <= bmax.z && bmin.z <= amax.z;
         }
 
-        // The trigger step of a frame, for the frame driver (before Update): for every pair of
-        // overlapping colliders of which one is a trigger and one has a Rigidbody, each side's
-        // object (and its rigidbody's, if another) gets OnTriggerEnter(other collider) when they
-        // begin to overlap, OnTriggerStay while they go on, OnTriggerExit when they part. A pair of
-        // which one is disabled, inactive or destroyed is forgotten without OnTriggerExit, as in
-        // Unity 4.
+        // The physics step of a frame, for the frame driver (before Update): the bodies move
+        // (MoveBodies), then the triggers: for every pair of overlapping colliders of which one is
+        // a trigger and one has a Rigidbody, each side's object (and its rigidbody's, if another)
+        // gets OnTriggerEnter(other collider) when they begin to overlap, OnTriggerStay while they
+        // go on, OnTriggerExit when they part. A pair of which one is disabled, inactive or
+        // destroyed is forgotten without OnTriggerExit, as in Unity 4.
         internal static void Step()
         {
+            MoveBodies();
             List<Collider> all = Colliders(AllLayers).ToList();
             var now = new HashSet<(Collider, Collider)>(pairs);
             for (int i = 0; i < all.Count; i++)
@@ -295,17 +364,17 @@ namespace UnityEngine
         }
         static void Send(string message, Collider a, Collider b)
         {
-            SendTo(message, a, b);
-            if (a && b) SendTo(message, b, a);
+            SendTo(message, a, b, b);
+            if (a && b) SendTo(message, b, a, a);
         }
-        static void SendTo(string message, Collider self, Collider other)
+        static void SendTo(string message, Collider self, Collider other, object value)
         {
             if (!self || !other) return;
             GameObject go = self.gameObject;
-            go.Deliver(message, other);
+            go.Deliver(message, value);
             Rigidbody body = self.attachedRigidbody;
-            if (body && body.gameObject != go) body.gameObject.Deliver(message, other);
+            if (body && body.gameObject != go) body.gameObject.Deliver(message, value);
         }
-        internal static void Reset() { touching.Clear(); }
+        internal static void Reset() { touching.Clear(); contacts.Clear(); }
     }
 }
