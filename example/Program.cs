@@ -1,7 +1,7 @@
-// The host: does what Unity does for the game's start (boot scene, then the main menu) and no
+// The host: does what Unity does for the game's start (boot scenes, then the main menu) and no
 // more. Usage: dotnet run --project example -- [CONTROL ...] ; each CONTROL is clicked in turn
 // (see Menu.cs for the names; NAME=VALUE moves a slider or picks a dropdown entry; press=KEY
-// presses a key).
+// presses a key; wait=SECONDS lets time pass).
 // Preferences and saves go to $EXAMPLE_DATA, else to <temp>/example-game.
 using System;
 using System.Globalization;
@@ -21,15 +21,20 @@ static class Program
         PlayerPrefs.Written += (key, value) => Console.WriteLine("pref " + key + " = " + Convert.ToString(value, CultureInfo.InvariantCulture));
         Application.LevelRequested += name => Console.WriteLine("level asked: " + name);
 
-        // 1. The boot scene: InitGame with its logo movie, until it asks for "logo0".
+        // 1. The boot scenes, each with its movie until it asks for the next level: InitGame
+        // ("logo0"), then logo0 with camel ("cinematic"), then cinematic ("menu").
         Console.WriteLine("== boot");
-        var boot = new GameObject("InitGame");
-        boot.AddComponent<AudioSource>();
-        var init = boot.AddComponent<InitGame>();
-        init.logomovie = new MovieTexture(4f) { name = "logomovie", audioClip = new AudioClip("logomovie", 4f) };
-        init.blackTexture = new Texture2D(4, 4) { name = "black" };
-        for (int i = 0; i < 1000 && Application.levelRequested != "logo0"; i++) Engine.Frame();
-        Engine.UnloadScene();
+        var init = Scene<InitGame>("InitGame");
+        (init.logomovie, init.blackTexture) = (Movie("logomovie", 4f), Black());
+        RunUntil("logo0");
+        Console.WriteLine("== logo0");
+        var logo = Scene<camel>("camel");
+        (logo.logomovie, logo.blackTexture) = (Movie("camel", 4f), Black());
+        RunUntil("cinematic");
+        Console.WriteLine("== cinematic");
+        var video = Scene<cinematic>("cinematic");
+        (video.logomovie, video.blackTexture) = (Movie("cinematic", 8f), Black());
+        RunUntil("menu");
 
         // 2. The main menu scene.
         Console.WriteLine("== menu");
@@ -49,5 +54,22 @@ static class Program
         }
         PlayerPrefs.Save();
         return 0;
+    }
+
+    // A boot scene's one object: its movie's audio source and the scene's script.
+    static S Scene<S>(string name) where S : Component
+    {
+        var go = new GameObject(name);
+        go.AddComponent<AudioSource>();
+        return go.AddComponent<S>();
+    }
+    static MovieTexture Movie(string name, float seconds) { return new MovieTexture(seconds) { name = name, audioClip = new AudioClip(name, seconds) }; }
+    static Texture2D Black() { return new Texture2D(4, 4) { name = "black" }; }
+
+    // Runs frames until the scene asks for `level` (at most 1000), then unloads it, as a level load does.
+    static void RunUntil(string level)
+    {
+        for (int i = 0; i < 1000 && Application.levelRequested != level; i++) Engine.Frame();
+        Engine.UnloadScene();
     }
 }

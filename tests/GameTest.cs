@@ -57,6 +57,29 @@ public abstract class GameTest : IDisposable
         return hub;
     }
 
+    // The options window's resolution part: the GUI root with the dropdown and TEST_UsingControlData,
+    // the options window with the apply button, and the hidden confirmation window (countdown,
+    // its text, keep and revert), wired as the menu scene wires them.
+    protected static (TEST_UsingControlData, dfButton apply, dfButton keep, dfButton revert) Resolutions()
+    {
+        MenuCamera();
+        var res = Make("UI Root", "Untagged", typeof(dfDropdown), typeof(TEST_UsingControlData)).GetComponent<TEST_UsingControlData>();
+        GameObject options = Make("Options", "Untagged", typeof(dfPanel), typeof(window_visible));
+        GameObject confirm = Make("KeepOrRevert", "Untagged", typeof(dfPanel), typeof(Change_Resolution));
+        var countdown = confirm.GetComponent<Change_Resolution>();
+        (countdown.aJanela, countdown.WindowC, countdown.oTextW) = (options, confirm, Make("RevertText", "Untagged", typeof(dfLabel), typeof(label_text)));
+        (res.dropdown, res.aJanela, res.ScreenWindow, res.mainGui) = (res.GetComponent<dfDropdown>(), options, confirm, confirm);
+        GameObject apply = Make("Apply", "Untagged", typeof(dfButton), typeof(Apply_ButtonEvents));
+        GameObject keep = Make("Keep", "Untagged", typeof(dfButton), typeof(KeepChanges));
+        GameObject revert = Make("Revert", "Untagged", typeof(dfButton), typeof(Revert));
+        (apply.transform.parent, keep.transform.parent, revert.transform.parent) = (options.transform, confirm.transform, confirm.transform);
+        apply.GetComponent<Apply_ButtonEvents>().MainUI = res.gameObject;
+        (keep.GetComponent<KeepChanges>().aJanela, keep.GetComponent<KeepChanges>().ChangeRes_Window) = (options, confirm);
+        (revert.GetComponent<Revert>().aJanela, revert.GetComponent<Revert>().ChangeRes_Window) = (options, confirm);
+        confirm.SetActive(false);
+        return (res, apply.GetComponent<dfButton>(), keep.GetComponent<dfButton>(), revert.GetComponent<dfButton>());
+    }
+
     // A prefab or project asset: an object kept under an inactive holder, so the scene does not
     // see it; its copies (Instantiate) are live.
     protected static GameObject Prefab(string name, params Type[] scripts) { return Prefab(name, "Untagged", scripts); }

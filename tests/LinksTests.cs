@@ -137,30 +137,30 @@ public class LinksTests : GameTest
     }
 
     [Fact]
-    public void RevertAfterAChangeFromFullScreenGoesBackToFullScreen()
+    public void RevertOrTheCountdownRunningOutGoesBackToTheOldSizeAndWindowMode()
     {
-        var screen = (Screen.width, Screen.height, Screen.fullScreen);
         Screen.SetResolution(1280, 800, true);
         PlayerPrefs.SetInt("window_mode", 1);
-        MenuCamera();
-        GameObject options = Make("Resolutions", "Untagged", typeof(dfDropdown), typeof(TEST_UsingControlData));
-        options.GetComponent<TEST_UsingControlData>().dropdown = options.GetComponent<dfDropdown>();
+        (TEST_UsingControlData res, dfButton apply, _, dfButton revert) = Resolutions();
         GameObject windowed = Make("WindowMode", "Untagged", typeof(dfCheckbox), typeof(checkwindow_mode));
-        (windowed.GetComponent<checkwindow_mode>().oCheck, windowed.GetComponent<checkwindow_mode>().MainUI) = (windowed.GetComponent<dfCheckbox>(), options);
-        GameObject apply = Make("Apply", "Untagged", typeof(dfButton), typeof(Apply_ButtonEvents));
-        apply.GetComponent<Apply_ButtonEvents>().MainUI = options;
-        GameObject revert = Make("Revert", "Untagged", typeof(dfButton), typeof(Revert));
-        (revert.GetComponent<Revert>().aJanela, revert.GetComponent<Revert>().ChangeRes_Window) = (Make("Options", "Untagged", typeof(dfPanel), typeof(window_visible)), Make("KeepOrRevert"));
+        (windowed.GetComponent<checkwindow_mode>().oCheck, windowed.GetComponent<checkwindow_mode>().MainUI) = (windowed.GetComponent<dfCheckbox>(), res.gameObject);
         Engine.Frame();
 
-        options.GetComponent<dfDropdown>().SelectedIndex = Array.IndexOf(options.GetComponent<dfDropdown>().Items, "1920x1080");
+        res.dropdown.SelectedIndex = Array.IndexOf(res.dropdown.Items, "1920x1080");
         windowed.GetComponent<dfCheckbox>().Click();
-        apply.GetComponent<dfButton>().Click();
+        apply.Click();
         Assert.Equal((1920, 1080, false), (Screen.width, Screen.height, Screen.fullScreen));
-
-        revert.GetComponent<dfButton>().Click();
+        Engine.Frame();
+        Assert.True(revert.Click());
         Assert.Equal((1280, 800, true), (Screen.width, Screen.height, Screen.fullScreen));
+        Assert.True(res.aJanela.activeSelf && !res.ScreenWindow.activeSelf);
+
+        Assert.True(apply.Click());     // again, with no answer: after 15 seconds the countdown reverts
+        Engine.Frames(14 * 30);
+        Assert.Equal((1920, 1080, false), (Screen.width, Screen.height, Screen.fullScreen));
+        Engine.Frames(2 * 30);
+        Assert.Equal((1280, 800, true), (Screen.width, Screen.height, Screen.fullScreen));
+        Assert.True(res.aJanela.activeSelf && !res.ScreenWindow.activeSelf);
         NoErrors();
-        Screen.SetResolution(screen.Item1, screen.Item2, screen.Item3);
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using ManagedSteam;
 using UnityEngine;
@@ -17,7 +18,7 @@ public class MenuTests : GameTest
     static GameObject Label(string name) { return Make(name, "Untagged", typeof(dfLabel), typeof(label_text)); }
 
     [Fact]
-    public void BootWritesMissingPreferencesKeepsSetOnesAndGoesToTheLogo()
+    public void BootWritesMissingPreferencesKeepsSetOnesAndRunsTheLogosAndCinematicToTheMenu()
     {
         PlayerPrefs.SetInt("shadows", 0);
         PlayerPrefs.SetFloat("MasterVolume", 0.3f);
@@ -38,6 +39,22 @@ public class MenuTests : GameTest
         GUI.Press(100, 100);            // a left click skips the logo movie
         Engine.Frames(2);
         Assert.Equal("logo0", Application.levelRequested);
+
+        Engine.UnloadScene();           // logo0: camel plays its movie to the end
+        GameObject logo = Make("Logo", "Untagged", typeof(AudioSource), typeof(camel));
+        logo.GetComponent<camel>().logomovie = new MovieTexture(2f) { audioClip = new AudioClip("camel", 2f) };
+        Engine.Frames(50);
+        Assert.Null(Application.levelRequested);
+        Engine.Frames(20);
+        Assert.Equal("cinematic", Application.levelRequested);
+
+        Engine.UnloadScene();           // cinematic: Escape skips the video
+        GameObject video = Make("Cinematic", "Untagged", typeof(AudioSource), typeof(cinematic));
+        video.GetComponent<cinematic>().logomovie = new MovieTexture(60f) { audioClip = new AudioClip("cinematic", 60f) };
+        Engine.Frame();
+        Input.Press(KeyCode.Escape);
+        Engine.Frame();
+        Assert.Equal("menu", Application.levelRequested);
     }
 
     [Fact]
@@ -91,23 +108,27 @@ public class MenuTests : GameTest
     }
 
     [Fact]
-    public void ApplyStoresTheOldSizeAndSwitchesToTheChosenResolution()
+    public void ApplyingAResolutionOpensTheConfirmationAndKeepLeavesTheNewSize()
     {
         Screen.SetResolution(1280, 720, false);
         PlayerPrefs.SetInt("window_mode", 0);
-        MenuCamera();
-        GameObject list = Make("Resolutions", "Untagged", typeof(dfDropdown), typeof(TEST_UsingControlData));
-        list.GetComponent<TEST_UsingControlData>().dropdown = list.GetComponent<dfDropdown>();
-        GameObject apply = Make("Apply", "Untagged", typeof(dfButton), typeof(Apply_ButtonEvents));
-        apply.GetComponent<Apply_ButtonEvents>().MainUI = list;
+        (TEST_UsingControlData res, dfButton apply, dfButton keep, _) = Resolutions();
         Engine.Frame();
 
-        list.GetComponent<dfDropdown>().SelectedIndex = 0;
-        Assert.Equal("1920x1080", list.GetComponent<dfDropdown>().Items[0]);
-        apply.GetComponent<dfButton>().Click();
+        res.dropdown.SelectedIndex = Array.IndexOf(res.dropdown.Items, "1920x1080");
+        Assert.True(apply.Click());
         Assert.Equal((1920, 1080, false), (Screen.width, Screen.height, Screen.fullScreen));
         Assert.Equal((1280, 720), (PlayerPrefs.GetInt("OldX"), PlayerPrefs.GetInt("OldY")));
         Assert.Equal((1920, 1080), (PlayerPrefs.GetInt("Xres"), PlayerPrefs.GetInt("Yres")));
+        Assert.False(res.aJanela.activeSelf);
+        Assert.True(res.ScreenWindow.activeSelf);
+
+        Engine.Frames(60);
+        Assert.True(keep.Click());
+        Assert.True(res.aJanela.activeSelf);
+        Assert.False(res.ScreenWindow.activeSelf);
+        Engine.Frames(600);             // the countdown stopped with its window
+        Assert.Equal((1920, 1080, false), (Screen.width, Screen.height, Screen.fullScreen));
     }
 
     [Fact]

@@ -378,9 +378,9 @@ public class MissionTests : GameTest
 
         ClickAt(enemy.transform.position + new Vector3(0f, 1f, 0f), KeyCode.Mouse1);
         Assert.Equal(1, orders.Attacking_GUI);
-        Assert.All(new[] { squad.marine1, squad.marine2 }, m => Assert.Equal(enemy.gameObject, m.GetComponent<Marine1>().myTarget));
         float health = enemy.Health;
         for (int i = 0; i < 600 && enemy.Health == health; i++) Engine.Frame();
+        Assert.All(new[] { squad.marine1, squad.marine2 }, m => Assert.Equal(enemy.gameObject, m.GetComponent<Marine1>().myTarget));
         Assert.True(enemy.Health < health);
     }
 

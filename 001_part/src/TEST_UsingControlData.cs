@@ -102,6 +102,18 @@ public class TEST_UsingControlData: MonoBehaviour {
 			{
 			PlayerPrefs.SetInt("window_mode",1);
 			}
+			// The options window closes as KeepChanges and Revert reopen it, and the confirmation
+			// window opens with its countdown.
+			if(inGame == 0)
+			{
+				aJanela.SendMessage("setInvisible");
+			}
+			else
+			{
+				aJanela.active = false;
+			}
+			ScreenWindow.active = true;
+			mainGui.SendMessage("Start_CountDown");
         }
     }
 }

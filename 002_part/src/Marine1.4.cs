@@ -279,14 +279,14 @@ public partial class Marine1 : MonoBehaviour
 		
 	}
 	/// <summary>
-	/// Only acts when DefenseStance is not 2 and moveStance is 0. It then
+	/// Only acts when DefenseStance is not 2, moveStance is 0 and MoveAway_fromFire is 0. It then
 	/// hands the new target to every squad member with the same mySquadID. The target type is
 	/// checked in this order: EnemyMarine, A_Mech, myTurret, bunker_col; an object with none of
 	/// these is ignored.
 	/// </summary>
 	public virtual void reTarget(GameObject novoAlvo)
 	{
-		if (DefenseStance != 2 && moveStance == 0) {
+		if (DefenseStance != 2 && moveStance == 0 && MoveAway_fromFire == 0) {
 		newTarget = novoAlvo;
 		// newTarget is set before the checks, so it keeps the new object even when the object
 		// turns out to be none of the four types.

@@ -667,7 +667,7 @@ public class survival : MonoBehaviour
         QualitySettings.shadowDistance = 150;
         // The faction picked in the menu's survival window picks the force setupSkirmish lands.
         var sSetup = GameObject.FindWithTag("survival_Game");
-        if (sSetup) main_gui.Survival_Player_Faction = ((SurvivalSetup)sSetup.GetComponent(typeof(SurvivalSetup))).factionID;
+        main_gui.Survival_Player_Faction = ((SurvivalSetup)sSetup.GetComponent(typeof(SurvivalSetup))).factionID;
         level_Setup.SendMessage("setDropPosition", landingZone1.transform);
         level_Setup.SendMessage("setupSkirmish");
         placeToattack = landingZone1.transform;

@@ -687,6 +687,11 @@ namespace UnityEngine
         public static Resolution[] resolutions = {
             new Resolution { width = 1024, height = 768 },
             new Resolution { width = 1280, height = 720 },
+            new Resolution { width = 1280, height = 1024 },
+            new Resolution { width = 1366, height = 768 },
+            new Resolution { width = 1440, height = 900 },
+            new Resolution { width = 1600, height = 900 },
+            new Resolution { width = 1680, height = 1050 },
             new Resolution { width = 1920, height = 1080 } };
         internal static void Reset() { width = 1280; height = 720; fullScreen = false; showCursor = true; }
         public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
