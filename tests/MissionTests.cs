@@ -193,7 +193,7 @@ public class MissionTests : GameTest
     }
 
     // An enemy turret (myTurret, faction 2, tagged Red) on its base, its head turning the gun.
-    static myTurret Turret(Vector3 at)
+    internal static myTurret Turret(Vector3 at)
     {
         GameObject t = Make("Turret", "Red", typeof(AudioSource), typeof(BoxCollider), typeof(myTurret));
         t.transform.position = at;

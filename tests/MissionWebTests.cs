@@ -50,7 +50,7 @@ public abstract class MissionScene : GameTest
 
     // A soldier's body (voice, animation, man-high collider, agent) with its script, its muzzle,
     // rifle tracer, flash and sound, and the ragdoll it leaves when it falls.
-    static GameObject Soldier(string name, string tag, System.Type script, Vector3 at)
+    protected static GameObject Soldier(string name, string tag, System.Type script, Vector3 at)
     {
         GameObject m = Make(name, tag, typeof(AudioSource), typeof(Animation), typeof(BoxCollider), typeof(NavMeshAgent), script);
         (m.GetComponent<BoxCollider>().center, m.GetComponent<BoxCollider>().size) = (new Vector3(0f, 0.9f, 0f), new Vector3(0.6f, 1.8f, 0.6f));

@@ -591,6 +591,11 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                         }
                     }
                 }
+                if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.I) && (SELECTED_UNIT != null)) && ((canHackTurret == 1) && !(hack_Timer < 3)))
+                {
+                    mouse_clicked();
+                    SELECTED_UNIT.SendMessage("setup_LongRangeHack");
+                }
             }
         }
     }

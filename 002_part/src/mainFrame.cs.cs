@@ -210,7 +210,7 @@ public partial class mainFrame : MonoBehaviour
         {
             time_to_show_message = 0;
             Message = 1;
-            Message_code = 38;
+            Message_code = 32;
 
         }
     }
