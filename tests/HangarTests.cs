@@ -4,36 +4,26 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// Issue 6: the hangar (save and load, loading screens, new campaign, roster, mail).
+// Issue 6: the hangar (save and load, loading screens, new campaign, roster, mail); issue 9:
+// hiring, the mech bay and the cruiser upgrades, opened as the scene's buttons open them.
 public class HangarTests : GameTest
 {
-    // The barracks' hire view: the hangar's hire list (Build_SquadList) drawn each GUI pass. The
-    // hangar's own OnGUI does not draw it.
-    class HireView : MonoBehaviour
-    {
-        public mainHangar hangar;
-        void OnGUI() { hangar.Build_SquadList(); }
-    }
-
     // The persistent campaign object, as the intro scene hands it over.
     static GameObject PlatoonLoad()
     {
         return Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
     }
 
-    // The name lists of Resources (recruits, pilots) the roster draws its names from.
-    static void NameLists()
+    // A shipped name list of 002_part/Resources (recruits, pilots), one name a line.
+    static string[] Names(string list)
     {
-        Resources.Add("names_bt", new TextAsset(string.Join("\n", Enumerable.Range(0, 62).Select(i => "Recruit" + i))));
-        foreach (string lang in new[] { "EN", "FR", "IT", "RU", "DE", "ES" })
-            Resources.Add("names_pilots_" + lang, new TextAsset(string.Join("\n", Enumerable.Range(0, 19).Select(i => "Pilot" + i + " " + lang))));
+        return ((TextAsset)Resources.Load(list, typeof(TextAsset))).text.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
     }
 
     // The to_Incision scene's campaign start, run on its first frame: it builds the whole roster
     // (squads Squad0.., hire lists, pilots, mechs, mech weapons) from the unit assets.
     static void NewCampaign()
     {
-        NameLists();
         GameObject platoon = PlatoonLoad();
         var start = Make("Incision", "Untagged", typeof(toIncision)).GetComponent<toIncision>();
         start.SquadPrefab = Prefab("Squad", "SquadDeploy", typeof(tsquad));
@@ -94,11 +84,12 @@ public class HangarTests : GameTest
         return effect;
     }
 
-    // Opens the barracks' hire list (its offers are rolled on the first pass) and returns the row
-    // of the first offer that fits.
+    // The barracks and its hire button open the hire list (its offers are rolled on the first
+    // pass); returns the row of the first offer that fits.
     static int OpenHireList(mainHangar h, Func<tsquad, bool> fits)
     {
-        Make("HireView", "Untagged", typeof(HireView)).GetComponent<HireView>().hangar = h;
+        h.EnableBarracks();
+        h.enableSellerList();
         Engine.Frame();
         return Enumerable.Range(0, h.randomSquad_num).First(i => fits(h.mySquadforHire[i].GetComponent<tsquad>()));
     }
@@ -143,7 +134,7 @@ public class HangarTests : GameTest
         Assert.DoesNotContain(cruiser.mySquad_inCruiser.Where(g => g), g => g.name == "Squad6");
         Assert.Contains(cruiser.mySquad_inCruiser.Where(g => g), g => g.name == "Squad0");
         Assert.Equal(42, GameObject.FindGameObjectsWithTag("SquadDeploy").Count(g => g.name.StartsWith("Squad") && !g.name.Contains("Hire")));
-        Assert.StartsWith("Recruit", GameObject.Find("Squad6").GetComponent<tsquad>().Name);
+        Assert.Contains(GameObject.Find("Squad6").GetComponent<tsquad>().Name, Names("names_bt"));
     }
 
     // Job 1: save and load in the hangar.
@@ -291,7 +282,7 @@ public class HangarTests : GameTest
 
         h.Load_Now();
         Assert.True(h.window_game_loaded.activeSelf);
-        Assert.EndsWith(" DE", name);
+        Assert.Contains(name, Names("names_pilots_DE"));
         Assert.Equal(name, pilot.Name);
     }
 
@@ -310,7 +301,6 @@ public class HangarTests : GameTest
 
         // The player quits, starts the game again and loads slot 2 from the main menu.
         Engine.Reset();
-        NameLists();
         Make("LoadPre", "Load_from_menu", typeof(load_from_menu)).SendMessage("Slot_to_Load", 2);
         PlatoonLoad();
         h = Hangar();
@@ -338,11 +328,59 @@ public class HangarTests : GameTest
         int light = OpenHireList(h, o => o is { Pilot: 0, Type: <= 8, buyPrice: > 0 });
         tsquad offer = Hire(h, light);
         Assert.Equal((5000, 1, 1), (h.PlayerCredits, h.ERROR_WINDOW_MAX_SQUADS, offer.activo));
+        Assert.True(GUI.WasDrawn("Current: 4 Squads/Type"));
+        GUI.Press(400, 300);
+        Engine.Frames(2);
+        Assert.False(GUI.WasDrawn("Current: 4 Squads/Type"));
 
         int other = Enumerable.Range(0, h.randomSquad_num).First(i => h.mySquadforHire[i].GetComponent<tsquad>() is { Type: >= 16, buyPrice: > 0 });
         h.PlayerCredits = h.mySquadforHire[other].GetComponent<tsquad>().buyPrice - 1;
         offer = Hire(h, other);
         Assert.Equal((offer.buyPrice - 1, 1, 11), (h.PlayerCredits, offer.activo, h.numSquads_id));
+    }
+
+    // The mech bay offers its mechs; BUY takes the price and puts the mech on the cruiser. The
+    // equipment button opens the equipment on sale.
+    [Fact]
+    public void MechBayBuysAMech()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        h.PlayerCredits = 20000;
+        h.EnableMechBay();
+        Engine.Frame();
+        tmech offer = h.myMechforHire[0].GetComponent<tmech>();
+        Assert.True(GUI.WasDrawn(offer.Name));
+
+        GUI.Press(Screen.width - 224, 178 + 14);
+        Engine.Frame();
+        GUI.Press(374, 480);
+        Engine.Frame();
+        Assert.Equal((20000 - offer.buyPrice, 0), (h.PlayerCredits, offer.activo));
+        var cruiser = GameObject.FindWithTag("Platoon_Load").GetComponent<SquadsOnCruiser>();
+        Assert.Contains(cruiser.mySquad_inCruiser.Where(g => g), g => g.GetComponent<tmech>() is { } m && m.Name == offer.Name && m.Type == offer.Type);
+
+        h.enableEquipment();
+        Engine.Frames(2);
+        Assert.True(GUI.WasDrawn("Available Equipment"));
+    }
+
+    // Engineering lists the cruiser upgrades not yet bought; BUY applies one and takes its price.
+    [Fact]
+    public void EngineeringBuysACruiserUpgrade()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        h.PlayerCredits = 60000;
+        h.Enable_Engineering();
+        Engine.Frame();
+        Assert.Equal(new[] { "Mech Bay", "Barracks", "Dropship Weight", "Gunships", "Dropship Speed" }, GUI.DrawnTexts.Take(5));
+
+        GUI.Press(100, 178 + 30 + 14);
+        Engine.Frame();
+        GUI.Press(373 + 50, 375 + 30);
+        Engine.Frames(2);
+        var cargo = GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>();
+        Assert.Equal((5000, 1, 1), (h.PlayerCredits, h.UPGRADE_SQUAD, cargo.UPGRADE_SQUAD));
+        Assert.Equal(new[] { "Mech Bay", "Dropship Weight", "Gunships", "Dropship Speed" }, GUI.DrawnTexts.Take(4));
     }
 
     // Saving needs a chosen slot, and a used slot is written over only once the player says yes.

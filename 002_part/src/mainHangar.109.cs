@@ -22,7 +22,13 @@ public partial class mainHangar : MonoBehaviour
 			else if (show_earth) ShowEarth();
 			else if (show_deserto) ShowDesert();
 
-			if (ShowCruiser == 1) Show_CruiserUpgrades();
+			// Engineering's cruiser upgrades (a BUY applied on the next pass), the barracks' hire
+			// list and its class-limit error, the mech bay's mechs and its equipment.
+			if (ShowCruiser == 1) { if (WINDOW_ENG_BUY == 1) { WINDOW_ENG_BUY = 0; Deal_Upgrades(); } Build_Cruiser_UpgradeList(); Show_CruiserUpgrades(); }
+			if (ShowSellerList == 1) Build_SquadList();
+			if (ERROR_WINDOW_MAX_SQUADS == 1) Render_MaxSquads_Error();
+			if (menuID == 5) Build_MechList();
+			if (Expand_Equipment == 1) Build_EquipmentList();
 
 			if (barracks_effect1.enabled)
 			{

@@ -426,6 +426,7 @@ Hangar_Tilt.enabled = false;
 // leaves them off.
 int dfield = PlayerPrefs.GetInt("DField");
 if (dfield == 1) MechBay_Tilt.enabled = true;
+menuID = 5;
 }
 
 public virtual void  DisableMechBay (){
@@ -458,6 +459,7 @@ engineer_effect2.enabled = true;
 RenderSettings.ambientLight = new Color(0.38f,0.38f,0.38f,1);
 Engineer1_light.enabled = true;
 Engineer2_light.enabled = true;
+ShowCruiser = 1;
 }
 
 public virtual void  Disable_Engineering (){
@@ -482,6 +484,11 @@ DisableMarketShaders();
 // Opens the equipment panel (Expand_* 0 is collapsed).
 public virtual void  enableEquipment (){
 Expand_Equipment = 1;
+}
+
+// Opens the hire list (ShowSellerList 0 is closed), as the barracks' hire button does.
+public virtual void  enableSellerList (){
+ShowSellerList = 1;
 }
 
 public virtual void  setRed (){

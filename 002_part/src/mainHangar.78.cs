@@ -1010,4 +1010,25 @@ public partial class mainHangar : MonoBehaviour
 			GUI.color = Color.white;
 		}
 	}
+
+	/// <summary>
+	/// The error window the HIRE button raises at the class limit (ERROR_WINDOW_MAX_SQUADS): the
+	/// barracks hold 4 squads of each class, 8 with the barracks upgrade, as the button counts
+	/// them. A left click on the window closes it.
+	/// </summary>
+	public virtual void Render_MaxSquads_Error()
+	{
+		GUI.DrawTexture(new Rect(373-94, 178, 262, 232), tooltipWindowF, ScaleMode.StretchToFill, true);
+		if(LANG==0)
+		{
+			GUI.skin.font = BFont18;
+			setTitleColor();
+			GUI.Label(new Rect(373-81, 170+33, 300, 200), "Barracks");
+			GUI.skin.font = BFont16;
+			setWhite();
+			GUI.Label(new Rect(373-82, 170+58, 300, 200), "Current: " + (UPGRADE_SQUAD==1 ? 8 : 4) + " Squads/Type");
+		}
+		if(Event.current.type == EventType.MouseDown && Event.current.button == 0 && mouseInsideSlot(373-94, 178, 262, 232))
+			ERROR_WINDOW_MAX_SQUADS = 0;
+	}
 }
