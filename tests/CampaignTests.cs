@@ -85,7 +85,7 @@ public class CampaignTests : GameTest
     // ---- job 6: mission selection ----
 
     [Fact]
-    public void AcceptingAPlanetContractSelectsItsMissionAndLaunchHandsItToTheCargo()
+    public void AcceptingAPlanetContractSelectsItsMissionAndItsBriefingLaunchesIt()
     {
         // Back from the first two missions, both won: the hangar opens the campaign's next stage,
         // whose side contracts come up as the days pass.
@@ -97,10 +97,11 @@ public class CampaignTests : GameTest
         Dump();
         Assert.False(cargo.snow1_1);
 
-        // The mission panel's preview opens the planet map; the snow planet's panel is opened
-        // there (the planet click itself is not in the tree).
+        // The mission panel's preview opens the planet map; the snow planet's opener (what its
+        // click calls) opens its panel and plays its room-to-planet animation.
         Vector3 planet = OpenSnowPlanet(h);
         Assert.Equal(6, h.menuID);
+        Assert.True(h.anim_.IsPlaying("room_to_snow2"));
         Dump();
         string kind = new[] { 113, 116, 118 }.Contains(cargo.snow1_1_LEVELS) ? "Defend Area" : "Attack Area";
         Assert.True(GUI.WasDrawn(kind));
@@ -114,7 +115,14 @@ public class CampaignTests : GameTest
         Assert.Equal(cargo.snow1_1_LEVELS, h.current_level);
         Assert.Equal((cargo.snow1_1_PAY, cargo.snow1_1_Target, cargo.snow1_1_Contractor), (cargo.current_pay, cargo.Target, cargo.Contractor));
 
-        // LAUNCH: the chosen mission goes to the campaign object and the loading scene is asked for.
+        // The briefing button shows the contract's briefing; its LAUNCH hands the chosen mission
+        // to the campaign object and asks for the loading scene.
+        mailContent text = BriefingWindow(h);
+        (text.Mail15, text.Mail16) = ("Take the area.", "Hold the area.");
+        h.Show_Briefing();
+        Assert.True(h.BriefingGUI.activeSelf);
+        Assert.Equal((kind.ToUpper(), "Planet Uver", kind == "Defend Area" ? "Hold the area." : "Take the area."),
+            (h.missionTitle.GetComponent<dfLabel>().Text, h.missionPlanet.GetComponent<dfLabel>().Text, text.caixaTexto.GetComponent<dfLabel>().Text));
         var launch = Make("Launch", "Untagged", typeof(dfButton), typeof(mouse_Launch));
         launch.GetComponent<mouse_Launch>().UIROOT = h.gameObject;
         launch.GetComponent<dfButton>().Click();
@@ -124,6 +132,20 @@ public class CampaignTests : GameTest
         Assert.Equal("loadScene", Application.levelRequested);
     }
 
+    // The briefing window's Daikon Forge controls as the hangar links them: the text box with its
+    // texts (mailContent), title, picture, planet, sector and the difficulty dropdown.
+    static mailContent BriefingWindow(mainHangar h)
+    {
+        var text = Make("BriefingText", "Untagged", typeof(mailContent)).GetComponent<mailContent>();
+        (text.caixaTexto, text.painelScroll) = (Label("BriefingBody"), Make("BriefingPanel", "Untagged", typeof(dfScrollPanel), typeof(painel_scroll)));
+        (h.missionBriefingText, h.missionTitle, h.missionPlanet, h.missionSector) = (text.gameObject, Label("Title"), Label("Planet"), Label("Sector"));
+        (h.missionTexture, h.DropDif) = (Make("Picture", "Untagged", typeof(dfTextureSprite), typeof(image_texture)), Make("Difficulty", "Untagged", typeof(dfDropdown), typeof(dropdown_dif)));
+        foreach (string level in new[] { "Easy", "Medium", "Hard" }) h.DropDif.GetComponent<dfDropdown>().AddItem(level);
+        return text;
+    }
+
+    static GameObject Label(string name) { return Make(name, "Untagged", typeof(dfLabel), typeof(label_text)); }
+
     // The snow planet's panel opened on the planet map, the planet in sight; returns where the
     // planet sits on screen.
     static Vector3 OpenSnowPlanet(mainHangar h)
@@ -131,7 +153,7 @@ public class CampaignTests : GameTest
         GUI.Press(Screen.width - 150, Screen.height - 150);
         Engine.Frame();
         h.planetaObj.transform.position = h.transform.position + h.transform.forward * 100f;
-        h.show_snow = true;
+        h.Open_Snow();
         Engine.Frame();
         return Camera.main.WorldToScreenPoint(h.planetaObj.transform.position);
     }

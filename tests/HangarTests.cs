@@ -267,7 +267,7 @@ public class HangarTests : GameTest
         list.transform.parent = mail.transform.parent = h.GUI_Inbox.transform;
         h.mailText = mail.gameObject;
 
-        h.ShowInbox = 1;
+        h.openInbox();
         Engine.Frame();
         Assert.Equal(new[] { "Surrender at once", "Welcome" }, list.GetComponent<dfListbox>().Items);
 

@@ -3,6 +3,16 @@ using UnityEngine;
 public partial class mainHangar : MonoBehaviour 
 {
 	/// <summary>
+	/// A planet's opener, the mirror of its panel's Accept and Back (and of the stops in Load_IT):
+	/// it raises the planet's flag and plays the room-to-planet animation.
+	/// </summary>
+	public virtual void Open_Snow() { show_snow = true; anim_.CrossFade("room_to_snow2", 0.1f, PlayMode.StopAll); }
+	public virtual void Open_Industrial() { show_industrial = true; anim_.CrossFade("room_to_industrial", 0.1f, PlayMode.StopAll); }
+	public virtual void Open_Water() { show_water = true; anim_.CrossFade("room_to_water", 0.1f, PlayMode.StopAll); }
+	public virtual void Open_Earth() { show_earth = true; anim_.CrossFade("room_to_earth", 0.1f, PlayMode.StopAll); }
+	public virtual void Open_Desert() { show_deserto = true; anim_.CrossFade("room_to_desert", 0.1f, PlayMode.StopAll); }
+
+	/// <summary>
 	/// Draws the snow planet's hangar panel for one IMGUI event, so it runs several times per
 	/// frame. Tab 0 shows the open contract and tab 1 shows the planet history. The Accept button,
 	/// the Back button and both tab hit areas are handled afterwards. Every position is an offset

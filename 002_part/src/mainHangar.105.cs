@@ -484,7 +484,14 @@ if((int)(noCursor) == 0)
 }
 
 
-
+/// <summary>
+/// Opens the inbox, the mirror of closeInbox: the blur goes on, and the next GUI pass
+/// (Render_Inbox) shows the inbox windows and fills the list.
+/// </summary>
+public void openInbox (){
+ShowInbox = 1;
+blur_Effect.enabled = true;
+}
 
 /// <summary>
 /// Hides the inbox and returns to the main window. ShowInbox is cleared first so code that reads it

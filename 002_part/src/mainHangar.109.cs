@@ -22,6 +22,9 @@ public partial class mainHangar : MonoBehaviour
 			else if (show_earth) ShowEarth();
 			else if (show_deserto) ShowDesert();
 
+			if (Check_Upgrades() == 1) Show_GUI_Upgrades();   // a squad has upgrade points
+			Render_UpdateSlot();   // runs while upgradeSlot_Active
+
 			if (ShowCruiser == 1) Show_CruiserUpgrades();
 
 			if (barracks_effect1.enabled)

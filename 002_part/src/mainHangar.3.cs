@@ -402,6 +402,18 @@ public partial class mainHangar : MonoBehaviour {
 	}
 
 	/// <summary>
+	/// Opens the briefing of the chosen mission, the mirror of Back_to_Cruiser.
+	/// </summary>
+	public virtual void Show_Briefing () {
+		setupMissionBriefing();
+		MissionBriefing = 1;
+		BlackWhite.enabled = true;
+		BriefingGUI.active = true;
+		window1.active = false;
+		GUI_WINDOWS.active = true;
+	}
+
+	/// <summary>
 	/// Leaves the briefing. MissionBriefing returns to 0, the black-and-white effect is turned off
 	/// and the first window is shown again.
 	/// </summary>
