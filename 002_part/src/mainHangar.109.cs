@@ -22,6 +22,9 @@ public partial class mainHangar : MonoBehaviour
 			else if (show_earth) ShowEarth();
 			else if (show_deserto) ShowDesert();
 
+			if (Check_Upgrades() == 1) Show_GUI_Upgrades();   // a squad has upgrade points
+			Render_UpdateSlot();   // runs while upgradeSlot_Active
+
 			// Engineering's cruiser upgrades (a BUY applied on the next pass), the barracks' hire
 			// list and its class-limit error, the mech bay's mechs and its equipment.
 			if (ShowCruiser == 1) { if (WINDOW_ENG_BUY == 1) { WINDOW_ENG_BUY = 0; Deal_Upgrades(); } Build_Cruiser_UpgradeList(); Show_CruiserUpgrades(); }
