@@ -12,8 +12,8 @@ public partial class Messages : MonoBehaviour {
 	public virtual void ToolTip_Mech (int xpos){
 		// Counter of piloted units seen so far, shared by whichever language branch runs. It
 		// starts at 0 on each call, so main_gui.unitIDX is a 1-based position among piloted units
-		// only. Example: slot 0 empty, slot 1 with pilot_id_index -1, slot 2 piloted gives i = 1
-		// at slot 2, so unitIDX 1 selects slot 2.
+		// not yet boarded. Example: slot 0 empty, slot 1 with pilot_id_index -1, slot 2 piloted
+		// gives i = 1 at slot 2, so unitIDX 1 selects slot 2.
 		int i = 0;
 		// Each language has its own copy of the layout. A layout change has to be repeated in all
 		// six branches.
@@ -35,9 +35,10 @@ public partial class Messages : MonoBehaviour {
 						if ( squadj ){
 							tmech squad_script_j = squadj.GetComponent(typeof(tmech)) as tmech;
 							if( squad_script_j ){
-								// Units with a negative pilot_id_index are skipped and do not
-								// advance i. This keeps the count in step with unitIDX.
-								if( squad_script_j.pilot_id_index >= 0){
+								// Units with a negative pilot_id_index or already boarded are
+								// skipped and do not advance i, as CheckMech skips them. This
+								// keeps the count in step with unitIDX.
+								if( squad_script_j.pilot_id_index >= 0 && squad_script_j.BOARDED == 0){
 									i++;
 									// The loop keeps running after a match. Because i only grows,
 									// at most one unit is ever drawn.
@@ -182,7 +183,7 @@ public partial class Messages : MonoBehaviour {
 						if ( squadj2 ){
 							tmech squad_script_j2 = squadj2.GetComponent(typeof(tmech)) as tmech;
 							if( squad_script_j2 ){
-								if( squad_script_j2.pilot_id_index >= 0){
+								if( squad_script_j2.pilot_id_index >= 0 && squad_script_j2.BOARDED == 0){
 									i++;
 									if(i == main_gui.unitIDX){
 										Texture2D img_Pilote2 = main_gui.sGetPhotoID(squad_script_j2.photoID_index);
@@ -310,7 +311,7 @@ public partial class Messages : MonoBehaviour {
 						if ( squadj3 ){
 							tmech squad_script_j3 = squadj3.GetComponent(typeof(tmech)) as tmech;
 							if( squad_script_j3 ){
-								if( squad_script_j3.pilot_id_index >= 0){
+								if( squad_script_j3.pilot_id_index >= 0 && squad_script_j3.BOARDED == 0){
 									i++;
 									if(i == main_gui.unitIDX){
 										Texture2D img_Pilote3 = main_gui.sGetPhotoID(squad_script_j3.photoID_index);
@@ -434,7 +435,7 @@ public partial class Messages : MonoBehaviour {
 						if ( squadj4 ){
 							tmech squad_script_j4 = squadj4.GetComponent(typeof(tmech)) as tmech;
 							if( squad_script_j4 ){
-								if( squad_script_j4.pilot_id_index >= 0){
+								if( squad_script_j4.pilot_id_index >= 0 && squad_script_j4.BOARDED == 0){
 									i++;
 									if(i == main_gui.unitIDX){
 										Texture2D img_Pilote4 = main_gui.sGetPhotoID(squad_script_j4.photoID_index);
@@ -536,7 +537,7 @@ public partial class Messages : MonoBehaviour {
 						if ( squadj5 ){
 							tmech squad_script_j5 = squadj5.GetComponent(typeof(tmech)) as tmech;
 							if( squad_script_j5 ){
-								if( squad_script_j5.pilot_id_index >= 0){
+								if( squad_script_j5.pilot_id_index >= 0 && squad_script_j5.BOARDED == 0){
 									i++;
 									if(i == main_gui.unitIDX){
 										Texture2D img_Pilote5 = main_gui.sGetPhotoID(squad_script_j5.photoID_index);
@@ -661,7 +662,7 @@ public partial class Messages : MonoBehaviour {
 						if ( squadj5 ){
 							tmech squad_script_j5 = squadj5.GetComponent(typeof(tmech)) as tmech;
 							if( squad_script_j5 ){
-								if( squad_script_j5.pilot_id_index >= 0){
+								if( squad_script_j5.pilot_id_index >= 0 && squad_script_j5.BOARDED == 0){
 									i++;
 									if(i == main_gui.unitIDX){
 										Texture2D img_Pilote5 = main_gui.sGetPhotoID(squad_script_j5.photoID_index);

@@ -734,7 +734,17 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                 if ((GUI_ENABLED == 0))
                 {
                     if ((canCallAttack_Ship == 1)) render_gunshipGUI();
+                    inside_tooltip = 0;
                     render_gui();
+                    // The tooltip of the drop-grid slot under the mouse in this pass, unless the
+                    // tooltips are off: mech slots (ids 26 to 33) give unitIDX 1 to 8, faction squad
+                    // slots (ids 30 to 69) their id. The drawers' window sits at Screen.width - 420.
+                    if ((show_tooltips && (inside_tooltip != 0)))
+                    {
+                        Messages tips = (Messages)GetComponent(typeof(Messages));
+                        if ((unitIDX <= 8)) tips.ToolTip_Mech(UnityEngine.Screen.width - 420);
+                        else tips.ToolTip_Squad_Faction(UnityEngine.Screen.width - 420);
+                    }
                     render_AvailableUnits();
                     render_messages();
                     if (((dropShipTime <= 0) && (Drop_msg_sent == 0)))

@@ -4425,12 +4425,13 @@ public partial class mainFrame : MonoBehaviour {
 	/// LandingZonePos, the landing zone last selected, and Opos gets the zone's height minus 1.1,
 	/// as skirmish and Caraibas give theirs. The drop timer then restarts. The slot under the mouse
 	/// is kept in myTooltip_Backup and unitIDX_Backup, which myDropShip reads to take that squad
-	/// off the cruiser.
+	/// off the cruiser; for a mech, its pilot's name in backupName, which myDropShipMech reads.
 	/// </summary>
 	public virtual void CallDropShip (int id)
 	{
 		myTooltip_Backup = myTooltip;
 		unitIDX_Backup = unitIDX;
+		if (id >= 101) backupName = mech_to_Drop.Name;
 		GameObject DropS = (GameObject)Instantiate(id >= 101 ? Dropship_LandingMech : Dropship_Landing, LandingZonePos, Quaternion.identity);
 		DropS.SendMessage("Unit_to_Create2", id);
 		DropS.SendMessage("Opos", LandingZonePos.y - 1.1f);

@@ -1,0 +1,114 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using Xunit.Abstractions;
+
+// Issue 10: the mission HUD's drop grid, its tooltips and the mech drop.
+public class HudTests : MissionScene
+{
+    public HudTests(ITestOutputHelper output) : base(output) { }
+
+    // The mission with the options stored (tooltips on as InitGame stores them, or off), the
+    // player's landing zone, the orders and the squad drop ship, once the drop ship is ready: the
+    // zone is clicked, which opens the drop grid.
+    (mainFrame, SquadsOnCruiser) AtTheLandingZone(int language, int tips = 1)
+    {
+        PlayerPrefs.SetInt("Tips", tips);
+        PlayerPrefs.SetInt("LANGUAGE", language);
+        mainFrame main = MissionCamera();
+        main.target_script = Make("Orders", "Untagged", typeof(mouseClickTarget));
+        main.target_script.GetComponent<mouseClickTarget>().marker = Make("Marker").transform;
+        main.Dropship_Landing = Prefab("DropShip", typeof(myDropShip));
+        var zone = Make("LZ", "Untagged", typeof(BoxCollider), typeof(LandingZone)).GetComponent<LandingZone>();
+        zone.transform.position = new Vector3(10f, 0f, 10f);
+        (zone.faction, zone.fogRevealer, zone.minimap_Object, zone.iconPos) = (1, Make("LZ_Fog"), Make("LZ_Icon"), zone.transform);
+        zone.selectedObject = Make("LZ_Ring", "Untagged", typeof(Renderer)).GetComponent<Renderer>();
+        Input.mousePosition = new Vector3(Screen.width / 2f, Screen.height / 2f, 0f);
+        Engine.Frames(210, 1f);
+        Input.mousePosition = Camera.main.WorldToScreenPoint(zone.transform.position);
+        Input.Press(KeyCode.Mouse0);
+        Engine.Frame();
+        Input.Release(KeyCode.Mouse0);
+        Engine.Frame();
+        Dump();
+        Assert.Equal(300, main.SelectionU);
+        return (main, GameObject.FindWithTag("Platoon_Load").GetComponent<SquadsOnCruiser>());
+    }
+
+    // The first slot of the grid, in IMGUI (top-left) coordinates.
+    static readonly Vector2 slot1 = new Vector2(Screen.width - 315 + 34, Screen.height - 196 + 34);
+
+    [Theory]
+    [InlineData(0, "SQUAD Leo", "HOUSE LEONIS")]
+    [InlineData(1, "SECTION Leo", "SOLDAT LEONIS")]
+    public void HoveringADropSlotDrawsThatSquadsTooltip(int language, string title, string faction)
+    {
+        (_, SquadsOnCruiser cruiser) = AtTheLandingZone(language);
+        var squad = Make("Squad3", "SquadDeploy", typeof(tsquad)).GetComponent<tsquad>();
+        (squad.Type, squad.usePrice, squad.Name) = (36, 150, "Leo");
+        cruiser.Add_Squad(squad.gameObject);
+
+        Input.mousePosition = new Vector3(slot1.x, Screen.height - slot1.y, 0f);
+        Engine.Frame();
+        Dump();
+        Assert.Contains(title, GUI.DrawnTexts);
+        Assert.Contains(faction, GUI.DrawnTexts);
+        Input.mousePosition = new Vector3(Screen.width / 2f, Screen.height / 2f, 0f);
+        Engine.Frame();
+        Assert.DoesNotContain(title, GUI.DrawnTexts);
+    }
+
+    // A pilot on the cruiser and the mech he is assigned to (the mech carries his name).
+    static (GameObject, tmech) Piloted(SquadsOnCruiser cruiser, string name, int photo)
+    {
+        var pilot = Make("Pilot_" + name, "SquadDeploy", typeof(tsquad)).GetComponent<tsquad>();
+        (pilot.Type, pilot.Name, pilot.Pilot) = (23, name, 1);
+        var mech = Make("Mech_" + name, "MechDeploy", typeof(tmech)).GetComponent<tmech>();
+        (mech.Type, mech.Name, mech.pilot_id_index, mech.photoID_index, mech.usePrice) = (103, name, 0, photo, 300);
+        cruiser.Add_Squad(pilot.gameObject);
+        cruiser.Add_Squad(mech.gameObject);
+        return (pilot.gameObject, mech);
+    }
+
+    // The mech drop ship: its Hydra preview (off until it lands) and the Hydra it brings down.
+    static GameObject MechShip()
+    {
+        GameObject ship = Prefab("MechShip", typeof(myDropShipMech));
+        var drop = ship.GetComponent<myDropShipMech>();
+        drop.MechType3 = Make("HydraPreview");
+        drop.MechType3.transform.parent = ship.transform;
+        drop.MechType3.SetActive(false);
+        GameObject hydra = drop.Insta_Mech3 = Prefab("Hydra", "Blue", typeof(AudioSource), typeof(Animation), typeof(NavMeshAgent), typeof(A_Mech));
+        var mech = hydra.GetComponent<A_Mech>();
+        (mech.myAgent, mech.legs, mech.revealer, mech.iconPos) = (hydra.GetComponent<NavMeshAgent>(), Make("HydraLegs", "Untagged", typeof(Renderer)), Make("HydraRevealer"), hydra.transform);
+        (mech.legs.transform.parent, mech.revealer.transform.parent) = (hydra.transform, hydra.transform);
+        return ship;
+    }
+
+    // Two mechs called one after the other, with the tooltips shown or turned off in the options.
+    [Theory]
+    [InlineData(1)]
+    [InlineData(0)]
+    public void MechsDroppedFromTheGridLandWithTheirPilotsAndLeaveTheRoster(int tips)
+    {
+        (mainFrame main, SquadsOnCruiser cruiser) = AtTheLandingZone(0, tips);
+        main.Dropship_LandingMech = MechShip();
+        var cargo = GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>();
+
+        (GameObject, tmech)[] crew = { Piloted(cruiser, "Vera", 205), Piloted(cruiser, "Ada", 207) };
+
+        foreach ((GameObject pilot, tmech mech) in crew)   // each comes to slot 1 in turn
+        {
+            Input.mousePosition = new Vector3(slot1.x, Screen.height - slot1.y, 0f);
+            Engine.Frame();
+            Assert.Equal(tips == 1, GUI.DrawnTexts.Contains("Pilot " + mech.Name));
+            GUI.Click(slot1.x, slot1.y);
+            Engine.Frames(210, 1f);   // it lands, and the drop ship gets ready again
+            Dump();
+            Assert.Contains(Object.FindObjectsOfType(typeof(A_Mech)).Cast<A_Mech>(), m => (m.Unit_Name, m.unitPhoto) == (mech.Name, mech.photoID_index));
+            Assert.DoesNotContain(pilot, cruiser.mySquad_inCruiser);
+            Assert.Contains(pilot, cargo.mySquad_toDrop);
+            Assert.Equal(1, mech.BOARDED);
+        }
+    }
+}
