@@ -739,7 +739,35 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                 if ((GUI_ENABLED == 0))
                 {
                     if ((canCallAttack_Ship == 1)) render_gunshipGUI();
+                    inside_tooltip = 0;
                     render_gui();
+                    // The tooltip of the drop-grid slot under the mouse in this pass, unless the
+                    // tooltips are off: mech slots (ids 26 to 33) give unitIDX 1 to 8, faction squad
+                    // slots (ids 30 to 69) their id. The drawers' window sits at Screen.width - 420.
+                    // Then the panel of the ground or building under the mouse, Tactics_Info, which
+                    // mouseClickTarget's hover sets and its NeutralCursor clears each frame.
+                    Messages tips = (Messages)GetComponent(typeof(Messages));
+                    if ((show_tooltips && (inside_tooltip != 0)))
+                    {
+                        if ((unitIDX <= 8)) tips.ToolTip_Mech(UnityEngine.Screen.width - 420);
+                        else tips.ToolTip_Squad_Faction(UnityEngine.Screen.width - 420);
+                    }
+                    if (show_tooltips)
+                    {
+                        switch (Tactics_Info)
+                        {
+                            case 1: tips.CoverInfo(); break;
+                            case 2: tips.DefensiveInfo(); break;
+                            case 3: tips.HighInfo(); break;
+                            case 4: tips.ExposedInfo(); break;
+                            case 5: tips.ResourceInfo(); break;
+                            case 6: tips.BunkerInfo(); break;
+                            case 7: tips.LandingInfo(); break;
+                            case 8: tips.SateliteInfo(); break;
+                            case 9: tips.ComputerInfo(); break;
+                            case 10: tips.SabotageInfo(); break;
+                        }
+                    }
                     render_AvailableUnits();
                     render_messages();
                     if (((dropShipTime <= 0) && (Drop_msg_sent == 0)))
