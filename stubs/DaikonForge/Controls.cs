@@ -1,9 +1,10 @@
 // Stand-in for the Daikon Forge GUI controls (dfControl, dfButton, dfCheckbox, dfPanel, dfLabel,
-// dfDropdown, dfMouseEventArgs) as the game's menu scripts use them. Controls are components on
-// GameObjects; a control's events go to every script on the same GameObject that defines a handler
-// of the event's name, taking (dfControl, args) or no parameters.
-// Host side: Click/MouseDown/MouseUp/MouseEnter/MouseLeave/MouseHover play the user's mouse,
-// dfSlider.Value and dfDropdown.SelectedIndex play a value change.
+// dfTextureSprite, dfListbox, dfScrollPanel, dfDropdown, dfSlider) and their dfMouseEventArgs as
+// the game's menu scripts use them. Controls are components on GameObjects; a control's events go
+// to every script on the same GameObject that defines a handler of the event's name, taking
+// (dfControl, args) or no parameters.
+// Host side: Click plays the user's mouse, dfSlider.Value and dfDropdown.SelectedIndex play a
+// value change.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,11 +12,8 @@ using System.Linq;
 using System.Reflection;
 using UnityEngine;
 
-public class dfMouseEventArgs
-{
-    public dfMouseEventArgs(dfControl source) { Source = source; }
-    public dfControl Source { get; private set; }
-}
+// Only a parameter type in the game's scripts.
+public class dfMouseEventArgs { }
 
 public class dfControl : MonoBehaviour
 {
@@ -34,14 +32,9 @@ public class dfControl : MonoBehaviour
         set { gameObject.SetActive(value); }
     }
 
-    // ---- host side: the user's mouse. Each returns false when the control takes no input
+    // ---- host side: the user's mouse. It returns false when the control takes no input
     // (destroyed, component disabled, IsEnabled/IsInteractive false, or not active in the scene).
     public bool Click() { return Mouse("OnClick", OnClicking); }
-    public bool MouseDown() { return Mouse("OnMouseDown", null); }
-    public bool MouseUp() { return Mouse("OnMouseUp", null); }
-    public bool MouseEnter() { return Mouse("OnMouseEnter", null); }
-    public bool MouseLeave() { return Mouse("OnMouseLeave", null); }
-    public bool MouseHover() { return Mouse("OnMouseHover", null); }
 
     public float Height { get; set; }
 
@@ -57,7 +50,7 @@ public class dfControl : MonoBehaviour
     {
         if (!TakesInput) return false;
         if (before != null) before();
-        Raise(handler, new dfMouseEventArgs(this));
+        Raise(handler, new dfMouseEventArgs());
         return true;
     }
 
@@ -68,7 +61,7 @@ public class dfControl : MonoBehaviour
     {
         if (!this) return;
         object[] full = { this, arg };
-        foreach (MonoBehaviour script in gameObject.GetComponents<MonoBehaviour>())
+        foreach (MonoBehaviour script in gameObject.components.OfType<MonoBehaviour>().ToArray())
         {
             if (!script) continue;
             MethodInfo method = FindHandler(script.GetType(), handlerName, full);

@@ -1,5 +1,5 @@
 // Stand-in for Unity 4's built-in components as the game's scripts call them: sound (AudioSource,
-// AudioClip), legacy animation (Animation, AnimationState, PlayMode, WrapMode, AnimationCurve),
+// AudioClip), legacy animation (Animation, AnimationState, PlayMode, AnimationCurve),
 // rendering (Renderer, LineRenderer, Material, Shader, Light, LightShadows, Projector, Camera,
 // RenderingPath, GL, Gizmos, QualitySettings, RenderSettings), particles (ParticleSystem,
 // ParticleEmitter, Particle), GUIText, and the component shortcuts of Component and GameObject
@@ -56,11 +56,10 @@ namespace UnityEngine
     // A sound asset; only its length matters here.
     public sealed class AudioClip : Object
     {
-        readonly float clipLength;
+        internal readonly float length;
         public AudioClip() : this("", 1f) { }
         // Host: a clip of that name lasting `length` seconds.
-        public AudioClip(string name, float length) { this.name = name; clipLength = Math.Max(0f, length); }
-        public float length { get { return clipLength; } }
+        public AudioClip(string name, float length) { this.name = name; this.length = Math.Max(0f, length); }
     }
 
     // Plays `clip` over Time for its length divided by pitch (for ever when looping); PlayOneShot
@@ -105,8 +104,6 @@ namespace UnityEngine
         }
 
         public bool isPlaying { get { Settle(); return playing || oneShotsEnd.Count > 0; } }
-        // Host: the play position of the clip, in seconds.
-        public float time { get { Settle(); return startPos; } }
 
         // Plays the clip from the start, or on from where Pause left it.
         public void Play()
@@ -154,11 +151,10 @@ namespace UnityEngine
 
     // ---------------------------------------------------------------- animation
 
-    public enum WrapMode { Default = 0, Once = 1, Clamp = 1, Loop = 2, PingPong = 4, ClampForever = 8 }
     public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
 
     // One clip as the Animation plays it. There is no clip data: a state the game names comes into
-    // being with a length of one second and the Once wrap mode; the host sets others.
+    // being with a length of one second; the host may set another.
     public sealed class AnimationState
     {
         internal string name;
@@ -167,9 +163,8 @@ namespace UnityEngine
         public float time;
         public float speed = 1f;
         public int layer;
-        // Host: the clip's length in seconds and how it wraps at the end.
+        // Host: the clip's length in seconds.
         public float length = 1f;
-        public WrapMode wrapMode = WrapMode.Default;
 
         internal float normalizedTime { get { return length > 0f ? time / length : 0f; } set { time = value * length; } }
         internal AnimationState Copy() { return (AnimationState)MemberwiseClone(); }
@@ -238,8 +233,7 @@ namespace UnityEngine
         // normalized time of the heaviest one.
         public void SyncLayer(int layer) { Own(); syncedLayers.Add(layer); }
 
-        // A Once (Default) state stops and rewinds at its end, a ClampForever one holds its end,
-        // Loop and PingPong ones go on (their time keeps growing, as the engine's does).
+        // A state stops and rewinds at its end, as a clip of the default wrap mode (Once) does.
         void Update()
         {
             Own();
@@ -249,9 +243,7 @@ namespace UnityEngine
                 if (!s.enabled) continue;
                 s.time += dt * s.speed;
                 bool atEnd = s.speed >= 0f ? s.time >= s.length : s.time <= 0f;
-                if (!atEnd) continue;
-                if (s.wrapMode == WrapMode.Once || s.wrapMode == WrapMode.Default) Halt(s);
-                else if (s.wrapMode == WrapMode.ClampForever) s.time = s.speed >= 0f ? s.length : 0f;
+                if (atEnd) Halt(s);
             }
             foreach (int layer in syncedLayers)
             {
@@ -357,7 +349,7 @@ namespace UnityEngine
         }
     }
 
-    // A line through the positions set; it keeps them.
+    // A line through the positions set; it keeps them. Nothing is drawn, so its width is not kept.
     public sealed class LineRenderer : Renderer
     {
         Vector3[] positions = new Vector3[0];
@@ -371,7 +363,7 @@ namespace UnityEngine
                 return positions;
             }
         }
-        public void SetWidth(float start, float end) { startWidth = start; endWidth = end; }
+        public void SetWidth(float start, float end) { }
         public void SetVertexCount(int count)
         {
             Vector3[] p = Positions;
@@ -384,10 +376,6 @@ namespace UnityEngine
             if (index < 0 || index >= p.Length) { Debug.LogError("LineRenderer.SetPosition index out of bounds!"); return; }
             p[index] = position;
         }
-        // Host.
-        public float startWidth { get; private set; } = 1f;
-        public float endWidth { get; private set; } = 1f;
-        public int positionCount { get { return Positions.Length; } }
     }
 
     // Projects a material onto the scene; nothing is drawn.
@@ -420,8 +408,6 @@ namespace UnityEngine
     {
         public float fieldOfView = 60f;
         public float nearClipPlane = 0.3f, farClipPlane = 1000f;
-        // Host: the player setting (UsePlayerSettings) is Forward.
-        public RenderingPath renderingPath = RenderingPath.UsePlayerSettings;
 
         // The first made of the enabled cameras on active objects tagged "MainCamera".
         public static Camera main
@@ -429,7 +415,7 @@ namespace UnityEngine
             get
             {
                 foreach (GameObject g in GameObject.FindGameObjectsWithTag("MainCamera"))
-                    foreach (Camera c in g.GetComponents<Camera>())
+                    foreach (Camera c in g.components.OfType<Camera>())
                         if (c && c.enabled) return c;
                 return null;
             }
@@ -437,10 +423,8 @@ namespace UnityEngine
         // The camera rendering now (in RenderAll), else null.
         internal static Camera current { get; private set; }
 
-        public RenderingPath actualRenderingPath
-        {
-            get { return renderingPath == RenderingPath.UsePlayerSettings ? RenderingPath.Forward : renderingPath; }
-        }
+        // Every camera uses the player setting, Forward.
+        public RenderingPath actualRenderingPath { get { return RenderingPath.Forward; } }
 
         float Aspect { get { return Screen.height > 0 ? (float)Screen.width / Screen.height : 1f; } }
         float TanHalf { get { return (float)Math.Tan(fieldOfView * 0.5 * Math.PI / 180.0); } }
@@ -524,9 +508,8 @@ namespace UnityEngine
 
     public static class GL
     {
-        // Host: the event ids sent to native plug-ins, in order.
-        public static readonly List<int> issuedPluginEvents = new List<int>();
-        public static void IssuePluginEvent(int eventID) { issuedPluginEvents.Add(eventID); }
+        // Nothing is rendered, so no plug-in gets render events.
+        public static void IssuePluginEvent(int eventID) { }
         // On an OpenGL device the engine's projection matrix is already the GPU's.
         public static Matrix4x4 GetGPUProjectionMatrix(Matrix4x4 proj, bool renderIntoTexture) { return proj; }
     }
@@ -577,41 +560,18 @@ namespace UnityEngine
             Shader.Reset();
             QualitySettings.Reset();
             RenderSettings.Reset();
-            GL.issuedPluginEvents.Clear();
         }
     }
 
     // ---------------------------------------------------------------- particles
 
-    // Shuriken: Play (of it and the systems below it) plays for `duration` seconds, or for ever
-    // when looping; its last particles live `startLifetime` seconds more, and isPlaying holds meanwhile.
+    // Shuriken: nothing is drawn, and no script asks whether it plays, so Play and Stop keep nothing.
     public sealed class ParticleSystem : Component
     {
         public bool enableEmission = true;
         public float startSize = 1f;
-        // Host.
-        public float duration = 5f, startLifetime = 5f;
-        public bool loop = true, playOnAwake = true;
-        bool playing;
-        float startedAt;
-
-        public bool isPlaying
-        {
-            get
-            {
-                if (playing && !loop && Time.time - startedAt >= duration + startLifetime) playing = false;
-                return playing;
-            }
-        }
-        IEnumerable<ParticleSystem> WithChildren() { return gameObject.GetComponentsInChildrenAll<ParticleSystem>(); }
-        public void Play()
-        {
-            foreach (ParticleSystem p in WithChildren())
-                if (!p.isPlaying) { p.playing = true; p.startedAt = Time.time; }
-        }
-        public void Stop() { foreach (ParticleSystem p in WithChildren()) p.playing = false; }
-
-        void Awake() { if (playOnAwake) { playing = true; startedAt = Time.time; } }
+        public void Play() { }
+        public void Stop() { }
     }
 
     public struct Particle
@@ -619,21 +579,17 @@ namespace UnityEngine
         public Vector3 position;
         public float energy;
         public Color color;
-        internal Vector3 velocity;
     }
 
-    // The legacy emitter: while `emit` is on it emits minEmission..maxEmission particles a second,
-    // each living minEnergy..maxEnergy seconds. Particles are born and age lazily, when read.
+    // The legacy emitter: it emits 50 particles a second where it is, each living 3 seconds.
+    // Particles are born and age lazily, when read.
     public sealed class ParticleEmitter : Component
     {
+        const float Emission = 50f, Energy = 3f;
         List<Particle> live = new List<Particle>();
         object owner;
         float lastUpdate = float.NaN, carry;
         public float minSize = 0.1f, maxSize = 0.1f;
-        // Host.
-        public bool emit = true;
-        public float minEnergy = 3f, maxEnergy = 3f, minEmission = 50f, maxEmission = 50f;
-        public Vector3 localVelocity;
 
         List<Particle> Live()
         {
@@ -646,37 +602,21 @@ namespace UnityEngine
             {
                 Particle p = live[i];
                 p.energy -= dt;
-                p.position += p.velocity * dt;
                 if (p.energy <= 0f) live.RemoveAt(i); else live[i] = p;
             }
-            if (emit && Geo.Live(this))
+            if (Geo.Live(this))
             {
-                carry += dt * Random.Range(minEmission, maxEmission);
+                carry += dt * Emission;
                 int n = (int)carry;
                 carry -= n;
                 for (int i = 0; i < n; i++)
-                    live.Add(new Particle
-                    {
-                        position = transform.position, velocity = transform.rotation * localVelocity,
-                        energy = Random.Range(minEnergy, maxEnergy), color = Geo.White
-                    });
+                    live.Add(new Particle { position = transform.position, energy = Energy, color = Geo.White });
             }
             return live;
         }
 
         public Particle[] particles { get { return Live().ToArray(); } set { Live(); live = new List<Particle>(value ?? new Particle[0]); } }
         public int particleCount { get { return Live().Count; } }
-    }
-
-    internal static class ComponentSearch
-    {
-        // Every T on the object and its descendants, active or not.
-        internal static IEnumerable<T> GetComponentsInChildrenAll<T>(this GameObject go) where T : Component
-        {
-            foreach (T c in go.GetComponents<T>()) yield return c;
-            foreach (Transform child in go.transform.children.ToList())
-                foreach (T c in child.gameObject.GetComponentsInChildrenAll<T>()) yield return c;
-        }
     }
 
     // ---------------------------------------------------------------- GUIText

@@ -26,7 +26,6 @@ namespace UnityEngine
         public static bool operator !=(Object a, Object b) { return !(a == b); }
         public override bool Equals(object o) { return o is Object other ? this == other : (o == null && !this); }
         public override int GetHashCode() { return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this); }
-        public int GetInstanceID() { return GetHashCode(); }
         public override string ToString() { return name + " (" + GetType().Name + ")"; }
 
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
@@ -200,8 +199,6 @@ namespace UnityEngine
         {
             return components.FirstOrDefault(c => c && c.GetType().Name == className);
         }
-        public Component[] GetComponents(Type type) { return components.Where(c => type.IsInstanceOfType(c) && c).ToArray(); }
-        public T[] GetComponents<T>() where T : class { return components.OfType<T>().ToArray(); }
         public Component GetComponentInChildren(Type type)
         {
             if (!activeInHierarchy) return null;
@@ -221,12 +218,7 @@ namespace UnityEngine
         {
             if (!Deliver(methodName, value)) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null); }
-        public void BroadcastMessage(string methodName, object value)
-        {
-            if (!Broadcast(methodName, value)) Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
-        }
-        bool Broadcast(string methodName, object value)
+        internal bool Broadcast(string methodName, object value)
         {
             if (!activeInHierarchy) return false;
             bool any = Deliver(methodName, value);
@@ -291,15 +283,16 @@ namespace UnityEngine
         public Component GetComponent(Type type) { return owner.GetComponent(type); }
         public T GetComponent<T>() where T : class { return owner.GetComponent<T>(); }
         public Component GetComponent(string className) { return owner.GetComponent(className); }
-        public Component[] GetComponents(Type type) { return owner.GetComponents(type); }
-        public T[] GetComponents<T>() where T : class { return owner.GetComponents<T>(); }
         public Component GetComponentInChildren(Type type) { return owner.GetComponentInChildren(type); }
         public T GetComponentInChildren<T>() where T : Component { return owner.GetComponentInChildren<T>(); }
 
         public void SendMessage(string methodName) { owner.SendMessage(methodName); }
         public void SendMessage(string methodName, object value) { owner.SendMessage(methodName, value); }
-        public void BroadcastMessage(string methodName) { owner.BroadcastMessage(methodName); }
-        public void BroadcastMessage(string methodName, object value) { owner.BroadcastMessage(methodName, value); }
+        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null); }
+        public void BroadcastMessage(string methodName, object value)
+        {
+            if (!owner.Broadcast(methodName, value)) Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
+        }
 
         internal void Wake()
         {
@@ -413,12 +406,12 @@ namespace UnityEngine
         }
         public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
         public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
-        public Vector3 lossyScale { get { return parentT == null ? localScale : Vector3.Scale(parentT.lossyScale, localScale); } }
+        public Vector3 lossyScale { get { return parentT == null ? localScale : Geo.Scale(parentT.lossyScale, localScale); } }
         public Vector3 forward { get { return rotation * Vector3.forward; } }
         public Vector3 right { get { return rotation * Vector3.right; } }
         public Vector3 up { get { return rotation * Vector3.up; } }
 
-        public Vector3 TransformPoint(Vector3 p) { return position + rotation * Vector3.Scale(lossyScale, p); }
+        public Vector3 TransformPoint(Vector3 p) { return position + rotation * Geo.Scale(lossyScale, p); }
         public Vector3 InverseTransformPoint(Vector3 p)
         {
             Vector3 local = Quaternion.Inverse(rotation) * (p - position);
@@ -571,7 +564,7 @@ namespace UnityEngine
 
     public static class Time
     {
-        public static float time, deltaTime, realtimeSinceStartup;
+        public static float time, deltaTime;
         public static float timeScale = 1f;
         public static float fixedDeltaTime = 0.02f;
         public static float smoothDeltaTime { get { return deltaTime; } }
@@ -581,9 +574,8 @@ namespace UnityEngine
             unscaledDeltaTime = dt;
             deltaTime = dt * timeScale;
             time += deltaTime;
-            realtimeSinceStartup += dt;
         }
-        internal static void Reset() { time = deltaTime = realtimeSinceStartup = 0f; timeScale = 1f; }
+        internal static void Reset() { time = deltaTime = 0f; timeScale = 1f; }
     }
 
     public static class Debug

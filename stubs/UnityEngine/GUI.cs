@@ -42,9 +42,6 @@ namespace UnityEngine
 
         public bool isKey { get { return type == EventType.KeyDown || type == EventType.KeyUp; } }
 
-        // Marks the event as taken: later controls and scripts see it as Used.
-        public void Use() { type = EventType.Used; }
-
         public override string ToString()
         {
             return isKey ? "Event:" + type + " Character:\\0 Modifiers:None KeyCode:" + keyCode
@@ -156,7 +153,8 @@ namespace UnityEngine
             Event e = Event.current;
             if ((e.type != EventType.MouseDown && e.type != EventType.MouseUp) || !Hit(position, e.mousePosition)) return false;
             bool clicked = e.type == EventType.MouseUp;
-            e.Use();
+            // The button takes the event: later controls and scripts see it as Used.
+            e.type = EventType.Used;
             return clicked;
         }
 
@@ -273,7 +271,6 @@ namespace UnityEngine
             drawn.Clear(); clips.Clear();
             color = Color.white; depth = 0;
             currentSkin = defaultSkin = null;
-            Cursor.Reset();
         }
     }
 }

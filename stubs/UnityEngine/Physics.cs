@@ -360,7 +360,7 @@ namespace UnityEngine
         }
         static (Collider, Collider) Key(Collider a, Collider b)
         {
-            return a.GetInstanceID() <= b.GetInstanceID() ? (a, b) : (b, a);
+            return a.GetHashCode() <= b.GetHashCode() ? (a, b) : (b, a);
         }
         static void Send(string message, Collider a, Collider b)
         {

@@ -32,7 +32,7 @@ namespace UnityEngine
         public MovieTexture() { }
         public MovieTexture(float duration) { this.duration = duration; }
 
-        public float duration = 3f;
+        readonly float duration = 3f;
         public bool loop;
         public AudioClip audioClip;
 
@@ -109,18 +109,10 @@ namespace UnityEngine
 
     public enum CursorMode { Auto = 0, ForceSoftware = 1 }
 
-    // The hardware cursor: the host can read what was set last.
+    // The hardware cursor: nothing is drawn, so what is set is not kept.
     public static class Cursor
     {
-        public static Texture2D texture { get; private set; }
-        public static Vector2 hotSpot { get; private set; }
-        public static CursorMode mode { get; private set; }
-
-        public static void SetCursor(Texture2D texture, Vector2 hotspot, CursorMode cursorMode)
-        {
-            Cursor.texture = texture; hotSpot = hotspot; mode = cursorMode;
-        }
-        internal static void Reset() { texture = null; hotSpot = Vector2.zero; mode = CursorMode.Auto; }
+        public static void SetCursor(Texture2D texture, Vector2 hotspot, CursorMode cursorMode) { }
     }
 }
 
