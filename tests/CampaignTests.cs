@@ -43,8 +43,6 @@ public class CampaignTests : GameTest
     // pilots, mechs) on the campaign object and boards the first drop; its scene is then left.
     static GameObject NewCampaign()
     {
-        Resources.Add("names_bt", new TextAsset(string.Join("\n", Enumerable.Range(0, 62).Select(i => "Recruit" + i))));
-        Resources.Add("names_pilots_EN", new TextAsset(string.Join("\n", Enumerable.Range(0, 19).Select(i => "Pilot" + i))));
         GameObject platoon = PlatoonLoad();
         var start = Make("Incision", "Untagged", typeof(toIncision)).GetComponent<toIncision>();
         (start.SquadPrefab, start.MechPrefab) = (Prefab("Squad", "SquadDeploy", typeof(tsquad)), Prefab("Mech", "MechDeploy", typeof(tmech)));
@@ -244,36 +242,6 @@ public class CampaignTests : GameTest
     }
 
     [Fact]
-    public void DestroyingTheFiveCannonsOfIncisionWinsItMarksItDoneAndPaysTheContract()
-    {
-        var cargo = PlatoonLoad().GetComponent<Dropship_Cargo>();
-        cargo.noctae_status = 50;
-        (_, endGame end, _, AAguns[] cannons) = Incision();
-        Engine.Frame();
-        Dump();
-
-        // The sabotage charges blow the cannons up one after another (AA_Sabotage's detonation).
-        foreach (AAguns gun in cannons.Take(4)) gun.SendMessage("Exploded");
-        Engine.Frames(300);
-        Dump();
-        Assert.Equal(-1, end.Victory);
-        cannons[4].SendMessage("Exploded");
-        Engine.Frames(2);
-        Dump();
-
-        Assert.Equal(1, end.Victory);
-        Assert.True(cargo.niveis_Tree0_Industrial);
-        Assert.Equal((8000, 60), (cargo.newCash, cargo.noctae_status));
-        Assert.True(GUI.WasDrawn("victoryString"));
-
-        // The end screen's button takes the campaign back to the hangar.
-        PressEndScreenButton();
-        Dump();
-        Assert.Equal("go_to_Hangar2", Application.levelRequested);
-        Assert.Equal(1, cargo.GoodShip);
-    }
-
-    [Fact]
     public void IncisionLostWithNoUnitLeftIsNotDoneNotPaidAndRestartRevivesTheSquadsAndReloadsIt()
     {
         var cargo = NewCampaign().GetComponent<Dropship_Cargo>();
@@ -307,20 +275,32 @@ public class CampaignTests : GameTest
     }
 
     [Fact]
-    public void AfterAWinTheSurvivorsGoBackAboardTheFallenAreStruckOffAndTheHangarPaysTheContract()
+    public void DestroyingTheFiveCannonsWinsIncisionTheFallenAreStruckOffAndTheHangarPaysTheContract()
     {
         GameObject platoon = NewCampaign();
         var (cargo, cruiser) = (platoon.GetComponent<Dropship_Cargo>(), platoon.GetComponent<SquadsOnCruiser>());
+        cargo.noctae_status = 50;
         string[] dropped = cargo.mySquad_toDrop.Where(g => g).Select(g => g.name).ToArray();
         (_, endGame end, _, AAguns[] cannons) = Incision();
         Engine.Frame();
         tsquad fallen = GameObject.Find(dropped[1]).GetComponent<tsquad>();
         fallen.DEAD = 1;
+
+        // The sabotage charges blow the cannons up one after another (AA_Sabotage's detonation).
+        foreach (AAguns gun in cannons.Take(4)) gun.SendMessage("Exploded");
         Engine.Frames(300);
-        foreach (AAguns gun in cannons) gun.SendMessage("Exploded");
+        Assert.Equal(-1, end.Victory);
+        cannons[4].SendMessage("Exploded");
         Engine.Frames(2);
+        Dump();
+        Assert.Equal((1, true), (end.Victory, cargo.niveis_Tree0_Industrial));
+        Assert.Equal((8000, 60), (cargo.newCash, cargo.noctae_status));
+        Assert.True(GUI.WasDrawn("victoryString"));
+
+        // The end screen's button asks for go_to_Hangar2: the survivors go back aboard, the fallen are struck off.
         PressEndScreenButton();
         Dump();
+        Assert.Equal(("go_to_Hangar2", 1), (Application.levelRequested, cargo.GoodShip));
         Assert.DoesNotContain(cargo.mySquad_toDrop, g => g);
         Assert.Equal(dropped.Where(n => n != fallen.name).OrderBy(n => n), cruiser.mySquad_inCruiser.Where(g => g && dropped.Contains(g.name)).Select(g => g.name).OrderBy(n => n));
 

@@ -209,6 +209,7 @@ public class HangarTests : GameTest
         Make("Loading", "Untagged", typeof(to_Menu));
         Engine.Frames(35);
         Assert.Equal("menu", Application.levelRequested);
+        Assert.DoesNotContain(Engine.log, l => l.StartsWith("Exception") || l.StartsWith("Error") || l.Contains("no receiver"));
     }
 
     // Job 4: the roster, hiring, an upgrade and its undo.

@@ -110,29 +110,26 @@ public class LinksTests : GameTest
         Engine.UnloadScene();
         Make("LoadScene", "Untagged", typeof(AudioSource), typeof(LoadLevel));
         Engine.Frames(30);
-        Assert.Equal("lets_load", Application.levelRequested);
-        Engine.UnloadScene();
-        Make("LetsLoad", "Untagged", typeof(LetsLoad));
-        Engine.Frames(60);
-        Assert.Equal("Sabotage_5", Application.levelRequested);
+        Assert.Equal("lets_load", Application.levelRequested);   // which asks for the mission (HangarTests)
         NoErrors();
     }
 
     [Fact]
     public void BarracksDrawsTheSelectedSquadsPage()
     {
+        PlayerPrefs.SetInt("LANGUAGE", LANGUAGE.ENGLISH);
         Campaign();
         mainHangar h = Hangar();
         Engine.Frame();
         var squad = h.mySquadPrefabs[0].GetComponent<tsquad>();
-        (squad.Name, squad.Type, squad.activo) = ("Vance", 2, 1);    // an autorifle squad
+        (squad.Name, squad.Type, squad.activo, squad.Health, squad.TotalKills) = ("Leo", 36, 1, 120, 7);   // a Leonis squad
         h.ResetSquadPosition();
         h.EnableBarracks();
 
         Engine.Frame();
-        Assert.True(GUI.WasDrawn("CAPTAIN Vance"));
-        Assert.True(GUI.WasDrawn("TACTICAL SQUAD"));
-        Assert.True(GUI.WasDrawn("6x Autorifle"));
+        Assert.Equal(36, h.squadID);
+        foreach (string text in new[] { "LEONIS SQUAD", "CAPTAIN Leo", "Chaingun", "Rocket Launcher", "Health", "Total Kills : ", "120", "7" })
+            Assert.Contains(text, GUI.DrawnTexts);
         NoErrors();
     }
 

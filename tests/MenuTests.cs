@@ -180,6 +180,9 @@ public class MenuTests : GameTest
         Assert.Equal("Credits : 5400", menu.CreditsAvailable.GetComponent<dfLabel>().Text);
         Assert.Equal("Level : Desert Fire", menu.LevelName.GetComponent<dfLabel>().Text);
         Assert.Same(menu.ambush_jpg, menu.LevelImage.GetComponent<dfTextureSprite>().Texture);
+        Assert.Equal("Campaign Progress : 12%", menu.LProgress.GetComponent<dfLabel>().Text);
+        Assert.Equal("Time : 14:5", menu.LevelProgress.GetComponent<dfLabel>().Text);
+        Assert.DoesNotContain(Engine.log, line => line.Contains("has no receiver"));
     }
 
     [Fact]

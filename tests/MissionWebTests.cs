@@ -122,7 +122,7 @@ public abstract class MissionScene : GameTest
     }
 }
 
-// Issue 3: the pieces of a mission that call one another (platoon, enemy soldier, drop ship, hangar).
+// Issue 3: the pieces of a mission that call one another (platoon, enemy soldier, drop ship).
 public class MissionWebTests : MissionScene
 {
     public MissionWebTests(ITestOutputHelper output) : base(output) { }
@@ -212,61 +212,5 @@ public class MissionWebTests : MissionScene
         Dump();
         Assert.Equal(squad.gameObject, ship.GetComponent<myDropShip>().backupSquad);
         Assert.DoesNotContain(squad.gameObject, cruiser.mySquad_inCruiser);
-    }
-
-    // The hangar scene's MainCamera: camera, music and mainHangar, its lists sized as in the scene
-    // and every object the inspector links to it present, over a campaign back from a mission (its
-    // ship marked as the mission marks it).
-    static mainHangar Hangar()
-    {
-        GameObject.FindWithTag("Platoon_Load").GetComponent<SquadsOnCruiser>().Loaded = 1;
-        GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>().GoodShip = 1;
-        GameObject cam = Make("Main Camera", "MainCamera", typeof(Camera), typeof(AudioSource), typeof(mainHangar));
-        var h = cam.GetComponent<mainHangar>();
-        foreach (var f in typeof(mainHangar).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
-        {
-            if (f.GetValue(h) != null) continue;
-            if (f.FieldType == typeof(GameObject))
-            {
-                f.SetValue(h, Make(f.Name, "Untagged", typeof(Renderer)));
-                if (f.Name.StartsWith("window")) ((GameObject)f.GetValue(h)).SetActive(false);
-            }
-            else if (f.FieldType == typeof(MonoBehaviour))
-            {
-                var effect = Make(f.Name, "Untagged", typeof(CameraEffect)).GetComponent<CameraEffect>();
-                effect.enabled = false;
-                f.SetValue(h, effect);
-            }
-            else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(Light)) f.SetValue(h, Make(f.Name, "Untagged", f.FieldType).GetComponent(f.FieldType));
-            else if (f.FieldType == typeof(Transform)) f.SetValue(h, Make(f.Name).transform);
-        }
-        (h.Total_num_Squads, h.Total_num_Mechs) = (42, 8);
-        h.Active_Slot = -1;
-        h.CAN_DRAW_GUI = 1;
-        (h.mySquadPrefabs, h.mySquadforHire, h.myMechforHire) = (new GameObject[42], new GameObject[15], new GameObject[15]);
-        (h.myMechPrefabs, h.myPilotsPrefabs, h.myMechWeapons) = (new GameObject[8], new GameObject[10], new GameObject[28]);
-        (h.ListaNomes, h.myCruiserUpgrades, h.myEquipmentToBuy, h.mydata) = (new string[70], new int[5], new int[15], new float[300]);
-        h.cargoDropship = GameObject.FindWithTag("Platoon_Load");
-        return h;
-    }
-
-    [Fact]
-    public void TheBarracksPageOfALeonisSquadReadsInEnglish()
-    {
-        PlayerPrefs.SetInt("LANGUAGE", LANGUAGE.ENGLISH);
-        Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
-        var squad = Make("Squad0", "SquadDeploy", typeof(tsquad)).GetComponent<tsquad>();
-        (squad.Type, squad.Name, squad.activo, squad.Health, squad.TotalKills) = (36, "Leo", 1, 120, 7);
-        for (int i = 0; i < 8; i++) Make("Mech" + i, "MechDeploy", typeof(tmech));
-        mainHangar h = Hangar();
-        Engine.Frame();
-        Dump();
-
-        h.EnableBarracks();
-        Engine.Frame();
-        Dump();
-        Assert.Equal(36, h.squadID);
-        foreach (string text in new[] { "LEONIS SQUAD", "CAPTAIN Leo", "Chaingun", "Rocket Launcher", "Health", "Total Kills : ", "120", "7" })
-            Assert.Contains(text, GUI.DrawnTexts);
     }
 }
