@@ -694,14 +694,12 @@ namespace UnityEngine
     public static class Input
     {
         static readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>();
-        static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
         public static Vector3 mousePosition;
 
         public static void Press(KeyCode key) { held.Add(key); down.Add(key); }
         public static void Release(KeyCode key) { held.Remove(key); up.Add(key); }
-        public static void SetAxis(string name, float value) { axes[name] = value; }
         internal static void EndFrame() { down.Clear(); up.Clear(); }
-        internal static void Reset() { held.Clear(); EndFrame(); axes.Clear(); mousePosition = Vector3.zero; }
+        internal static void Reset() { held.Clear(); EndFrame(); mousePosition = Vector3.zero; }
 
         public static bool GetKey(KeyCode key) { return held.Contains(key); }
         public static bool GetKeyDown(KeyCode key) { return down.Contains(key); }
@@ -714,7 +712,8 @@ namespace UnityEngine
         public static bool GetButton(string name) { return GetKey(ButtonKey(name)); }
         public static bool GetButtonDown(string name) { return GetKeyDown(ButtonKey(name)); }
         public static bool GetButtonUp(string name) { return GetKeyUp(ButtonKey(name)); }
-        public static float GetAxis(string name) { return axes.TryGetValue(name, out float v) ? v : 0f; }
+        // The host moves no axis (mouse motion, scroll wheel), so each is at rest.
+        public static float GetAxis(string name) { return 0f; }
 
         // The default input manager's buttons.
         static KeyCode ButtonKey(string name) { return name == "Fire2" ? KeyCode.Mouse1 : KeyCode.Mouse0; }

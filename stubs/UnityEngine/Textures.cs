@@ -1,7 +1,7 @@
 // Stand-in for Unity's textures, movies, fonts, text assets, Resources and the hardware
 // cursor as the game's scripts call them. There are no asset files: the host makes textures and
-// fonts itself (new Texture2D(w, h) { name = ... }, new Font(name)) and hands Resources the assets
-// it should find (Resources.Add, or a folder of text files in Resources.folder).
+// fonts itself (new Texture2D(w, h) { name = ... }, new Font(name)); Resources finds the text
+// files of its folder (Resources.folder), which the host sets.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -82,11 +82,6 @@ namespace UnityEngine
         static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>(StringComparer.OrdinalIgnoreCase);
         public static string folder;
 
-        public static void Add(string path, Object asset)
-        {
-            if (asset && string.IsNullOrEmpty(asset.name)) asset.name = Path.GetFileName(path);
-            assets[path] = asset;
-        }
         public static void Clear() { assets.Clear(); }
 
         public static Object Load(string path, Type systemTypeInstance)
