@@ -16,13 +16,7 @@ public class HudTests : MissionScene
         PlayerPrefs.SetInt("Tips", tips);
         PlayerPrefs.SetInt("LANGUAGE", language);
         mainFrame main = MissionCamera();
-        main.target_script = Make("Orders", "Untagged", typeof(mouseClickTarget));
-        main.target_script.GetComponent<mouseClickTarget>().marker = Make("Marker").transform;
-        main.Dropship_Landing = Prefab("DropShip", typeof(myDropShip));
-        var zone = Make("LZ", "Untagged", typeof(BoxCollider), typeof(LandingZone)).GetComponent<LandingZone>();
-        zone.transform.position = new Vector3(10f, 0f, 10f);
-        (zone.faction, zone.fogRevealer, zone.minimap_Object, zone.iconPos) = (1, Make("LZ_Fog"), Make("LZ_Icon"), zone.transform);
-        zone.selectedObject = Make("LZ_Ring", "Untagged", typeof(Renderer)).GetComponent<Renderer>();
+        var zone = PlayerZone(main);
         Input.mousePosition = new Vector3(Screen.width / 2f, Screen.height / 2f, 0f);
         Engine.Frames(210, 1f);
         Input.mousePosition = Camera.main.WorldToScreenPoint(zone.transform.position);

@@ -48,6 +48,20 @@ public abstract class MissionScene : GameTest
         return main;
     }
 
+    // The orders (mouseClickTarget with its marker), the squad drop ship and the player's landing
+    // zone with its fog revealer, minimap icon and selection ring.
+    protected static LandingZone PlayerZone(mainFrame main)
+    {
+        main.target_script = Make("Orders", "Untagged", typeof(mouseClickTarget));
+        main.target_script.GetComponent<mouseClickTarget>().marker = Make("Marker").transform;
+        main.Dropship_Landing = Prefab("DropShip", typeof(myDropShip));
+        var zone = Make("LZ", "Untagged", typeof(BoxCollider), typeof(LandingZone)).GetComponent<LandingZone>();
+        zone.transform.position = new Vector3(10f, 0f, 10f);
+        (zone.faction, zone.fogRevealer, zone.minimap_Object, zone.iconPos) = (1, Make("LZ_Fog"), Make("LZ_Icon"), zone.transform);
+        zone.selectedObject = Make("LZ_Ring", "Untagged", typeof(Renderer)).GetComponent<Renderer>();
+        return zone;
+    }
+
     // A soldier's body (voice, animation, man-high collider, agent) with its script, its muzzle,
     // rifle tracer, flash and sound, and the ragdoll it leaves when it falls.
     protected static GameObject Soldier(string name, string tag, System.Type script, Vector3 at)
@@ -181,13 +195,7 @@ public class MissionWebTests : MissionScene
     public void ASquadCalledFromTheSelectedLandingZoneComesDownThereInADropShip()
     {
         mainFrame main = MissionCamera();
-        main.target_script = Make("Orders", "Untagged", typeof(mouseClickTarget));
-        main.target_script.GetComponent<mouseClickTarget>().marker = Make("Marker").transform;
-        main.Dropship_Landing = Prefab("DropShip", typeof(myDropShip));
-        var zone = Make("LZ", "Untagged", typeof(BoxCollider), typeof(LandingZone)).GetComponent<LandingZone>();
-        zone.transform.position = new Vector3(10f, 0f, 10f);
-        (zone.faction, zone.fogRevealer, zone.minimap_Object, zone.iconPos) = (1, Make("LZ_Fog"), Make("LZ_Icon"), zone.transform);
-        zone.selectedObject = Make("LZ_Ring", "Untagged", typeof(Renderer)).GetComponent<Renderer>();
+        var zone = PlayerZone(main);
         var squad = Make("Squad3", "SquadDeploy", typeof(tsquad)).GetComponent<tsquad>();
         (squad.Type, squad.usePrice, squad.Name) = (36, 150, "Leo");
         var cruiser = GameObject.FindWithTag("Platoon_Load").GetComponent<SquadsOnCruiser>();
