@@ -104,6 +104,16 @@ public class HangarTests : GameTest
         return h.mySquadforHire[row].GetComponent<tsquad>();
     }
 
+    // Clicks the row of the mech bay's list, then the BUY button of the mech's details.
+    static tmech BuyMech(mainHangar h, int row)
+    {
+        GUI.Press(Screen.width - 224, 178 + 30 * row + 14);
+        Engine.Frame();
+        GUI.Press(374, 480);
+        Engine.Frame();
+        return h.myMechforHire[row].GetComponent<tmech>();
+    }
+
     // A save/load slot button of the hangar's save and load windows.
     static dfButton Slot(mainHangar h, int id)
     {
@@ -349,13 +359,9 @@ public class HangarTests : GameTest
         h.PlayerCredits = 20000;
         h.EnableMechBay();
         Engine.Frame();
-        tmech offer = h.myMechforHire[0].GetComponent<tmech>();
-        Assert.True(GUI.WasDrawn(offer.Name));
+        Assert.True(GUI.WasDrawn(h.myMechforHire[0].GetComponent<tmech>().Name));
 
-        GUI.Press(Screen.width - 224, 178 + 14);
-        Engine.Frame();
-        GUI.Press(374, 480);
-        Engine.Frame();
+        tmech offer = BuyMech(h, 0);
         Assert.Equal((20000 - offer.buyPrice, 0), (h.PlayerCredits, offer.activo));
         var cruiser = GameObject.FindWithTag("Platoon_Load").GetComponent<SquadsOnCruiser>();
         Assert.Contains(cruiser.mySquad_inCruiser.Where(g => g), g => g.GetComponent<tmech>() is { } m && m.Name == offer.Name && m.Type == offer.Type);
@@ -432,5 +438,19 @@ public class HangarTests : GameTest
         Make("Loading", "Untagged", typeof(LetsLoad));
         Engine.Frames(35);
         Assert.Equal("Autumn_Night32", Application.levelRequested);
+    }
+
+    // Issue 15: leaving the barracks closes its hire list, so the mech bay's BUY buys the mech.
+    [Fact]
+    public void MechBayBuysAfterTheBarracksHireListWasLeftOpen()
+    {
+        mainHangar h = HangarOfNewCampaign(squadUpgrade: 1);
+        h.PlayerCredits = 30000;
+        OpenHireList(h, o => true);
+        h.DisableBarracks();
+        h.EnableMechBay();
+        Engine.Frame();
+        tmech offer = BuyMech(h, 1);
+        Assert.Equal((30000 - offer.buyPrice, 0), (h.PlayerCredits, offer.activo));
     }
 }

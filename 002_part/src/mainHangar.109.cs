@@ -5,10 +5,11 @@ public partial class mainHangar : MonoBehaviour
 	/// <summary>
 	/// Draws the hangar screens once per GUI event. Nothing but the cursor is drawn while
 	/// CAN_DRAW_GUI is 0, as the Escape pause leaves it. The inbox, the planet panels and the cruiser
-	/// upgrade list are drawn while their flags are up; each clears its own flag when it closes. In
-	/// the barracks (barracks_effect1 is on only between EnableBarracks and DisableBarracks) the
-	/// selected squad's page is drawn by its loadout, squadID, with the ids ShowSquad uses. The
-	/// mission panel is drawn outside the planet map (menu 6), which its preview click opens.
+	/// upgrade list are drawn while their flags are up; each clears its own flag when it closes, and
+	/// an area's lists close when the area is left. In the barracks (barracks_effect1 is on only
+	/// between EnableBarracks and DisableBarracks) the selected squad's page is drawn by its loadout,
+	/// squadID, with the ids ShowSquad uses. The mission panel is drawn outside the planet map (menu
+	/// 6), which its preview click opens.
 	/// </summary>
 	public virtual void OnGUI()
 	{

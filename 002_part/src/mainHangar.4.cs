@@ -405,6 +405,7 @@ barracks_Animation.Stop();
 DisableHangar();
 DisableMarketShaders();
 Disable_Engineering();
+DisableMechBay();
 barracks_effect1.enabled = true;
 hangar_effect2.enabled = true;
 barracks_Animation.Play();
@@ -413,14 +414,19 @@ barracks_Animation.Play();
 RenderSettings.fog = true;
 }
 
+// Leaving the barracks closes its lists: the hire list and its class-limit error.
 public virtual void  DisableBarracks (){
 barracks_effect1.enabled = false;
 hangar_effect2.enabled = false;
 RenderSettings.fog = false;
+ShowSellerList = 0;
+ERROR_WINDOW_MAX_SQUADS = 0;
 }
 
 public virtual void  EnableMechBay (){
 DisableMarketShaders();
+DisableBarracks();
+Disable_Engineering();
 Hangar_Tilt.enabled = false;
 // Tilt effects are enabled only when the DField preference is 1. A missing key reads as 0, which
 // leaves them off.
@@ -429,8 +435,13 @@ if (dfield == 1) MechBay_Tilt.enabled = true;
 menuID = 5;
 }
 
+// Leaving the mech bay closes its lists: the mechs (menuID back to 3), the equipment and the
+// mech-limit error.
 public virtual void  DisableMechBay (){
 MechBay_Tilt.enabled = false;
+menuID = 3;
+Expand_Equipment = 0;
+ERROR_WINDOW_MAX_MECHS = 0;
 }
 
 public virtual void  EnableHangar (){
@@ -453,6 +464,8 @@ if (menuID == 6) {
 }
 
 public virtual void  Enable_Engineering (){
+DisableBarracks();
+DisableMechBay();
 RenderSettings.fog = false;
 engineer_effect1.enabled = true;
 engineer_effect2.enabled = true;
@@ -470,6 +483,7 @@ engineer_effect2.enabled = false;
 RenderSettings.ambientLight = new Color(0.38f,0.38f,0.38f,1);
 Engineer1_light.enabled = false;
 Engineer2_light.enabled = false;
+ShowCruiser = 0;
 }
 
 // Switches off every background area (barracks, mech bay, engineering, market), as the hangar
