@@ -453,4 +453,22 @@ public class HangarTests : GameTest
         tmech offer = BuyMech(h, 1);
         Assert.Equal((30000 - offer.buyPrice, 0), (h.PlayerCredits, offer.activo));
     }
+
+    // The bay holds 2 mechs (a new campaign has one): a third is not bought, the error window
+    // shows until clicked.
+    [Fact]
+    public void MechBuyAtTheBayCapacityShowsTheErrorUntilClicked()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        h.PlayerCredits = 60000;
+        h.EnableMechBay();
+        Engine.Frame();
+        int credits = 60000 - BuyMech(h, 0).buyPrice;
+        tmech third = BuyMech(h, 1);
+        Assert.Equal((credits, 1, 1), (h.PlayerCredits, third.activo, h.ERROR_WINDOW_MAX_MECHS));
+        Assert.True(GUI.WasDrawn("Current space: 2 Mechs"));
+        GUI.Press(400, 300);
+        Engine.Frames(2);
+        Assert.False(GUI.WasDrawn("Current space: 2 Mechs"));
+    }
 }
