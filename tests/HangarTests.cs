@@ -6,6 +6,7 @@ using Xunit;
 
 // Issue 6: the hangar (save and load, loading screens, new campaign, roster, mail); issue 9:
 // hiring, the mech bay and the cruiser upgrades, opened as the scene's buttons open them.
+// Issue 15: areas close their lists when left, the mech-limit error, the squad skill window.
 public class HangarTests : GameTest
 {
     // The persistent campaign object, as the intro scene hands it over.
@@ -470,5 +471,45 @@ public class HangarTests : GameTest
         GUI.Press(400, 300);
         Engine.Frames(2);
         Assert.False(GUI.WasDrawn("Current space: 2 Mechs"));
+    }
+
+    // The skill window opens from the squad page; a Recon squad picks its Recon tree and spends
+    // its points there, and a skill with no point left is refused.
+    [Fact]
+    public void ReconSquadBuysItsSkillsInTheSkillWindow()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        h.EnableBarracks();
+        h.NextSquad();
+        tsquad recon = h.mySquadPrefabs[1].GetComponent<tsquad>();
+        recon.upgradePoints = 2;
+        GUI.Press(220, 610);
+        Engine.Frames(2);
+        Assert.True(h.blur_Effect.enabled);
+        GUI.Click(GUI.drawn.Last(d => d.kind == "Button" && d.text == "Recon Training").rect);
+        Engine.Frame();
+        GUI.Press(378, 475);
+        Engine.Frame();
+        Assert.Equal((1, 1), (recon.re_speed_enhance, recon.upgradePoints));
+
+        GUI.Press(466, 475);
+        Engine.Frame();
+        GUI.Press(586, 391);
+        Engine.Frame();
+        Assert.Equal((1, 0, 0), (recon.re_cloaking_generator, recon.re_teletransport, recon.upgradePoints));
+    }
+
+    // A faction squad's window holds its faction's tree alone.
+    [Fact]
+    public void FactionSquadSkillWindowShowsItsFactionTreeOnly()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        h.mySquadPrefabs[1].GetComponent<tsquad>().Type = 37;   // a House Leonis squad hired before
+        h.EnableBarracks();
+        h.NextSquad();
+        GUI.Press(220, 610);
+        Engine.Frames(2);
+        Assert.True(GUI.WasDrawn("Leonis Guard"));
+        Assert.DoesNotContain(GUI.drawn, d => d.kind == "Button");
     }
 }

@@ -8,8 +8,8 @@ public partial class mainHangar : MonoBehaviour
 	/// upgrade list are drawn while their flags are up; each clears its own flag when it closes, and
 	/// an area's lists close when the area is left. In the barracks (barracks_effect1 is on only
 	/// between EnableBarracks and DisableBarracks) the selected squad's page is drawn by its loadout,
-	/// squadID, with the ids ShowSquad uses. The mission panel is drawn outside the planet map (menu
-	/// 6), which its preview click opens.
+	/// squadID, with the ids ShowSquad uses, and its skill window (Render_Squad_Skills). The mission
+	/// panel is drawn outside the planet map (menu 6), which its preview click opens.
 	/// </summary>
 	public virtual void OnGUI()
 	{
@@ -24,7 +24,6 @@ public partial class mainHangar : MonoBehaviour
 			else if (show_deserto) ShowDesert();
 
 			if (Check_Upgrades() == 1) Show_GUI_Upgrades();   // a squad has upgrade points
-			Render_UpdateSlot();   // runs while upgradeSlot_Active
 
 			// Engineering's cruiser upgrades (a BUY applied on the next pass), the barracks' hire
 			// list and its class-limit error, the mech bay's mechs, its mech-limit error and its
@@ -97,7 +96,9 @@ public partial class mainHangar : MonoBehaviour
 				else if (squadID == 63) Noctae_3Rifles_3Gren();
 				else if (squadID == 64) Noctae_6Gren();
 				else if (squadID == 65) Noctae_6Rifles();
+				Render_Squad_Skills();   // its open button, or the window with the squad's trees
 			}
+			Render_UpdateSlot();   // runs while upgradeSlot_Active, over the skill it marks
 
 			if (menuID != 6) RenderMissionDescription();
 			RenderPlayer_Credits();

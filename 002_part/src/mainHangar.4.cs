@@ -414,13 +414,16 @@ barracks_Animation.Play();
 RenderSettings.fog = true;
 }
 
-// Leaving the barracks closes its lists: the hire list and its class-limit error.
+// Leaving the barracks closes its lists: the hire list, its class-limit error and the squad
+// skill window (with the blur it raised).
 public virtual void  DisableBarracks (){
 barracks_effect1.enabled = false;
 hangar_effect2.enabled = false;
 RenderSettings.fog = false;
 ShowSellerList = 0;
 ERROR_WINDOW_MAX_SQUADS = 0;
+if (Expand_Squad_Skills == 1) blur_Effect.enabled = false;
+Expand_Squad_Skills = 0;
 }
 
 public virtual void  EnableMechBay (){

@@ -51,4 +51,51 @@ public partial class mainHangar : MonoBehaviour
             }            
         }
     }
+
+    /// <summary>
+    /// The squad skill window of the barracks squad page (Control_UnitSkill). Its open button
+    /// raises Expand_Squad_Skills and the blur; the window's close button lowers both. The window
+    /// holds the active squad's skill trees: a faction squad (types 30 to 65) its faction's, any
+    /// other squad the four trees every squad takes to a mission (SendInfo_to_Platoon) and its
+    /// role's tree (Recon, Assault, Support as ToolTip_LightSquad names the types; Tactical has
+    /// none) or the engineers' one. One tree is shown at a time: Choice (1 for the first, set back
+    /// to 1 when the squad changes) picks it, and one small button per tree sets it.
+    /// </summary>
+    public virtual void Render_Squad_Skills()
+    {
+        if (Expand_Squad_Skills == 0)
+        {
+            bool over = mouseInsideSlot(190, 580, 60, 60);
+            GUI.DrawTexture(new Rect(190, 580, 60, 60), over ? skill_open_over : skill_open_simple, ScaleMode.StretchToFill, true);
+            if (over && Event.current.type == EventType.MouseDown && Event.current.button == 0) { mouse_clicked(); Expand_Squad_Skills = 1; blur_Effect.enabled = true; }
+            return;
+        }
+        GUI.DrawTexture(new Rect(300, 200, 700, 470), skillWindow, ScaleMode.StretchToFill, true);
+        bool overClose = mouseInsideSlot(940, 210, 50, 50);
+        GUI.DrawTexture(new Rect(940, 210, 50, 50), overClose ? skill_close_over : skill_close_simple, ScaleMode.StretchToFill, true);
+        if (overClose && Event.current.type == EventType.MouseDown && Event.current.button == 0) { mouse_clicked(); Expand_Squad_Skills = 0; blur_Effect.enabled = false; return; }
+
+        if (squadID >= 30 && squadID <= 35) EternalCultist();
+        else if (squadID >= 36 && squadID <= 41) Leonis();
+        else if (squadID >= 42 && squadID <= 46) NorthStar();
+        else if (squadID >= 47 && squadID <= 50) RevatiTech_Guard();
+        else if (squadID >= 51 && squadID <= 56) Santos_Raiders();
+        else if (squadID >= 57 && squadID <= 61) ULA_Fighter();
+        else if (squadID >= 62 && squadID <= 65) Noctae();
+        else
+        {
+            string[] titles = { "Weapons Training", "Resistance Training", "Frag Grenades", "EMP Grenades", null };
+            System.Action[] trees = { WeaponsTraining, ResistanceTraining, Frag_Grenades, EMP_Grenades, null };
+            if (squadID == 1 || squadID == 5 || squadID == 6) { titles[4] = "Recon Training"; trees[4] = ReconTraining; }
+            else if (squadID == 4 || squadID == 7 || squadID == 11 || squadID == 13) { titles[4] = "Assault Training"; trees[4] = AssaultTraining; }
+            else if (squadID == 14 || squadID == 15 || (squadID >= 20 && squadID <= 22)) { titles[4] = "Heavy Weapons Training"; trees[4] = HeavyWeapons; }
+            else if (squadID == 23) { titles[4] = "Electronics Specialist"; trees[4] = Electronics_Specialist; }
+            for (int t = 0; t < 5; t++)
+            {
+                if (trees[t] == null) continue;
+                if (GUI.Button(new Rect(324 + 124 * t, 630, 120, 22), titles[t])) Choice = t + 1;
+                if (Choice == t + 1) trees[t]();
+            }
+        }
+    }
 }
