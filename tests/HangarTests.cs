@@ -6,6 +6,7 @@ using Xunit;
 
 // Issue 6: the hangar (save and load, loading screens, new campaign, roster, mail); issue 9:
 // hiring, the mech bay and the cruiser upgrades, opened as the scene's buttons open them.
+// Issue 15: areas close their lists when left, the mech-limit error, the squad skill window.
 public class HangarTests : GameTest
 {
     // The persistent campaign object, as the intro scene hands it over.
@@ -102,6 +103,16 @@ public class HangarTests : GameTest
         GUI.Press(374, 480);
         Engine.Frame();
         return h.mySquadforHire[row].GetComponent<tsquad>();
+    }
+
+    // Clicks the row of the mech bay's list, then the BUY button of the mech's details.
+    static tmech BuyMech(mainHangar h, int row)
+    {
+        GUI.Press(Screen.width - 224, 178 + 30 * row + 14);
+        Engine.Frame();
+        GUI.Press(374, 480);
+        Engine.Frame();
+        return h.myMechforHire[row].GetComponent<tmech>();
     }
 
     // A save/load slot button of the hangar's save and load windows.
@@ -349,13 +360,9 @@ public class HangarTests : GameTest
         h.PlayerCredits = 20000;
         h.EnableMechBay();
         Engine.Frame();
-        tmech offer = h.myMechforHire[0].GetComponent<tmech>();
-        Assert.True(GUI.WasDrawn(offer.Name));
+        Assert.True(GUI.WasDrawn(h.myMechforHire[0].GetComponent<tmech>().Name));
 
-        GUI.Press(Screen.width - 224, 178 + 14);
-        Engine.Frame();
-        GUI.Press(374, 480);
-        Engine.Frame();
+        tmech offer = BuyMech(h, 0);
         Assert.Equal((20000 - offer.buyPrice, 0), (h.PlayerCredits, offer.activo));
         var cruiser = GameObject.FindWithTag("Platoon_Load").GetComponent<SquadsOnCruiser>();
         Assert.Contains(cruiser.mySquad_inCruiser.Where(g => g), g => g.GetComponent<tmech>() is { } m && m.Name == offer.Name && m.Type == offer.Type);
@@ -432,5 +439,77 @@ public class HangarTests : GameTest
         Make("Loading", "Untagged", typeof(LetsLoad));
         Engine.Frames(35);
         Assert.Equal("Autumn_Night32", Application.levelRequested);
+    }
+
+    // Issue 15: leaving the barracks closes its hire list, so the mech bay's BUY buys the mech.
+    [Fact]
+    public void MechBayBuysAfterTheBarracksHireListWasLeftOpen()
+    {
+        mainHangar h = HangarOfNewCampaign(squadUpgrade: 1);
+        h.PlayerCredits = 30000;
+        OpenHireList(h, o => true);
+        h.DisableBarracks();
+        h.EnableMechBay();
+        Engine.Frame();
+        tmech offer = BuyMech(h, 1);
+        Assert.Equal((30000 - offer.buyPrice, 0), (h.PlayerCredits, offer.activo));
+    }
+
+    // The bay holds 2 mechs (a new campaign has one): a third is not bought, the error window
+    // shows until clicked.
+    [Fact]
+    public void MechBuyAtTheBayCapacityShowsTheErrorUntilClicked()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        h.PlayerCredits = 60000;
+        h.EnableMechBay();
+        Engine.Frame();
+        int credits = 60000 - BuyMech(h, 0).buyPrice;
+        tmech third = BuyMech(h, 1);
+        Assert.Equal((credits, 1, 1), (h.PlayerCredits, third.activo, h.ERROR_WINDOW_MAX_MECHS));
+        Assert.True(GUI.WasDrawn("Current space: 2 Mechs"));
+        GUI.Press(400, 300);
+        Engine.Frames(2);
+        Assert.False(GUI.WasDrawn("Current space: 2 Mechs"));
+    }
+
+    // The skill window opens from the squad page; a Recon squad picks its Recon tree and spends
+    // its points there, and a skill with no point left is refused.
+    [Fact]
+    public void ReconSquadBuysItsSkillsInTheSkillWindow()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        h.EnableBarracks();
+        h.NextSquad();
+        tsquad recon = h.mySquadPrefabs[1].GetComponent<tsquad>();
+        recon.upgradePoints = 2;
+        GUI.Press(220, 610);
+        Engine.Frames(2);
+        Assert.True(h.blur_Effect.enabled);
+        GUI.Click(GUI.drawn.Last(d => d.kind == "Button" && d.text == "Recon Training").rect);
+        Engine.Frame();
+        GUI.Press(378, 475);
+        Engine.Frame();
+        Assert.Equal((1, 1), (recon.re_speed_enhance, recon.upgradePoints));
+
+        GUI.Press(466, 475);
+        Engine.Frame();
+        GUI.Press(586, 391);
+        Engine.Frame();
+        Assert.Equal((1, 0, 0), (recon.re_cloaking_generator, recon.re_teletransport, recon.upgradePoints));
+    }
+
+    // A faction squad's window holds its faction's tree alone.
+    [Fact]
+    public void FactionSquadSkillWindowShowsItsFactionTreeOnly()
+    {
+        mainHangar h = HangarOfNewCampaign();
+        h.mySquadPrefabs[1].GetComponent<tsquad>().Type = 37;   // a House Leonis squad hired before
+        h.EnableBarracks();
+        h.NextSquad();
+        GUI.Press(220, 610);
+        Engine.Frames(2);
+        Assert.True(GUI.WasDrawn("Leonis Guard"));
+        Assert.DoesNotContain(GUI.drawn, d => d.kind == "Button");
     }
 }

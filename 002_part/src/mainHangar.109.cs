@@ -5,10 +5,11 @@ public partial class mainHangar : MonoBehaviour
 	/// <summary>
 	/// Draws the hangar screens once per GUI event. Nothing but the cursor is drawn while
 	/// CAN_DRAW_GUI is 0, as the Escape pause leaves it. The inbox, the planet panels and the cruiser
-	/// upgrade list are drawn while their flags are up; each clears its own flag when it closes. In
-	/// the barracks (barracks_effect1 is on only between EnableBarracks and DisableBarracks) the
-	/// selected squad's page is drawn by its loadout, squadID, with the ids ShowSquad uses. The
-	/// mission panel is drawn outside the planet map (menu 6), which its preview click opens.
+	/// upgrade list are drawn while their flags are up; each clears its own flag when it closes, and
+	/// an area's lists close when the area is left. In the barracks (barracks_effect1 is on only
+	/// between EnableBarracks and DisableBarracks) the selected squad's page is drawn by its loadout,
+	/// squadID, with the ids ShowSquad uses, and its skill window (Render_Squad_Skills). The mission
+	/// panel is drawn outside the planet map (menu 6), which its preview click opens.
 	/// </summary>
 	public virtual void OnGUI()
 	{
@@ -23,14 +24,15 @@ public partial class mainHangar : MonoBehaviour
 			else if (show_deserto) ShowDesert();
 
 			if (Check_Upgrades() == 1) Show_GUI_Upgrades();   // a squad has upgrade points
-			Render_UpdateSlot();   // runs while upgradeSlot_Active
 
 			// Engineering's cruiser upgrades (a BUY applied on the next pass), the barracks' hire
-			// list and its class-limit error, the mech bay's mechs and its equipment.
+			// list and its class-limit error, the mech bay's mechs, its mech-limit error and its
+			// equipment.
 			if (ShowCruiser == 1) { if (WINDOW_ENG_BUY == 1) { WINDOW_ENG_BUY = 0; Deal_Upgrades(); } Build_Cruiser_UpgradeList(); Show_CruiserUpgrades(); }
 			if (ShowSellerList == 1) Build_SquadList();
 			if (ERROR_WINDOW_MAX_SQUADS == 1) Render_MaxSquads_Error();
 			if (menuID == 5) Build_MechList();
+			if (ERROR_WINDOW_MAX_MECHS == 1) Render_MaxMechs_Error();
 			if (Expand_Equipment == 1) Build_EquipmentList();
 
 			if (barracks_effect1.enabled)
@@ -94,7 +96,9 @@ public partial class mainHangar : MonoBehaviour
 				else if (squadID == 63) Noctae_3Rifles_3Gren();
 				else if (squadID == 64) Noctae_6Gren();
 				else if (squadID == 65) Noctae_6Rifles();
+				Render_Squad_Skills();   // its open button, or the window with the squad's trees
 			}
+			Render_UpdateSlot();   // runs while upgradeSlot_Active, over the skill it marks
 
 			if (menuID != 6) RenderMissionDescription();
 			RenderPlayer_Credits();
