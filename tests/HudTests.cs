@@ -106,6 +106,77 @@ public class HudTests : MissionScene
         }
     }
 
+    // Issue 16: the drop panel's class tabs (1 light, 2 medium, 3 heavy, 4 engineer squads,
+    // 5 factions, 6 mechs) over the grid; tab n's centre in IMGUI (top-left) coordinates.
+    static Vector2 Tab(int n) { return new Vector2(Screen.width - 361 + 46 * n + 23, Screen.height - 236 + 20); }
+
+    // One of the campaign's own squads, of the given type, waiting on the cruiser.
+    static tsquad OnCruiser(SquadsOnCruiser cruiser, int type, string name)
+    {
+        var squad = Make("Squad_" + name, "SquadDeploy", typeof(tsquad)).GetComponent<tsquad>();
+        (squad.Type, squad.usePrice, squad.Name) = (type, 150, name);
+        cruiser.Add_Squad(squad.gameObject);
+        return squad;
+    }
+
+    [Fact]
+    public void ALightSquadCalledFromItsTabIsPaidForLandsAndLeavesTheCruiser()
+    {
+        (mainFrame main, SquadsOnCruiser cruiser) = AtTheLandingZone(0);
+        tsquad squad = OnCruiser(cruiser, 2, "Ash");   // type 2: six MP20s
+        main.Dropship_Landing.GetComponent<myDropShip>().light_squad_mp20 = AsPrefab(Squad("MP20s", Vector3.zero, 1));
+        int resources = main.pumpResources;
+
+        GUI.Click(Tab(1).x, Tab(1).y);
+        Engine.Frame();
+        GUI.Click(slot1.x, slot1.y);
+        Engine.Frame();
+        Assert.Equal(resources - 150, main.pumpResources);
+        Engine.Frames(12, 1f);   // the drop ship unloads at 10.3 s
+        Dump();
+        var landed = GameObject.Find("MP20s(Clone)").GetComponent<Platoon>();
+        Assert.Equal((2, "Captain Ash"), (landed.SquadType, landed.Unit_Name));
+        Assert.DoesNotContain(squad.gameObject, cruiser.mySquad_inCruiser);
+    }
+
+    [Fact]
+    public void WithSixCombatUnitsOnTheFieldTheLightTabIsGreyedAndCallsNothing()
+    {
+        (mainFrame main, SquadsOnCruiser cruiser) = AtTheLandingZone(0);
+        main.light_marine_inc_BW = new Texture2D(46, 40) { name = "light_marine_inc_BW" };
+        tsquad squad = OnCruiser(cruiser, 1, "Ash");
+        GUI.Click(Tab(1).x, Tab(1).y);   // chosen while it can still call
+        Engine.Frame();
+        for (int i = 1; i <= 6; i++) Squad("Platoon" + i, new Vector3(-20f, 0f, 4f * i), 1);
+        int resources = main.pumpResources;
+
+        Input.mousePosition = new Vector3(Tab(1).x, Screen.height - Tab(1).y, 0f);
+        Engine.Frame();
+        Dump();
+        Assert.True(GUI.WasDrawn("light_marine_inc_BW"));
+        Assert.Contains("Maximum is 6 combat units.", GUI.DrawnTexts);
+        GUI.Click(slot1.x, slot1.y);
+        Engine.Frame();
+        Assert.Equal(resources, main.pumpResources);
+        Assert.Contains(squad.gameObject, cruiser.mySquad_inCruiser);
+    }
+
+    [Fact]
+    public void HoveringAMediumSquadsSlotDrawsItsCard()
+    {
+        (_, SquadsOnCruiser cruiser) = AtTheLandingZone(0);
+        OnCruiser(cruiser, 1, "Ash");
+        OnCruiser(cruiser, 9, "Bo");
+        GUI.Click(Tab(2).x, Tab(2).y);
+        Engine.Frame();
+
+        Input.mousePosition = new Vector3(slot1.x, Screen.height - slot1.y, 0f);
+        Engine.Frame();
+        Dump();
+        Assert.Contains("SQUAD Bo", GUI.DrawnTexts);
+        Assert.Contains("Medium Squad", GUI.DrawnTexts);
+    }
+
     // Hovering tagged ground shows its panel (Tactics_Info), and leaving it clears the panel.
     [Fact]
     public void HoveringCoverGroundDrawsItsPanel()

@@ -742,14 +742,20 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                     inside_tooltip = 0;
                     render_gui();
                     // The tooltip of the drop-grid slot under the mouse in this pass, unless the
-                    // tooltips are off: mech slots (ids 26 to 33) give unitIDX 1 to 8, faction squad
-                    // slots (ids 30 to 69) their id. The drawers' window sits at Screen.width - 420.
+                    // tooltips are off: the campaign's squads by their ids (light 1 to 8, medium 9
+                    // to 15, heavy 16 to 22, engineer 23), mech slots (ids 26 to 33) give unitIDX 1
+                    // to 8, faction squad slots (ids 30 to 69) their id. The drawers' window sits
+                    // at Screen.width - 420.
                     // Then the panel of the ground or building under the mouse, Tactics_Info, which
                     // mouseClickTarget's hover sets and its NeutralCursor clears each frame.
                     Messages tips = (Messages)GetComponent(typeof(Messages));
                     if ((show_tooltips && (inside_tooltip != 0)))
                     {
-                        if ((unitIDX <= 8)) tips.ToolTip_Mech(UnityEngine.Screen.width - 420);
+                        if ((inside_tooltip <= 8)) tips.ToolTip_LightSquad(UnityEngine.Screen.width - 420);
+                        else if ((inside_tooltip <= 15)) tips.ToolTip_MediumSquad(UnityEngine.Screen.width - 420);
+                        else if ((inside_tooltip <= 22)) tips.ToolTip_heavySquad(UnityEngine.Screen.width - 420);
+                        else if ((inside_tooltip == 23)) tips.ToolTip_EngineerSquad6mp8(UnityEngine.Screen.width - 420);
+                        else if ((unitIDX <= 8)) tips.ToolTip_Mech(UnityEngine.Screen.width - 420);
                         else tips.ToolTip_Squad_Faction(UnityEngine.Screen.width - 420);
                     }
                     if (show_tooltips)
@@ -891,18 +897,40 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
     }
     /// <summary>
     /// Panel for the selection: the bunker panel while a bunker is selected (SelectionU 200), and
-    /// while a player landing zone is selected (SelectionU 300) with the drop ship ready, the cargo
-    /// grid whose slots call CallDropShip. CheckFactions and CheckMech fill the same slots, so the
-    /// mechs are shown only when the cargo holds no faction squad.
+    /// while a player landing zone is selected (SelectionU 300) the drop panel: the cargo grid
+    /// whose slots call CallDropShip, under its class tabs (DropTab). Expand_icn holds the tab
+    /// chosen; at 0, as UnselectAll leaves it, the grid shows the faction squads and, when the
+    /// cargo holds none, the mechs. The combat tabs refuse once FindNumUnits reaches 6, the
+    /// engineer tab once FindNumEngineers reaches 2, and all of them while the drop ship is not
+    /// ready; the grid of a refused tab is not drawn.
     /// </summary>
     public virtual void render_gui()
     {
         if ((SelectionU == 200)) render_inside_bunker();
-        else if (((SelectionU == 300) && (dropShipTime <= 0)))
+        else if ((SelectionU == 300))
         {
             UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(UnityEngine.Screen.width - 316 - 14, UnityEngine.Screen.height - 195 + 2, 301, 141), buildMarines_Background);
-            CheckFactions();
-            if ((numUnits == 0)) CheckMech();
+            numUnits_inMission = FindNumUnits();
+            numEng_inMission = FindNumEngineers();
+            if (((dropShipTime <= 0) && ((Expand_icn == 4) ? (numEng_inMission < 2) : (numUnits_inMission < 6))))
+            {
+                if ((Expand_icn == 1)) CheckSquads(1, 8);
+                else if ((Expand_icn == 2)) CheckSquads(9, 15);
+                else if ((Expand_icn == 3)) CheckSquads(16, 22);
+                else if ((Expand_icn == 4)) CheckSquads(23, 23);
+                else if ((Expand_icn == 6)) CheckMech();
+                else
+                {
+                    CheckFactions();
+                    if (((numUnits == 0) && (Expand_icn == 0))) CheckMech();
+                }
+            }
+            DropTab(1, light_marine_icn, light_marine_inc_BW, light_marine_sel, (numUnits_inMission < 6));
+            DropTab(2, medium_marine_icn, medium_marine_icn_BW, medium_marine_sel, (numUnits_inMission < 6));
+            DropTab(3, heavy_marine_icn, heavy_marine_icn_BW, heavy_marine_sel, (numUnits_inMission < 6));
+            DropTab(4, engineer_icon, engineer_icon, engineer_icon_S, (numEng_inMission < 2));
+            DropTab(5, heavy_6rifles, heavy_6rifles, heavy_6rifles, (numUnits_inMission < 6));
+            DropTab(6, mech_icn, mech_icn_BW, mech_sel, (numUnits_inMission < 6));
         }
     }
 }

@@ -4421,6 +4421,111 @@ public partial class mainFrame : MonoBehaviour {
 	}
 
 	/// <summary>
+	/// Draws the cruiser's squads of types first to last in the grid of CheckFactions, with its
+	/// hover and click: slot n holds the nth squad of the class in cruiser order (engineers, type
+	/// 23, only those that are no pilot). Hover sets myTooltip, inside_tooltip and unitIDX to the
+	/// ids myDropShip reads back to take that squad off the cruiser: light 1 to 8, medium 9 to 15
+	/// and heavy 16 to 22 by the count, engineers myTooltip 23 and unitIDX the count. So a medium
+	/// or heavy squad past the seventh, or a ninth of a class, gets no slot.
+	/// </summary>
+	public virtual void CheckSquads (int first, int last)
+	{
+		int xOffset = -6;
+		int yOffset = -9;
+		// The columns of slots 1 to 8 from the right edge, for the hover test and for the button.
+		int[] hoverX = {309, 239, 170, 101, 309, 241, 170, 102};
+		int[] buttonX = {309, 239, 170, 101, 306, 241, 170, 102};
+		// The slot icon of each squad type from 1 to 23, the weapons that type carries.
+		Texture2D[] icons = {light_6mp8, light_6mp20, light_6lasers, light_6shotguns, light_3mp8_3lasers, light_3mp8_3mp20, light_3mp8_3shotguns, light_3mp20_3lasers,
+			medium_6assault, medium_6lasers, medium_6shotguns, medium_3assault_3lasers, medium_3assault_3shotguns, medium_4assault_2mini, medium_4assault_2rpg,
+			heavy_6rifles, heavy_5rifles_1laser, heavy_5rifles_1mini, heavy_5rifles_1rpg, heavy_2rifles_4lasers, heavy_2rifles_4mini, heavy_2rifles_4rpg, engineer_icon};
+		// myDropShip numbers its light squads otherwise than their types (it sets the type back
+		// after landing): the drop id of light types 1 to 8, so the squad lands with its weapons.
+		int[] lightDropID = {1, 7, 5, 8, 6, 4, 2, 3};
+		numUnits = 0;
+		if(cargoDropship)
+		{
+			SquadsOnCruiser sc = (SquadsOnCruiser)cargoDropship.GetComponent(typeof(SquadsOnCruiser));
+			if(sc)
+			{
+				for(int i = 0; i < 30; ++i)
+				{
+					GameObject g = sc.mySquad_inCruiser[i];
+					if(g)
+					{
+						tsquad s = (tsquad)g.GetComponent(typeof(tsquad));
+						if(s && s.Type >= first && s.Type <= last && (first != 23 || s.Pilot == 0))
+						{
+							numUnits++;
+							int idx = (first == 23) ? numUnits : first - 1 + numUnits;
+							int tip = (first == 23) ? 23 : idx;
+							if(numUnits <= 8 && tip <= last)
+							{
+								int row = (numUnits <= 4) ? 187 : 108;
+								if(mouseInside(hoverX[numUnits - 1]-xOffset, row-yOffset, 67, 69))
+								{
+									if(myTooltip != tip)
+										mouse_Over();
+									GUI.DrawTexture(new Rect(Screen.width -hoverX[numUnits - 1]+xOffset, Screen.height-row+yOffset, 67, 69), buildMarinesSlot);
+									myTooltip = tip;
+									inside_tooltip = tip;
+									unitIDX = idx;
+								}
+								if (GUI.Button (new Rect(Screen.width -buttonX[numUnits - 1]+xOffset, Screen.height-row+yOffset, 69, 69), icons[s.Type - 1], "label"))
+								{
+									mouse_clicked();
+									if(pumpResources >= s.usePrice)
+									{
+										UnitID_Create = (s.Type <= 8) ? lightDropID[s.Type - 1] : s.Type;
+										pumpResources -= s.usePrice;
+										squad_to_Drop = s;
+										CallDropShip(UnitID_Create);
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+	}
+
+	/// <summary>
+	/// Tab n of the drop panel (1 light, 2 medium, 3 heavy, 4 engineer squads, 5 factions, 6
+	/// mechs), in a row of 46 by 40 tabs over the grid from its left column: icn, sel when hovered,
+	/// bw when the class can't be called (canCall false, or the drop ship not ready). Hovered, it
+	/// draws the class's tooltip, or the refusal's; a click on a tab that can call chooses it
+	/// (Expand_icn).
+	/// </summary>
+	public virtual void DropTab (int n, Texture2D icn, Texture2D bw, Texture2D sel, bool canCall)
+	{
+		bool can = canCall && dropShipTime <= 0;
+		Texture2D t = can ? icn : bw;
+		if(mouseInside(361 - 46 * n, 236, 46, 40))
+		{
+			if(can) t = sel;
+			Messages tips = (Messages)GetComponent(typeof(Messages));
+			if(show_tooltips)
+			{
+				if(dropShipTime > 0) tips.ToolTip_NoDrop(Screen.width - 420);
+				else if(!canCall && n == 4) tips.ToolTip_MaxEngineers(Screen.width - 420);
+				else if(!canCall) tips.ToolTip_MaxCombat(Screen.width - 420);
+				else if(n == 1) tips.ToolTip_lightSquads(Screen.width - 420);
+				else if(n == 2) tips.ToolTip_mediumSquads(Screen.width - 420);
+				else if(n == 3) tips.ToolTip_heavySquads(Screen.width - 420);
+				else if(n == 4) tips.ToolTip_engineerSquads(Screen.width - 420);
+				else if(n == 5) tips.ToolTip_Factions(Screen.width - 420);
+				else tips.ToolTip_Mechs(Screen.width - 420);
+			}
+		}
+		if(GUI.Button(new Rect(Screen.width - 361 + 46 * n, Screen.height - 236, 46, 40), t, "label"))
+		{
+			mouse_clicked();
+			if(can) Expand_icn = n;
+		}
+	}
+
+	/// <summary>
 	/// Player drop of unit code id: the landing ship (the mech one for codes 101 to 109) appears at
 	/// LandingZonePos, the landing zone last selected, and Opos gets the zone's height minus 1.1,
 	/// as skirmish and Caraibas give theirs. The drop timer then restarts. The slot under the mouse
