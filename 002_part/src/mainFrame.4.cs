@@ -17,6 +17,8 @@ public partial class mainFrame : MonoBehaviour {
 					// The negative width makes the texture draw leftward from Screen.width - 191,
 					// covering the same 131 pixels that the hover test checks.
 					GUI.DrawTexture(new Rect(Screen.width - 191, 3, -131, 40), callAttack_Drop_over, ScaleMode.StretchToFill, true);
+					// The gunship's note, under the button, unless the tooltips are off.
+					if (show_tooltips) ((Messages)GetComponent(typeof(Messages))).ToolTip_Gunship(Screen.width - 129 - 173);
 				}
 			}
 			// num stays 0 unless the hover texture was drawn, so exactly one of the two textures
