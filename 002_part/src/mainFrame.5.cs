@@ -533,28 +533,23 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
             {
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.R) && (SELECTED_UNIT != null)))
                 {
-                    mouse_clicked();
-                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("SetRange_Button"); else Multi_SetRange();
+                    SendOrder("SetRange_Button", null, Multi_SetRange);
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.H) && (SELECTED_UNIT != null)))
                 {
-                    mouse_clicked();
-                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("Stop_Button"); else Multi_Stop_Button();
+                    SendOrder("Stop_Button", null, Multi_Stop_Button);
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.M) && (SELECTED_UNIT != null)))
                 {
-                    mouse_clicked();
-                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("AttackStance_Button"); else Multi_Move();
+                    SendOrder("AttackStance_Button", null, Multi_Move);
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.C) && (SELECTED_UNIT != null)))
                 {
-                    mouse_clicked();
-                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("Crouch_Button"); else Multi_Crouch();
+                    SendOrder("Crouch_Button", null, Multi_Crouch);
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.F) && (SELECTED_UNIT != null)))
                 {
-                    mouse_clicked();
-                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("DefenseStance_Button"); else Multi_DefenseStance_Button();
+                    SendOrder("DefenseStance_Button", null, Multi_DefenseStance_Button);
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.T) && (SELECTED_UNIT != null)))
                 {
@@ -564,8 +559,7 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                     {
                         if (!(frag_Timer < 7))
                         {
-                            mouse_clicked();
-                            SELECTED_UNIT.SendMessage("Setup_Grenade", 0);
+                            SendOrder("Setup_Grenade", 0, null);
                         }
                     }
                 }
@@ -575,8 +569,7 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                     {
                         if (!(EMP_Timer < 7))
                         {
-                            mouse_clicked();
-                            SELECTED_UNIT.SendMessage("Setup_Grenade", 2);
+                            SendOrder("Setup_Grenade", 2, null);
                         }
                     }
                 }
@@ -586,18 +579,26 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                     {
                         if (!(Smoke_Timer < 7))
                         {
-                            mouse_clicked();
-                            SELECTED_UNIT.SendMessage("Setup_Grenade", 1);
+                            SendOrder("Setup_Grenade", 1, null);
                         }
                     }
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.I) && (SELECTED_UNIT != null)) && ((canHackTurret == 1) && !(hack_Timer < 3)))
                 {
-                    mouse_clicked();
-                    SELECTED_UNIT.SendMessage("setup_LongRangeHack");
+                    SendOrder("setup_LongRangeHack", null, null);
                 }
             }
         }
+    }
+    /// <summary>
+    /// What a shortcut key and its button on the unit panel send: the click sound, then order
+    /// (with value, if not null) to the selected unit, or multi, when it is given, while several
+    /// units are selected.
+    /// </summary>
+    public virtual void SendOrder(string order, object value, System.Action multi)
+    {
+        mouse_clicked();
+        if (((multiple_selections == 0) || (multi == null))) SELECTED_UNIT.SendMessage(order, value); else multi();
     }
     /// <summary>
     /// Counts player platoons marked as engineer squads; each tagged object must carry a Platoon
@@ -893,7 +894,8 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
     /// Panel for the selection: the bunker panel while a bunker is selected (SelectionU 200), and
     /// while a player landing zone is selected (SelectionU 300) with the drop ship ready, the cargo
     /// grid whose slots call CallDropShip. CheckFactions and CheckMech fill the same slots, so the
-    /// mechs are shown only when the cargo holds no faction squad.
+    /// mechs are shown only when the cargo holds no faction squad. A selected squad (SelectionU its
+    /// UnidadeTipo) or mech (its Unit_Type, 100) has its unit panel.
     /// </summary>
     public virtual void render_gui()
     {
@@ -904,5 +906,114 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
             CheckFactions();
             if ((numUnits == 0)) CheckMech();
         }
+        else if ((((SelectionU > 0) && (SelectionU < 200)) && (SELECTED_UNIT != null))) render_unitPanel();
+    }
+    /// <summary>
+    /// The selected unit's panel, laid out as render_inside_bunker: the background, the stats grid
+    /// (a mech hands over only health and armor) with each stat's tooltip while the mouse is on its
+    /// icon, a squad's members (H1 to H6 above 0) as unit_square with a health bar, then the row of
+    /// buttons: the orders of the shortcut keys to the units that answer them (R, C, F squads; H, M
+    /// squads and T_Mech), the replacements (Add_Unit at the price it takes by Unit_Type, while the
+    /// squad is short of maxCount), the grenades and the long-range hack the squad has, a mech's
+    /// exit. Each toggle shows the state its click sets. The abilities' buttons follow, slot++.
+    /// </summary>
+    public virtual void render_unitPanel()
+    {
+        int add_x = -13;
+        int add_y = -7;
+        int slot = 0;
+        int tip_x = UnityEngine.Screen.width - 410;
+        Messages tips = (Messages)GetComponent(typeof(Messages));
+        Platoon squad = (Platoon)SELECTED_UNIT.GetComponent(typeof(Platoon));
+        Mech pilot = (Mech)SELECTED_UNIT.GetComponent(typeof(Mech));
+        float[] members = { H1, H2, H3, H4, H5, H6 };
+        int[] rows = { 182, 136, 88 };
+        int[] bars = { 180, 134, 89 };
+        int price = ((Unit_Type == 1) ? 150 : ((Unit_Type == 2) ? 200 : ((Unit_Type == 3) ? 300 : ((Unit_Type == 15) ? 100 : 0))));
+        UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(UnityEngine.Screen.width - 316 - 14, UnityEngine.Screen.height - 195 + 2, 301, 141), squad_background_gui);
+        UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(UnityEngine.Screen.width - 188 + add_x, UnityEngine.Screen.height - 178 + add_y, 106, 84), SquadInfo);
+        setTitleColor();
+        UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 80 + add_x, UnityEngine.Screen.height - 145 + add_y, 108, 164), armor + "");
+        UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 158 + add_x, UnityEngine.Screen.height - 145 + add_y, 108, 164), health + "");
+        if ((squad))
+        {
+            UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 158 + add_x, UnityEngine.Screen.height - 116 + add_y, 108, 164), Accuracy + "%");
+            UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 158 + add_x, UnityEngine.Screen.height - 175 + add_y, 108, 164), longR1 + ((longR2 != 0) ? "/" + longR2 : ""));
+            UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 80 + add_x, UnityEngine.Screen.height - 175 + add_y, 108, 164), shortR1 + ((shortR2 != 0) ? "/" + shortR2 : ""));
+        }
+        setWhite();
+        // The icons sit left of their values: long range and short range in the top row, health
+        // and armor in the middle one, accuracy below (left column at Screen.width - 201, right
+        // at Screen.width - 123).
+        if (show_tooltips)
+        {
+            if ((mouseInside(201, 155, 28, 28))) tips.ToolTip_Health(UnityEngine.Screen.width - 201);
+            if ((mouseInside(123, 155, 28, 28))) tips.ToolTip_Armor(UnityEngine.Screen.width - 123);
+            if ((squad && mouseInside(201, 185, 28, 28))) tips.ToolTip_LongRange(UnityEngine.Screen.width - 201);
+            if ((squad && mouseInside(123, 185, 28, 28))) tips.ToolTip_ShortRange(UnityEngine.Screen.width - 123);
+            if ((squad && mouseInside(201, 126, 28, 28))) tips.ToolTip_Accuracy(UnityEngine.Screen.width - 201);
+        }
+        for (int i = 0; (i < 6); i++)
+        {
+            if ((squad && (members[i] > 0)))
+            {
+                UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(UnityEngine.Screen.width - 306 + (57 * (i / 3)) + add_x, UnityEngine.Screen.height - rows[i % 3] + add_y, 45, 45), unit_square, UnityEngine.ScaleMode.StretchToFill, true);
+                renderHealth(259 - (58 * (i / 3)) - add_x, bars[i % 3] - add_y, members[i], health);
+            }
+        }
+        if ((squad))
+        {
+            if ((long_range == 1)) unitButton(slot, shortRange_Attack_icn, shortRange_Attack_sel, shortRange_Attack_icn_BW, true, () => tips.ToolTip4_1(tip_x), () => SendOrder("SetRange_Button", null, Multi_SetRange));
+            else unitButton(slot, longRange_Attack_icn, longRange_Attack_sel, longRange_Attack_icn_BW, true, () => tips.ToolTip4(tip_x), () => SendOrder("SetRange_Button", null, Multi_SetRange));
+            slot++;
+        }
+        if ((squad || SELECTED_UNIT.GetComponent(typeof(T_Mech))))
+        {
+            unitButton(slot++, stop_icn, stop_icn_sel, stop_icn_BW, true, () => tips.ToolTip2(tip_x), () => SendOrder("Stop_Button", null, Multi_Stop_Button));
+            if ((AttackStance == 0)) unitButton(slot, move_ignore_icn, move_ignore_icn_sel, move_ignore_icn_BW, true, () => tips.ToolTip6_61(tip_x), () => SendOrder("AttackStance_Button", null, Multi_Move));
+            else unitButton(slot, move_icn, move_icn_sel, move_icn_BW, true, () => tips.ToolTip6(tip_x), () => SendOrder("AttackStance_Button", null, Multi_Move));
+            slot++;
+        }
+        if ((squad))
+        {
+            if ((!crouchedPOS)) unitButton(slot, crouch_icn, crouch_icn_sel, crouch_icn_BW, true, () => tips.ToolTip5(tip_x), () => SendOrder("Crouch_Button", null, Multi_Crouch));
+            else unitButton(slot, stand_icn, stand_sel, stand_icn_BW, true, () => tips.ToolTip5_55(tip_x), () => SendOrder("Crouch_Button", null, Multi_Crouch));
+            slot++;
+            if ((DefenseStance == 0)) unitButton(slot, holdFire_icn, holdFire_sel, holdFire_icn_BW, true, () => tips.ToolTip3_2(tip_x), () => SendOrder("DefenseStance_Button", null, Multi_DefenseStance_Button));
+            else unitButton(slot, attack_icn, attack_sel, attack_icn, true, () => tips.ToolTip3(tip_x), () => SendOrder("DefenseStance_Button", null, Multi_DefenseStance_Button));
+            slot++;
+            if (((UnitCount < maxCount) && (pumpResources < price))) unitButton(slot, plusButton, plusButtonHigh, plusButtonBW, false, () => tips.ToolTip7E(UnityEngine.Screen.width - 390), null);
+            else unitButton(slot, plusButton, plusButtonHigh, plusButtonBW, (UnitCount < maxCount), () => tips.ToolTip7(UnityEngine.Screen.width - 390), () => SendOrder("Add_Unit", null, null));
+            slot++;
+        }
+        if ((HaFRAG == 1)) unitButton(slot++, frag_grenade_icn, frag_grenade_sel, frag_grenade_icn_BW, ((frag_Grenade > 0) && !(frag_Timer < 7)), () => { if ((North_Rage == 1)) tips.ToolTip8_2(tip_x); else if ((North_Incendiary == 1)) tips.ToolTip8_1(tip_x); else tips.ToolTip8(tip_x); }, () => SendOrder("Setup_Grenade", 0, null));
+        if ((HaEMP == 1)) unitButton(slot++, emp_grenade_icn, emp_grenade_sel, emp_grenade_BW, ((EMP_Grenade > 0) && !(EMP_Timer < 7)), () => tips.ToolTip9(tip_x), () => SendOrder("Setup_Grenade", 2, null));
+        if ((HaSMOKE == 1)) unitButton(slot++, smoke_grenade_icn, smoke_grenade_sel, smoke_grenade_icn_BW, ((Smoke_Grenade > 0) && !(Smoke_Timer < 7)), () => tips.ToolTip10(tip_x), () => SendOrder("Setup_Grenade", 1, null));
+        if ((canHackTurret == 1)) unitButton(slot++, hackingButton_icn, hackingButton_sel, hackingButton_BW, !(hack_Timer < 3), () => tips.ToolTip_Hack(tip_x), () => SendOrder("setup_LongRangeHack", null, null));
+        if ((pilot)) unitButton(slot++, exit_icn, exit_icn_sel, exit_icn_BW, pilot.Pilot_Inside, () => tips.ToolTip0_1(tip_x), () => SendOrder("ExitMech", null, null));
+    }
+    /// <summary>
+    /// A button of the unit panel in the drop grid's slot size, 67 by 69, inside the bottom-right
+    /// 530 by 250 area where a click does not reach the world (mouseClickTarget): slots 0 to 6 in
+    /// a row along its top, 70 apart from Screen.width - 525, slots 7 and 8 under the first, as
+    /// the grid's rows 79 apart, clear of the tooltips' windows. Hovered, it plays mouse_Over if
+    /// it was not the hovered one (myTooltip 100 + slot), shows sel and draws its tooltip unless
+    /// the tooltips are off; while not available it shows bw and a click does nothing; a click on
+    /// an available one runs action.
+    /// </summary>
+    public virtual void unitButton(int slot, UnityEngine.Texture2D icn, UnityEngine.Texture2D sel, UnityEngine.Texture2D bw, bool available, System.Action tooltip, System.Action action)
+    {
+        int x = 525;
+        int y = 250;
+        if ((slot < 7)) x -= (70 * slot); else y -= (79 * (slot - 6));
+        if ((mouseInside(x, y, 67, 69)))
+        {
+            if ((myTooltip != (100 + slot))) mouse_Over();
+            myTooltip = 100 + slot;
+            icn = sel;
+            if (show_tooltips) tooltip();
+        }
+        if ((!available)) icn = bw;
+        if ((UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width - x, UnityEngine.Screen.height - y, 69, 69), icn, "label") && available)) action();
     }
 }
