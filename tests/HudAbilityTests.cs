@@ -71,7 +71,9 @@ public class HudAbilityTests : MissionScene
         ClickAt(squad.marine1.transform.position, KeyCode.Mouse0);
         Dump();
 
-        Press(KeyCode.I);
+        Vector2 hack = HudPanelTests.Slot(6);       // the panel's hack button, after the orders and replacements
+        GUI.Click(hack.x, hack.y);
+        Engine.Frame();
         Assert.Equal(1, main.Hacking_Now);
         ClickAt(easy.transform.position, KeyCode.Mouse1);
         for (int i = 0; i < 600 && easy.faction != 1; i++) Engine.Frame();
@@ -80,7 +82,8 @@ public class HudAbilityTests : MissionScene
         Assert.Contains("Enemy turret control has been successfully hacked.", GUI.DrawnTexts);
 
         Engine.Frames(310, 1f);      // the hack recharges (about 300 s)
-        Press(KeyCode.I);
+        GUI.Click(hack.x, hack.y);
+        Engine.Frame();
         ClickAt(hard.transform.position, KeyCode.Mouse1);
         Engine.Frames(330);          // the hack takes 10 s
         Dump();

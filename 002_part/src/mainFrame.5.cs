@@ -583,10 +583,6 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                         }
                     }
                 }
-                if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.I) && (SELECTED_UNIT != null)) && ((canHackTurret == 1) && !(hack_Timer < 3)))
-                {
-                    SendOrder("setup_LongRangeHack", null, null);
-                }
             }
         }
     }
