@@ -441,7 +441,8 @@ public class HangarTests : GameTest
         Assert.Equal("Autumn_Night32", Application.levelRequested);
     }
 
-    // Issue 15: leaving the barracks closes its hire list, so the mech bay's BUY buys the mech.
+    // Issue 15: leaving the barracks closes its hire list, so the mech bay's BUY buys the mech;
+    // the hangar's opener closes the mech bay.
     [Fact]
     public void MechBayBuysAfterTheBarracksHireListWasLeftOpen()
     {
@@ -453,6 +454,8 @@ public class HangarTests : GameTest
         Engine.Frame();
         tmech offer = BuyMech(h, 1);
         Assert.Equal((30000 - offer.buyPrice, 0), (h.PlayerCredits, offer.activo));
+        h.EnableHangar();   // the hangar closes the mech list
+        Assert.Equal(3, h.menuID);
     }
 
     // The bay holds 2 mechs (a new campaign has one): a third is not bought, the error window
@@ -473,13 +476,18 @@ public class HangarTests : GameTest
         Assert.False(GUI.WasDrawn("Current space: 2 Mechs"));
     }
 
-    // The skill window opens from the squad page; a Recon squad picks its Recon tree and spends
-    // its points there, and a skill with no point left is refused.
+    // The skill window opens from the squad page on the first tree, closing the hire list under
+    // it; a Recon squad picks its Recon tree and spends its points there, and a skill with no
+    // point left is refused.
     [Fact]
     public void ReconSquadBuysItsSkillsInTheSkillWindow()
     {
         mainHangar h = HangarOfNewCampaign();
-        h.EnableBarracks();
+        OpenHireList(h, o => true);
+        GUI.Press(220, 610);
+        Engine.Frames(2);
+        Assert.True(GUI.WasDrawn("Damage"));   // the first tree, Weapons Training
+        Assert.Equal(0, h.ShowSellerList);
         h.NextSquad();
         tsquad recon = h.mySquadPrefabs[1].GetComponent<tsquad>();
         recon.upgradePoints = 2;

@@ -438,17 +438,19 @@ if (dfield == 1) MechBay_Tilt.enabled = true;
 menuID = 5;
 }
 
-// Leaving the mech bay closes its lists: the mechs (menuID back to 3), the equipment and the
+// Leaving the mech bay closes its lists: the mechs (menuID 5 back to 3), the equipment and the
 // mech-limit error.
 public virtual void  DisableMechBay (){
 MechBay_Tilt.enabled = false;
-menuID = 3;
+if (menuID == 5) menuID = 3;
 Expand_Equipment = 0;
 ERROR_WINDOW_MAX_MECHS = 0;
 }
 
 public virtual void  EnableHangar (){
 Disable_Engineering();
+DisableBarracks();
+DisableMechBay();
 RenderSettings.fog = false;
 hangar_effect1.enabled = true;
 hangar_effect2.enabled = true;

@@ -59,7 +59,8 @@ public partial class mainHangar : MonoBehaviour
     /// other squad the four trees every squad takes to a mission (SendInfo_to_Platoon) and its
     /// role's tree (Recon, Assault, Support as ToolTip_LightSquad names the types; Tactical has
     /// none) or the engineers' one. One tree is shown at a time: Choice (1 for the first, set back
-    /// to 1 when the squad changes) picks it, and one small button per tree sets it.
+    /// to 1 when the window opens or the squad changes) picks it, and one small button per tree
+    /// sets it. Opening the window closes the hire list, whose rows it covers.
     /// </summary>
     public virtual void Render_Squad_Skills()
     {
@@ -67,7 +68,7 @@ public partial class mainHangar : MonoBehaviour
         {
             bool over = mouseInsideSlot(190, 580, 60, 60);
             GUI.DrawTexture(new Rect(190, 580, 60, 60), over ? skill_open_over : skill_open_simple, ScaleMode.StretchToFill, true);
-            if (over && Event.current.type == EventType.MouseDown && Event.current.button == 0) { mouse_clicked(); Expand_Squad_Skills = 1; blur_Effect.enabled = true; }
+            if (over && Event.current.type == EventType.MouseDown && Event.current.button == 0) { mouse_clicked(); Expand_Squad_Skills = 1; blur_Effect.enabled = true; Choice = 1; ShowSellerList = 0; }
             return;
         }
         GUI.DrawTexture(new Rect(300, 200, 700, 470), skillWindow, ScaleMode.StretchToFill, true);
