@@ -7,7 +7,7 @@ using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
-// Issue 4: no message name sent by a built file lacks a receiver in the project or a stand-in.
+// Issue 4: no message name sent by a built file (the unit panel's orders too) lacks a receiver in the project or a stand-in.
 public class MessageReceiversTests : GameTest
 {
     [Fact]
@@ -18,7 +18,7 @@ public class MessageReceiversTests : GameTest
         var sent = new[] { "001_part/src", "002_part/src" }
             .SelectMany(d => Directory.GetFiles(Path.Combine(root, d), "*.cs"))
             .Where(f => !leftOut.Contains(Path.GetFileName(f)))
-            .SelectMany(f => Regex.Matches(File.ReadAllText(f), @"\b(?:SendMessage|BroadcastMessage)\s*\(\s*""(\w+)""")
+            .SelectMany(f => Regex.Matches(File.ReadAllText(f), @"\b(?:SendMessage|BroadcastMessage|SendOrder)\s*\(\s*""(\w+)""")
                 .Select(m => m.Groups[1].Value))
             .ToHashSet();
 
