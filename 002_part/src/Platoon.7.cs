@@ -1077,11 +1077,9 @@ public virtual void  UnitTargetted (){
 						
 					}	
 				}
-			}
-			else{
-				// Any frame without a click leads to ManualCancel, and this includes frames with
-				// BUILDING not 1.
-				ManualCancel();
+				else{
+					ManualCancel();
+				}
 			}
 		}
 		
