@@ -23,7 +23,7 @@ public class HudAbilityTests : MissionScene
     }
 
     // An engineer squad (Unit_Type 15) of two engineers, its turret hack bought in the hangar.
-    static Platoon Engineers(Vector3 at)
+    internal static Platoon Engineers(Vector3 at)
     {
         var platoon = Make("Engineers", "Player_Platoon", typeof(Platoon)).GetComponent<Platoon>();
         (platoon.Unit_Type, platoon.elec_hacking, platoon.elec_hack_turret) = (15, 2, 1);

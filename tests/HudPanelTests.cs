@@ -7,8 +7,13 @@ public class HudPanelTests : MissionScene
 {
     public HudPanelTests(ITestOutputHelper output) : base(output) { }
 
-    // The centre of a button slot of the unit panel's row, in IMGUI (top-left) coordinates.
-    internal static Vector2 Slot(int slot) { return new Vector2(Screen.width - 525 + 70 * slot + 34, Screen.height - 250 + 34); }
+    // The centre of a button slot of the unit panel, in IMGUI (top-left) coordinates: slots 0 to 6
+    // in its row, 7 to 12 under it in columns of two.
+    internal static Vector2 Slot(int slot)
+    {
+        if (slot < 7) return new Vector2(Screen.width - 525 + 70 * slot + 34, Screen.height - 250 + 34);
+        return new Vector2(Screen.width - 525 + 70 * ((slot - 7) / 2) + 34, Screen.height - 171 + 79 * ((slot - 7) % 2) + 34);
+    }
 
     // The mission with the tooltips on (as InitGame stores them), the orders and a squad selected
     // by a click on its first marine.
@@ -97,5 +102,61 @@ public class HudPanelTests : MissionScene
         Assert.True(squad.marine2);
         Assert.Equal(250, main.pumpResources);
         Assert.Equal(2, main.UnitCount);
+    }
+
+    // A support squad that bought the barrier shield (spr_barrier_shield): its button, after the
+    // orders and replacements, puts a shield on each marine.
+    [Fact]
+    public void ASquadWithTheBarrierShieldDeploysItFromItsButton()
+    {
+        (mainFrame main, Platoon squad) = Selected(2);
+        (squad.Barrier_Shield, squad.Barrier_Shield_Inst) = (1, Prefab("BarrierShield"));
+        Engine.Frame();
+        Click(6);
+        Engine.Frame();
+        Dump();
+        Assert.True(squad.Barrier_Shield_Active && main.AbilityActive);
+        Assert.Equal(squad.marine2.transform.position, squad.myDeploy2.transform.position);
+    }
+
+    // Engineers that learned the plasma turret (elec_heavy_turret) open the constructions tab,
+    // pick the plasma turret (C4) and right-click a turret spot: they build it, and it costs 800.
+    [Fact]
+    public void EngineersBuildAPlasmaTurretFromTheConstructionsTab()
+    {
+        mainFrame main = MissionCamera();
+        var orders = Make("Orders", "Untagged", typeof(mouseClickTarget)).GetComponent<mouseClickTarget>();
+        (orders.marker, main.target_script) = (Make("Marker").transform, orders.gameObject);
+        Platoon squad = HudAbilityTests.Engineers(Vector3.zero);
+        squad.elec_heavy_turret = 1;
+        squad.singleTurret_place = Prefab("TurretGhost", "temp_build", typeof(buildingColors));
+        myTurret plasma = MissionTests.Turret(new Vector3(0f, 0f, 50f));
+        var help = plasma.gameObject.AddComponent<build_help_for_turrets>();
+        (plasma.faction, help.Mother, help.tipo, help.under_construction, help.iconPos) = (1, plasma.gameObject, 1, true, plasma.transform);
+        plasma.transform.parent = Prefab("PlasmaTurrets").transform;
+        squad.singleTurret = plasma.gameObject;
+        GameObject spot = Make("Spot", "turret_here", typeof(BoxCollider));
+        (spot.transform.position, spot.transform.localScale) = (new Vector3(0f, 0f, 8f), new Vector3(4f, 0.2f, 4f));
+        Engine.Frame();
+        main.pumpResources = 1000;
+        Input.mousePosition = Camera.main.WorldToScreenPoint(squad.marine1.transform.position);
+        Input.Press(KeyCode.Mouse0);
+        Engine.Frame();
+        Input.Release(KeyCode.Mouse0);
+        Engine.Frame();
+
+        Click(7);                   // constructions, after the orders, replacements and hack
+        Click(10);                  // C4: bunker, mines, plasma turret
+        Input.mousePosition = Camera.main.WorldToScreenPoint(spot.transform.position);
+        Engine.Frames(3);
+        Assert.Equal(1, main.BUILDING);
+        Input.Press(KeyCode.Mouse1);
+        Engine.Frame();
+        Input.Release(KeyCode.Mouse1);
+        for (int i = 0; i < 600 && squad.building_singleTurret; i++) Engine.Frame();
+        Engine.Frame();
+        Dump();
+        Assert.True(Vector3.Distance(GameObject.Find("Turret(Clone)").transform.position, spot.transform.position) < 0.5f);
+        Assert.Equal(200, main.pumpResources);
     }
 }

@@ -939,7 +939,12 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
     /// buttons: the orders of the shortcut keys to the units that answer them (R, C, F squads; H, M
     /// squads and T_Mech), the replacements (Add_Unit at the price it takes by Unit_Type, while the
     /// squad is short of maxCount), the grenades and the long-range hack the squad has, a mech's
-    /// exit. Each toggle shows the state its click sets. The abilities' buttons follow, slot++.
+    /// exit. Each toggle shows the state its click sets. The abilities follow, each where the
+    /// handed-over value says the selected squad has it (a T_Mech: its repair, and the cannon of
+    /// Mech_Type 107, the one that fires it), greyed while its method would refuse it (its active
+    /// flag or cooldown, the squad's teleport or cloak recharge, the constructions' skill or
+    /// price); the engineers' constructions show while the constructions button has opened the
+    /// tab (Expand_TAB). The hovered button's tooltip is drawn last, over the others.
     /// </summary>
     public virtual void render_unitPanel()
     {
@@ -950,9 +955,11 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
         Messages tips = (Messages)GetComponent(typeof(Messages));
         Platoon squad = (Platoon)SELECTED_UNIT.GetComponent(typeof(Platoon));
         Mech pilot = (Mech)SELECTED_UNIT.GetComponent(typeof(Mech));
+        T_Mech walker = (T_Mech)SELECTED_UNIT.GetComponent(typeof(T_Mech));
         float[] members = { H1, H2, H3, H4, H5, H6 };
         int[] rows = { 182, 136, 88 };
         int[] bars = { 180, 134, 89 };
+        unitTooltip = null;
         int price = ((Unit_Type == 1) ? 150 : ((Unit_Type == 2) ? 200 : ((Unit_Type == 3) ? 300 : ((Unit_Type == 15) ? 100 : 0))));
         UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(UnityEngine.Screen.width - 316 - 14, UnityEngine.Screen.height - 195 + 2, 301, 141), squad_background_gui);
         UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(UnityEngine.Screen.width - 188 + add_x, UnityEngine.Screen.height - 178 + add_y, 106, 84), SquadInfo);
@@ -1015,27 +1022,49 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
         if ((HaSMOKE == 1)) unitButton(slot++, smoke_grenade_icn, smoke_grenade_sel, smoke_grenade_icn_BW, ((Smoke_Grenade > 0) && !(Smoke_Timer < 7)), () => tips.ToolTip10(tip_x), () => SendOrder("Setup_Grenade", 1, null));
         if ((canHackTurret == 1)) unitButton(slot++, hackingButton_icn, hackingButton_sel, hackingButton_BW, !(hack_Timer < 3), () => tips.ToolTip_Hack(tip_x), () => SendOrder("setup_LongRangeHack", null, null));
         if ((pilot)) unitButton(slot++, exit_icn, exit_icn_sel, exit_icn_BW, pilot.Pilot_Inside, () => tips.ToolTip0_1(tip_x), () => SendOrder("ExitMech", null, null));
+        if ((squad && (Barrier_Shield == 1))) unitButton(slot++, shields_icn, shields_icn, shields_icn, (!squad.Barrier_Shield_Active && !(squad.Barrier_time_Cooldown > 0)), () => tips.ToolTip2_xA(tip_x), () => SendOrder("Deploy_Barrier_Shield", null, null));
+        if ((squad && (TuranShield_Available == 1))) unitButton(slot++, shields_icn, shields_icn, shields_icn, ((squad.Turan_On == 0) && !(squad.TuranTiming > 0)), () => tips.ToolTip61_xA(tip_x), () => SendOrder("Deploy_Turan", null, null));
+        if ((squad && (Noc_Shield == 1))) unitButton(slot++, shields_icn, shields_icn, shields_icn, ((squad.Turan_On == 0) && !(squad.TuranTiming > 0)), () => tips.ToolTip33_xE12(tip_x), () => SendOrder("Deploy_Turan", null, null));
+        if ((squad && (Leonis_Fortify == 1))) unitButton(slot++, shields_icn, shields_icn, shields_icn, ((squad.Leonis_Shield_Active == 0) && !(squad.Leonis_Activate_Timer > 0)), () => tips.ToolTip3_xB(tip_x), () => SendOrder("Activate_Leonis_Shields", null, null));
+        if ((squad && (Santos_barrage == 1))) unitButton(slot++, button_build_empty, button_build_empty, button_build_empty, (!squad.Barrage_Enabled && !(squad.Barrage_time_Cooldown > 0)), () => tips.ToolTip3_xC(tip_x), () => SendOrder("Activate_Santos_Barrage", null, null));
+        if ((squad && (Devotion == 1))) unitButton(slot++, button_build_empty, button_build_empty, button_build_empty, (!squad.Devotion_Enabled && !(squad.Devotion_time_Cooldown > 0)), () => tips.ToolTip3_xD(tip_x), () => SendOrder("Activate_Devotion", null, null));
+        if ((squad && ((Noctae_Ability1 == 1) || (Noctae_Ability2 == 1)))) unitButton(slot++, button_build_empty, button_build_empty, button_build_empty, !(squad.Noctae_Reload_Time > 0), () => { if ((Noctae_Ability1 == 1)) tips.ToolTip3_xF(tip_x); else tips.ToolTip3_xG(tip_x); }, () => SendOrder("Activate_Noctae", null, null));
+        if ((squad && (ReconProbe == 1))) unitButton(slot++, button_build_empty, button_build_empty, button_build_empty, !(squad.Probe_time_Cooldown > 0), () => tips.ToolTip6_xA(tip_x), () => SendOrder("Deploy_ReconProbe", null, null));
+        if ((squad && (Ring_of_Fire == 1))) unitButton(slot++, button_build_empty, button_build_empty, button_build_empty, !(squad.Ring_time_Cooldown > 0), () => tips.ToolTip1_xA(tip_x), () => SendOrder("Deploy_Ring_of_Fire", null, null));
+        if ((squad && (MagmaRocket == 1))) unitButton(slot++, turn_rockets_on_icn, turn_rockets_on_sel, turn_rockets_on_icn, !(squad.Magma_time_Cooldown > 0), () => tips.ToolTip3_xA(tip_x), () => SendOrder("Deploy_Magma_Rocket", null, null));
+        if ((squad && (mines_Available2 > 0))) unitButton(slot++, place_mine_icn, place_mine_sel, place_mine_BW, !(squad.UberTimer > 0), () => { if ((mines_Available2 == 2)) tips.ToolTip33_xE(tip_x); else tips.ToolTip3_xE(tip_x); }, () => SendOrder("BuildMines", null, null));
+        if ((squad && (HaTELE == 1))) unitButton(slot++, button_build_empty, button_build_empty, button_build_empty, !(TeleTimer < 3), () => tips.ToolTip11(tip_x), () => { SendOrder("Teletransporting", null, null); TeleTransport = 1; });
+        if ((squad && (HaCLOAK == 1) && (squad.RGC_Cloak == 0))) unitButton(slot++, build_cloacking_field_icn, build_cloacking_field_sel, build_cloacking_field_icn, ((CloakON == 0) && !(CloakTimer < 3.6f)), () => tips.ToolTip11_2(tip_x), () => SendOrder("EnableCloak_Field", null, null));
+        if ((squad && (EngineerSquad == 1))) unitButton(slot++, construction_icn, construction_sel, construction_icn, true, () => tips.ToolTip1_1(tip_x), () => { mouse_clicked(); Expand_TAB = !Expand_TAB; });
+        if ((squad && (EngineerSquad == 1) && Expand_TAB)) unitButton(slot++, build_bunker_icn, build_bunker_sel, build_bunker_BW, !(pumpResources < 600), () => tips.ToolTipC1(tip_x), () => SendOrder("BuildBunker", null, null));
+        if ((squad && (EngineerSquad == 1) && Expand_TAB)) unitButton(slot++, place_mine_icn, place_mine_sel, place_mine_BW, ((mines_Available == 1) && !(pumpResources < 500)), () => { if ((mines_Available == 1)) tips.ToolTipC2(tip_x); else tips.ToolTipC2_noSkill(tip_x); }, () => SendOrder("BuildMines", null, null));
+        if ((squad && (EngineerSquad == 1) && Expand_TAB)) unitButton(slot++, build_turret_icn, build_turret_sel, build_turret_BW, ((Plasma_Available == 1) && !(pumpResources < 800)), () => { if ((Plasma_Available == 1)) tips.ToolTipC4(tip_x); else tips.ToolTipC4_noSkill(tip_x); }, () => SendOrder("BuildSingleTurret", null, null));
+        if ((squad && (EngineerSquad == 1) && Expand_TAB)) unitButton(slot++, build_double_turret_icn, build_double_turret_sel, build_double_turret_BW, !(pumpResources < 500), () => tips.ToolTipC5(tip_x), () => SendOrder("BuildDoubleTurret", null, null));
+        if ((walker && (Mech_Type == 107))) unitButton(slot++, button_build_empty, button_build_empty, button_build_empty, (walker.can_clik == 0), () => { }, () => SendOrder("Deploy_Cannon", null, null));
+        if ((walker)) unitButton(slot++, plusButton, plusButtonHigh, plusButtonBW, true, () => tips.ToolTip7_Mech(UnityEngine.Screen.width - 390), () => SendOrder("Repair_Unit", null, null));
+        if ((unitTooltip != null)) unitTooltip();
     }
     /// <summary>
     /// A button of the unit panel in the drop grid's slot size, 67 by 69, inside the bottom-right
     /// 530 by 250 area where a click does not reach the world (mouseClickTarget): slots 0 to 6 in
-    /// a row along its top, 70 apart from Screen.width - 525, slots 7 and 8 under the first, as
-    /// the grid's rows 79 apart, clear of the tooltips' windows. Hovered, it plays mouse_Over if
-    /// it was not the hovered one (myTooltip 100 + slot), shows sel and draws its tooltip unless
-    /// the tooltips are off; while not available it shows bw and a click does nothing; a click on
-    /// an available one runs action.
+    /// a row along its top, 70 apart from Screen.width - 525, slots 7 to 12 under it in columns of
+    /// two (the grid's rows, 79 apart) from the first, 70 apart, left of the stats panel. Hovered,
+    /// it plays mouse_Over if it was not the hovered one (myTooltip 100 + slot), shows sel and,
+    /// unless the tooltips are off, hands its tooltip to render_unitPanel to draw over the panel
+    /// (unitTooltip); while not available it shows bw and a click does nothing; a click on an
+    /// available one runs action.
     /// </summary>
     public virtual void unitButton(int slot, UnityEngine.Texture2D icn, UnityEngine.Texture2D sel, UnityEngine.Texture2D bw, bool available, System.Action tooltip, System.Action action)
     {
         int x = 525;
         int y = 250;
-        if ((slot < 7)) x -= (70 * slot); else y -= (79 * (slot - 6));
+        if ((slot < 7)) x -= (70 * slot); else { x -= (70 * ((slot - 7) / 2)); y -= (79 * (1 + ((slot - 7) % 2))); }
         if ((mouseInside(x, y, 67, 69)))
         {
             if ((myTooltip != (100 + slot))) mouse_Over();
             myTooltip = 100 + slot;
             icn = sel;
-            if (show_tooltips) tooltip();
+            if (show_tooltips) unitTooltip = tooltip;
         }
         if ((!available)) icn = bw;
         if ((UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width - x, UnityEngine.Screen.height - y, 69, 69), icn, "label") && available)) action();

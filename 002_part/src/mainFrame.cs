@@ -2051,6 +2051,8 @@ public partial class mainFrame : MonoBehaviour
 
 	[SerializeField] public int myTooltip = default(int);
 
+	public System.Action unitTooltip;
+
 	[SerializeField] public bool ClickOnFrame;
 
 	[SerializeField] public int time_to_click = default(int);
