@@ -533,23 +533,28 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
             {
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.R) && (SELECTED_UNIT != null)))
                 {
-                    SendOrder("SetRange_Button", null, Multi_SetRange);
+                    mouse_clicked();
+                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("SetRange_Button"); else Multi_SetRange();
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.H) && (SELECTED_UNIT != null)))
                 {
-                    SendOrder("Stop_Button", null, Multi_Stop_Button);
+                    mouse_clicked();
+                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("Stop_Button"); else Multi_Stop_Button();
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.M) && (SELECTED_UNIT != null)))
                 {
-                    SendOrder("AttackStance_Button", null, Multi_Move);
+                    mouse_clicked();
+                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("AttackStance_Button"); else Multi_Move();
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.C) && (SELECTED_UNIT != null)))
                 {
-                    SendOrder("Crouch_Button", null, Multi_Crouch);
+                    mouse_clicked();
+                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("Crouch_Button"); else Multi_Crouch();
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.F) && (SELECTED_UNIT != null)))
                 {
-                    SendOrder("DefenseStance_Button", null, Multi_DefenseStance_Button);
+                    mouse_clicked();
+                    if ((multiple_selections == 0)) SELECTED_UNIT.SendMessage("DefenseStance_Button"); else Multi_DefenseStance_Button();
                 }
                 if ((UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.T) && (SELECTED_UNIT != null)))
                 {
@@ -559,7 +564,8 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                     {
                         if (!(frag_Timer < 7))
                         {
-                            SendOrder("Setup_Grenade", 0, null);
+                            mouse_clicked();
+                            SELECTED_UNIT.SendMessage("Setup_Grenade", 0);
                         }
                     }
                 }
@@ -569,7 +575,8 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                     {
                         if (!(EMP_Timer < 7))
                         {
-                            SendOrder("Setup_Grenade", 2, null);
+                            mouse_clicked();
+                            SELECTED_UNIT.SendMessage("Setup_Grenade", 2);
                         }
                     }
                 }
@@ -579,7 +586,8 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
                     {
                         if (!(Smoke_Timer < 7))
                         {
-                            SendOrder("Setup_Grenade", 1, null);
+                            mouse_clicked();
+                            SELECTED_UNIT.SendMessage("Setup_Grenade", 1);
                         }
                     }
                 }
@@ -587,9 +595,9 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
         }
     }
     /// <summary>
-    /// What a shortcut key and its button on the unit panel send: the click sound, then order
-    /// (with value, if not null) to the selected unit, or multi, when it is given, while several
-    /// units are selected.
+    /// What a button of the unit panel sends, as its shortcut key does: the click sound, then
+    /// order (with value, if not null) to the selected unit, or multi, when it is given, while
+    /// several units are selected.
     /// </summary>
     public virtual void SendOrder(string order, object value, System.Action multi)
     {
