@@ -26,13 +26,12 @@ public partial class mainHangar : MonoBehaviour
 			if (Check_Upgrades() == 1) Show_GUI_Upgrades();   // a squad has upgrade points
 
 			// Engineering's cruiser upgrades (a BUY applied on the next pass), the barracks' hire
-			// list and its class-limit error, the mech bay's mechs, its mech-limit error and its
-			// equipment.
+			// list, the mech bay's mechs, the error window of either (class limit, mech limit) and
+			// the mech bay's equipment.
 			if (ShowCruiser == 1) { if (WINDOW_ENG_BUY == 1) { WINDOW_ENG_BUY = 0; Deal_Upgrades(); } Build_Cruiser_UpgradeList(); Show_CruiserUpgrades(); }
 			if (ShowSellerList == 1) Build_SquadList();
-			if (ERROR_WINDOW_MAX_SQUADS == 1) Render_MaxSquads_Error();
 			if (menuID == 5) Build_MechList();
-			if (ERROR_WINDOW_MAX_MECHS == 1) Render_MaxMechs_Error();
+			if (ERROR_WINDOW_MAX_SQUADS == 1 || ERROR_WINDOW_MAX_MECHS == 1) Render_Error_Window();
 			if (Expand_Equipment == 1) Build_EquipmentList();
 
 			if (barracks_effect1.enabled)

@@ -1012,44 +1012,26 @@ public partial class mainHangar : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The error window the HIRE button raises at the class limit (ERROR_WINDOW_MAX_SQUADS): the
-	/// barracks hold 4 squads of each class, 8 with the barracks upgrade, as the button counts
-	/// them. A left click on the window closes it.
+	/// The error window (the missing Error_Window script) the HIRE button raises at the class limit
+	/// (ERROR_WINDOW_MAX_SQUADS: 4 squads of each class, 8 with the barracks upgrade, as the button
+	/// counts them) and the mech BUY at the bay's capacity (ERROR_WINDOW_MAX_MECHS: 2 mechs, 4 and 8
+	/// with the mech bay upgrades, worded as the cruiser upgrade panel words it). A left click on the
+	/// window closes it.
 	/// </summary>
-	public virtual void Render_MaxSquads_Error()
+	public virtual void Render_Error_Window()
 	{
 		GUI.DrawTexture(new Rect(373-94, 178, 262, 232), tooltipWindowF, ScaleMode.StretchToFill, true);
 		if(LANG==0)
 		{
 			GUI.skin.font = BFont18;
 			setTitleColor();
-			GUI.Label(new Rect(373-81, 170+33, 300, 200), "Barracks");
+			GUI.Label(new Rect(373-81, 170+33, 300, 200), ERROR_WINDOW_MAX_SQUADS==1 ? "Barracks" : "Mech Bay");
 			GUI.skin.font = BFont16;
 			setWhite();
-			GUI.Label(new Rect(373-82, 170+58, 300, 200), "Current: " + (UPGRADE_SQUAD==1 ? 8 : 4) + " Squads/Type");
+			GUI.Label(new Rect(373-82, 170+58, 300, 200), ERROR_WINDOW_MAX_SQUADS==1 ? "Current: " + (UPGRADE_SQUAD==1 ? 8 : 4) + " Squads/Type"
+				: "Current space: " + (UPGRADE_MECH==0 ? 2 : UPGRADE_MECH==1 ? 4 : UPGRADE_MECH==2 ? 8 : 0) + " Mechs");
 		}
 		if(Event.current.type == EventType.MouseDown && Event.current.button == 0 && mouseInsideSlot(373-94, 178, 262, 232))
-			ERROR_WINDOW_MAX_SQUADS = 0;
-	}
-
-	/// <summary>
-	/// The mech half of the error window, raised by the mech BUY at the bay's capacity
-	/// (ERROR_WINDOW_MAX_MECHS): 2 mechs, 4 and 8 with the mech bay upgrades, worded as the cruiser
-	/// upgrade panel words it. A left click on the window closes it.
-	/// </summary>
-	public virtual void Render_MaxMechs_Error()
-	{
-		GUI.DrawTexture(new Rect(373-94, 178, 262, 232), tooltipWindowF, ScaleMode.StretchToFill, true);
-		if(LANG==0)
-		{
-			GUI.skin.font = BFont18;
-			setTitleColor();
-			GUI.Label(new Rect(373-81, 170+33, 300, 200), "Mech Bay");
-			GUI.skin.font = BFont16;
-			setWhite();
-			GUI.Label(new Rect(373-82, 170+58, 300, 200), "Current space: " + (UPGRADE_MECH==0 ? 2 : UPGRADE_MECH==1 ? 4 : UPGRADE_MECH==2 ? 8 : 0) + " Mechs");
-		}
-		if(Event.current.type == EventType.MouseDown && Event.current.button == 0 && mouseInsideSlot(373-94, 178, 262, 232))
-			ERROR_WINDOW_MAX_MECHS = 0;
+			ERROR_WINDOW_MAX_SQUADS = ERROR_WINDOW_MAX_MECHS = 0;
 	}
 }
