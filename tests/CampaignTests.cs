@@ -421,7 +421,7 @@ public class CampaignTests : GameTest
         return enemy;
     }
 
-    static void ClickAt(Vector3 world, KeyCode button)
+    new static void ClickAt(Vector3 world, KeyCode button)
     {
         Input.mousePosition = Camera.main.WorldToScreenPoint(world);
         Input.Press(button);

@@ -82,6 +82,16 @@ public abstract class GameTest : IDisposable
 
     // A prefab or project asset: an object kept under an inactive holder, so the scene does not
     // see it; its copies (Instantiate) are live.
+    // A click of a mouse button on a point of the world, as the player makes it.
+    protected static void ClickAt(Vector3 world, KeyCode button)
+    {
+        Input.mousePosition = Camera.main.WorldToScreenPoint(world);
+        Input.Press(button);
+        Engine.Frame();
+        Input.Release(button);
+        Engine.Frame();
+    }
+
     protected static GameObject Prefab(string name, params Type[] scripts) { return Prefab(name, "Untagged", scripts); }
     protected static GameObject Prefab(string name, string tag, params Type[] scripts)
     {

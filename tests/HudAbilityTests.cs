@@ -52,12 +52,6 @@ public class HudAbilityTests : MissionScene
         Engine.Frame();
     }
 
-    static void ClickAt(Vector3 world, KeyCode button)
-    {
-        Input.mousePosition = Camera.main.WorldToScreenPoint(world);
-        Press(button);
-    }
-
     [Fact]
     public void EngineersStartedFromTheHudHackATurretAndFailOneAboveTheirSkill()
     {

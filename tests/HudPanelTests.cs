@@ -159,4 +159,51 @@ public class HudPanelTests : MissionScene
         Assert.True(Vector3.Distance(GameObject.Find("Turret(Clone)").transform.position, spot.transform.position) < 0.5f);
         Assert.Equal(200, main.pumpResources);
     }
+
+    // Issue 20: the squad's selection passes to a survivor when the marine it was selected by
+    // falls, so a right click still moves the squad.
+    [Fact]
+    public void ASquadWhoseSelectedMarineFellStillTakesMoveOrders()
+    {
+        (mainFrame main, Platoon squad) = Selected(3);
+        GameObject first = squad.marine1;
+        for (int shot = 0; shot < 20 && squad.marine1; shot++)
+        {
+            first.SendMessage("TakeDamage", 500f);
+            Engine.Frame();
+        }
+        Engine.Frames(20);
+        Vector3 to = new Vector3(0f, 0f, 12f);
+        ClickAt(to, KeyCode.Mouse1);
+        Engine.Frames(5);
+        Dump();
+        Assert.False(squad.marine1);
+        Assert.True(Vector3.Distance(squad.marine2.GetComponent<NavMeshAgent>().destination, to) < 6f);
+    }
+
+    // Issue 20: a piloted mech selected after a squad with frag grenades: its panel has EXIT where
+    // the squad's range button was, and no grenade button.
+    [Fact]
+    public void APilotedMechsPanelShowsItsExitAndNotTheLastSquadsGrenades()
+    {
+        (mainFrame main, Platoon squad) = Selected(1);
+        (squad.HaFRAG, squad.frag_Grenades) = (1, 2);
+        GameObject body = Make("Mech", "Blue", typeof(Animation), typeof(BoxCollider), typeof(NavMeshAgent), typeof(Mech));
+        (body.transform.position, body.GetComponent<BoxCollider>().size) = (new Vector3(0f, 0f, 15f), new Vector3(3f, 4f, 3f));
+        var mech = body.GetComponent<Mech>();
+        (mech.myAgent, mech.iconPos, mech.Unit_Name) = (body.GetComponent<NavMeshAgent>(), body.transform, "Vera");
+        mech.unit_selection1 = Make("MechRing", "Untagged", typeof(Renderer));
+        Engine.Frame();
+        Input.mousePosition = new Vector3(Slot(6).x, Screen.height - Slot(6).y, 0f);
+        Engine.Frame();
+        Assert.Contains("FRAG GRENADE", GUI.DrawnTexts);
+        ClickAt(body.transform.position, KeyCode.Mouse0);
+        Input.mousePosition = new Vector3(Slot(0).x, Screen.height - Slot(0).y, 0f);
+        Engine.Frame();
+        Dump();
+        Assert.Same(body, main.SELECTED_UNIT);
+        Assert.Contains("EXIT", GUI.DrawnTexts);
+        Assert.DoesNotContain("FRAG GRENADE", GUI.DrawnTexts);
+        Assert.DoesNotContain(main.health + "", GUI.DrawnTexts);
+    }
 }

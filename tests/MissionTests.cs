@@ -104,15 +104,6 @@ public class MissionTests : GameTest
         return orders;
     }
 
-    static void ClickAt(Vector3 world, KeyCode button)
-    {
-        Input.mousePosition = Camera.main.WorldToScreenPoint(world);
-        Input.Press(button);
-        Engine.Frame();
-        Input.Release(button);
-        Engine.Frame();
-    }
-
     [Fact]
     public void SelectingASquadAndOrderingAMoveSendsItsMarinesThere()
     {

@@ -182,15 +182,6 @@ public class MissionWebTests : MissionScene
         Assert.NotNull(GameObject.Find("EnemyMarine_Ragdoll(Clone)"));
     }
 
-    static void ClickAt(Vector3 world, KeyCode button)
-    {
-        Input.mousePosition = Camera.main.WorldToScreenPoint(world);
-        Input.Press(button);
-        Engine.Frame();
-        Input.Release(button);
-        Engine.Frame();
-    }
-
     [Fact]
     public void ASquadCalledFromTheSelectedLandingZoneComesDownThereInADropShip()
     {

@@ -30,7 +30,7 @@ public partial class Platoon : MonoBehaviour {
 	// holder mark cleared so only one carries it.
 	if(marine1){
 		marine1.SendMessage("hasFlag");
-		if(UnitSelected == a)  gameObject.SendMessage("Reassign_selectedMesh",marine1);
+		if(UnitSelected == a)  main_gui.SendMessage("Reassign_selectedMesh",marine1);
 		
 		// Squads of type 15 use the quickE components and have only marines 1 to 4 touched here;
 		// all other types use quickH across all six.
@@ -49,7 +49,7 @@ public partial class Platoon : MonoBehaviour {
 		
 		}else if(marine2){
 		marine2.SendMessage("hasFlag");
-		if(UnitSelected == a)  gameObject.SendMessage("Reassign_selectedMesh",marine2);
+		if(UnitSelected == a)  main_gui.SendMessage("Reassign_selectedMesh",marine2);
 		
 		if(Unit_Type != 15){	
 			if(marine1) quickH1.Ihave_theFlag = 0;
@@ -66,7 +66,7 @@ public partial class Platoon : MonoBehaviour {
 		
 		}else if(marine3){
 			marine3.SendMessage("hasFlag");
-			if(UnitSelected == a)  gameObject.SendMessage("Reassign_selectedMesh",marine3);
+			if(UnitSelected == a)  main_gui.SendMessage("Reassign_selectedMesh",marine3);
 			
 		if(Unit_Type != 15){	
 			if(marine1) quickH1.Ihave_theFlag = 0;
@@ -83,7 +83,7 @@ public partial class Platoon : MonoBehaviour {
 		
 		}else if(marine4){
 			marine4.SendMessage("hasFlag");
-			if(UnitSelected == a)  gameObject.SendMessage("Reassign_selectedMesh",marine4);
+			if(UnitSelected == a)  main_gui.SendMessage("Reassign_selectedMesh",marine4);
 			
 		if(Unit_Type != 15){	
 			if(marine1) quickH1.Ihave_theFlag = 0;
@@ -100,7 +100,7 @@ public partial class Platoon : MonoBehaviour {
 		
 		}else if(marine5){
 			marine5.SendMessage("hasFlag");
-			if(UnitSelected == a)  gameObject.SendMessage("Reassign_selectedMesh",marine5);
+			if(UnitSelected == a)  main_gui.SendMessage("Reassign_selectedMesh",marine5);
 			
 		if(Unit_Type != 15){	
 			if(marine1) quickH1.Ihave_theFlag = 0;
@@ -112,7 +112,7 @@ public partial class Platoon : MonoBehaviour {
 		
 		}else if(marine6){
 			marine6.SendMessage("hasFlag");
-			if(UnitSelected == a)  gameObject.SendMessage("Reassign_selectedMesh",marine6);
+			if(UnitSelected == a)  main_gui.SendMessage("Reassign_selectedMesh",marine6);
 			
 		if(Unit_Type != 15){	
 			if(marine1) quickH1.Ihave_theFlag = 0;

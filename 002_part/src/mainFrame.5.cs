@@ -964,6 +964,7 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
         Platoon squad = (Platoon)SELECTED_UNIT.GetComponent(typeof(Platoon));
         Mech pilot = (Mech)SELECTED_UNIT.GetComponent(typeof(Mech));
         T_Mech walker = (T_Mech)SELECTED_UNIT.GetComponent(typeof(T_Mech));
+        bool stats = (squad || walker || SELECTED_UNIT.GetComponent(typeof(A_Mech)));
         float[] members = { H1, H2, H3, H4, H5, H6 };
         int[] rows = { 182, 136, 88 };
         int[] bars = { 180, 134, 89 };
@@ -972,8 +973,8 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
         UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(UnityEngine.Screen.width - 316 - 14, UnityEngine.Screen.height - 195 + 2, 301, 141), squad_background_gui);
         UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(UnityEngine.Screen.width - 188 + add_x, UnityEngine.Screen.height - 178 + add_y, 106, 84), SquadInfo);
         setTitleColor();
-        UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 80 + add_x, UnityEngine.Screen.height - 145 + add_y, 108, 164), armor + "");
-        UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 158 + add_x, UnityEngine.Screen.height - 145 + add_y, 108, 164), health + "");
+        if ((stats)) UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 80 + add_x, UnityEngine.Screen.height - 145 + add_y, 108, 164), armor + "");
+        if ((stats)) UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 158 + add_x, UnityEngine.Screen.height - 145 + add_y, 108, 164), health + "");
         if ((squad))
         {
             UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 158 + add_x, UnityEngine.Screen.height - 116 + add_y, 108, 164), Accuracy + "%");
@@ -986,8 +987,8 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
         // at Screen.width - 123).
         if (show_tooltips)
         {
-            if ((mouseInside(201, 155, 28, 28))) tips.ToolTip_Health(UnityEngine.Screen.width - 201);
-            if ((mouseInside(123, 155, 28, 28))) tips.ToolTip_Armor(UnityEngine.Screen.width - 123);
+            if ((stats && mouseInside(201, 155, 28, 28))) tips.ToolTip_Health(UnityEngine.Screen.width - 201);
+            if ((stats && mouseInside(123, 155, 28, 28))) tips.ToolTip_Armor(UnityEngine.Screen.width - 123);
             if ((squad && mouseInside(201, 185, 28, 28))) tips.ToolTip_LongRange(UnityEngine.Screen.width - 201);
             if ((squad && mouseInside(123, 185, 28, 28))) tips.ToolTip_ShortRange(UnityEngine.Screen.width - 123);
             if ((squad && mouseInside(201, 126, 28, 28))) tips.ToolTip_Accuracy(UnityEngine.Screen.width - 201);
@@ -1025,10 +1026,10 @@ public partial class mainFrame : UnityEngine.MonoBehaviour
             else unitButton(slot, plusButton, plusButtonHigh, plusButtonBW, (UnitCount < maxCount), () => tips.ToolTip7(UnityEngine.Screen.width - 390), () => SendOrder("Add_Unit", null, null));
             slot++;
         }
-        if ((HaFRAG == 1)) unitButton(slot++, frag_grenade_icn, frag_grenade_sel, frag_grenade_icn_BW, ((frag_Grenade > 0) && !(frag_Timer < 7)), () => { if ((North_Rage == 1)) tips.ToolTip8_2(tip_x); else if ((North_Incendiary == 1)) tips.ToolTip8_1(tip_x); else tips.ToolTip8(tip_x); }, () => SendOrder("Setup_Grenade", 0, null));
-        if ((HaEMP == 1)) unitButton(slot++, emp_grenade_icn, emp_grenade_sel, emp_grenade_BW, ((EMP_Grenade > 0) && !(EMP_Timer < 7)), () => tips.ToolTip9(tip_x), () => SendOrder("Setup_Grenade", 2, null));
-        if ((HaSMOKE == 1)) unitButton(slot++, smoke_grenade_icn, smoke_grenade_sel, smoke_grenade_icn_BW, ((Smoke_Grenade > 0) && !(Smoke_Timer < 7)), () => tips.ToolTip10(tip_x), () => SendOrder("Setup_Grenade", 1, null));
-        if ((canHackTurret == 1)) unitButton(slot++, hackingButton_icn, hackingButton_sel, hackingButton_BW, !(hack_Timer < 3), () => tips.ToolTip_Hack(tip_x), () => SendOrder("setup_LongRangeHack", null, null));
+        if ((squad && (HaFRAG == 1))) unitButton(slot++, frag_grenade_icn, frag_grenade_sel, frag_grenade_icn_BW, ((frag_Grenade > 0) && !(frag_Timer < 7)), () => { if ((North_Rage == 1)) tips.ToolTip8_2(tip_x); else if ((North_Incendiary == 1)) tips.ToolTip8_1(tip_x); else tips.ToolTip8(tip_x); }, () => SendOrder("Setup_Grenade", 0, null));
+        if ((squad && (HaEMP == 1))) unitButton(slot++, emp_grenade_icn, emp_grenade_sel, emp_grenade_BW, ((EMP_Grenade > 0) && !(EMP_Timer < 7)), () => tips.ToolTip9(tip_x), () => SendOrder("Setup_Grenade", 2, null));
+        if ((squad && (HaSMOKE == 1))) unitButton(slot++, smoke_grenade_icn, smoke_grenade_sel, smoke_grenade_icn_BW, ((Smoke_Grenade > 0) && !(Smoke_Timer < 7)), () => tips.ToolTip10(tip_x), () => SendOrder("Setup_Grenade", 1, null));
+        if ((squad && (canHackTurret == 1))) unitButton(slot++, hackingButton_icn, hackingButton_sel, hackingButton_BW, !(hack_Timer < 3), () => tips.ToolTip_Hack(tip_x), () => SendOrder("setup_LongRangeHack", null, null));
         if ((pilot)) unitButton(slot++, exit_icn, exit_icn_sel, exit_icn_BW, pilot.Pilot_Inside, () => tips.ToolTip0_1(tip_x), () => SendOrder("ExitMech", null, null));
         if ((squad && (Barrier_Shield == 1))) unitButton(slot++, shields_icn, shields_icn, shields_icn, (!squad.Barrier_Shield_Active && !(squad.Barrier_time_Cooldown > 0)), () => tips.ToolTip2_xA(tip_x), () => SendOrder("Deploy_Barrier_Shield", null, null));
         if ((squad && (TuranShield_Available == 1))) unitButton(slot++, shields_icn, shields_icn, shields_icn, ((squad.Turan_On == 0) && !(squad.TuranTiming > 0)), () => tips.ToolTip61_xA(tip_x), () => SendOrder("Deploy_Turan", null, null));
