@@ -25,11 +25,7 @@ public class HudPanelTests : MissionScene
         (orders.marker, main.target_script) = (Make("Marker").transform, orders.gameObject);
         Platoon squad = Squad("Alpha", Vector3.zero, marines);
         Engine.Frame();
-        Input.mousePosition = Camera.main.WorldToScreenPoint(squad.marine1.transform.position);
-        Input.Press(KeyCode.Mouse0);
-        Engine.Frame();
-        Input.Release(KeyCode.Mouse0);
-        Engine.Frame();
+        ClickAt(squad.marine1.transform.position, KeyCode.Mouse0);
         Dump();
         Assert.Equal(1, main.SelectionU);
         return (main, squad);
@@ -139,11 +135,7 @@ public class HudPanelTests : MissionScene
         (spot.transform.position, spot.transform.localScale) = (new Vector3(0f, 0f, 8f), new Vector3(4f, 0.2f, 4f));
         Engine.Frame();
         main.pumpResources = 1000;
-        Input.mousePosition = Camera.main.WorldToScreenPoint(squad.marine1.transform.position);
-        Input.Press(KeyCode.Mouse0);
-        Engine.Frame();
-        Input.Release(KeyCode.Mouse0);
-        Engine.Frame();
+        ClickAt(squad.marine1.transform.position, KeyCode.Mouse0);
 
         Click(7);                   // constructions, after the orders, replacements and hack
         Click(10);                  // C4: bunker, mines, plasma turret
@@ -165,7 +157,7 @@ public class HudPanelTests : MissionScene
     [Fact]
     public void ASquadWhoseSelectedMarineFellStillTakesMoveOrders()
     {
-        (mainFrame main, Platoon squad) = Selected(3);
+        (_, Platoon squad) = Selected(3);
         GameObject first = squad.marine1;
         for (int shot = 0; shot < 20 && squad.marine1; shot++)
         {

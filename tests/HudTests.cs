@@ -19,11 +19,7 @@ public class HudTests : MissionScene
         var zone = PlayerZone(main);
         Input.mousePosition = new Vector3(Screen.width / 2f, Screen.height / 2f, 0f);
         Engine.Frames(210, 1f);
-        Input.mousePosition = Camera.main.WorldToScreenPoint(zone.transform.position);
-        Input.Press(KeyCode.Mouse0);
-        Engine.Frame();
-        Input.Release(KeyCode.Mouse0);
-        Engine.Frame();
+        ClickAt(zone.transform.position, KeyCode.Mouse0);
         Dump();
         Assert.Equal(300, main.SelectionU);
         return (main, GameObject.FindWithTag("Platoon_Load").GetComponent<SquadsOnCruiser>());
