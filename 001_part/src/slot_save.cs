@@ -104,6 +104,10 @@ public class slot_save : MonoBehaviour
 		{
 			fireButton.text = "Data Salvata : "+mes.ToString()+"/"+dia.ToString()+"/"+ano.ToString()+"                Crediti: $"+creditos.ToString();
 		}
+		else if(LANG == 3)
+		{
+			fireButton.text = "Дата сохранения : "+mes.ToString()+"/"+dia.ToString()+"/"+ano.ToString()+"                Кредиты: $"+creditos.ToString();
+		}
 		else if(LANG == 4)
 		{
 			fireButton.text = "Speicherdatum : "+mes.ToString()+"/"+dia.ToString()+"/"+ano.ToString()+"                Credits: $"+creditos.ToString();
