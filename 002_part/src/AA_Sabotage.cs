@@ -180,6 +180,7 @@ if(check_if_present>=0.1f)
  	{
  		//hacking finished
  		Hacking = 0;
+ 		Open = true;
 
  		//send message about end of hacking
  		main_gui.SendMessage("Sabotage_Bridge_Done");
