@@ -56,6 +56,7 @@ public partial class A_Mech : MonoBehaviour {
 						// The 0.3 s pauses stagger the four tubes; a full salvo takes 1.2 s, and
 						// the left and right mounts are not checked until it ends.
 						yield return new WaitForSeconds(0.3f);
+						if (!myTarget) yield break;
 						audio.PlayOneShot(weapons5_sound);
 						go1 = (GameObject) Instantiate(weapon5_shot, weapon_add_2.position, Quaternion.identity);
 						// The target position is read again after each wait, so later tubes follow
@@ -65,6 +66,7 @@ public partial class A_Mech : MonoBehaviour {
 						targetP1.x = (targetP1.x - 1f);
 						go1.SendMessage("Target", targetP1);
 						yield return new WaitForSeconds(0.3f);
+						if (!myTarget) yield break;
 						audio.PlayOneShot(weapons5_sound);
 						go2 = (GameObject) Instantiate(weapon5_shot, weapon_add_3.position, Quaternion.identity);
 						targetP1 = myTarget.transform.position;
@@ -72,6 +74,7 @@ public partial class A_Mech : MonoBehaviour {
 						targetP1.z = (targetP1.z - 1f);
 						go2.SendMessage("Target", targetP1);
 						yield return new WaitForSeconds(0.3f);
+						if (!myTarget) yield break;
 						audio.PlayOneShot(weapons5_sound);
 						go3 = (GameObject) Instantiate(weapon5_shot, weapon_add_4.position, Quaternion.identity);
 						targetP1 = myTarget.transform.position;
@@ -87,6 +90,7 @@ public partial class A_Mech : MonoBehaviour {
 						go0 = (GameObject) Instantiate(usf_launcher, weapon_add_1.position, Quaternion.identity);
 						go0.SendMessage("Target", targetP1);
 						yield return new WaitForSeconds(0.3f);
+						if (!myTarget) yield break;
 						audio.PlayOneShot(weapons5_sound);
 						go1 = (GameObject) Instantiate(usf_launcher, weapon_add_2.position, Quaternion.identity);
 						targetP1 = myTarget.transform.position;
@@ -94,6 +98,7 @@ public partial class A_Mech : MonoBehaviour {
 						targetP1.x = (targetP1.x - 1f);
 						go1.SendMessage("Target", targetP1);
 						yield return new WaitForSeconds(0.3f);
+						if (!myTarget) yield break;
 						audio.PlayOneShot(weapons5_sound);
 						go2 = (GameObject) Instantiate(usf_launcher, weapon_add_3.position, Quaternion.identity);
 						targetP1 = myTarget.transform.position;
@@ -101,6 +106,7 @@ public partial class A_Mech : MonoBehaviour {
 						targetP1.z = (targetP1.z - 1f);
 						go2.SendMessage("Target", targetP1);
 						yield return new WaitForSeconds(0.3f);
+						if (!myTarget) yield break;
 						audio.PlayOneShot(weapons5_sound);
 						go3 = (GameObject) Instantiate(usf_launcher, weapon_add_4.position, Quaternion.identity);
 						targetP1 = myTarget.transform.position;
@@ -139,7 +145,7 @@ public partial class A_Mech : MonoBehaviour {
 					myTarget.SendMessage("TakeDamageLaser", 24);
 				}
 			}
-		} else if (weapon_left == 3) {
+		} else if (weapon_left == 3 && myTarget) {
 			// Minigun: a roll of 0..65 out of 0..99, 66 values of 100, is a visual miss (66%);
 			// otherwise it hits for 11 damage. It has no cooldown, so it fires on every call.
 			RandomHit = Random.Range(0, 100);
@@ -149,8 +155,6 @@ public partial class A_Mech : MonoBehaviour {
 			if (RandomHit <= 65) {
 				go0 = (GameObject) Instantiate(minigunShot, new Vector3(0, 0, 0), Quaternion.identity);
 				go0.transform.position = weapon3_pos1_left.position;
-				// Unlike the other mounts, this reads myTarget without a null check, so myTarget
-				// must be set whenever the minigun mount is fitted.
 				targetP0 = myTarget.transform.position;
 				randomX = Random.Range(0, 100);
 				// A miss is pushed 0.7 units along each of x and z to a random corner around the
@@ -229,6 +233,7 @@ public partial class A_Mech : MonoBehaviour {
 					audio.PlayOneShot(weapon1_sound);
 					go01 = (GameObject) Instantiate(weapon1_effect, weapon_left1_r1.position, Quaternion.identity);
 					yield return new WaitForSeconds(0.6f);
+					if (!myTarget) yield break;
 					go01_explode = (GameObject) Instantiate(weapon2_explode_effect, new Vector3(0, 0, 0), Quaternion.identity);
 					go01_explode.transform.position = myTarget.transform.position;
 					Make_Explosion_Damage(myTarget.transform.position);
@@ -271,6 +276,7 @@ public partial class A_Mech : MonoBehaviour {
 					go0 = (GameObject) Instantiate(weapon5_shot, weapon_left5_r1.position, Quaternion.identity);
 					go0.SendMessage("Target", targetP);
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go1 = (GameObject) Instantiate(weapon5_shot, weapon_left5_r2.position, Quaternion.identity);
 					targetP = myTarget.transform.position;
@@ -278,6 +284,7 @@ public partial class A_Mech : MonoBehaviour {
 					targetP.x = (targetP.x - 1f);
 					go1.SendMessage("Target", targetP);
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go2 = (GameObject) Instantiate(weapon5_shot, weapon_left5_r3.position, Quaternion.identity);
 					targetP = myTarget.transform.position;
@@ -285,6 +292,7 @@ public partial class A_Mech : MonoBehaviour {
 					targetP.z = (targetP.z - 1f);
 					go2.SendMessage("Target", targetP);
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go3 = (GameObject) Instantiate(weapon5_shot, weapon_left5_r4.position, Quaternion.identity);
 					targetP = myTarget.transform.position;
@@ -312,6 +320,7 @@ public partial class A_Mech : MonoBehaviour {
 					// The right artillery waits 0.8 s in one step, with no 0.2 s lead-in, so it
 					// fires sooner than the left one.
 					yield return new WaitForSeconds(0.8f);
+					if (!myTarget) yield break;
 					go01_explode = (GameObject) Instantiate(weapon2_explode_effect, new Vector3(0, 0, 0), Quaternion.identity);
 					go01_explode.transform.position = myTarget.transform.position;
 					Make_Explosion_Damage(myTarget.transform.position);
@@ -352,6 +361,7 @@ public partial class A_Mech : MonoBehaviour {
 					go0 = (GameObject) Instantiate(weapon5_shot, weapon_right5_r1.position, Quaternion.identity);
 					go0.SendMessage("Target", targetP);
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go1 = (GameObject) Instantiate(weapon5_shot, weapon_right5_r2.position, Quaternion.identity);
 					targetP = myTarget.transform.position;
@@ -359,6 +369,7 @@ public partial class A_Mech : MonoBehaviour {
 					targetP.x = (targetP.x - 0.5f);
 					go1.SendMessage("Target", targetP);
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go2 = (GameObject) Instantiate(weapon5_shot, weapon_right5_r3.position, Quaternion.identity);
 					targetP = myTarget.transform.position;
@@ -366,6 +377,7 @@ public partial class A_Mech : MonoBehaviour {
 					targetP.z = (targetP.z - 0.5f);
 					go2.SendMessage("Target", targetP);
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go3 = (GameObject) Instantiate(weapon5_shot, weapon_right5_r4.position, Quaternion.identity);
 					targetP = myTarget.transform.position;
@@ -375,7 +387,7 @@ public partial class A_Mech : MonoBehaviour {
 					yield return new WaitForSeconds(0.3f);
 				}
 			}
-		} else if (weapon_right == 3) {
+		} else if (weapon_right == 3 && myTarget) {
 			RandomHit = Random.Range(0, 100);
 			timeMinigun_right += Time.deltaTime;
 			if (RandomHit <= 65) {
