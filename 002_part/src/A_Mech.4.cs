@@ -293,11 +293,10 @@ public partial class A_Mech : UnityEngine.MonoBehaviour {
             Vector3 targetPos = myTarget.transform.position;
             Vector3 flattened = myTarget.transform.position;
             flattened.y = transform.position.y;
-            myTarget.transform.position = flattened;
 
-            // The angle is taken with the target's original height. The unit only turns when it is
-            // more than 6 degrees off, at 65 degrees per second in the direction AngleDir gives.
-            float angle = Vector3.Angle(targetPos - transform.position, transform.forward);
+            // The angle is taken at this unit's height. The unit only turns when it is more than 6
+            // degrees off, at 65 degrees per second in the direction AngleDir gives.
+            float angle = Vector3.Angle(flattened - transform.position, transform.forward);
             float turnDir = AngleDir(transform.forward, targetPos - transform.position, transform.up);
             if (angle > 6) {
                 if (!anim_.IsPlaying("walk_2"))
@@ -437,11 +436,9 @@ public partial class A_Mech : UnityEngine.MonoBehaviour {
                                     OriginalTarget.z += Random.Range(0, 4);
                                 }
                             } else {
-                                Vector3 aimPos = myTarget.transform.position;
                                 Vector3 flattened = myTarget.transform.position;
                                 flattened.y = transform.position.y;
-                                myTarget.transform.position = flattened;
-                                float aimAngle = Vector3.Angle(aimPos - transform.position, transform.forward);
+                                float aimAngle = Vector3.Angle(flattened - transform.position, transform.forward);
                                 // Within 7 degrees the unit may fire. Wider angles turn it first,
                                 // using the 6-degree threshold in Move_Rotate_to_Enemy.
                                 if (aimAngle <= 7) {
@@ -510,11 +507,9 @@ public partial class A_Mech : UnityEngine.MonoBehaviour {
                                 continue;
                             float enemyDistance = Vector3.Distance(transform.position, enemy.transform.position);
                             if (enemyDistance < 32) {
-                                Vector3 aimPos = myTarget.transform.position;
                                 Vector3 flattened = myTarget.transform.position;
                                 flattened.y = transform.position.y;
-                                myTarget.transform.position = flattened;
-                                float aimAngle = Vector3.Angle(aimPos - transform.position, transform.forward);
+                                float aimAngle = Vector3.Angle(flattened - transform.position, transform.forward);
                                 if (aimAngle > 6) {
                                     Move_Rotate_to_Enemy();
                                 } else if (blocked == 0) {
