@@ -34,7 +34,7 @@ public partial class A_Mech : MonoBehaviour {
 
 	public virtual void TakeDamage_Mini_AP(float damage){
 		float tdamage = damage/2;
-		TakeDamage(damage);
+		TakeDamage(tdamage);
 	}
 
 	public virtual void TakeDamage_Mini_CH(float damage){
@@ -521,21 +521,20 @@ public partial class A_Mech : MonoBehaviour {
 
 			if(Exploded_Mech){
 				Instantiate(Explode_big,transform.position,Quaternion.identity);
-				Instantiate(Exploded_Mech,transform.position,Quaternion.identity);
-				// The angles are copied onto the Exploded_Mech prefab after its instance has been
-				// spawned, so the current wreck keeps the prefab's old rotation.
+				GameObject wreck = Instantiate(Exploded_Mech,transform.position,Quaternion.identity) as GameObject;
+				// The angles are copied onto the spawned wreck, so it matches this mech's rotation.
 				var A = transform.eulerAngles.x;
-				Vector3 rotA = Exploded_Mech.transform.eulerAngles;
+				Vector3 rotA = wreck.transform.eulerAngles;
 				rotA.x = A;
-				Exploded_Mech.transform.eulerAngles = rotA;
+				wreck.transform.eulerAngles = rotA;
 				var B = transform.eulerAngles.y;
-				Vector3 rotB = Exploded_Mech.transform.eulerAngles;
+				Vector3 rotB = wreck.transform.eulerAngles;
 				rotB.y = B;
-				Exploded_Mech.transform.eulerAngles = rotB;
+				wreck.transform.eulerAngles = rotB;
 				var C = transform.eulerAngles.z;
-				Vector3 rotC = Exploded_Mech.transform.eulerAngles;
+				Vector3 rotC = wreck.transform.eulerAngles;
 				rotC.z = C;
-				Exploded_Mech.transform.eulerAngles = rotC;
+				wreck.transform.eulerAngles = rotC;
 				Destroy(gameObject);
 			}
 		}
