@@ -133,9 +133,9 @@ public partial class A_Mech : MonoBehaviour
 				}
 			}
 		}
-		else if (weapon_left == 3)
+		else if (weapon_left == 3 && myTarget)
 		{
-			// This runs on every call with no cooldown and no myTarget check. Values 0..65 (66 of
+			// This runs on every call that has a target, with no cooldown. Values 0..65 (66 of
 			// 100) give a visual miss scattered 0.7 units on x and z; the rest give a hit for 11.
 			int num = Random.Range(0, 100);
 			timeMinigun_left += Time.deltaTime;
@@ -403,7 +403,7 @@ public partial class A_Mech : MonoBehaviour
 				}
 			}
 		}
-		else if (weapon_right == 3)
+		else if (weapon_right == 3 && myTarget)
 		{
 			int num = Random.Range(0, 100);
 			timeMinigun_right += Time.deltaTime;
