@@ -478,8 +478,8 @@ public partial class A_Mech : MonoBehaviour {
 		
 		AnimationSetup();
 		
-		// PlayerPrefs.GetFloat returns 0 when the key was never saved, which mutes this source.
-		float my_volume = PlayerPrefs.GetFloat("VoiceVolume");
+		// When the key was never saved, the volume is 1, the default InitGame stores.
+		float my_volume = PlayerPrefs.GetFloat("VoiceVolume", 1);
 		audio.volume = my_volume;
 		weapon_delay_counter=10.0f;
 		
