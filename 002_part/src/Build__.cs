@@ -270,10 +270,15 @@ public class CeilingTrigger : MonoBehaviour {
 			Indoor_Meshes.SendMessage("BroadCast_Show" );
 			CeilingMesh.SendMessage("BroadCast_Hide");
 		}
-		// Counts every collider that enters, whatever its tag; exits never decrease it.
-		++unitsInside;
+		// Counts Blue units that enter; Blue units leaving decrease it.
+		if (other.tag == ("Blue")){
+			++unitsInside;
+		}
 	}
 	public virtual void OnTriggerExit (Collider other) {
+		if (other.tag == ("Blue") && unitsInside > 0){
+			--unitsInside;
+		}
 	}
 	public virtual void Update () {
 		if (specialAction == 1){
