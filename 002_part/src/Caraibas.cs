@@ -1005,9 +1005,7 @@ public class Caraibas : MonoBehaviour
 		
 		            GameObject InfoBody0 = GameObject.FindWithTag ("Platoon_Load");
 		            Dropship_Cargo DropCargo = (Dropship_Cargo)InfoBody0.GetComponent(typeof(Dropship_Cargo));
-		            // This defeat clears niveis_Tree0_Industrial, while the other defeat paths
-		            // clear niveis_Tree5_Caraibas.
-		            DropCargo.niveis_Tree0_Industrial = false;
+		            DropCargo.niveis_Tree5_Caraibas = false;
 		            DropCargo.newCash = 0;
 		            DropCargo.GoodShip = 1;
 				}
