@@ -29,9 +29,8 @@ public class Change_Resolution2 : UnityEngine.MonoBehaviour
 	public virtual void Update()
 	{
 		UnityEngine.Debug.Log(this.conta_tempo);
-		// Time is scaled by a million, so any nonzero frame time drives the counter below zero
-		// within one frame.
-		this.conta_tempo -= UnityEngine.Time.deltaTime * 1000000;
+		// The counter drops by the frame time in seconds.
+		this.conta_tempo -= UnityEngine.Time.deltaTime;
 		UnityEngine.Debug.Log(this.conta_tempo);
 		// The revert fires at zero or below, and the timer then restarts at 10, so the revert
 		// repeats while this stays enabled.
