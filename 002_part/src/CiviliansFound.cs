@@ -41,9 +41,11 @@ public class CiviliansFound : MonoBehaviour
 				if (!(dist >= 10) && InfoBody [i].name != "Civilian1") {
 					missaoB.SendMessage("Civ_Found");
 					SearchNearCivilians();
-					// Destruction waits 2 seconds while scans continue. Civ_Found can therefore
-					// repeat, and each repeat starts another coroutine.
+					// Destruction waits 2 seconds. Scanning stops here, so Civ_Found is sent
+					// once and only one coroutine starts.
 					StartCoroutine(Lets_Delete());
+					enabled = false;
+					return;
 				}
 			}
 		}

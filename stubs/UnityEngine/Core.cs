@@ -463,7 +463,8 @@ namespace UnityEngine
             foreach (Behaviour b in live) if (!b.started && Alive(b)) { b.started = true; b.Call("Start"); }
             Physics.Step();
             foreach (Behaviour b in live) if (Alive(b) && b.started) b.Call("Update");
-            foreach (MonoBehaviour m in live.OfType<MonoBehaviour>()) if (Alive(m)) foreach (Coroutine co in m.coroutines.ToArray()) Step(m, co);
+            // A disabled script's coroutines run on; an inactive object's wait.
+            foreach (MonoBehaviour m in live.OfType<MonoBehaviour>()) if (m && m.gameObject && m.gameObject.activeInHierarchy) foreach (Coroutine co in m.coroutines.ToArray()) Step(m, co);
             foreach (Behaviour b in live) if (Alive(b) && b.started) b.Call("LateUpdate");
             Camera.RenderAll();
             OnGUI();
