@@ -45,8 +45,8 @@ public class DroneT : MonoBehaviour
         hit = new RaycastHit();
         Vector3 direcao;
         direcao = (alvo - origem);
-        // The ray length of 35 matches the targeting range used in Update.
-        RaycastHit[] Objetovet = Physics.RaycastAll(origem, direcao, 35);
+        // The ray stops at the target, so colliders beyond it are not counted.
+        RaycastHit[] Objetovet = Physics.RaycastAll(origem, direcao, direcao.magnitude);
         int flagver = 0;
         // Any Untagged collider along the ray counts as blocking, so the result doesn't depend on
         // hit order, which RaycastAll doesn't guarantee.
