@@ -464,7 +464,7 @@ public void Delete_TCargo(GameObject cargo){
 
 tsquad temporario = (tsquad)cargo.GetComponent(typeof(tsquad));
 if(temporario){
-for(int i = 0; i < 30; i++){
+for(int i = 29; i >= 0; i--){
 	if(mySquad_toDrop[i]){
 	tsquad E1 = (tsquad)mySquad_toDrop[i].GetComponent(typeof(tsquad));
 		if(E1){
@@ -491,7 +491,7 @@ tmech temporario = (tmech)cargo.GetComponent(typeof(tmech));
 
 
 if(temporario){
-for(int i = 0; i < 30; i++){
+for(int i = 29; i >= 0; i--){
 	if(mySquad_toDrop[i]){
 	tmech E1 = (tmech)mySquad_toDrop[i].GetComponent(typeof(tmech));
 		if(E1){
