@@ -491,6 +491,7 @@ public partial class EnemyMarine : MonoBehaviour {
 									var distanceOtherUntagged=0;
 									var distanceOtherBlue=0;
 									distanceOtherUntagged=20000;
+									var blueFound=false;
 									// Casts a fixed 50 units regardless of the detection range, so
 									// cover checks reach past DistanciaDetect.
 									RaycastHit[] hits = Physics.RaycastAll (unitPos, direcao, 50);
@@ -503,13 +504,16 @@ public partial class EnemyMarine : MonoBehaviour {
 											{
 												if(location3.collider.gameObject.layer!=20){
 													
-													distanceOtherBlue=(int)location3.distance;
+													if(!blueFound || (int)location3.distance<distanceOtherBlue)
+														distanceOtherBlue=(int)location3.distance;
+													blueFound=true;
 												}
 											}
 											else
 											if(location3.collider.tag=="Untagged")
 											{
-												distanceOtherUntagged=(int)location3.distance;
+												if((int)location3.distance<distanceOtherUntagged)
+													distanceOtherUntagged=(int)location3.distance;
 											}
 										}
 									}
