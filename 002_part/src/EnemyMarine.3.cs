@@ -104,6 +104,7 @@ public partial class EnemyMarine : MonoBehaviour
 			}
 		}
 
+		bool wasAlive = Health > 0f;
 		if (Health > 0f)
 		{
 			int num4 = 0;
@@ -227,9 +228,9 @@ public partial class EnemyMarine : MonoBehaviour
 			}
 		}
 
-		// Runs on every hit while Health is at or below zero, so the scream, kill credit and
-		// UnitLost repeat for hits on an already-dead unit; dead guards only the animation and
-		// component cleanup.
+		// Runs on every hit while Health is at or below zero, so the scream repeats for hits on an
+		// already-dead unit; kill credit, UnitLost, blood and ragdoll run only on the killing hit,
+		// and dead guards the animation and component cleanup.
 		if (!(Health > 0f))
 		{
 			if ((bool)theStunned)
@@ -311,18 +312,18 @@ public partial class EnemyMarine : MonoBehaviour
 
 			CapturingPump = false;
 			CapturingStarted = false;
-			if ((bool)theKiller)
+			if (wasAlive && (bool)theKiller)
 			{
 				theKiller.SendMessage("OneKill");
 			}
 
-			if (CREATURE == 0)
+			if (wasAlive && CREATURE == 0)
 			{
 				MyPlatoon.SendMessage("UnitLost");
 			}
 
 			base.gameObject.tag = "Red_Dead";
-			if (CREATURE == 0)
+			if (wasAlive && CREATURE == 0)
 			{
 				int int3 = PlayerPrefs.GetInt("vdamage");
 				if (int3 == 1 && (bool)bloodPrefab)
