@@ -237,15 +237,13 @@ public partial class EnemyMarine : MonoBehaviour
                         Vector3 position3 = this.myTarget.transform.position;
                         Vector3 position4 = this.transform.position;
 
-                        // Vector3.Angle here measures the angle between two world-position vectors
-                        // as seen from the origin, not the direction to the target. The yaw is set
-                        // to 180 plus that value.
-                        float angle = Vector3.Angle(position3, position4);
+                        // The yaw is the horizontal direction from the unit to the target.
+                        float angle = Mathf.Atan2(position3.x - position4.x, position3.z - position4.z) * Mathf.Rad2Deg;
                         // Transform is a reference type, so this rotates the unit itself, not a
                         // copy.
                         Transform flamerTransform = this.transform;
                         Vector3 eulerAngles = flamerTransform.eulerAngles;
-                        eulerAngles.y = 180 + angle;
+                        eulerAngles.y = angle;
                         flamerTransform.eulerAngles = eulerAngles;
 
                         this.oTiro = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(this.muzzleParticle, weapon_shoot_position.transform.position, flamerTransform.rotation);

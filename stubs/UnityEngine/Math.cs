@@ -492,7 +492,10 @@ namespace UnityEngine
         public const float Infinity = float.PositiveInfinity;
         public const float PI = (float)Math.PI;
 
+        public const float Rad2Deg = 180f / PI;
+
         public static float Sin(float f) { return (float)Math.Sin(f); }
+        public static float Atan2(float y, float x) { return (float)Math.Atan2(y, x); }
         public static float Clamp01(float value) { return Clamp(value, 0f, 1f); }
 
         public static float Abs(float f) { return Math.Abs(f); }
