@@ -208,6 +208,7 @@ public class bridgeSabotage : UnityEngine.MonoBehaviour
                 if (time_to_hack >= 9f)
                 {
                     Hacking = 0;
+                    Open = true;
                     main_gui.SendMessage("Sabotage_Bridge_Done");
                     BombDeployed = 1;
                     TimetoDetonation = 10f;
