@@ -607,7 +607,7 @@ public class Engineer : MonoBehaviour
 		}
 		// The unit mirrors the platoon. Crouching grants +10 accuracy and +5 dodge and slows the
 		// agent from 4 to 3.
-		if (!opelotao.crouchedPOS)
+		if (opelotao.crouchedPOS)
 		{
 			crouchedPOS = opelotao.crouchedPOS;
 			anim_action_when_stop = 0;
