@@ -930,8 +930,10 @@ public class Evacuation : MonoBehaviour
 		
 		if(AI_Sent==0){
 		
-		// Unlike the other zones, AI_Time4 is never advanced here, so this zone fires only on
-		// values seeded by the other branches.
+		// Like the other zones, AI_Time4 advances here and is also reseeded by the other
+		// branches.
+		AI_Time4+=Time.deltaTime;
+		
 		if(AI_Time4>=time1){
 
 			if(LZ4.tag=="LandingZone_AI")
@@ -1218,8 +1220,8 @@ public class Evacuation : MonoBehaviour
 		bool GUI_SMALL  = true;
 
 		// Everything here runs once per GUI event, which can be several times per frame. The
-		// mission_time and countTimer increments below therefore advance faster than real time
-		// whenever more than one event fires in a frame.
+		// mission_time and countTimer increments below are applied only on the repaint event,
+		// so they advance once per frame.
 		if(main_gui.GUI_ENABLED==0 && gameEnded==0){
 			
 			//victory condition
@@ -1238,8 +1240,10 @@ public class Evacuation : MonoBehaviour
 				endScript.SendMessage("Defeat_Script");
 			}
 
+			if(Event.current.type == EventType.Repaint){
 			mission_time+=Time.deltaTime;
 			countTimer += Time.deltaTime;
+			}
 
 			if(Evacs_Escaped == 1){
 
