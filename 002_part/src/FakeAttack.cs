@@ -99,6 +99,7 @@ public void Update () {
 	  if(Found ==1){
 		  // ImDone stops detection; the attack coroutine is started once per detection.
 		  ImDone = 1;
+		  Found = 0;
 		  if(unit1)unit1.active = true;
 		  if(unit2)unit2.active = true;
 		  if(unit3)unit3.active = true;
