@@ -268,7 +268,7 @@ public class ForestRuins : MonoBehaviour
         for (var ua = gos; index2 < ua.Length; index2++)
         {
             distance = Vector3.Distance(dist1, ua[index2].transform.position);
-            if (distance < 90 && distance > 110)
+            if (distance < 90)
             {
                 result = 1;
             }
