@@ -175,6 +175,7 @@ public class FuelDepot_Detonation : MonoBehaviour {
 							time_to_hack += Time.deltaTime*0.4f;
 							if (time_to_hack >= 9f) {
 							Hacking=0;
+							Open = true;
 							main_gui.SendMessage("Sabotage_Fuel_Done");
 							BombDeployed = 1;
 							TimetoDetonation = 10f;
