@@ -479,6 +479,7 @@ public class GeneratorSabotage : MonoBehaviour
 				if (this.time_to_hack >= 9.0f)
 				{
 					this.Hacking = 0;
+					this.Open = true;
 					this.main_gui.SendMessage("Sabotage_Bridge_Done");
 					this.BombDeployed = 1;
 					// The countdown restarts at 20 seconds here, overriding the constructor value.
