@@ -163,6 +163,7 @@ public class HackArray : MonoBehaviour
                 // Hacking is reset to 0 before notifying others, so this completion block runs
                 // only once even if a later frame arrives before g1 and g2 are gone.
                 Hacking = 0;
+                Open = true;
                 main_gui.SendMessage("Hack_Array_Done");
                 missionScript.SendMessage("Communications_Down");
                 Clean_Soldiers();
