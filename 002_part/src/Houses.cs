@@ -100,6 +100,12 @@ public class Houses : MonoBehaviour {
 		public float weapon_delay_counter6;
 		public float weapon_delay6 = 1;
 		public float weapon_random_delay6;
+		private int lastCountFrame1 = -1;
+		private int lastCountFrame2 = -1;
+		private int lastCountFrame3 = -1;
+		private int lastCountFrame4 = -1;
+		private int lastCountFrame5 = -1;
+		private int lastCountFrame6 = -1;
 		public Transform weapon_shoot_position;
 		public GameObject myTarget;
 		public GameObject myTarget1;
@@ -174,42 +180,48 @@ public class Houses : MonoBehaviour {
 			// muzzles.
 			myTarget = myTarget1;
 			weapon_shoot_position = MuzzleOrigin1_Visual;
-			weapon_delay_counter1 = weapon_delay_counter1 + Time.deltaTime;
+			if (lastCountFrame1 != Time.frameCount) weapon_delay_counter1 = weapon_delay_counter1 + Time.deltaTime;
+			lastCountFrame1 = Time.frameCount;
 			weapon_delay_counter = weapon_delay_counter1;
 			weapon_delay = weapon_delay1;
 			weapon_random_delay = weapon_random_delay1;
 		} else if (muzzleID == 2) {
 			myTarget = myTarget2;
 			weapon_shoot_position = MuzzleOrigin2_Visual;
-			weapon_delay_counter2 = weapon_delay_counter2 + Time.deltaTime;
+			if (lastCountFrame2 != Time.frameCount) weapon_delay_counter2 = weapon_delay_counter2 + Time.deltaTime;
+			lastCountFrame2 = Time.frameCount;
 			weapon_delay_counter = weapon_delay_counter2;
 			weapon_delay = weapon_delay2;
 			weapon_random_delay = weapon_random_delay2;
 		} else if (muzzleID == 3) {
 			myTarget = myTarget3;
 			weapon_shoot_position = MuzzleOrigin3_Visual;
-			weapon_delay_counter3 = weapon_delay_counter3 + Time.deltaTime;
+			if (lastCountFrame3 != Time.frameCount) weapon_delay_counter3 = weapon_delay_counter3 + Time.deltaTime;
+			lastCountFrame3 = Time.frameCount;
 			weapon_delay_counter = weapon_delay_counter3;
 			weapon_delay = weapon_delay3;
 			weapon_random_delay = weapon_random_delay3;
 		}  else if (muzzleID == 4) {
 			myTarget = myTarget4;
 			weapon_shoot_position = MuzzleOrigin4_Visual;
-			weapon_delay_counter4 = weapon_delay_counter4 + Time.deltaTime;
+			if (lastCountFrame4 != Time.frameCount) weapon_delay_counter4 = weapon_delay_counter4 + Time.deltaTime;
+			lastCountFrame4 = Time.frameCount;
 			weapon_delay_counter = weapon_delay_counter4;
 			weapon_delay = weapon_delay4;
 			weapon_random_delay = weapon_random_delay4;
 		} else if (muzzleID == 5) {
 			myTarget = myTarget5;
 			weapon_shoot_position = MuzzleOrigin5_Visual;
-			weapon_delay_counter5 = weapon_delay_counter5 + Time.deltaTime;
+			if (lastCountFrame5 != Time.frameCount) weapon_delay_counter5 = weapon_delay_counter5 + Time.deltaTime;
+			lastCountFrame5 = Time.frameCount;
 			weapon_delay_counter = weapon_delay_counter5;
 			weapon_delay = weapon_delay5;
 			weapon_random_delay = weapon_random_delay5;
 		} else if (muzzleID == 6) {
 			myTarget = myTarget6;
 			weapon_shoot_position = MuzzleOrigin6_Visual;
-			weapon_delay_counter6 = weapon_delay_counter6 + Time.deltaTime;
+			if (lastCountFrame6 != Time.frameCount) weapon_delay_counter6 = weapon_delay_counter6 + Time.deltaTime;
+			lastCountFrame6 = Time.frameCount;
 			weapon_delay_counter = weapon_delay_counter6;
 			weapon_delay = weapon_delay6;
 			weapon_random_delay = weapon_random_delay6;
@@ -422,6 +434,7 @@ public class Houses : MonoBehaviour {
 				Debug.DrawRay(origem, direcao, Color.green);
 				RaycastHit[] hits;
 				hits = Physics.RaycastAll (origem,direcao,35);
+				System.Array.Sort(hits, (x, y) => x.distance.CompareTo(y.distance));
 						
 						int cnt2 = 0;
 				

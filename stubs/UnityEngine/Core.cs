@@ -570,9 +570,11 @@ namespace UnityEngine
         public static float fixedDeltaTime = 0.02f;
         public static float smoothDeltaTime { get { return deltaTime; } }
         public static float unscaledDeltaTime;
+        public static int frameCount;
         internal static void Advance(float dt)
         {
             unscaledDeltaTime = dt;
+            frameCount++;
             deltaTime = dt * timeScale;
             time += deltaTime;
         }
