@@ -435,7 +435,7 @@
                         DEFEAT = 1;
                         GameObject pLoad = GameObject.FindWithTag("Platoon_Load");
                         Dropship_Cargo dCargo = (Dropship_Cargo) pLoad.GetComponent(typeof(Dropship_Cargo));
-                        dCargo.niveis_Tree2_Assassination = false;
+                        dCargo.niveis_Tree6_Indoor = false;
 
                         dCargo.newCash = 0;
                         dCargo.GoodShip = 1;
@@ -842,7 +842,7 @@
 
                             GameObject pLoad = GameObject.FindWithTag("Platoon_Load");
                             Dropship_Cargo dCargo = (Dropship_Cargo) pLoad.GetComponent(typeof(Dropship_Cargo));
-                            dCargo.niveis_Tree2_Assassination = false;
+                            dCargo.niveis_Tree6_Indoor = false;
 
                             dCargo.newCash = 0;
                             dCargo.GoodShip = 1;
