@@ -1060,14 +1060,14 @@ public class Industrial : MonoBehaviour
 							
 						}
 						
-						// Unlike most triggers here, this and the following proximity tutorials
-						// don't check tutorial_enabled. They can open over a panel that is already
-						// showing, and close_tutorial then closes only the lowest-numbered one.
+						// Like the triggers above, this and the following proximity tutorials
+						// check tutorial_enabled, so only one panel is open at a time for
+						// close_tutorial to close.
 						if (mission_time >= 67 && talk4 == 0)
 						{
 							int vtuto4 = default(int);
 							vtuto4 = checktutorial_exposed();
-							if (vtuto4 == 1)
+							if (vtuto4 == 1 && tutorial_enabled == false)
 							{
 								talk4 = (int) 1;
 								Time.timeScale = 0.001f;
@@ -1085,7 +1085,7 @@ public class Industrial : MonoBehaviour
 						{
 							int vtuto5 = default(int);
 							vtuto5 = checktutorial_pump();
-							if (vtuto5 == 1)
+							if (vtuto5 == 1 && tutorial_enabled == false)
 							{
 								talk5 = (int) 1;
 								Time.timeScale = 0.001f;
@@ -1103,7 +1103,7 @@ public class Industrial : MonoBehaviour
 						{
 							int vtuto7 = default(int);
 							vtuto7 = checktutorial_supression();
-							if (vtuto7 == 1)
+							if (vtuto7 == 1 && tutorial_enabled == false)
 							{
 								talk7 = (int) 1;
 								Time.timeScale = 0.001f;
@@ -1121,7 +1121,7 @@ public class Industrial : MonoBehaviour
 						{
 							int vtuto8 = default(int);
 							vtuto8 = checktutorial_capture();
-							if (vtuto8 == 1)
+							if (vtuto8 == 1 && tutorial_enabled == false)
 							{
 								talk8 = (int) 1;
 								Time.timeScale = 0.001f;
@@ -1139,7 +1139,7 @@ public class Industrial : MonoBehaviour
 						{
 							int vtuto6 = default(int);
 							vtuto6 = checktutorial_crossfire();
-							if (vtuto6 == 1)
+							if (vtuto6 == 1 && tutorial_enabled == false)
 							{
 								talk6 = (int) 1;
 								Time.timeScale = 0.001f;
@@ -1157,7 +1157,7 @@ public class Industrial : MonoBehaviour
 						{
 							int vtuto10 = default(int);
 							vtuto10 = checktutorial_structure_to_build();
-							if (vtuto10 == 1)
+							if (vtuto10 == 1 && tutorial_enabled == false)
 							{
 								talk10 = (int) 1;
 								Time.timeScale = 0.001f;
@@ -1175,7 +1175,7 @@ public class Industrial : MonoBehaviour
 						{
 							int vtuto12 = default(int);
 							vtuto12 = checktutorial_pause();
-							if (vtuto12 == 1)
+							if (vtuto12 == 1 && tutorial_enabled == false)
 							{
 								talk12 = (int) 1;
 								Time.timeScale = 0.001f;
@@ -1195,7 +1195,7 @@ public class Industrial : MonoBehaviour
 						{
 							int vtuto11 = default(int);
 							vtuto11 = checktutorial_skills();
-							if (vtuto11 == 1)
+							if (vtuto11 == 1 && tutorial_enabled == false)
 							{
 								talk11 = (int) 1;
 								Time.timeScale = 0.001f;
@@ -1297,11 +1297,9 @@ public class Industrial : MonoBehaviour
 											}
 											else
 											{
-												// For marine6 this checks detailMarine1, not
-												// detailMarine6.
 												if ((bool)(eplatoontmp.marine6))
 												{
-													if (eplatoontmp.detailMarine1.CoverGround == 1)
+													if (eplatoontmp.detailMarine6.CoverGround == 1)
 													{
 														otmp = (int) 1;
 													}
