@@ -1169,13 +1169,13 @@ public void SearchLandingZones(GameObject unidade)
   	if(mechs_checked == 1)
   	{
   	DropTime += Time.deltaTime;
+  	// Dropnow is cleared on every pass, so it reflects only this frame's check for Blue units
+  	// within 120 of a live AI zone.
+  	Dropnow = 0;
   	// A drop is considered only while at least one AI landing zone still carries the
   	// "LandingZone_AI" tag, and only after the mechs are cleared.
   	if(AI_LZone1.tag == "LandingZone_AI" || AI_LZone2.tag == "LandingZone_AI")
   	{
-  	// Dropnow is cleared on every pass, so it reflects only this frame's check for Blue units
-  	// within 120 of a live AI zone.
-  	Dropnow = 0;
   	GameObject[] Vm = null;
     Vm = GameObject.FindGameObjectsWithTag("Blue");
     foreach (GameObject target in Vm)
@@ -1335,7 +1335,7 @@ public void SearchLandingZones(GameObject unidade)
     	foreach (GameObject target in Vm)
       	{
       	float dist_ter = Vector3.Distance(dist1, target.transform.position);
-      	if(dist_ter < 90 && dist_ter > 110)
+      	if(dist_ter < 90)
       	dist_true = 1;
       	else if (dist_ter < melhor_distancia)
     	{
