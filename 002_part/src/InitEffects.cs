@@ -479,6 +479,11 @@ public class InitEffects : MonoBehaviour {
 			float voiceVol=0;
 			voiceVol=PlayerPrefs.GetFloat("VoiceVolume");
 			voiceSoundSlider.SendMessage("setValue",voiceVol);   		
+			
+			if(musicSoundSlider){
+				float musicVol=PlayerPrefs.GetFloat("MusicVolume");
+				musicSoundSlider.SendMessage("setValue",musicVol);
+			}
 						
 		    if(myCheckBox_Tips){
 				int tipsbln=PlayerPrefs.GetInt("Tips");
