@@ -222,8 +222,8 @@ public class build_help: MonoBehaviour {
 
 
 /// <summary>
-/// Same progress rules as build_help, but canBuild is also rebuilt from a distance scan that only
-/// finds human engineers.
+/// Same progress rules as build_help, but canBuild is also rebuilt from a distance scan that
+/// finds human and AI engineers.
 /// </summary>
 [System.Serializable]
 public class build_help_for_turrets: MonoBehaviour {
@@ -343,8 +343,8 @@ public class build_help_for_turrets: MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Replaces the trigger count: canBuild becomes 1 if any Blue engineer is within 3 units,
-	/// otherwise 0, so Red engineers counted by triggers are dropped at the next scan.
+	/// Replaces the trigger count: canBuild becomes 1 if any Blue engineer or Red AI engineer is
+	/// within 3 units, otherwise 0.
 	/// </summary>
 	public virtual void CheckEngineer_nearme () {
 		GameObject[] humans= null;
@@ -360,6 +360,17 @@ public class build_help_for_turrets: MonoBehaviour {
 				}
 			}
 		}
+		GameObject[] bots = GameObject.FindGameObjectsWithTag("Red");
+		foreach(GameObject up in bots){
+			EngineerAI botEng = up.gameObject.GetComponent("EngineerAI") as EngineerAI;
+			if (botEng){
+				float mydist = Vector3.Distance (up.transform.position, transform.position);
+				if (mydist < 3) {
+					stillGo = 1;
+					canBuild = 1;
+				}
+			}
+		}
 		if (stillGo==0){canBuild = 0;}
 	}
 	
@@ -368,7 +379,7 @@ public class build_help_for_turrets: MonoBehaviour {
 			
 			if (checkE_near<=0){
 				// Rescans about every 0.02 seconds rather than every frame, since every Blue
-				// object is searched.
+				// and Red object is searched.
 				checkE_near = 0.02f;
 				CheckEngineer_nearme();
 			}else{checkE_near -= Time.deltaTime;}
