@@ -272,7 +272,7 @@ public class Marine : MonoBehaviour {
           }
           myAgent.enabled = true;
           if(marine_.CapturingPump==caso)
-             AbortCapture();
+             marine_.AbortCapture();
                 marine_.CapturingPump = false;
                 marine_.CapturingStarted = false;
                 marine_.Go_InsideBuilding = false;
@@ -528,7 +528,7 @@ public class Marine : MonoBehaviour {
         int contagem = 0;
         for (int i = 0; i < hits.Length; i++) {
         RaycastHit hit = hits[i];
-          if (hit.collider.tag != "Red")
+          if (hit.collider.tag != "Red" && hit.distance < direction.magnitude)
             contagem = 1;
         }
           // If several enemies are visible, the last one in the loop wins.
