@@ -54,8 +54,11 @@ public partial class Marine1 : MonoBehaviour
                // example, 50 with a 10% Barrage and then 15% gives 55*1.15 = 63.25.
                if (opelotao.Devotion_Enabled == is_true)
                {
-                   weapon_damage_original = weapon_damage;
-                   weapon_damage_short_original = weapon_damage_short;
+                   if (opelotao.Barrage_Enabled != is_true)
+                   {
+                       weapon_damage_original = weapon_damage;
+                       weapon_damage_short_original = weapon_damage_short;
+                   }
                    if (opelotao.ELC_Divine_Inspiration == 1)
                    {
                        theorical_damage = 25 * weapon_damage / 100;
@@ -116,9 +119,9 @@ public partial class Marine1 : MonoBehaviour
                    // ELC_Avatar starts the counter at 0.5 rather than 1, so the next shot comes
                    // half a unit of counter sooner.
                    if (opelotao.ELC_Avatar == 1) weapon_delay_counter = 0.5f;
-                   else weapon_delay_counter = 1f;
+                   else if (opelotao.Leonis_Shield_Active != 1 || !HasShield) weapon_delay_counter = 1f;
                }
-               else weapon_delay_counter = 1f;
+               else if (opelotao.Leonis_Shield_Active != 1 || !HasShield) weapon_delay_counter = 1f;
 
                // Damage and effects below are only produced while one of the two shoot animations
                // is already playing.
