@@ -41,8 +41,8 @@ public partial class Marine1 : MonoBehaviour
 							// The stuck agent is destroyed and replaced with these fixed settings.
 							// Radius, speed, acceleration and the other values set here overwrite
 							// whatever the previous agent had.
-							Destroy(myAgent);
-							myAgent = new NavMeshAgent();
+							DestroyImmediate(myAgent);
+							myAgent = (NavMeshAgent)gameObject.AddComponent(typeof(NavMeshAgent));
 						
 							myAgent.radius = 0.1f;
 							myAgent.speed = 4;
