@@ -33,8 +33,7 @@ public partial class Marine1 : MonoBehaviour
 
 		bool w = true;
 
-		if (opelotao.ass_supression_resistance == 0 && DefensiveGround == 0
-		&& CoverGround == 0)
+		if (opelotao.ass_supression_resistance == 0)
 		{
 			int ads;//defensive or cover or supression immune weapon
 			ads = 0;
