@@ -846,16 +846,16 @@ public virtual void LongRange_Button()
 
 
 /// <summary>
-/// Does nothing while the unit is suppressed. The new stance is copied from the platoon, and the
-/// branch reads the platoon's value from before that copy. False means the unit is switching to
-/// crouched. Crouching gives a +10 bonus and +5 armor bonus, and standing resets both to 0.
+/// Does nothing while the unit is suppressed. The new stance is copied from the platoon, which
+/// flips its flag before sending this. True means the unit is switching to crouched. Crouching
+/// gives a +10 bonus and +5 armor bonus, and standing resets both to 0.
 /// </summary>
 public virtual void Crouch_Button()
 	{
 		bool agachado = true;
 		if(UnitSurpressed == 0)//se nao estiver surpreso.
 		{
-		if(opelotao.crouchedPOS==false)
+		if(opelotao.crouchedPOS==true)
 		{
 		crouchedPOS = opelotao.crouchedPOS;
 		anim_action_when_stop = 0;
