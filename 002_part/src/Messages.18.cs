@@ -64,8 +64,8 @@ public partial class Messages : MonoBehaviour
 			setTitleColor();
 			GUI.Label(new Rect(xpos + 8 - ofx + 20, Screen.height - 152, 538, 164), "ЗАМЕНЫ");
 			setWhite();
-			GUI.Label(new Rect(xpos + 8 - ofx + 20, Screen.height - 130, 538, 164), "Чтобы попросить замены, отряд должен ");
-			GUI.Label(new Rect(xpos + 8 - ofx + 20, Screen.height - 115, 538, 164), "находиться рядом с зоной высадки.");
+			GUI.Label(new Rect(xpos + 8 - ofx + 20, Screen.height - 130, 538, 164), "Не хватает командных очков, ");
+			GUI.Label(new Rect(xpos + 8 - ofx + 20, Screen.height - 115, 538, 164), "чтобы попросить замены.");
 			if(main_gui.Unit_Type == 1)GUI.Label(new Rect(xpos + 8 - ofx + 20, Screen.height - 85, 538, 164), "Стоимость : 150");
 			if(main_gui.Unit_Type == 2)GUI.Label(new Rect(xpos + 8 - ofx + 20, Screen.height - 85, 538, 164), "Стоимость : 200");
 			if(main_gui.Unit_Type == 3)GUI.Label(new Rect(xpos + 8 - ofx + 20, Screen.height - 85, 538, 164), "Стоимость : 300");
