@@ -183,6 +183,7 @@ if (marine2 != null){
 // SendMessage without options requires a receiver, so a prefab lacking SetSquadID, SetPlatoon,
 // PlayRegenerate or UpdateStats logs an error. The squad ID and platoon are always sent before
 // UpdateStats.
+if (marine1 != null) {
 marine1.SendMessage("SetSquadID",squadID);
 marine1.SendMessage("SetPlatoon",this.gameObject);
 // Setting Transform.parent keeps the world position, so the offset placement survives both
@@ -192,6 +193,7 @@ marine1.transform.parent = gameObject.transform.parent;
 marine1.SendMessage("PlayRegenerate");
 marine1.transform.parent = transform;
 marine1.SendMessage("UpdateStats");
+}
 } else if (marine2 == null){
 	// This branch is reached only with marine1 filled. Anchor preference for slot 2 is 3, 1, 5, 6,
 	// 4.
