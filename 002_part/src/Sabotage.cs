@@ -278,7 +278,7 @@ public class Sabotage : MonoBehaviour
             this.DEFEAT = 1;
             GameObject gameObject = GameObject.FindWithTag("Platoon_Load");
             Dropship_Cargo component = (Dropship_Cargo) gameObject.GetComponent(typeof (Dropship_Cargo));
-            component.niveis_Tree0_Industrial = false;
+            component.niveis_Tree1_Sabotage = false;
             component.newCash = 0;
             component.GoodShip = 1;
           }
