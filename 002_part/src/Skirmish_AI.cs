@@ -678,10 +678,10 @@ public void BuildTurret()
 	{
 		int initMoney =0;
 		Vector3 platoonPosition;
-		if (main_gui.faction2_pumpResources >= 800)
+		if (main_gui.faction2_pumpResources >= 1000)
 		{
 			int HowManyEngineers = FindEngineers ();
-			// With 800 or more but no landing resource, initMoney stays 0, so the light-platoon
+			// With 1000 or more but no landing resource, initMoney stays 0, so the light-platoon
 			// branch is still tried and fails on the same landing check.
 			if (HowManyEngineers <= 0 && main_gui.faction2_landingResource >= 1) {
 				platoonPosition = SearchLZ_Position ();
@@ -692,7 +692,7 @@ public void BuildTurret()
 		}
 		
 		if (initMoney ==0)
-		if (main_gui.faction2_pumpResources >= 1200 && main_gui.faction2_landingResource >= 1)
+		if (main_gui.faction2_pumpResources >= 1500 && main_gui.faction2_landingResource >= 1)
 		{
 			platoonPosition = SearchLZ_Position();
 			main_gui.faction2_pumpResources = main_gui.faction2_pumpResources - 1500;
