@@ -56,7 +56,7 @@ public void Remove_This_tsquad_Squad(tsquad theSquad){
 
 
 for(int i = 0; i < 30; i++){
-if((Object)mySquad_inCruiser[i] == (Object)theSquad){
+if(mySquad_inCruiser[i] == theSquad.gameObject){
 mySquad_inCruiser[i] = null;
 Organize();
 }
@@ -77,6 +77,7 @@ public void RemoveFromCruiser(){
 			if(temp.BOARDED == 1){
 				mySquad_inCruiser[i] = null;
 				Organize();
+				i--;
 			}
 		}
 		else{
@@ -85,6 +86,7 @@ public void RemoveFromCruiser(){
 				if(temp2.BOARDED == 1){
 					mySquad_inCruiser[i] = null;
 					Organize();
+					i--;
 				}
 			}		
 		}
