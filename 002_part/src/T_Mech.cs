@@ -708,9 +708,11 @@ public class T_Mech : MonoBehaviour
 				if (myTarget)
 				{
 					audio.PlayOneShot(weapon1_sound);
+					Vector3 posAlvo1 = myTarget.transform.position;
 					GameObject go011 = ( GameObject)UnityEngine.Object.Instantiate(weapon1_effect,superCannon.position, Quaternion.identity);
 					yield return new WaitForSeconds(0.6f);
-					Vector3 ExplosionTarget1 = myTarget.transform.position;
+					if (myTarget) posAlvo1 = myTarget.transform.position;
+					Vector3 ExplosionTarget1 = posAlvo1;
 					// Range(-2,2) with ints gives -2..1, so the impact scatter leans toward
 					// negative x and z.
 					ExplosionTarget1.x=ExplosionTarget1.x+UnityEngine.Random.Range(-2,2);
@@ -794,7 +796,7 @@ public class T_Mech : MonoBehaviour
 				}
 			}
 		}
-		else if (weapon_left==3)
+		else if ((weapon_left==3)&&(myTarget))
 		{
 			// The minigun fires every frame with no cooldown. About 66 of 100 rolls only rarely
 			// spawn a visual miss (10%); the remaining 34% hit within the 7-degree cone.
@@ -810,9 +812,7 @@ public class T_Mech : MonoBehaviour
 				   	targetPos1.x = vectorTarget1.x;
 				   	targetPos1.y = transform.position.y;
 				   	targetPos1.z = vectorTarget1.z;
-					// This writes back into the target's real Transform, snapping its height to
-					// this unit's y.
-					myTarget.transform.position = targetPos1;
+					vectorTarget1 = targetPos1;
 					float angulo_Minigun = 0;
 					angulo_Minigun = Vector3.Angle(vectorTarget1-transform.position, transform.forward);		
 					if (angulo_Minigun<=7)
@@ -850,7 +850,7 @@ public class T_Mech : MonoBehaviour
 			   	targetPos1.x = vectorTarget1.x;
 			   	targetPos1.y = transform.position.y;
 			   	targetPos1.z = vectorTarget1.z;
-			myTarget.transform.position = targetPos1;
+			vectorTarget1 = targetPos1;
 				float angulo_Minigun = 0;
 				angulo_Minigun = Vector3.Angle(vectorTarget1-transform.position, transform.forward);		
 				if (angulo_Minigun<=7)
@@ -952,11 +952,13 @@ public class T_Mech : MonoBehaviour
 					// the target after the delay.
 					targetP.y = 5.0f;
 					targetP.x = targetP.x+1f;
+					Vector3 posAlvo = myTarget.transform.position;
 					yield return new WaitForSeconds(0.2f);
 					audio.PlayOneShot(weapon1_sound);
 					GameObject go01 = ( GameObject)UnityEngine.Object.Instantiate(weapon1_effect,weapon_left1_r1.position, Quaternion.identity);
 					yield return new WaitForSeconds(0.6f);
-					Vector3 ExplosionTarget = myTarget.transform.position;
+					if (myTarget) posAlvo = myTarget.transform.position;
+					Vector3 ExplosionTarget = posAlvo;
 					ExplosionTarget.x=ExplosionTarget.x+UnityEngine.Random.Range(-2,2);
 					ExplosionTarget.z=ExplosionTarget.z+UnityEngine.Random.Range(-2,2);
 					GameObject go01_explode = ( GameObject)UnityEngine.Object.Instantiate(weapon2_explode_effect,ExplosionTarget, Quaternion.identity);
@@ -1067,9 +1069,11 @@ public class T_Mech : MonoBehaviour
 					targetP.y = 5.0f;
 					targetP.x = targetP.x+3f;
 					audio.PlayOneShot(weapon1_sound);
+					Vector3 posAlvo2 = myTarget.transform.position;
 					GameObject go01 = ( GameObject)UnityEngine.Object.Instantiate(weapon1_effect,weapon_right1_r1.position, Quaternion.identity);
 					yield return new WaitForSeconds(0.7f);
-					Vector3 ExplosionTarget2 = myTarget.transform.position;
+					if (myTarget) posAlvo2 = myTarget.transform.position;
+					Vector3 ExplosionTarget2 = posAlvo2;
 					ExplosionTarget2.x=ExplosionTarget2.x+UnityEngine.Random.Range(-2,2);
 					ExplosionTarget2.z=ExplosionTarget2.z+UnityEngine.Random.Range(-2,2);
 					GameObject go01_explode = ( GameObject)UnityEngine.Object.Instantiate(weapon2_explode_effect,ExplosionTarget2, Quaternion.identity);
@@ -1163,7 +1167,7 @@ public class T_Mech : MonoBehaviour
 				}
 			}
 		}
-		else if (weapon_right==3)
+		else if ((weapon_right==3)&&(myTarget))
 		{
 			int hitting_enemy = UnityEngine.Random.Range(0,100);
 			timeMinigun_right+=Time.deltaTime;
@@ -1177,7 +1181,7 @@ public class T_Mech : MonoBehaviour
 					targetPos1.x = vectorTarget1.x;
 					targetPos1.y = transform.position.y;
 					targetPos1.z = vectorTarget1.z;
-					myTarget.transform.position = targetPos1;
+					vectorTarget1 = targetPos1;
 					float angulo_Minigun = 0;
 					angulo_Minigun = Vector3.Angle(vectorTarget1-transform.position, transform.forward);		
 					if (angulo_Minigun<=7)
@@ -1213,7 +1217,7 @@ public class T_Mech : MonoBehaviour
 				targetPos1.x = vectorTarget1.x;
 				targetPos1.y = transform.position.y;
 				targetPos1.z = vectorTarget1.z;
-			myTarget.transform.position = targetPos1;
+			vectorTarget1 = targetPos1;
 				float angulo_Minigun = 0;
 				angulo_Minigun = Vector3.Angle(vectorTarget1-transform.position, transform.forward);		
 				if (angulo_Minigun<=7)
@@ -2451,9 +2455,9 @@ public class T_Mech : MonoBehaviour
 			   	targetPos.x = vectorTarget.x;
 			   	targetPos.y = transform.position.y;
 			   	targetPos.z = vectorTarget.z;
-			myTarget.transform.position = targetPos;
+			vectorTarget = targetPos;
 			float angulo = 0;
-			// After the target has been flattened to this unit's height, this angle measures how
+			// After the aim point has been flattened to this unit's height, this angle measures how
 			// far off the unit's facing the target is horizontally. Weapons fire only within 7
 			// degrees, or 20 with the cannon deployed.
 			angulo = Vector3.Angle(vectorTarget-transform.position, transform.forward);
@@ -2550,7 +2554,7 @@ public class T_Mech : MonoBehaviour
 			   	targetPos1.x = vectorTarget1.x;
 			   	targetPos1.y = transform.position.y;
 			   	targetPos1.z = vectorTarget1.z;
-			myTarget.transform.position = targetPos1;
+			vectorTarget1 = targetPos1;
 			float angulo1 = 0;
 			angulo1 = Vector3.Angle(vectorTarget1-transform.position, transform.forward);
 							// If the target is more than 26 degrees off, the unit turns toward it.
@@ -2689,7 +2693,7 @@ public class T_Mech : MonoBehaviour
 			   	targetPos1.x = vectorTarget1.x;
 			   	targetPos1.y = transform.position.y;
 			   	targetPos1.z = vectorTarget1.z;
-			myTarget.transform.position = targetPos1;
+			vectorTarget1 = targetPos1;
 			float angulo1 = 0;
 			angulo1 = Vector3.Angle(vectorTarget1-transform.position, transform.forward);
 						
@@ -2707,7 +2711,7 @@ public class T_Mech : MonoBehaviour
 			
 			else
 			if (Timer_to_Remove<=0)
-			if (cannon_Deployed==false)
+			if ((cannon_Deployed==false)&&(myTarget))
 			{
 				var checkDist2 = Vector3.Distance(transform.position,myTarget.transform.position);
 					var mapViewTest2 = 32;
@@ -2718,7 +2722,7 @@ public class T_Mech : MonoBehaviour
 			   	targetPos1.x = vectorTarget1.x;
 			   	targetPos1.y = transform.position.y;
 			   	targetPos1.z = vectorTarget1.z;
-			myTarget.transform.position = targetPos1;
+			vectorTarget1 = targetPos1;
 			float angulo1 = 0;
 			angulo1 = Vector3.Angle(vectorTarget1-transform.position, transform.forward);
 					if (angulo1>26)
@@ -3312,8 +3316,7 @@ if (myTarget)
 			   	float newYY = transform.position.y;
 			   	Vector3 targetPos = myTarget.transform.position;
 			   	targetPos.y = newYY;
-			    myTarget.transform.position = targetPos;
-			angulo = Vector3.Angle(vectorTarget-transform.position, transform.forward);
+			angulo = Vector3.Angle(targetPos-transform.position, transform.forward);
 			var dir = AngleDir(transform.forward, vectorTarget-transform.position, transform.up);
 			// This turns at 65 degrees per second toward the target side and walks at the target
 			// while more than 6 degrees off.
