@@ -107,10 +107,10 @@ public class Truck_Detonation : MonoBehaviour
 
     void OnTriggerExit(Collider other)
     {
-        // The exit check accepts any "Blue" object, so a non-engineer leaving also lowers the
+        // The exit check accepts only "Blue" objects that carry Engineer, matching the entry
         // count. The count only changes while hacking, so units leaving when idle are not
         // subtracted.
-        if (Hacking == 1 && other.gameObject.tag == "Blue")
+        if (Hacking == 1 && other.gameObject.tag == "Blue" && other.gameObject.GetComponent(typeof(Engineer)) != null)
         {
             numInside --;
             if (numInside <= 0)
@@ -141,6 +141,7 @@ public class Truck_Detonation : MonoBehaviour
                 if (time_to_hack >= 9)
                 {
                     Hacking = 0;
+                    Open = true;
                     main_gui.SendMessage("Sabotage_Truck_Done");
                     BombDeployed = 1;
                     // The countdown is reset to 10 seconds when the bomb is placed, whatever value
