@@ -186,9 +186,8 @@ public class Vehicle : MonoBehaviour
 				foreach (GameObject unit in table)
 				{
 					var distance = Vector3.Distance(transform.position,unit.transform.position);
-					// An enemy must be within 42 units, yet the ray only reaches 32, so an enemy
-					// between 32 and 42 units away is never blocked by a hit and counts as
-					// visible.
+					// An enemy must be within 42 units, and the ray reaches as far as the enemy,
+					// so cover anywhere between the two blocks the shot.
 					if (distance < 42)
 					{
 						var Target = unit.transform.position;
@@ -198,7 +197,7 @@ public class Vehicle : MonoBehaviour
 						var origin = transform.position;
 						origin.y = origin.y + 1.5f;
 						var fwd = Target - origin;
-						var Hits = Physics.RaycastAll(origin,fwd,32);
+						var Hits = Physics.RaycastAll(origin,fwd,fwd.magnitude);
 						var blocked = 0;
 						for (var Impactx = 0; Impactx < Hits.Length; Impactx++)
 						{
