@@ -88,7 +88,7 @@ public class fakeEnemy : MonoBehaviour {
 	public void TakeDamage_Mini_AP(float damage){
 
 		float newdamage = damage / 2;
-		TakeDamage(damage);
+		TakeDamage(newdamage);
 	}
 	
 	public void TakeDamage_Mini_CH(float damage){
@@ -142,8 +142,9 @@ public class fakeEnemy : MonoBehaviour {
 	}		
 	
 	public void TakeDamage(float damage){
-		// Health is reduced only while positive, but the death block below still runs on every hit
-		// once it reaches zero or less.
+		// Health is reduced only while positive, and the death block below runs only on the hit
+		// that brings it to zero or less.
+		if (Health <= 0 ) return;
 		if (Health > 0 )
 		Health -= damage;
 		
