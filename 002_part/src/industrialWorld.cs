@@ -418,7 +418,7 @@ public class IndustrialWorld : MonoBehaviour {
 		}
 		
 		//Victory Variables Set
-		if(cpuHacked == 1 && eggCount == 0)
+		if(cpuHacked == 1 && eggCount == 0 && VICTORY == 0)
 		{
 		VICTORY = 1;
 		
