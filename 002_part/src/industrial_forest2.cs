@@ -669,9 +669,9 @@ public class industrial_forest2 : UnityEngine.MonoBehaviour
         newWaterlevel = nivel;
         if (!done_talking2)
         {
-            // This reopens the chemical water briefing until it has played once. It sets talked2
-            // to true, which stops its timer, and resets the timer to 0.
-            talked2 = true;
+            // This reopens the chemical water briefing until it has played once. It clears talked2,
+            // which lets its timer run, and resets the timer to 0.
+            talked2 = false;
             talk2_time = 0;
         }
     }
@@ -708,7 +708,7 @@ public class industrial_forest2 : UnityEngine.MonoBehaviour
         if (!done_talking2)
         {
             // Same reset as in Hazard_GUp, while the chemical water briefing has not yet finished.
-            talked2 = true;
+            talked2 = false;
             talk2_time = 0;
         }
     }
