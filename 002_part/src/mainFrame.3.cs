@@ -250,8 +250,8 @@ public partial class mainFrame : MonoBehaviour
 		dropship_Cargo.forest3_2_Target = dropship_Cargo2.forest3_2_Target;
 		dropship_Cargo.forest3_2_LEVELS = dropship_Cargo2.forest3_2_LEVELS;
 		dropship_Cargo.forest3_2_PAY = dropship_Cargo2.forest3_2_PAY;
-		// random_level is written here but never captured in setupDropships, so its value comes
-		// from whatever backupDropship held when it was created.
+		// random_level is written here and captured in setupDropships, so its value comes
+		// from the live ship at the time the backup was made.
 		dropship_Cargo.Faction = dropship_Cargo2.Faction;
 		dropship_Cargo.TipoMissao = dropship_Cargo2.TipoMissao;
 		dropship_Cargo.newCash = dropship_Cargo2.newCash;
@@ -543,6 +543,7 @@ public partial class mainFrame : MonoBehaviour
 		dropship_Cargo2.Faction = dropship_Cargo.Faction;
 		dropship_Cargo2.TipoMissao = dropship_Cargo.TipoMissao;
 		dropship_Cargo2.newCash = dropship_Cargo.newCash;
+		dropship_Cargo2.random_level = dropship_Cargo.random_level;
 		// GoodShip is copied into the backup but is not restored by RollBackDropships, which sets
 		// the live ship's flag to 0 instead. The copied value therefore only decides whether the
 		// backup itself survives the destroy sweep.
