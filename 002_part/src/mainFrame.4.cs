@@ -200,13 +200,13 @@ public partial class mainFrame : MonoBehaviour {
 	}
 	/// <summary>
 	/// Lowers panSpeed one step at a time until the point along the mouse ray falls at or below
-	/// height 100; if distance1 is zero or negative it may never stop.
+	/// height 100, or until panSpeed reaches zero.
 	/// </summary>
 	public virtual void FixZoom(float distance1, Vector3 origem) {
 		var ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 		var v = ray.GetPoint(distance1 * panSpeed);
 		var vb = v;
-		while (vb.y > 100) {
+		while (vb.y > 100 && panSpeed > 0) {
 			panSpeed--;
 			vb = ray.GetPoint(distance1 * panSpeed);
 		}
