@@ -93,7 +93,7 @@ else if((int)(currentTREE_level) == 2)
 	if((int)(current_level) == 3)
 	{
 		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
-		NoMECH_inMission = 1;
+		NoMECH_inMission = 0;
 		demo_temppp = 1;
 		eng_REQ = 1;
 	}
