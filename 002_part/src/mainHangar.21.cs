@@ -63,13 +63,13 @@ public partial class mainHangar : MonoBehaviour
 		if(LANG==0)GUI.Label (new Rect(18, 647 , 208 , 164), "Command Points: ");			
 
 		if(LANG==0)setWhite();
-		if(LANG==0)GUI.Label (new Rect(80, 373 , 208 , 164), squad.Armor.ToString()+"/230");	
-		if(LANG==0)GUI.Label (new Rect(80, 333 , 208 , 164), squad.Health.ToString()+"/180");	
-		if(LANG==0)GUI.Label (new Rect(87, 412 , 208 , 164), squad.Accuracy.ToString()+"/80");		
+		GUI.Label (new Rect(80, 373 , 208 , 164), squad.Armor.ToString()+"/230");	
+		GUI.Label (new Rect(80, 333 , 208 , 164), squad.Health.ToString()+"/180");	
+		GUI.Label (new Rect(87, 412 , 208 , 164), squad.Accuracy.ToString()+"/80");		
 		
-		if(LANG==0)GUI.Label (new Rect(68, 453 , 208 , 164), squad.ShortRange.ToString()+"/10");	
-		if(LANG==0)GUI.Label (new Rect(68, 494 , 208 , 164), squad.LongRange.ToString()+"/10");
-		if(LANG==0)GUI.Label (new Rect(63, 535 , 208 , 164), squad.Cover.ToString()+"/100");	
+		GUI.Label (new Rect(68, 453 , 208 , 164), squad.ShortRange.ToString()+"/10");	
+		GUI.Label (new Rect(68, 494 , 208 , 164), squad.LongRange.ToString()+"/10");
+		GUI.Label (new Rect(63, 535 , 208 , 164), squad.Cover.ToString()+"/100");	
 
 		// The divisor is the next experience tier above the current value. For example, 1500 shows
 		// "1500/2000" and 5000 shows "5000/8000". At 12000 or more there is no next tier, so only
