@@ -391,6 +391,10 @@ else if (LANG == 5) {
 	tnames = (TextAsset)Resources.Load("names_pilots_ES", typeof(TextAsset));
 	if (name >= 800) name = name-800;
 }
+else {
+	tnames = (TextAsset)Resources.Load("names_pilots_EN", typeof(TextAsset));
+	if (name >= 800) name = name-800;
+}
 }
 // One name per line, split on '\n' only. A file saved with CRLF endings keeps a trailing '\r' on
 // each name. The index must be below the line count, or the array access throws.
