@@ -572,6 +572,7 @@ public partial class mainHangar : MonoBehaviour
                                 if (Event.current.type == EventType.mouseDown
                                  && Event.current.button == 0)
                                 {
+                                    SaveOriginalXP();
                                     curSquad.upgradePoints--;
                                     curSquad.LongRange += 1;
                                     undo_long_range_bonus++;
