@@ -86,7 +86,7 @@ public partial class mainHangar : MonoBehaviour
 				
 				go = string.Empty;
 				// set Pilot squads
-				for (int i=val3-1; i<Total_num_Squads; i++)
+				for (int i=val3; i<Total_num_Squads; i++)
 				{
 					go = "Squad" + i.ToString();
 					mySquadPrefabs[i] = GameObject.Find(go);
@@ -367,9 +367,15 @@ public partial class mainHangar : MonoBehaviour
 			}
 			
 			GameObject cargoDropship = null;
-			// Destroy takes effect at the end of the frame, so FindWithTag can still return a ship
-			// destroyed just above; if none is found GetComponent throws on null.
+			// Destroy takes effect at the end of the frame, so a ship not marked GoodShip 0 above is
+			// preferred over FindWithTag; if none is found GetComponent throws on null.
 			cargoDropship = GameObject.FindWithTag("Platoon_Load");
+			foreach (GameObject cargoGo in myGOs)
+			{
+				Dropship_Cargo keptHolder = (Dropship_Cargo)cargoGo.GetComponent(typeof(Dropship_Cargo));
+				if (keptHolder && keptHolder.GoodShip != 0)
+					cargoDropship = cargoGo;
+			}
 			Dropship_Cargo DropShipPowerHolder = (Dropship_Cargo)cargoDropship.GetComponent(typeof(Dropship_Cargo));
 			// Credits are the stored balance plus pending cash; newCash is then zeroed so the same
 			// cash is not added twice on a later load, e.g. 5000 + 1200 gives 6200 and newCash 0.
