@@ -364,6 +364,7 @@ DROPSHIP_WEIGHT_UPGRADED = 1;
 
 audio.PlayOneShot(upgrade_cruiser_sfx);
 
+PERFORM_UP = 0;
 }
 else if(PERFORM_UP == 6) {
 PlayerCredits -= 40000;
@@ -378,6 +379,7 @@ DROPSHIP_TIMER_UPGRADED = 1;
 
 audio.PlayOneShot(upgrade_cruiser_sfx);
 
+PERFORM_UP = 0;
 }
 }
 
