@@ -20,22 +20,30 @@ public partial class mainHangar : MonoBehaviour
 		{
 			GameObject go = array[i];
 			tsquad sq = (tsquad)go.GetComponent(typeof(tsquad));
-			// Pilot == 0 squads are counted here, which matches the "Captain" title used in the
-			// drawing loop below.
-			if (sq != null && sq.upgradePoints > 0 && sq.Pilot == 0)
+			// Every squad with points is counted here, which matches the drawing loop below.
+			if (sq != null && sq.upgradePoints > 0)
 			{
 				SqAvailable++;
 			}
 		}
-		// Scroll content height per available squad = 96 + 15
+		// Count active mechs with points, which the drawing loop below also shows
+		for (int m = 0; m < mechsList.Length; m++)
+		{
+			tmech mc = (tmech)mechsList[m].GetComponent(typeof(tmech));
+			if (mc != null && mc.activo == 1 && mc.upgradePoints > 0)
+			{
+				SqAvailable++;
+			}
+		}
+		// Scroll content height per available entry = 96 + 15
 		int squadContentHeight = SqAvailable * 96;
 		int Formation = SqAvailable * 15;
 		PilAvailable = squadContentHeight + Formation;
 		NextCount += 26;
-		// The viewport is 333 tall and each counted squad adds 96 + 15 = 111 to the content
-		// height, so with 3 counted squads the content is 333 and scrolling starts from the
-		// fourth. Only squads with upgradePoints > 0 and Pilot == 0 feed this height, while the
-		// loops below draw every squad with points and every active mech with points.
+		// The viewport is 333 tall and each counted entry adds 96 + 15 = 111 to the content
+		// height, so with 3 counted entries the content is 333 and scrolling starts from the
+		// fourth. Every squad with points and every active mech with points feed this height,
+		// matching what the loops below draw.
 		scrollPosition = GUI.BeginScrollView(new Rect(pX, pY + 94, 422f, 333f), scrollPosition, new Rect(0f, 0f, 108f, (float)PilAvailable));
 		// SQUADS
 		GameObject[] array2 = squadsList;
