@@ -572,7 +572,7 @@ public partial class mainHangar : MonoBehaviour
                 this.setWhite();
                 GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Tropical");
                 GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
-                this.UnitCapacity = 5;
+                this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
         }
