@@ -470,11 +470,11 @@ public partial class mainHangar : MonoBehaviour
 		dp.industrial1_2_DAYS = 0;
 		value = Random.Range (0, 100);
 		if (value < 50) {
-			dp.industrial1_1_Contractor = RGC_FACTION;
-			dp.industrial1_1_Target = ELC_FACTION;
+			dp.industrial1_2_Contractor = RGC_FACTION;
+			dp.industrial1_2_Target = ELC_FACTION;
 		} else {
-			dp.industrial1_1_Contractor = ELC_FACTION;
-			dp.industrial1_1_Target = RGC_FACTION;
+			dp.industrial1_2_Contractor = ELC_FACTION;
+			dp.industrial1_2_Target = RGC_FACTION;
 		}
 		dp.industrial1_2_LEVELS = Generate_Random_Industrials ();
 		dp.industrial1_2_PAY = Random.Range (3000, 7000);
