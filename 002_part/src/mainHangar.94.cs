@@ -263,9 +263,9 @@ public virtual void Electronics_Specialist()
 																		if(points > 0){
 																		if (tempcomp3.elec_charged_rounds == 0){
 																		// elec_hack_turret is set by either Hack Turret
-																		// slot, so this check passes whichever row unlocked
-																		// the turret.
-																		if (tempcomp3.elec_hack_turret == 1){
+																		// slot, so Fiber Skin is checked as well to keep
+																		// this slot to the upper row.
+																		if (tempcomp3.elec_hack_turret == 1 && tempcomp3.elec_fiberSkin == 1){
 																		mouse_clicked();
 																		SaveOriginalXP();
 																		SlotUpgraded(733,361);
