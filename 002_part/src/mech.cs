@@ -445,6 +445,7 @@ public class Mech : MonoBehaviour{
 					// After each wait, myTarget is read again. Other code can change it between
 					// rockets, so every rocket aims at whatever the current target is.
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go1 = Instantiate(weapon5_shot, weapon_left5_r2.position, Quaternion.identity) as GameObject;
 					targetP = myTarget.transform.position;
@@ -453,6 +454,7 @@ public class Mech : MonoBehaviour{
 					go1.SendMessage("Target",targetP);
 					
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go2 = Instantiate(weapon5_shot, weapon_left5_r3.position, Quaternion.identity) as GameObject;
 					targetP = myTarget.transform.position;
@@ -461,6 +463,7 @@ public class Mech : MonoBehaviour{
 					go2.SendMessage("Target",targetP);
 					
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go3 = Instantiate(weapon5_shot, weapon_left5_r4.position, Quaternion.identity) as GameObject;
 					targetP = myTarget.transform.position;
@@ -541,6 +544,7 @@ public class Mech : MonoBehaviour{
 					go.SendMessage("Target",targetP);
 					
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go1 = Instantiate(weapon5_shot, weapon_right5_r2.position, Quaternion.identity) as GameObject;
 					targetP = myTarget.transform.position;
@@ -549,6 +553,7 @@ public class Mech : MonoBehaviour{
 					go1.SendMessage("Target",targetP);
 					
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go2 = Instantiate(weapon5_shot, weapon_right5_r3.position, Quaternion.identity) as GameObject;
 					targetP = myTarget.transform.position;
@@ -557,6 +562,7 @@ public class Mech : MonoBehaviour{
 					go2.SendMessage("Target",targetP);
 					
 					yield return new WaitForSeconds(0.3f);
+					if (!myTarget) yield break;
 					audio.PlayOneShot(weapons5_sound);
 					go3 = Instantiate(weapon5_shot, weapon_right5_r4.position, Quaternion.identity) as GameObject;
 					targetP = myTarget.transform.position;
@@ -816,7 +822,7 @@ public class Mech : MonoBehaviour{
 					myDir=null;
 					inCombat=0;
 				}
-				if (Moving_type==1)
+				if (Moving_type==1 && myTarget)
 				{
 					var dist = Vector3.Distance(transform.position, myTarget.transform.position);
 					// In move type 1, the unit halts once the target is within 40 units, by
