@@ -1597,6 +1597,7 @@ if(main_gui.Unit_Type <100 && main_gui.BUILDING == 0 )
                             // visible "Red" unit hit directly or within 8 units becomes the attack
                             // target.
                             unit_selected = 0;
+                            Attacking_GUI = 0;
 
                             Ray ray2 = Camera.main.ScreenPointToRay(Input.mousePosition);
                             RaycastHit hit2 = new RaycastHit();
