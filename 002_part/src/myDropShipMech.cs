@@ -570,7 +570,7 @@ public class myDropShipMech : UnityEngine.MonoBehaviour
                                         }
                                         else
                                         {
-                                            if (random >= 30)
+                                            if (random >= 20)
                                             {
                                                 newMech3.SendMessage("SetLeftWeapon_Arm", 4);
                                                 newMech3.SendMessage("SetRightWeapon_Arm", 4);
@@ -635,7 +635,7 @@ public class myDropShipMech : UnityEngine.MonoBehaviour
                                             }
                                             else
                                             {
-                                                if (random >= 30)
+                                                if (random >= 20)
                                                 {
                                                     newMech4.SendMessage("SetLeftWeapon_Arm", 3);
                                                     newMech4.SendMessage("SetRightWeapon_Arm", 4);
@@ -891,7 +891,7 @@ public class myDropShipMech : UnityEngine.MonoBehaviour
                                                             }
                                                             else
                                                             {
-                                                                if (random >= 30)
+                                                                if (random >= 20)
                                                                 {
                                                                     newMech8.SendMessage("SetLeftWeapon_Arm", 5);
                                                                     newMech8.SendMessage("SetRightWeapon_Arm", 4);
