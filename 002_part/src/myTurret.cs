@@ -141,6 +141,8 @@ public class myTurret : MonoBehaviour
 
       public int nGo=0;
 
+      private bool isDead=false;
+
      public virtual void moveSquad()
      {}     
      
@@ -1320,9 +1322,15 @@ public class myTurret : MonoBehaviour
     
     public virtual void TakeDamage_Grenade()
     {
+     if(isDead) return;
      // A direct grenade hit bypasses the armor roll and always removes 300 plus any bonus from
      // GrenadeDamage1 or GrenadeDamage2.
      Health-=300+extraGrenadeDamage;
+     if(Health<=0)
+     {
+          isDead=true;
+          if(faction==2) main_gui.AI_Turrets--;
+     }
      Alerted=true;
 
 
@@ -1347,6 +1355,7 @@ public class myTurret : MonoBehaviour
     
     public virtual void TakeDamage_Grenade_L(float dist) //dist
     {
+     if(isDead) return;
      // Splash damage falls in one-unit distance bands from 30 down to 16, each plus
      // extraGrenadeDamage. A hit at distance 2.5 with the 45 bonus removes 28 + 45 = 73.
      if     (!(dist>=2))                     Health-=30+extraGrenadeDamage;
@@ -1356,6 +1365,11 @@ public class myTurret : MonoBehaviour
      else if(!(dist<5) && !(dist>=6))        Health-=20+extraGrenadeDamage;
      else if(!(dist<6) && !(dist>=7))        Health-=18+extraGrenadeDamage;
      else                                    Health-=16+extraGrenadeDamage;
+     if(Health<=0)
+     {
+          isDead=true;
+          if(faction==2) main_gui.AI_Turrets--;
+     }
      
      if(Health<=0)
      {  
@@ -1537,8 +1551,9 @@ public class myTurret : MonoBehaviour
      Armor=250;
      
      Alerted=true;
-     if(Health<=0)
+     if(Health<=0 && !isDead)
      {
+      isDead=true;
      
       if(VExplosion2)Object.Instantiate(VExplosion2, Mother.transform.position, Mother.transform.rotation);
       Object.Instantiate(VExplosion, Mother.transform.position, Quaternion.identity);
