@@ -280,7 +280,7 @@ public partial class Platoon : MonoBehaviour {
 				main_gui.can_build_here = NoBuild;
 			}
 			
-			if (Input.GetButton("Fire1") && main_gui.BUILDING == 1) {
+			if (Input.GetButtonDown("Fire1") && main_gui.BUILDING == 1) {
 					Manual_Cancel_2();
 					main_gui.ignoreClick = 1;
 			}
@@ -502,7 +502,7 @@ public partial class Platoon : MonoBehaviour {
 		building_underway = 0;
 		if (building_bunker) Destroy(building_bunker);
 		if (building_doubleTurret) Destroy(building_doubleTurret);
-		if (building_bunker) Destroy(building_bunker);
+		if (building_singleTurret) Destroy(building_singleTurret);
 		if (building_mines) Destroy(building_mines);
 		if (trow_grenade) Destroy(trow_grenade);
 		main_gui.Prepare_Grenade = 0;
