@@ -191,6 +191,7 @@ public class shieldTrigger : MonoBehaviour
 			{
 				// Clearing Hacking first keeps this block from firing again on later frames.
 				this.Hacking = 0;
+				this.Open = true;
 				this.Mission_Script.SendMessage("Shield_Down");
 				this.main_gui.SendMessage("Shield_Disabled");
 				this.main_gui.SendMessage("Play_Specific1");
