@@ -6,7 +6,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 	/// <summary>
 	/// Draws the objective HUD and drives the mission clock, so it has to be called from OnGUI:
 	/// GUI.Label and GUI.DrawTexture only work inside a GUI event, and Time.deltaTime is added once
-	/// per call.
+	/// per repaint event.
 	/// </summary>
 	public virtual void Control_GUI ()
 	{
@@ -14,8 +14,11 @@ public partial class skirmish_Campaign : MonoBehaviour
 		// false shows the HUD only while RenderGUI is false.
 		var debug = true;
 		// OnGUI can run several times per frame (layout and repaint), so mission_time, and
-		// control_time below, can advance by more than one deltaTime per frame.
-		mission_time += Time.deltaTime;
+		// control_time below, advance only on the repaint event, once per frame.
+		if (Event.current.type == EventType.Repaint)
+		{
+			mission_time += Time.deltaTime;
+		}
 		// Nothing is drawn and no control point is activated until 18 seconds of accumulated time
 		// have passed.
 		if (mission_time >= 18 && main_gui.RenderGUI == debug)
@@ -58,7 +61,10 @@ public partial class skirmish_Campaign : MonoBehaviour
 			// and the block then stops updating.
 			if (control_time <= 6)
 			{
-				control_time += Time.deltaTime;
+				if (Event.current.type == EventType.Repaint)
+				{
+					control_time += Time.deltaTime;
+				}
 				// Points come on at 1, 3 and 5 seconds into this phase. The active == false check
 				// keeps PlayWarning to one play per point, even though the block runs on every
 				// call.

@@ -474,12 +474,14 @@ namespace UnityEngine
         }
         public static void Frames(int count, float dt = 1f / 30f) { for (int i = 0; i < count; i++) Frame(dt); }
 
-        // OnGUI for every enabled script on an active object, once per event (layout, then the
-        // current event: a repaint unless the host set another).
+        // OnGUI for every enabled script on an active object, once per event: layout and the event
+        // the host set, if any, then layout and repaint, as every frame.
         public static void OnGUI()
         {
             Event pending = Event.current != null && Event.current.type != EventType.Repaint && Event.current.type != EventType.Layout ? Event.current : null;
-            foreach (Event e in new[] { new Event { type = EventType.Layout }, pending ?? new Event { type = EventType.Repaint } })
+            Event[] events = { new Event { type = EventType.Layout }, new Event { type = EventType.Repaint } };
+            if (pending != null) events = new[] { new Event { type = EventType.Layout }, pending, events[0], events[1] };
+            foreach (Event e in events)
             {
                 Event.current = e;
                 foreach (Behaviour b in Live()) if (Alive(b) && b.started) b.Call("OnGUI");
