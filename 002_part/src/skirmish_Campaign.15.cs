@@ -288,7 +288,6 @@ public partial class skirmish_Campaign : MonoBehaviour
 				so.nextAttack -= Time.deltaTime;
 				if (so.nextAttack > 0f)
 				{
-					so.nextAttack -= Time.deltaTime;
 					return;
 				}
 				so.FindAttackPlace();
