@@ -886,7 +886,6 @@ public partial class skirmish_Campaign : MonoBehaviour {
             // zero is dropped.
             nextAttack = tmpA;
         }
-        else nextAttack -= Time.deltaTime;
 
     }
 }
