@@ -172,10 +172,6 @@ public partial class skirmish_Campaign : MonoBehaviour
 			}
 			nextAttack = num5;
 		}
-		else
-		{
-			nextAttack -= Time.deltaTime;
-		}
 	}
 
 	/// <summary>
@@ -788,9 +784,12 @@ public partial class skirmish_Campaign : MonoBehaviour
 				}
 				// Starts a 100 second cooldown and charges the cost (1000, 800 or 600 by
 				// difficulty).
-				main_gui.faction2_dropshipTime1 = 100f;
-				CallDropShip(gameObject3.transform.position, 14);
-				main_gui.faction2_pumpResources -= num3;
+				if (gameObject3 != null)
+				{
+					main_gui.faction2_dropshipTime1 = 100f;
+					CallDropShip(gameObject3.transform.position, 14);
+					main_gui.faction2_pumpResources -= num3;
+				}
 			}
 		}
 	}
