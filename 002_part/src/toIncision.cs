@@ -409,10 +409,10 @@ public class toIncision : MonoBehaviour
 							myMechWeapons [11].SendMessage ("setEquip");
 							myMechWeapons [11].SendMessage ("setID", 6);	
 							myMechWeapons [11].SendMessage ("setWeight", 3);	
-							myMechWeapons [12].SendMessage ("setName", "ПУСТО");
-							myMechWeapons [12].SendMessage ("setName", "-");
-							myMechWeapons [12].SendMessage ("Activate");
-							myMechWeapons [12].SendMessage ("setWeapon");
+							myMechWeapons [13].SendMessage ("setName", "ПУСТО");
+							myMechWeapons [13].SendMessage ("setName", "-");
+							myMechWeapons [13].SendMessage ("Activate");
+							myMechWeapons [13].SendMessage ("setWeapon");
 							myMechWeapons [14].SendMessage ("setName", "-");
 							myMechWeapons [14].SendMessage ("Activate");
 							myMechWeapons [14].SendMessage ("setEquip");
@@ -944,10 +944,10 @@ public class toIncision : MonoBehaviour
 										}
 								}	
 
-								// Fills the rest of the 42 slots by name, starting one slot before
-								// the last refill position.
+								// Fills the rest of the 42 slots by name, starting at the first slot
+								// after the last refill position.
 								string varName = string.Empty;
-								for (int i=slot_fillpart-1; i<Total_num_Squads; i++) {
+								for (int i=slot_fillpart; i<Total_num_Squads; i++) {
 									
 										varName = "Squad" + i;
 										mySquadPrefabs [i] = GameObject.Find (varName);
@@ -1199,7 +1199,7 @@ public class toIncision : MonoBehaviour
 						go3 = null;
 						// Every Platoon_Load object whose Dropship_Cargo has GoodShip 0 is
 						// destroyed. Destroy takes effect at the end of the frame, so the lookup
-						// just below can still return one of them.
+						// just below prefers a ship that is kept.
 						go3 = GameObject.FindGameObjectsWithTag ("Platoon_Load");
 						foreach (GameObject aobj in go3) {
 								Dropship_Cargo com = (Dropship_Cargo)aobj.GetComponent (typeof(Dropship_Cargo));
@@ -1212,7 +1212,14 @@ public class toIncision : MonoBehaviour
 						}
 			
 						GameObject my_dropship = null;
-						my_dropship = GameObject.FindWithTag ("Platoon_Load");
+						foreach (GameObject aobj in go3) {
+								Dropship_Cargo com = (Dropship_Cargo)aobj.GetComponent (typeof(Dropship_Cargo));
+								if (my_dropship == null && com && com.GoodShip != 0) {
+										my_dropship = aobj;
+								}
+						}
+						if (my_dropship == null)
+								my_dropship = GameObject.FindWithTag ("Platoon_Load");
 						Dropship_Cargo Vaisseau = (Dropship_Cargo)my_dropship.GetComponent (typeof(Dropship_Cargo));
 						// Clears newCash and GoodShip on the dropship kept here, and makes it the
 						// cargo target that PrepareSquad uses.
