@@ -30,6 +30,7 @@ public class waterLevel : MonoBehaviour
 		// goUp is set to 1 together with Done, so the Done branch in Update handles draining and
 		// the timer stops counting.
 		acceleration = 1000;
+		getReady = 0;
 		goUp = 1;
 		Done = 1;		
 		// The alarm only plays while the water is still above the resting height of 11. Update
