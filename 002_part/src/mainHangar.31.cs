@@ -68,12 +68,12 @@ public partial class mainHangar : MonoBehaviour
         if (LANG == 0) setWhite();
         // Each divisor is the same cap that hides that stat's add button further down, so
         // "max/cap" always matches the gauge length.
-        if (LANG == 0) GUI.Label(new Rect(80,373,208,164), sq.Armor.ToString()+"/230");
-        if (LANG == 0) GUI.Label(new Rect(80,333,208,164), sq.Health.ToString()+"/230");
-        if (LANG == 0) GUI.Label(new Rect(87,412,208,164), sq.Accuracy.ToString()+"/80");
-        if (LANG == 0) GUI.Label(new Rect(68,453,208,164), sq.ShortRange.ToString()+"/10");
-        if (LANG == 0) GUI.Label(new Rect(68,494,208,164), sq.LongRange.ToString()+"/10");
-        if (LANG == 0) GUI.Label(new Rect(63,535,208,164), sq.Cover.ToString()+"/100");
+        GUI.Label(new Rect(80,373,208,164), sq.Armor.ToString()+"/230");
+        GUI.Label(new Rect(80,333,208,164), sq.Health.ToString()+"/230");
+        GUI.Label(new Rect(87,412,208,164), sq.Accuracy.ToString()+"/80");
+        GUI.Label(new Rect(68,453,208,164), sq.ShortRange.ToString()+"/10");
+        GUI.Label(new Rect(68,494,208,164), sq.LongRange.ToString()+"/10");
+        GUI.Label(new Rect(63,535,208,164), sq.Cover.ToString()+"/100");
         // The shown divisor is the next experience tier: below 1000 it reads x/1000, then 2000,
         // 4000, 8000 and 12000. From 12000 upward only the raw value is shown. Example: 2500 reads
         // "2500/4000".
