@@ -77,12 +77,12 @@ if(LANG==0) GUI.Label (new Rect (18, 647, 208, 164), "Command Points : ");
 // Most labels are drawn only when LANG is 0. For any other value, those texts are left out, while
 // the bars and the icons are still drawn.
 if(LANG==0) setWhite();
-if(LANG==0) GUI.Label (new Rect (100, 373, 208, 164), active_Squad.Armor.ToString());
-if(LANG==0)GUI.Label (new Rect (100, 333, 208, 164), active_Squad.Health.ToString());
-if(LANG==0)GUI.Label (new Rect (87, 412, 208, 164), active_Squad.Accuracy.ToString()+ "/80");
-if(LANG==0)GUI.Label (new Rect (68, 453, 208, 164), active_Squad.ShortRange.ToString() +"/10");
-if(LANG==0)GUI.Label (new Rect (68, 494, 208, 164), active_Squad.LongRange.ToString()+ "/10");
-if(LANG==0)GUI.Label (new Rect (63, 535, 208, 164), active_Squad.Cover.ToString()+ "/100");
+GUI.Label (new Rect (100, 373, 208, 164), active_Squad.Armor.ToString());
+GUI.Label (new Rect (100, 333, 208, 164), active_Squad.Health.ToString());
+GUI.Label (new Rect (87, 412, 208, 164), active_Squad.Accuracy.ToString()+ "/80");
+GUI.Label (new Rect (68, 453, 208, 164), active_Squad.ShortRange.ToString() +"/10");
+GUI.Label (new Rect (68, 494, 208, 164), active_Squad.LongRange.ToString()+ "/10");
+GUI.Label (new Rect (63, 535, 208, 164), active_Squad.Cover.ToString()+ "/100");
 
 // The experience target steps through 1000, 2000, 4000, 8000 and 12000. At 12000 or more, only the
 // raw number is shown. An experience of 2500 prints "2500/4000".
