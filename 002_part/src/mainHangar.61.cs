@@ -66,12 +66,12 @@ public partial class mainHangar : MonoBehaviour
 		// setWhite is also inside the LANG check. For other languages the values below keep
 		// whatever color was set last.
 		if (LANG == 0) setWhite();
-		if (LANG == 0) GUI.Label(new Rect(80, 373, 208, 164), tsquad.Armor.ToString() + "/230");
-		if (LANG == 0) GUI.Label(new Rect(80, 333, 208, 164), tsquad.Health.ToString() + "/230");
-		if (LANG == 0) GUI.Label(new Rect(87, 412, 208, 164), tsquad.Accuracy.ToString() + "/80");
-		if (LANG == 0) GUI.Label(new Rect(68, 453, 208, 164), tsquad.ShortRange.ToString() + "/10");
-		if (LANG == 0) GUI.Label(new Rect(68, 494, 208, 164), tsquad.LongRange.ToString() + "/10");
-		if (LANG == 0) GUI.Label(new Rect(63, 535, 208, 164), tsquad.Cover.ToString() + "/100");
+		GUI.Label(new Rect(80, 373, 208, 164), tsquad.Armor.ToString() + "/230");
+		GUI.Label(new Rect(80, 333, 208, 164), tsquad.Health.ToString() + "/230");
+		GUI.Label(new Rect(87, 412, 208, 164), tsquad.Accuracy.ToString() + "/80");
+		GUI.Label(new Rect(68, 453, 208, 164), tsquad.ShortRange.ToString() + "/10");
+		GUI.Label(new Rect(68, 494, 208, 164), tsquad.LongRange.ToString() + "/10");
+		GUI.Label(new Rect(63, 535, 208, 164), tsquad.Cover.ToString() + "/100");
 		// Experience is shown against the next rank threshold: 1000, 2000, 4000, 8000 and then
 		// 12000. From 12000 up, only the raw value is printed.
 		if (tsquad.Experience < 1000)
