@@ -5,7 +5,7 @@ public partial class mainHangar : MonoBehaviour
 	/// <summary>
 	/// Draws the hangar panel for the active squad and applies upgrade clicks. Every position is a
 	/// fixed pixel value, and only the weapon box follows the screen's right edge. All text is
-	/// drawn under LANG == 0, apart from the experience, kills, missions and price values.
+	/// drawn under LANG == 0, apart from the stat, experience, kills, missions and price values.
 	/// </summary>
 	public virtual void Uber_6Mp26()
 	{
@@ -71,12 +71,12 @@ public partial class mainHangar : MonoBehaviour
 		// The stat values keep the title colour unless LANG == 0. The denominators match the caps
 		// tested in the upgrade section: 230, 230, 80, 10, 10 and 100.
 		if(LANG == 0) setWhite();
-		if(LANG == 0) GUI.Label(new Rect(80,373,208,164),tempSquad.Armor.ToString()+"/230");
-		if(LANG == 0) GUI.Label(new Rect(80,333,208,164),tempSquad.Health.ToString()+"/230");
-		if(LANG == 0) GUI.Label(new Rect(87,412,208,164),tempSquad.Accuracy.ToString()+"/80");
-		if(LANG == 0) GUI.Label(new Rect(68,453,208,164),tempSquad.ShortRange.ToString()+"/10");
-		if(LANG == 0) GUI.Label(new Rect(68,494,208,164),tempSquad.LongRange.ToString()+"/10");
-		if(LANG == 0) GUI.Label(new Rect(63,535,208,164),tempSquad.Cover.ToString()+"/100");
+		GUI.Label(new Rect(80,373,208,164),tempSquad.Armor.ToString()+"/230");
+		GUI.Label(new Rect(80,333,208,164),tempSquad.Health.ToString()+"/230");
+		GUI.Label(new Rect(87,412,208,164),tempSquad.Accuracy.ToString()+"/80");
+		GUI.Label(new Rect(68,453,208,164),tempSquad.ShortRange.ToString()+"/10");
+		GUI.Label(new Rect(68,494,208,164),tempSquad.LongRange.ToString()+"/10");
+		GUI.Label(new Rect(63,535,208,164),tempSquad.Cover.ToString()+"/100");
 
 		// The shown target is the next threshold above the current value: 1000, 2000, 4000, 8000
 		// or 12000. Experience 2500 shows "2500/4000". From 12000 on, only the raw number is
