@@ -83,14 +83,14 @@ public partial class mainHangar : MonoBehaviour
 		if(LANG==0)setWhite();
 		
 		// HEALTH TEXT
-		if(LANG==0)GUI.Label(new Rect(80, 373, 208, 164), a.Armor.ToString()+"/230");
-		if(LANG==0)GUI.Label(new Rect(80, 333, 208, 164), a.Health.ToString()+"/230");
-		if(LANG==0)GUI.Label(new Rect(87, 412, 208, 164), a.Accuracy.ToString()+"/80");
+		GUI.Label(new Rect(80, 373, 208, 164), a.Armor.ToString()+"/230");
+		GUI.Label(new Rect(80, 333, 208, 164), a.Health.ToString()+"/230");
+		GUI.Label(new Rect(87, 412, 208, 164), a.Accuracy.ToString()+"/80");
 
 		// EXPERIENCE AND WEAPONS
-		if(LANG==0)GUI.Label(new Rect(68, 453, 208, 164), a.ShortRange.ToString()+"/10");
-		if(LANG==0)GUI.Label(new Rect(68, 494, 208, 164), a.LongRange.ToString()+"/10");
-		if(LANG==0)GUI.Label(new Rect(63, 535, 208, 164), a.Cover.ToString()+"/100");
+		GUI.Label(new Rect(68, 453, 208, 164), a.ShortRange.ToString()+"/10");
+		GUI.Label(new Rect(68, 494, 208, 164), a.LongRange.ToString()+"/10");
+		GUI.Label(new Rect(63, 535, 208, 164), a.Cover.ToString()+"/100");
 		
 		// The divisor shows the next experience threshold: 1000, 2000, 4000, 8000 and then 12000.
 		// From 12000 upward only the raw value is shown. For example, 2500 is shown as
