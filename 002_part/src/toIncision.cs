@@ -823,8 +823,8 @@ public class toIncision : MonoBehaviour
 
 		/// <summary>
 		/// Loads the name list for a faction from Resources and returns one line. Faction 8 chooses
-		/// its file by LANG, 0 to 5. The index must be below the file's line count, or the array
-		/// access throws.
+		/// its file by LANG, 0 to 5, any other LANG taking the English one. The index must be below
+		/// the file's line count, or the array access throws.
 		/// </summary>
 		public string readname (object faction, object name)
 		{
@@ -858,6 +858,8 @@ public class toIncision : MonoBehaviour
 								namefile = (TextAsset)Resources.Load ("names_pilots_DE", typeof(TextAsset));
 						} else if (LANG == 5) {
 								namefile = (TextAsset)Resources.Load ("names_pilots_ES", typeof(TextAsset));
+						} else {
+								namefile = (TextAsset)Resources.Load ("names_pilots_EN", typeof(TextAsset));
 						}
 				}
 				// Splits on the newline character only. If the file has CR LF line endings, each
