@@ -131,6 +131,30 @@ public class MenuTests : GameTest
         Assert.Equal((1920, 1080, false), (Screen.width, Screen.height, Screen.fullScreen));
     }
 
+    // The confirmation's second countdown (Change_Resolution2) counts seconds too, so the new
+    // size waits for the player's answer.
+    [Fact]
+    public void SecondConfirmationWaitsForKeepBeforeReverting()
+    {
+        Screen.SetResolution(1280, 720, false);
+        PlayerPrefs.SetInt("window_mode", 0);
+        (TEST_UsingControlData res, dfButton apply, dfButton keep, _) = Resolutions();
+        GameObject confirm = res.ScreenWindow;
+        UnityEngine.Object.DestroyImmediate(confirm.GetComponent<Change_Resolution>());
+        var countdown = confirm.AddComponent<Change_Resolution2>();
+        (countdown.aJanela, countdown.WindowC, countdown.oTextW) = (res.aJanela, confirm, GameObject.Find("RevertText"));
+        Engine.Frame();
+
+        res.dropdown.SelectedIndex = Array.IndexOf(res.dropdown.Items, "1920x1080");
+        Assert.True(apply.Click());
+        Engine.Frames(60);
+        Assert.Equal((1920, 1080), (Screen.width, Screen.height));
+        Assert.True(keep.Click());
+        Assert.False(confirm.activeSelf);
+        Engine.Frames(600);
+        Assert.Equal((1920, 1080), (Screen.width, Screen.height));
+    }
+
     [Fact]
     public void LoadWindowShowsSavedAndEmptySlotsAndTheChosenSave()
     {
