@@ -481,7 +481,7 @@ public class T_Mech : MonoBehaviour
 		main_gui.avoidPriority++;
 		if (Mech_Type == 107)
 			myAgent.avoidancePriority = 5;
-		float rndResult = PlayerPrefs.GetFloat ("VoiceVolume");
+		float rndResult = PlayerPrefs.GetFloat ("VoiceVolume",1);
 		audio.volume = rndResult;
 		// The counter starts well above any delay, so the first FireWeapon call can fire at once.
 		weapon_delay_counter = 10;
