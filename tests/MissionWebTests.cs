@@ -212,4 +212,41 @@ public class MissionWebTests : MissionScene
         Assert.Equal(squad.gameObject, ship.GetComponent<myDropShip>().backupSquad);
         Assert.DoesNotContain(squad.gameObject, cruiser.mySquad_inCruiser);
     }
+
+    // An enemy mech (A_Mech, tagged Red) with a laser on its left arm, at the origin facing +z.
+    static A_Mech EnemyMech()
+    {
+        GameObject body = Make("EnemyMech", "Red", typeof(AudioSource), typeof(Animation), typeof(NavMeshAgent), typeof(A_Mech));
+        var mech = body.GetComponent<A_Mech>();
+        (mech.myAgent, mech.legs, mech.revealer, mech.iconPos) = (body.GetComponent<NavMeshAgent>(), Make("EnemyMechLegs", "Untagged", typeof(Renderer)), Make("EnemyMechRevealer"), body.transform);
+        (mech.legs.transform.parent, mech.revealer.transform.parent) = (body.transform, body.transform);
+        (mech.weapon_left, mech.weapon_left6, mech.weapon_left6_r1) = (6, Make("EnemyMechLaser"), Make("EnemyMechLaserMuzzle").transform);
+        mech.weapon_left6_r1.parent = body.transform;
+        mech.weapon_left6_r1.localPosition = new Vector3(-1f, 3f, 1f);
+        (mech.weapon6_shot, mech.LightFlare, mech.weapons6_sound) = (Prefab("LaserShot"), Prefab("LaserFlare"), new AudioClip("laser", 0.3f));
+        return mech;
+    }
+
+    // Issue 24: a mech aims across the ground at a marine standing higher (on a rise) and fires;
+    // the marine stays where he stands.
+    [Fact]
+    public void AnEnemyMechFiresAtAMarineStandingHigherAndLeavesHimWhereHeStands()
+    {
+        MissionCamera();
+        Platoon squad = Squad("Alpha", new Vector3(0f, 4f, 20f), 1);
+        A_Mech mech = EnemyMech();
+        Engine.Frame();
+        Dump();
+        var marine = squad.marine1.GetComponent<Marine1>();
+        float health = marine.Health + marine.Armor;
+
+        for (int i = 0; i < 600 && marine.Health + marine.Armor == health; i++)
+        {
+            Engine.Frame();
+            Assert.Equal(4f, squad.marine1.transform.position.y);
+        }
+        Dump();
+        Assert.Equal(squad.marine1, mech.myTarget);
+        Assert.True(marine.Health + marine.Armor < health);
+    }
 }
