@@ -209,7 +209,7 @@ public class IndustrialWorld : MonoBehaviour {
 		DEFEAT = 1;
 		GameObject InfoBody0 = GameObject.FindWithTag("Platoon_Load");
 		Dropship_Cargo DropCargo = (Dropship_Cargo) InfoBody0.GetComponent(typeof(Dropship_Cargo));
-		DropCargo.niveis_Tree0_Industrial = false;
+		DropCargo.niveis_industrialWorld7 = false;
 		DropCargo.newCash = 0;
 		DropCargo.GoodShip = 1;
 		}
