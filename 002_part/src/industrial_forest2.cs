@@ -456,7 +456,7 @@ public class industrial_forest2 : UnityEngine.MonoBehaviour
                     UnityEngine.GameObject InfoBody0 = null;
                     InfoBody0 = UnityEngine.GameObject.FindWithTag("Platoon_Load");
                     Dropship_Cargo DropCargo = (Dropship_Cargo)InfoBody0.GetComponent(typeof(Dropship_Cargo));
-                    DropCargo.niveis_Tree0_Industrial = false;
+                    DropCargo.niveis_waterAlien = false;
                     DropCargo.newCash = 0;
                     DropCargo.GoodShip = 1;
                 }
