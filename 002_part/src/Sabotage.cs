@@ -628,7 +628,7 @@ public class Sabotage : MonoBehaviour
           GameObject[] gameObjectsWithTag2 = GameObject.FindGameObjectsWithTag("LandingZone_AI");
           // In the final phase, the mission is won as soon as no object tagged LandingZone_AI
           // remains.
-          if (gameObjectsWithTag2.Length == 0)
+          if (gameObjectsWithTag2.Length == 0 && this.VICTORY == 0)
           {
             this.VICTORY = 1;
             GameObject gameObject = GameObject.FindWithTag("Platoon_Load");
