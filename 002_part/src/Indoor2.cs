@@ -418,7 +418,7 @@
 
                 // Once no civilian object remains, the outcome depends only on whether at least
                 // one civilian was saved.
-                if (createdCivs == 0) {
+                if (createdCivs == 0 && VICTORY == 0) {
                     if (Civilians_Saved > 0) {
                         VICTORY = 1;
                         GameObject pLoad = null;
