@@ -341,7 +341,7 @@ public class industrial_forest2 : UnityEngine.MonoBehaviour
             }
             // Victory needs the water fix briefing finished (state 2), no eggs, and at least 7
             // objects tagged LandingZone_Player. The int contaLZ is compared as a double.
-            if (water_fixed_now == 2 && eggCount == 0 && contaLZ >= 7.0)
+            if (water_fixed_now == 2 && eggCount == 0 && contaLZ >= 7.0 && VICTORY == 0)
             {
                 VICTORY = 1;
                 UnityEngine.GameObject InfoBody0 = null;
