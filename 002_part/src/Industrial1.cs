@@ -812,7 +812,7 @@ public void SearchLandingZones(GameObject unidade)
     	Droping.GoodShip = 1;
         }
         
-        else if(mechs_checked == 1 && mission_id >= 3 && numberTrucks <= 0)
+        else if(mechs_checked == 1 && mission_id >= 3 && numberTrucks <= 0 && VICTORY == 0)
         {
         VICTORY=1;
 	     GameObject DropShip = GameObject.FindWithTag("Platoon_Load");
