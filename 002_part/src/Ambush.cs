@@ -327,7 +327,7 @@ public virtual void CheckPlayerUnits() {
 			}
 		}
 		
-		if(nH_Dead >= 6) {
+		if(nH_Dead >= 6 && VICTORY == 0) {
 			VICTORY = 1;
 			GameObject bb = null;
 			bb = GameObject.FindWithTag("Platoon_Load");
