@@ -354,7 +354,7 @@ public class Autumn_Night : MonoBehaviour
 				cargo.GoodShip = 1;
 			}
 			//NPCs
-			if (!generalTzanar)
+			if (!generalTzanar && VICTORY == 0)
 			{
 				VICTORY = 1;
 				GameObject gameobj;
