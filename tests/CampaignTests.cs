@@ -317,6 +317,28 @@ public class CampaignTests : GameTest
         Assert.Equal((0, true), (h.currentTREE_level, cargo.niveis_Tree0_Industrial));   // Evacuation still to win
     }
 
+    [Fact]
+    public void SwarmWonAfterTheHackPaysOnceAndRaisesTheStandingOnceWhileTheChecksRunOn()
+    {
+        var cargo = NewCampaign().GetComponent<Dropship_Cargo>();
+        cargo.noctae_status = 50;
+        var engineers = GameObject.Find("Squad0").GetComponent<tsquad>();
+        (engineers.Type, engineers.DEAD) = (23, 0);   // an engineer squad still in the field
+        MissionCamera();
+        endGame end = EndScreen();
+        var mission = Make("Mission", "Untagged", typeof(IndustrialWorld)).GetComponent<IndustrialWorld>();
+        Linked(mission);
+        (mission.endScript, mission.voiceAudio) = (end, Make("MissionVoice", "Untagged", typeof(AudioSource), typeof(audio)));
+        Make("Squad", "Player_Platoon");
+        Engine.Frame();
+
+        mission.SendMessage("cpu_Hacked");        // the terminal hacked, no egg left
+        Engine.Frames(40 * 30);                   // the unit check runs on every 1.2 s
+        Dump();
+        Assert.Equal(1, end.Victory);
+        Assert.Equal((true, 12000, 60), (cargo.niveis_industrialWorld7, cargo.newCash, cargo.noctae_status));
+    }
+
     // ---- job 11: a skirmish contract ----
 
     // A player squad as levelSetup drops it: the platoon (tagged Player_Platoon) and its marines
