@@ -339,6 +339,25 @@ public class CampaignTests : GameTest
         Assert.Equal((true, 12000, 60), (cargo.niveis_industrialWorld7, cargo.newCash, cargo.noctae_status));
     }
 
+    [Fact]
+    public void ForestRuinsSendsItsWaveFromTheNextSpawnPointWhenAPlayerUnitStandsByTheFirst()
+    {
+        NewCampaign();
+        MissionCamera();
+        var mission = Make("Mission", "Untagged", typeof(ForestRuins)).GetComponent<ForestRuins>();
+        Linked(mission);
+        mission.endScript = EndScreen();
+        Transform[] points = { mission.aiPos1, mission.aiPos2, mission.aiPos3, mission.aiPos4, mission.aiPos5, mission.aiPos6 };
+        for (int i = 0; i < 6; i++) points[i].position = new Vector3(300f * i, 0f, 0f);
+        Make("Squad", "Player_Platoon");
+        Make("Marine", "Blue").transform.position = mission.aiPos1.position + new Vector3(20f, 0f, 0f);   // a player unit by the first point
+        (mission.tempo_check, mission.Time_to_spawn_AI) = (80f, 119f);
+        Engine.Frames(2 * 30);
+        Dump();
+        GameObject[] wave = UnityEngine.Object.FindObjectsOfType(typeof(Transform)).Cast<Transform>().Select(t => t.gameObject).Where(g => g.name.StartsWith("Heavy") && g.name.EndsWith("(Clone)")).ToArray();
+        Assert.Equal(new[] { mission.aiPos2.position }, wave.Select(g => g.transform.position));
+    }
+
     // ---- job 11: a skirmish contract ----
 
     // A player squad as levelSetup drops it: the platoon (tagged Player_Platoon) and its marines
