@@ -74,6 +74,11 @@ public class Bunker : MonoBehaviour
 	public float	weapon_delay_counter5;
 	public float	weapon_delay5 = 1;
 	public float	weapon_random_delay5;
+	private int	lastCountFrame1 = -1;
+	private int	lastCountFrame2 = -1;
+	private int	lastCountFrame3 = -1;
+	private int	lastCountFrame4 = -1;
+	private int	lastCountFrame5 = -1;
 	
 	public	Transform		weapon_shoot_position;
 	public GameObject myTarget;
@@ -239,7 +244,8 @@ public float muzzleTimeSound = 0;
 		// Each port keeps its own counter, and the shared weapon_delay_* fields are only a copy of
 		// the selected port's values for the test below. Writing to the shared fields does not
 		// persist; reset the numbered field instead.
-		weapon_delay_counter1 += Time.deltaTime;
+		if (lastCountFrame1 != Time.frameCount) weapon_delay_counter1 += Time.deltaTime;
+		lastCountFrame1 = Time.frameCount;
 		weapon_delay_counter = weapon_delay_counter1;
 		weapon_delay = weapon_delay1;
 		weapon_random_delay = weapon_random_delay1;
@@ -247,7 +253,8 @@ public float muzzleTimeSound = 0;
 			myTarget = myTarget2;
 		weapon_shoot_position = MuzzleOrigin2;
 
-		weapon_delay_counter2 += Time.deltaTime;
+		if (lastCountFrame2 != Time.frameCount) weapon_delay_counter2 += Time.deltaTime;
+		lastCountFrame2 = Time.frameCount;
 		weapon_delay_counter = weapon_delay_counter2;
 		weapon_delay = weapon_delay2;
 		weapon_random_delay = weapon_random_delay2;
@@ -255,7 +262,8 @@ public float muzzleTimeSound = 0;
 			myTarget = myTarget3;
 		weapon_shoot_position = MuzzleOrigin3;
 
-		weapon_delay_counter3 += Time.deltaTime;
+		if (lastCountFrame3 != Time.frameCount) weapon_delay_counter3 += Time.deltaTime;
+		lastCountFrame3 = Time.frameCount;
 		weapon_delay_counter = weapon_delay_counter3;
 		weapon_delay = weapon_delay3;
 		weapon_random_delay = weapon_random_delay3;
@@ -263,7 +271,8 @@ public float muzzleTimeSound = 0;
 			myTarget = myTarget4;
 		weapon_shoot_position = MuzzleOrigin4;
 
-		weapon_delay_counter4 += Time.deltaTime;
+		if (lastCountFrame4 != Time.frameCount) weapon_delay_counter4 += Time.deltaTime;
+		lastCountFrame4 = Time.frameCount;
 		weapon_delay_counter = weapon_delay_counter4;
 		weapon_delay = weapon_delay4;
 		weapon_random_delay = weapon_random_delay4;
@@ -271,7 +280,8 @@ public float muzzleTimeSound = 0;
 			myTarget = myTarget5;
 		weapon_shoot_position = MuzzleOrigin5;
 
-		weapon_delay_counter5 += Time.deltaTime;
+		if (lastCountFrame5 != Time.frameCount) weapon_delay_counter5 += Time.deltaTime;
+		lastCountFrame5 = Time.frameCount;
 		weapon_delay_counter = weapon_delay_counter5;
 		weapon_delay = weapon_delay5;
 		weapon_random_delay = weapon_random_delay5;
@@ -505,8 +515,7 @@ public virtual bool ShootRayPlayer(Vector3 origem,Vector3 alvo)
 	/// <summary>
 	/// Line-of-sight test for the player-held bunker: walks every hit within 45 units and returns
 	/// true only if a "Red" hit lies nearer than the last "Untagged" hit and no "Blue" cover was
-	/// met first. Hits from RaycastAll come in no set order, so the outcome depends on the order
-	/// the physics engine returns them.
+	/// met first. The hits are walked nearest first.
 	/// </summary>
 	public virtual bool ShootRay2(Vector3 origem,Vector3 alvo)
 	{
@@ -522,6 +531,7 @@ public virtual bool ShootRayPlayer(Vector3 origem,Vector3 alvo)
 		// "Untagged" hit sets a nearer limit.
 		int door = 0;
 		RaycastHit[] hit=Physics.RaycastAll(origem, direction, 45);
+		System.Array.Sort(hit, (x, y) => x.distance.CompareTo(y.distance));
 		foreach(var hi in hit)
 		{
 			// Once a "door" hit is seen, door stays 1 and every later hit is ignored, so the
