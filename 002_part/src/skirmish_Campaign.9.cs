@@ -293,10 +293,10 @@ public partial class skirmish_Campaign : MonoBehaviour
 	/// </summary>
 	public virtual void Infestation_GUI()
 	{
-		// This adds Time.deltaTime on every call to this method, and mission_time drives the
-		// briefing window in OnGUI. The objectives panel appears once it reaches 18, the value
+		// This adds Time.deltaTime on the repaint event, once per frame, and mission_time drives
+		// the briefing window in OnGUI. The objectives panel appears once it reaches 18, the value
 		// OnGUI sets when the briefing ends.
-		this.mission_time = this.mission_time + Time.deltaTime;
+		if (Event.current.type == EventType.Repaint) this.mission_time = this.mission_time + Time.deltaTime;
 		// The objectives only appear after the briefing has ended (mission_time 18) and while
 		// main_gui.RenderGUI is true. The reveal timer below is also frozen until then.
 		if (this.mission_time >= 18 && this.main_gui.RenderGUI == true) {
@@ -365,7 +365,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 			// deactivates a site again before the 10 seconds are up, it would be reactivated and
 			// warn again.
 			if (!(this.control_time > 10)) {
-				this.control_time = this.control_time + Time.deltaTime;
+				if (Event.current.type == EventType.Repaint) this.control_time = this.control_time + Time.deltaTime;
 				if (this.control_time >= 1) {
 					if (this.nAlien_Assets == 1) {
 						if ((this.egg_Point1.active == false)) {
