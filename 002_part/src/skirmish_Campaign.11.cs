@@ -3,12 +3,11 @@ using UnityEngine;
 public partial class skirmish_Campaign : MonoBehaviour {
     /// <summary>
     /// Drawn every IMGUI pass after an 18-second delay, then only while main_gui.RenderGUI is true.
-    /// mission_time grows by Time.deltaTime on each call, so it runs faster when OnGUI fires
-    /// several times per frame.
+    /// mission_time grows by Time.deltaTime on the repaint event, once per frame.
     /// </summary>
     public virtual void Attack_GUI() {
         var c = true;
-        mission_time += Time.deltaTime;
+        if (Event.current.type == EventType.Repaint) mission_time += Time.deltaTime;
         if (!(mission_time < 18.0f) && main_gui.RenderGUI == c) {
             if (animateOBJ == 1) AnimateIcon(); else GUI.DrawTexture(new Rect(68, 22, 50, 50), Objectives_Icon);
             // Minutes left from a 10-minute budget: timer = 125 gives 9 - 2 = 7. Neither a nor b
