@@ -11,10 +11,9 @@ public partial class skirmish_Campaign : MonoBehaviour
 	{
 		bool flag = true;
 
-		// The clock advances on every call, even while the box is hidden, so the 18-second intro
-		// keeps running whether or not RenderGUI is set. Because this runs per GUI call, it may
-		// advance more than once per frame.
-		mission_time = mission_time + Time.deltaTime;
+		// The clock advances on the repaint event, once per frame, even while the box is hidden,
+		// so the 18-second intro keeps running whether or not RenderGUI is set.
+		if (Event.current.type == EventType.Repaint) mission_time = mission_time + Time.deltaTime;
 		float obj = default(float);
 		float obj2 = default(float);
 		// Nothing is drawn until mission_time reaches 18 and main_gui.RenderGUI is true.
