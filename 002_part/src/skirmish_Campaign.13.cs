@@ -6,9 +6,9 @@ public partial class skirmish_Campaign : MonoBehaviour
         // Compared with main_gui.RenderGUI below, so the objective is drawn only while that flag
         // is true.
         bool draw = true;
-        // Accumulates on every call, so mission_time counts real seconds only for as long as this
-        // method is called each frame.
-        mission_time += Time.deltaTime;
+        // Accumulates on the repaint event, once per frame, so mission_time counts real seconds
+        // for as long as this method is called.
+        if (Event.current.type == EventType.Repaint) mission_time += Time.deltaTime;
 		//Timer
 		float min = 0;
 		float secs = 0;
