@@ -1530,9 +1530,7 @@ public class desert1 : MonoBehaviour
     /// </summary>
     public virtual void AGunShips()
     {
-		// nextAttack is decreased here and again in the else branch. While it is positive it
-		// therefore falls by two frame deltas per frame, so 190 runs out after about 95 s of game
-		// time.
+		// nextAttack falls by one frame delta per frame, so 190 runs out after 190 s of game time.
 		nextAttack -= Time.deltaTime;
 		if (nextAttack <= 0f)
 		{
@@ -1555,10 +1553,6 @@ public class desert1 : MonoBehaviour
 			gameObject.SendMessage("TargetPosition", AttackPlace);
 			// Reloads the gunship timer after each spawn.
 			nextAttack = 190f;
-		}
-		else
-		{
-			nextAttack -= Time.deltaTime;
 		}
 	}
 
