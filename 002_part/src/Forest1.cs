@@ -568,8 +568,6 @@ public class Forest1 : MonoBehaviour
 			
 			nextAttackv = 10 * 19;
 		}
-		else
-			nextAttackv -= Time.deltaTime;
 	}
 	
 	public virtual void FindAttackPlace()
