@@ -89,8 +89,7 @@ public Vector3 AttackPlace;
 
 
 /// <summary>
-/// The countdown starts at 610 units, which the doubled drain in AGunShips turns into about 305
-/// seconds.
+/// The countdown starts at 610 seconds.
 /// </summary>
 public palace () {
 	objID = 1;
@@ -309,9 +308,8 @@ public virtual int checkPlayerDistance(Vector3 myPos){
 }
 
 public virtual void AGunShips(){
-	// The countdown is decremented here and again in the else branch, so it drains at twice real
-	// time. The first raid comes about 305 s after the 26 s gate, and later ones about 95 s apart
-	// (190 / 2).
+	// The countdown drains at real time. The first raid comes 610 s after the 26 s gate, and later
+	// ones 190 s apart.
 	nextAttackv -= Time.deltaTime;		
 		
 	if(nextAttackv <=0){
@@ -327,12 +325,9 @@ public virtual void AGunShips(){
 			AGS = Instantiate(gunship2, AttackPlace, Quaternion.identity) as GameObject;				
 		AGS.SendMessage("TargetPosition", AttackPlace);
 		
-		// The next raid is set to 190 countdown units, which take about 95 seconds at the doubled
-		// drain rate.
+		// The next raid is set to 190 seconds away.
 		nextAttackv = 190f;
 	}
-	else
-		nextAttackv -= Time.deltaTime;		
 }
 
 public virtual void FindAttackPlace(){	
