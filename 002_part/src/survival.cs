@@ -618,8 +618,8 @@ public class survival : MonoBehaviour
             }
         }
 
-        // The gunship timer only runs from wave 4. It loses two frames' worth of delta when it
-        // fires in the same call as the countdown, and one otherwise. nextAttack starts at 190.
+        // The gunship timer only runs from wave 4, one frame's delta a call. nextAttack starts at
+        // 190.
         if (wave >= 4)
         {
             nextAttack -= Time.deltaTime;
@@ -648,8 +648,6 @@ public class survival : MonoBehaviour
                 
                 nextAttack = tmpA;
             }
-            else
-                nextAttack -= Time.deltaTime;
         }
     }
      /// <summary>
