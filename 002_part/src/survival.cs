@@ -1670,15 +1670,15 @@ public class survival : MonoBehaviour
     /// Draws the objective panel and drives the whole wave cycle from the single timer. While timer
     /// is at most 180 it shows the 3 minute countdown; from 180 to 187 it waits for enemies to be
     /// cleared, then heals and upgrades; from 187 it shows the next wave banner, and at 194 it
-    /// resets for the next wave. It is called from OnGUI, so it runs once per GUI event and
-    /// mission_time advances on each of those calls.
+    /// resets for the next wave. It is called from OnGUI, so it runs once per GUI event;
+    /// mission_time advances on the repaint event, once per frame.
     /// </summary>
     public virtual void Defend_GUI()
     {
         float mins = 0;
         float secs = 0;
         var chooseOne = true;
-        mission_time += Time.deltaTime;
+        if (Event.current.type == EventType.Repaint) mission_time += Time.deltaTime;
         if ((mission_time >= 18 && main_gui.RenderGUI == chooseOne))
         {
                         
