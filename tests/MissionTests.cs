@@ -223,6 +223,44 @@ public class MissionTests : GameTest
         Assert.True(marine.Health < health);
     }
 
+    [Fact]
+    public void AnEnemyTurretKilledByTwoBlastsInOneFrameFallsOnceAndLeavesOneWreck()
+    {
+        mainFrame main = MissionCamera();
+        myTurret turret = Turret(Vector3.zero);
+        (turret.Mother, turret.VExplosion, turret.turretPhyx) = (turret.gameObject, Prefab("TurretBlast"), Prefab("TurretWreck", "Wreck"));
+        Engine.Frame();
+        Assert.Equal(1, main.AI_Turrets);
+
+        turret.Health = 20;
+        turret.TakeDamage_Grenade_L(1f);     // two frag grenades go off by it in the same frame
+        turret.TakeDamage_Grenade_L(1f);
+        Engine.Frame();
+        Assert.Single(GameObject.FindGameObjectsWithTag("Wreck"));
+        Assert.Equal(0, main.AI_Turrets);
+    }
+
+    // A player drone (DroneT) hovering with its gun: it fires at a hostile within 35 units that
+    // nothing hides, though a wall stands behind it.
+    [Fact]
+    public void ADroneFiresAtAnEnemyInRangeWithAWallBehindIt()
+    {
+        MissionCamera();
+        GameObject d = Make("Drone", "Untagged", typeof(AudioSource), typeof(DroneT));
+        d.transform.position = new Vector3(0f, 3f, 0f);
+        var drone = d.GetComponent<DroneT>();
+        (drone.ShootingDrone, drone.weapon_shoot_position) = (1, d.transform);
+        (drone.weapon_shot, _, drone.weapon_sound) = Gun();
+        EnemyMarine enemy = Rifleman(new Vector3(0f, 0f, 20f));
+        GameObject wall = Make("Wall", "Untagged", typeof(BoxCollider));
+        (wall.transform.position, wall.transform.localScale) = (new Vector3(0f, 0f, 28f), new Vector3(6f, 8f, 1f));
+        Engine.Frame();
+        float health = enemy.Health;
+
+        Engine.Frames(60);
+        Assert.True(enemy.Health < health);
+    }
+
     // A thrown or fired body as its prefab holds it: its script, a small collider and a Rigidbody
     // of that mass.
     static GameObject Body(string name, System.Type script, float mass)
