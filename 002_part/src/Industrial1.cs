@@ -1662,8 +1662,6 @@ public void Check_Spawn_Distances()
       myatk.SendMessage("TargetPosition", AttackPlace);
       nextAttack = 80;
       }
-      else
-      nextAttack -= Time.deltaTime;
       }
      // timer only advances after the current briefing has closed, so the briefing time does not
      // count toward the 600 or 100 second limits.
