@@ -167,9 +167,9 @@ public class turretTrigger : MonoBehaviour
 			if (!(this.time_to_hack < 9f)) 
 			{
 				this.voiceAudio.SendMessage("PlaySFX", this.turret_hacked);
-				// Clearing Hacking makes completion run only once, unless another engineer enters
-				// later.
+				// Clearing Hacking and setting Open makes completion run only once.
 				this.Hacking = 0;
+				this.Open = true;
 				// Either turret may be unassigned or already destroyed; Turret_Hacked is sent only
 				// if one remains.
 				if (this.Turret1 || this.Turret2) 
