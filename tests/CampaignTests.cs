@@ -358,6 +358,34 @@ public class CampaignTests : GameTest
         Assert.Equal(new[] { mission.aiPos2.position }, wave.Select(g => g.transform.position));
     }
 
+    // An engineer squad plants the charge at the first cannon's sabotage console (AA_Sabotage);
+    // during the countdown one engineer steps out of the console's zone and back in, and the cannon
+    // still blows ten seconds after the charge was planted.
+    [Fact]
+    public void AnEngineerSteppingBackToAPlantedChargeDoesNotPutOffTheBlast()
+    {
+        NewCampaign();
+        (Industrial mission, _, _, AAguns[] cannons) = Incision();
+        mission.tuts_done = 1;                      // the tutorials are over
+        var console = Make("AA1_Console", "Untagged", typeof(BoxCollider), typeof(Rigidbody), typeof(AA_Sabotage)).GetComponent<AA_Sabotage>();
+        (console.GetComponent<BoxCollider>().isTrigger, console.rigidbody.isKinematic) = (true, true);
+        console.transform.localScale = new Vector3(10f, 4f, 10f);
+        (console.cannonGood, console.iconPos, console.Explosion_Prefab) = (cannons[0].gameObject, console.transform, Prefab("Explosion"));
+        Platoon squad = HudAbilityTests.Engineers(Vector3.zero);
+        Engine.Frame();
+        for (int i = 0; i < 30 * 30 && console.BombDeployed == 0; i++) Engine.Frame();
+        Assert.Equal(1, console.BombDeployed);      // planted (22.5 s)
+
+        Engine.Frames(5 * 30);
+        Vector3 at = squad.marine1.transform.position;
+        squad.marine1.transform.position = at + new Vector3(40f, 0f, 0f);
+        Engine.Frames(15);
+        squad.marine1.transform.position = at;
+        Engine.Frames(5 * 30);
+        Dump();
+        Assert.True(cannons[0].AA_Damaged.activeSelf);
+    }
+
     // ---- job 11: a skirmish contract ----
 
     // A player squad as levelSetup drops it: the platoon (tagged Player_Platoon) and its marines
