@@ -386,6 +386,29 @@ public class CampaignTests : GameTest
         Assert.True(cannons[0].AA_Damaged.activeSelf);
     }
 
+    // An engineer squad (two engineers) and two rifle squads reach the truck's sabotage zone
+    // (Truck_Detonation) together; the riflemen move on, the engineers stay, and the charge is
+    // planted.
+    [Fact]
+    public void RiflemenLeavingTheTruckDoNotStopTheEngineersSabotage()
+    {
+        PlatoonLoad();
+        MissionCamera();
+        var truck = Make("Truck", "Untagged", typeof(BoxCollider), typeof(Rigidbody), typeof(Truck_Detonation)).GetComponent<Truck_Detonation>();
+        (truck.GetComponent<BoxCollider>().isTrigger, truck.rigidbody.isKinematic) = (true, true);
+        truck.transform.localScale = new Vector3(10f, 4f, 10f);
+        truck.iconPos = truck.transform;
+        HudAbilityTests.Engineers(Vector3.zero);
+        Platoon alpha = Squad("Alpha", new Vector3(-2f, 0f, 0f)), bravo = Squad("Bravo", new Vector3(-2f, 0f, 2f));
+        Engine.Frame();
+        Engine.Frames(5 * 30);
+        alpha.marine1.transform.position = new Vector3(-40f, 0f, 0f);
+        bravo.marine1.transform.position = new Vector3(-40f, 0f, 2f);
+        for (int i = 0; i < 25 * 30 && truck.BombDeployed == 0; i++) Engine.Frame();
+        Dump();
+        Assert.Equal(1, truck.BombDeployed);
+    }
+
     // ---- job 11: a skirmish contract ----
 
     // A player squad as levelSetup drops it: the platoon (tagged Player_Platoon) and its marines
