@@ -51,6 +51,26 @@ public class HudPanelTests : MissionScene
         Assert.False(squad.crouchedPOS);
     }
 
+    // The squad flips its stance flag, then each marine takes it: crouched, a marine walks at the
+    // crouched speed with the crouch bonus; standing again, at the standing speed without it.
+    [Fact]
+    public void TheSquadsMarinesTakeTheStanceTheCrouchButtonGivesIt()
+    {
+        (_, Platoon squad) = Selected(2);
+        Click(3);
+        Dump();
+        var marine = squad.marine1.GetComponent<Marine1>();
+        Assert.True(squad.crouchedPOS);
+        Assert.True(marine.crouchedPOS);
+        Assert.Equal(marine.crouchedSpeed, marine.myAgent.speed);
+        Assert.Equal(10, marine.crouch_bonus);
+        Click(3);
+        Assert.False(squad.crouchedPOS);
+        Assert.False(marine.crouchedPOS);
+        Assert.Equal(marine.standingSpeed, marine.myAgent.speed);
+        Assert.Equal(0, marine.crouch_bonus);
+    }
+
     [Fact]
     public void HoveringAButtonOrAStatDrawsItsTooltip()
     {
