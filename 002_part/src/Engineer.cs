@@ -2261,6 +2261,7 @@ public class Engineer : MonoBehaviour
 		{
 			opelotao.AttackStance_Button();
 		}
+		bool wasAlive = Health > 0f;
 		if (Health > 0f)
 		{
 			int num = 0;
@@ -2328,9 +2329,8 @@ public class Engineer : MonoBehaviour
 				}
 			}
 		}
-		// This check runs even when Health was already at or below zero on entry, so every later
-		// hit on a dead unit repeats the loss messages.
-		if (Health <= 0f)
+		// The loss messages go out only on the killing hit, not again for later hits on a dead unit.
+		if (wasAlive && Health <= 0f)
 		{
 			MyPlatoon.SendMessage("UnitLost");
 			SendMessage("metgoragdoll_help");
