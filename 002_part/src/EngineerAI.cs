@@ -1084,6 +1084,7 @@ public class EngineerAI : UnityEngine.MonoBehaviour
 
     public virtual void TakeDamage(float damage)
     {
+        bool wasAlive = Health > 0;
         if ((Armor) > (0))
         {
             // Only the first matching terrain flag counts, in this order: defensive, cover, high,
@@ -1112,10 +1113,10 @@ public class EngineerAI : UnityEngine.MonoBehaviour
             else
                 Health -= damage;
         }
-        // This check runs after every hit, so a unit already at zero health sends OneKill,
-        // UnitLost and the ragdoll message again on each later hit. The tag change to Red_Dead
-        // takes it out of searches that look for "Red".
-        if (!((Health) > (0)))
+        // OneKill, UnitLost and the ragdoll message go out only on the killing hit, not again for
+        // later hits on a dead unit. The tag change to Red_Dead takes it out of searches that look
+        // for "Red".
+        if (wasAlive && !((Health) > (0)))
         {
             if (theKiller)
                 theKiller.SendMessage("OneKill");
