@@ -1153,11 +1153,9 @@ public class Engineer : MonoBehaviour
 						vector.z -= 2f;
 					}
 					myAgent.enabled = true;
-					// Aborting a capture searches near this unit's position, not the squadmate's.
-					// The pump is found only if this unit is within 15 of it.
 					if (engineer.CapturingPump == flag)
 					{
-						AbortCapture();
+						engineer.AbortCapture();
 					}
 					engineer.myAgent.ResetPath();
 					engineer.CapturingPump = false;
