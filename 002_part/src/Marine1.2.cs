@@ -1114,10 +1114,8 @@ public partial class Marine1 : MonoBehaviour {
 						}
 					}
 					
-				// AbortCapture is called on this unit, not on the member whose CapturingPump is
-				// set.
 				if(sqd.CapturingPump == vit1)
-				AbortCapture();					
+				sqd.AbortCapture();					
 				
 				if(sqd.LetsBuild == 1)//just stop building
 				{
