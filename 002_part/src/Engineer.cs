@@ -2169,9 +2169,8 @@ public class Engineer : MonoBehaviour
 	public virtual void PlatoonSurpressed()
 	{
 		bool flag = true;
-		// Units on defensive ground or in cover ignore platoon suppression entirely. The inner
-		// checks therefore cannot change num when this block runs.
-		if (DefensiveGround == 0 && CoverGround == 0)
+		// Units on defensive ground or in cover ignore platoon suppression, but not a turret's.
+		if (turret_supression == 1 || (DefensiveGround == 0 && CoverGround == 0))
 		{
 			int num = 0;
 			if (turret_supression == 0)
