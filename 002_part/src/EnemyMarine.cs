@@ -1093,9 +1093,8 @@ public virtual void moveSquad() {
 		R.myAgent.destination = mytest;
 		R.OriginalTarget = mytest;
 		
-			// Capture is aborted around this unit's position once per matched squad mate.
-			if(CapturingPump == Passara)
-		AbortCapture();
+			if(R.CapturingPump == Passara)
+		R.AbortCapture();
 		
 			R.CapturingPump = false;
 		R.CapturingStarted = false;
