@@ -777,10 +777,10 @@ public class EngineerAI : UnityEngine.MonoBehaviour
                         for (int i = 0; i < hitInfo.Length; i++)
                         {
                             UnityEngine.RaycastHit hit = hitInfo[i];
-                            // Any hit that is not tagged "Blue" counts as blocking, including
-                            // terrain and friendly "Red" units. enemiesonthemiddle is set for
-                            // friendlies but is not read after this.
-                            if (hit.collider.tag != "Blue")
+                            // Any hit short of the target that is not tagged "Blue" counts as
+                            // blocking, including terrain and friendly "Red" units.
+                            // enemiesonthemiddle is set for friendlies but is not read after this.
+                            if (hit.collider.tag != "Blue" && hit.distance < direction.magnitude)
                             {
                                 if (hit.collider.tag == "Red")
                                 {
@@ -909,7 +909,7 @@ public class EngineerAI : UnityEngine.MonoBehaviour
                         soldier_pos.y = soldier_pos.y + 1.5f;
                         UnityEngine.Vector3 direction = alvo - soldier_pos;
                         // This cast uses a fixed length of 40 instead of DistanciaDetect.
-                        // Friendlies up to 40 units along the line can still block the shot.
+                        // Only friendlies short of the target block the shot.
                         UnityEngine.RaycastHit[] hitInfo = UnityEngine.Physics.RaycastAll(soldier_pos, direction, 40);
                         if (goingCover == 1)
                         {
@@ -924,7 +924,7 @@ public class EngineerAI : UnityEngine.MonoBehaviour
                             for (int i = 0; i < hitInfo.Length; i++)
                             {
                                 UnityEngine.RaycastHit hit = hitInfo[i];
-                                if (hit.collider.tag == "Red")
+                                if (hit.collider.tag == "Red" && hit.distance < direction.magnitude)
                                 {
                                     blockedfire = 1;
                                 }
