@@ -183,6 +183,25 @@ public class MissionTests : GameTest
         Assert.True(marine.Health < health);
     }
 
+    // Two shots land on a rifleman in one frame, the first killing him: the marine is credited one
+    // kill.
+    [Fact]
+    public void ARiflemanKilledByTheFirstOfTwoShotsCountsAsOneKill()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        Platoon squad = Squad("Alpha", new Vector3(0f, 0f, -60f), 1);
+        EnemyMarine enemy = Rifleman(new Vector3(0f, 0f, 20f));
+        Engine.Frame();
+
+        enemy.SendMessage("Killer", squad.marine1);
+        enemy.SendMessage("TakeDamage", 500f);
+        enemy.SendMessage("TakeDamage", 500f);
+        Engine.Frames(2);
+        Assert.Equal("Red_Dead", enemy.tag);
+        Assert.Equal(1, squad.numKills);
+    }
+
     // An enemy turret (myTurret, faction 2, tagged Red) on its base, its head turning the gun.
     internal static myTurret Turret(Vector3 at)
     {
