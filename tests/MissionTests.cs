@@ -486,6 +486,24 @@ public class MissionTests : GameTest
         Assert.True(enemy.Health < health);
     }
 
+    // Right after an attack order, a right click on open ground is a plain move.
+    [Fact]
+    public void ARightClickOnGroundRightAfterAnAttackOrderIsAPlainMove()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        mouseClickTarget orders = Orders(main);
+        Platoon squad = Squad("Alpha", new Vector3(-30f, 0f, -20f), 1);
+        EnemyMarine enemy = Rifleman(new Vector3(15f, 0f, 20f));
+        Engine.Frame();
+        orders.SelectThis(squad.marine1);
+
+        ClickAt(enemy.transform.position + new Vector3(0f, 1f, 0f), KeyCode.Mouse1);
+        Assert.Equal(1, squad.marine1.GetComponent<Marine1>().Attacking);
+        ClickAt(new Vector3(-30f, 0f, 0f), KeyCode.Mouse1);
+        Assert.Equal(0, squad.marine1.GetComponent<Marine1>().Attacking);
+    }
+
     [Fact]
     public void AnEnemyOutOfRangeOrBehindAWallDoesNotHitTheMarine()
     {
