@@ -1449,9 +1449,7 @@ public class T_Mech : MonoBehaviour
 
 							tSq.myAgent.ResetPath();
 							myAgent.enabled = true;
-							// AbortCapture searches near this unit, not near the squad member, so
-							// the point released is the one beside this mech.
-							if (tSq.CapturingPump==true) AbortCapture();
+							if (tSq.CapturingPump==true) tSq.AbortCapture();
 							tSq.CapturingPump=false;
 							tSq.CapturingStarted=false;
 							tSq.Go_InsideBuilding=false;
