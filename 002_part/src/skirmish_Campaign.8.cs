@@ -213,7 +213,6 @@ public partial class skirmish_Campaign : MonoBehaviour
 					DEFEAT = 1;
 					GameObject gameObject2 = GameObject.FindWithTag("Platoon_Load");
 					Dropship_Cargo dropship_Cargo = (Dropship_Cargo)gameObject2.GetComponent(typeof(Dropship_Cargo));
-					dropship_Cargo.niveis_Tree0_Industrial = false;
 					dropship_Cargo.newCash = 0;
 					dropship_Cargo.GoodShip = 1;
 				}
