@@ -1435,7 +1435,7 @@ public class myTurret : MonoBehaviour
      {
           float damageShared = damage/2;
           
-          TakeDamage(damage);
+          TakeDamage(damageShared);
      }
 
      public virtual void TakeDamage_Mini_CH(float damage)
