@@ -317,6 +317,98 @@ public class CampaignTests : GameTest
         Assert.Equal((0, true), (h.currentTREE_level, cargo.niveis_Tree0_Industrial));   // Evacuation still to win
     }
 
+    [Fact]
+    public void SwarmWonAfterTheHackPaysOnceAndRaisesTheStandingOnceWhileTheChecksRunOn()
+    {
+        var cargo = NewCampaign().GetComponent<Dropship_Cargo>();
+        cargo.noctae_status = 50;
+        var engineers = GameObject.Find("Squad0").GetComponent<tsquad>();
+        (engineers.Type, engineers.DEAD) = (23, 0);   // an engineer squad still in the field
+        MissionCamera();
+        endGame end = EndScreen();
+        var mission = Make("Mission", "Untagged", typeof(IndustrialWorld)).GetComponent<IndustrialWorld>();
+        Linked(mission);
+        (mission.endScript, mission.voiceAudio) = (end, Make("MissionVoice", "Untagged", typeof(AudioSource), typeof(audio)));
+        Make("Squad", "Player_Platoon");
+        Engine.Frame();
+
+        mission.SendMessage("cpu_Hacked");        // the terminal hacked, no egg left
+        Engine.Frames(40 * 30);                   // the unit check runs on every 1.2 s
+        Dump();
+        Assert.Equal(1, end.Victory);
+        Assert.Equal((true, 12000, 60), (cargo.niveis_industrialWorld7, cargo.newCash, cargo.noctae_status));
+    }
+
+    [Fact]
+    public void ForestRuinsSendsItsWaveFromTheNextSpawnPointWhenAPlayerUnitStandsByTheFirst()
+    {
+        NewCampaign();
+        MissionCamera();
+        var mission = Make("Mission", "Untagged", typeof(ForestRuins)).GetComponent<ForestRuins>();
+        Linked(mission);
+        mission.endScript = EndScreen();
+        Transform[] points = { mission.aiPos1, mission.aiPos2, mission.aiPos3, mission.aiPos4, mission.aiPos5, mission.aiPos6 };
+        for (int i = 0; i < 6; i++) points[i].position = new Vector3(300f * i, 0f, 0f);
+        Make("Squad", "Player_Platoon");
+        Make("Marine", "Blue").transform.position = mission.aiPos1.position + new Vector3(20f, 0f, 0f);   // a player unit by the first point
+        (mission.tempo_check, mission.Time_to_spawn_AI) = (80f, 119f);
+        Engine.Frames(2 * 30);
+        Dump();
+        GameObject[] wave = UnityEngine.Object.FindObjectsOfType(typeof(Transform)).Cast<Transform>().Select(t => t.gameObject).Where(g => g.name.StartsWith("Heavy") && g.name.EndsWith("(Clone)")).ToArray();
+        Assert.Equal(new[] { mission.aiPos2.position }, wave.Select(g => g.transform.position));
+    }
+
+    // An engineer squad plants the charge at the first cannon's sabotage console (AA_Sabotage);
+    // during the countdown one engineer steps out of the console's zone and back in, and the cannon
+    // still blows ten seconds after the charge was planted.
+    [Fact]
+    public void AnEngineerSteppingBackToAPlantedChargeDoesNotPutOffTheBlast()
+    {
+        NewCampaign();
+        (Industrial mission, _, _, AAguns[] cannons) = Incision();
+        mission.tuts_done = 1;                      // the tutorials are over
+        var console = Make("AA1_Console", "Untagged", typeof(BoxCollider), typeof(Rigidbody), typeof(AA_Sabotage)).GetComponent<AA_Sabotage>();
+        (console.GetComponent<BoxCollider>().isTrigger, console.rigidbody.isKinematic) = (true, true);
+        console.transform.localScale = new Vector3(10f, 4f, 10f);
+        (console.cannonGood, console.iconPos, console.Explosion_Prefab) = (cannons[0].gameObject, console.transform, Prefab("Explosion"));
+        Platoon squad = HudAbilityTests.Engineers(Vector3.zero);
+        Engine.Frame();
+        for (int i = 0; i < 30 * 30 && console.BombDeployed == 0; i++) Engine.Frame();
+        Assert.Equal(1, console.BombDeployed);      // planted (22.5 s)
+
+        Engine.Frames(5 * 30);
+        Vector3 at = squad.marine1.transform.position;
+        squad.marine1.transform.position = at + new Vector3(40f, 0f, 0f);
+        Engine.Frames(15);
+        squad.marine1.transform.position = at;
+        Engine.Frames(5 * 30);
+        Dump();
+        Assert.True(cannons[0].AA_Damaged.activeSelf);
+    }
+
+    // An engineer squad (two engineers) and two rifle squads reach the truck's sabotage zone
+    // (Truck_Detonation) together; the riflemen move on, the engineers stay, and the charge is
+    // planted.
+    [Fact]
+    public void RiflemenLeavingTheTruckDoNotStopTheEngineersSabotage()
+    {
+        PlatoonLoad();
+        MissionCamera();
+        var truck = Make("Truck", "Untagged", typeof(BoxCollider), typeof(Rigidbody), typeof(Truck_Detonation)).GetComponent<Truck_Detonation>();
+        (truck.GetComponent<BoxCollider>().isTrigger, truck.rigidbody.isKinematic) = (true, true);
+        truck.transform.localScale = new Vector3(10f, 4f, 10f);
+        truck.iconPos = truck.transform;
+        HudAbilityTests.Engineers(Vector3.zero);
+        Platoon alpha = Squad("Alpha", new Vector3(-2f, 0f, 0f)), bravo = Squad("Bravo", new Vector3(-2f, 0f, 2f));
+        Engine.Frame();
+        Engine.Frames(5 * 30);
+        alpha.marine1.transform.position = new Vector3(-40f, 0f, 0f);
+        bravo.marine1.transform.position = new Vector3(-40f, 0f, 2f);
+        for (int i = 0; i < 25 * 30 && truck.BombDeployed == 0; i++) Engine.Frame();
+        Dump();
+        Assert.Equal(1, truck.BombDeployed);
+    }
+
     // ---- job 11: a skirmish contract ----
 
     // A player squad as levelSetup drops it: the platoon (tagged Player_Platoon) and its marines

@@ -183,6 +183,25 @@ public class MissionTests : GameTest
         Assert.True(marine.Health < health);
     }
 
+    // Two shots land on a rifleman in one frame, the first killing him: the marine is credited one
+    // kill.
+    [Fact]
+    public void ARiflemanKilledByTheFirstOfTwoShotsCountsAsOneKill()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        Platoon squad = Squad("Alpha", new Vector3(0f, 0f, -60f), 1);
+        EnemyMarine enemy = Rifleman(new Vector3(0f, 0f, 20f));
+        Engine.Frame();
+
+        enemy.SendMessage("Killer", squad.marine1);
+        enemy.SendMessage("TakeDamage", 500f);
+        enemy.SendMessage("TakeDamage", 500f);
+        Engine.Frames(2);
+        Assert.Equal("Red_Dead", enemy.tag);
+        Assert.Equal(1, squad.numKills);
+    }
+
     // An enemy turret (myTurret, faction 2, tagged Red) on its base, its head turning the gun.
     internal static myTurret Turret(Vector3 at)
     {
@@ -221,6 +240,44 @@ public class MissionTests : GameTest
         Engine.Frames(600);
         Assert.True(Vector3.Angle(turret.Head.transform.forward, squad.marine1.transform.position - turret.Head.transform.position) < 10f);
         Assert.True(marine.Health < health);
+    }
+
+    [Fact]
+    public void AnEnemyTurretKilledByTwoBlastsInOneFrameFallsOnceAndLeavesOneWreck()
+    {
+        mainFrame main = MissionCamera();
+        myTurret turret = Turret(Vector3.zero);
+        (turret.Mother, turret.VExplosion, turret.turretPhyx) = (turret.gameObject, Prefab("TurretBlast"), Prefab("TurretWreck", "Wreck"));
+        Engine.Frame();
+        Assert.Equal(1, main.AI_Turrets);
+
+        turret.Health = 20;
+        turret.TakeDamage_Grenade_L(1f);     // two frag grenades go off by it in the same frame
+        turret.TakeDamage_Grenade_L(1f);
+        Engine.Frame();
+        Assert.Single(GameObject.FindGameObjectsWithTag("Wreck"));
+        Assert.Equal(0, main.AI_Turrets);
+    }
+
+    // A player drone (DroneT) hovering with its gun: it fires at a hostile within 35 units that
+    // nothing hides, though a wall stands behind it.
+    [Fact]
+    public void ADroneFiresAtAnEnemyInRangeWithAWallBehindIt()
+    {
+        MissionCamera();
+        GameObject d = Make("Drone", "Untagged", typeof(AudioSource), typeof(DroneT));
+        d.transform.position = new Vector3(0f, 3f, 0f);
+        var drone = d.GetComponent<DroneT>();
+        (drone.ShootingDrone, drone.weapon_shoot_position) = (1, d.transform);
+        (drone.weapon_shot, _, drone.weapon_sound) = Gun();
+        EnemyMarine enemy = Rifleman(new Vector3(0f, 0f, 20f));
+        GameObject wall = Make("Wall", "Untagged", typeof(BoxCollider));
+        (wall.transform.position, wall.transform.localScale) = (new Vector3(0f, 0f, 28f), new Vector3(6f, 8f, 1f));
+        Engine.Frame();
+        float health = enemy.Health;
+
+        Engine.Frames(60);
+        Assert.True(enemy.Health < health);
     }
 
     // A thrown or fired body as its prefab holds it: its script, a small collider and a Rigidbody
@@ -427,6 +484,24 @@ public class MissionTests : GameTest
         for (int i = 0; i < 600 && enemy.Health == health; i++) Engine.Frame();
         Assert.All(new[] { squad.marine1, squad.marine2 }, m => Assert.Equal(enemy.gameObject, m.GetComponent<Marine1>().myTarget));
         Assert.True(enemy.Health < health);
+    }
+
+    // Right after an attack order, a right click on open ground is a plain move.
+    [Fact]
+    public void ARightClickOnGroundRightAfterAnAttackOrderIsAPlainMove()
+    {
+        mainFrame main = MissionCamera();
+        Field(main);
+        mouseClickTarget orders = Orders(main);
+        Platoon squad = Squad("Alpha", new Vector3(-30f, 0f, -20f), 1);
+        EnemyMarine enemy = Rifleman(new Vector3(15f, 0f, 20f));
+        Engine.Frame();
+        orders.SelectThis(squad.marine1);
+
+        ClickAt(enemy.transform.position + new Vector3(0f, 1f, 0f), KeyCode.Mouse1);
+        Assert.Equal(1, squad.marine1.GetComponent<Marine1>().Attacking);
+        ClickAt(new Vector3(-30f, 0f, 0f), KeyCode.Mouse1);
+        Assert.Equal(0, squad.marine1.GetComponent<Marine1>().Attacking);
     }
 
     [Fact]

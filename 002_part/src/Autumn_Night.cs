@@ -354,7 +354,7 @@ public class Autumn_Night : MonoBehaviour
 				cargo.GoodShip = 1;
 			}
 			//NPCs
-			if (!generalTzanar)
+			if (!generalTzanar && VICTORY == 0)
 			{
 				VICTORY = 1;
 				GameObject gameobj;
@@ -420,7 +420,7 @@ public class Autumn_Night : MonoBehaviour
 					DEFEAT = 1;
 					GameObject InfoBody0 = GameObject.FindWithTag("Platoon_Load");
 					Dropship_Cargo DropCargo = (Dropship_Cargo)InfoBody0.GetComponent(typeof(Dropship_Cargo));
-					DropCargo.niveis_Tree0_Industrial = false;
+					DropCargo.niveis_Tree2_Assassination = false;
 					DropCargo.newCash = 0;
 					DropCargo.GoodShip = 1;
 				}

@@ -607,7 +607,7 @@ public class Engineer : MonoBehaviour
 		}
 		// The unit mirrors the platoon. Crouching grants +10 accuracy and +5 dodge and slows the
 		// agent from 4 to 3.
-		if (!opelotao.crouchedPOS)
+		if (opelotao.crouchedPOS)
 		{
 			crouchedPOS = opelotao.crouchedPOS;
 			anim_action_when_stop = 0;
@@ -1153,11 +1153,9 @@ public class Engineer : MonoBehaviour
 						vector.z -= 2f;
 					}
 					myAgent.enabled = true;
-					// Aborting a capture searches near this unit's position, not the squadmate's.
-					// The pump is found only if this unit is within 15 of it.
 					if (engineer.CapturingPump == flag)
 					{
-						AbortCapture();
+						engineer.AbortCapture();
 					}
 					engineer.myAgent.ResetPath();
 					engineer.CapturingPump = false;
@@ -2171,9 +2169,8 @@ public class Engineer : MonoBehaviour
 	public virtual void PlatoonSurpressed()
 	{
 		bool flag = true;
-		// Units on defensive ground or in cover ignore platoon suppression entirely. The inner
-		// checks therefore cannot change num when this block runs.
-		if (DefensiveGround == 0 && CoverGround == 0)
+		// Units on defensive ground or in cover ignore platoon suppression, but not a turret's.
+		if (turret_supression == 1 || (DefensiveGround == 0 && CoverGround == 0))
 		{
 			int num = 0;
 			if (turret_supression == 0)
@@ -2261,6 +2258,7 @@ public class Engineer : MonoBehaviour
 		{
 			opelotao.AttackStance_Button();
 		}
+		bool wasAlive = Health > 0f;
 		if (Health > 0f)
 		{
 			int num = 0;
@@ -2328,9 +2326,8 @@ public class Engineer : MonoBehaviour
 				}
 			}
 		}
-		// This check runs even when Health was already at or below zero on entry, so every later
-		// hit on a dead unit repeats the loss messages.
-		if (Health <= 0f)
+		// The loss messages go out only on the killing hit, not again for later hits on a dead unit.
+		if (wasAlive && Health <= 0f)
 		{
 			MyPlatoon.SendMessage("UnitLost");
 			SendMessage("metgoragdoll_help");

@@ -418,7 +418,7 @@
 
                 // Once no civilian object remains, the outcome depends only on whether at least
                 // one civilian was saved.
-                if (createdCivs == 0) {
+                if (createdCivs == 0 && VICTORY == 0) {
                     if (Civilians_Saved > 0) {
                         VICTORY = 1;
                         GameObject pLoad = null;
@@ -435,7 +435,7 @@
                         DEFEAT = 1;
                         GameObject pLoad = GameObject.FindWithTag("Platoon_Load");
                         Dropship_Cargo dCargo = (Dropship_Cargo) pLoad.GetComponent(typeof(Dropship_Cargo));
-                        dCargo.niveis_Tree2_Assassination = false;
+                        dCargo.niveis_Tree6_Indoor = false;
 
                         dCargo.newCash = 0;
                         dCargo.GoodShip = 1;
@@ -842,7 +842,7 @@
 
                             GameObject pLoad = GameObject.FindWithTag("Platoon_Load");
                             Dropship_Cargo dCargo = (Dropship_Cargo) pLoad.GetComponent(typeof(Dropship_Cargo));
-                            dCargo.niveis_Tree2_Assassination = false;
+                            dCargo.niveis_Tree6_Indoor = false;
 
                             dCargo.newCash = 0;
                             dCargo.GoodShip = 1;

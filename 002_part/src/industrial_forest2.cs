@@ -341,7 +341,7 @@ public class industrial_forest2 : UnityEngine.MonoBehaviour
             }
             // Victory needs the water fix briefing finished (state 2), no eggs, and at least 7
             // objects tagged LandingZone_Player. The int contaLZ is compared as a double.
-            if (water_fixed_now == 2 && eggCount == 0 && contaLZ >= 7.0)
+            if (water_fixed_now == 2 && eggCount == 0 && contaLZ >= 7.0 && VICTORY == 0)
             {
                 VICTORY = 1;
                 UnityEngine.GameObject InfoBody0 = null;
@@ -456,7 +456,7 @@ public class industrial_forest2 : UnityEngine.MonoBehaviour
                     UnityEngine.GameObject InfoBody0 = null;
                     InfoBody0 = UnityEngine.GameObject.FindWithTag("Platoon_Load");
                     Dropship_Cargo DropCargo = (Dropship_Cargo)InfoBody0.GetComponent(typeof(Dropship_Cargo));
-                    DropCargo.niveis_Tree0_Industrial = false;
+                    DropCargo.niveis_waterAlien = false;
                     DropCargo.newCash = 0;
                     DropCargo.GoodShip = 1;
                 }
@@ -669,9 +669,9 @@ public class industrial_forest2 : UnityEngine.MonoBehaviour
         newWaterlevel = nivel;
         if (!done_talking2)
         {
-            // This reopens the chemical water briefing until it has played once. It sets talked2
-            // to true, which stops its timer, and resets the timer to 0.
-            talked2 = true;
+            // This reopens the chemical water briefing until it has played once. It clears talked2,
+            // which lets its timer run, and resets the timer to 0.
+            talked2 = false;
             talk2_time = 0;
         }
     }
@@ -708,7 +708,7 @@ public class industrial_forest2 : UnityEngine.MonoBehaviour
         if (!done_talking2)
         {
             // Same reset as in Hazard_GUp, while the chemical water briefing has not yet finished.
-            talked2 = true;
+            talked2 = false;
             talk2_time = 0;
         }
     }

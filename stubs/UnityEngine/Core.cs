@@ -463,7 +463,8 @@ namespace UnityEngine
             foreach (Behaviour b in live) if (!b.started && Alive(b)) { b.started = true; b.Call("Start"); }
             Physics.Step();
             foreach (Behaviour b in live) if (Alive(b) && b.started) b.Call("Update");
-            foreach (MonoBehaviour m in live.OfType<MonoBehaviour>()) if (Alive(m)) foreach (Coroutine co in m.coroutines.ToArray()) Step(m, co);
+            // A disabled script's coroutines run on; an inactive object's wait.
+            foreach (MonoBehaviour m in live.OfType<MonoBehaviour>()) if (m && m.gameObject && m.gameObject.activeInHierarchy) foreach (Coroutine co in m.coroutines.ToArray()) Step(m, co);
             foreach (Behaviour b in live) if (Alive(b) && b.started) b.Call("LateUpdate");
             Camera.RenderAll();
             OnGUI();
@@ -473,12 +474,14 @@ namespace UnityEngine
         }
         public static void Frames(int count, float dt = 1f / 30f) { for (int i = 0; i < count; i++) Frame(dt); }
 
-        // OnGUI for every enabled script on an active object, once per event (layout, then the
-        // current event: a repaint unless the host set another).
+        // OnGUI for every enabled script on an active object, once per event: layout and the event
+        // the host set, if any, then layout and repaint, as every frame.
         public static void OnGUI()
         {
             Event pending = Event.current != null && Event.current.type != EventType.Repaint && Event.current.type != EventType.Layout ? Event.current : null;
-            foreach (Event e in new[] { new Event { type = EventType.Layout }, pending ?? new Event { type = EventType.Repaint } })
+            Event[] events = { new Event { type = EventType.Layout }, new Event { type = EventType.Repaint } };
+            if (pending != null) events = new[] { new Event { type = EventType.Layout }, pending, events[0], events[1] };
+            foreach (Event e in events)
             {
                 Event.current = e;
                 foreach (Behaviour b in Live()) if (Alive(b) && b.started) b.Call("OnGUI");
@@ -569,9 +572,11 @@ namespace UnityEngine
         public static float fixedDeltaTime = 0.02f;
         public static float smoothDeltaTime { get { return deltaTime; } }
         public static float unscaledDeltaTime;
+        public static int frameCount;
         internal static void Advance(float dt)
         {
             unscaledDeltaTime = dt;
+            frameCount++;
             deltaTime = dt * timeScale;
             time += deltaTime;
         }
