@@ -3,9 +3,9 @@ using System.Collections;
 public partial class mainFrame : MonoBehaviour {
     /// <summary>
     /// Returns true when the mouse lies in a box whose corner is x pixels left of the right screen
-    /// edge and y pixels below the top, spanning size1 wide and size2 tall. Example: on a 1920x1080
+    /// edge and y pixels above the bottom, spanning size1 wide and size2 tall. Example: on a 1920x1080
     /// screen with x=300, y=100, size1=200, size2=50, the box covers mouse x 1620 to 1820 and GUI y
-    /// 100 to 150.
+    /// 980 to 1030.
     /// </summary>
     public virtual bool mouseInside(int x, int y, int size1, int size2) {
         bool a = false;
