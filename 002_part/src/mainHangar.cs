@@ -1765,7 +1765,7 @@ public int current_level;
 public int squadGenerated;
 public int equipmentGenerated;
 public int mechGenerated;
-// Set by StartedGame for a new game (mainHangar.6); firstMissionNoButtons 1 opens the equipment view once.
+// Set by StartedGame for a new game (mainHangar.StartedGame.cs); firstMissionNoButtons 1 opens the equipment view once.
 public int mechGen;
 public int squadGen;
 public int progress_shots;
