@@ -855,7 +855,7 @@ public partial class mainFrame : MonoBehaviour
 
 	/// <summary>
 	/// Holds the code of the terrain or structure hint under the cursor, set by the cursor hint
-	/// methods at the end of _mainFrame.js_-formated.cs (0 neutral through 10 sabotage terminal).
+	/// methods at the end of mainFrame.AlertsAndTacticsHints.cs (0 neutral through 10 sabotage terminal).
 	/// </summary>
 	[SerializeField] public int Tactics_Info = default(int);
 

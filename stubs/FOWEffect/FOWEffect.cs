@@ -1,4 +1,4 @@
-// Stand-in for FOWEffect, the fog-of-war camera image effect that mainFrame.4.cs switches on and
+// Stand-in for FOWEffect, the fog-of-war camera image effect that mainFrame.StartCameraCinematic.cs switches on and
 // off through `enabled`. It draws nothing.
 using UnityEngine;
 
