@@ -14,7 +14,7 @@ public class MessageReceiversTests : GameTest
     public void EveryMessageSentByTheBuiltFilesHasAReceiver()
     {
         string root = Path.GetDirectoryName(TestsFolder());
-        string[] leftOut = { "skirmish_Campaign.14.cs", "skirmish_Campaign.15.cs" };   // as in Game.csproj
+        string[] leftOut = { "skirmish_Campaign.BooPumpRoutines.cs", "skirmish_Campaign.BooDefendWaves.cs" };   // as in Game.csproj
         var sent = new[] { "001_part/src", "002_part/src" }
             .SelectMany(d => Directory.GetFiles(Path.Combine(root, d), "*.cs"))
             .Where(f => !leftOut.Contains(Path.GetFileName(f)))
