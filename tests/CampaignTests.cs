@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 using Xunit.Abstractions;
 
-// Issue 6: the campaign (mission selection, a campaign mission won, a skirmish contract).
+// The campaign (mission selection, a campaign mission won, a skirmish contract).
 public class CampaignTests : GameTest
 {
     readonly ITestOutputHelper output;

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 using Xunit.Abstractions;
 
-// Issue 6: how a game ends: survival waves and kills, the end-of-mission stats, the campaign epilogue.
+// How a game ends: survival waves and kills, the end-of-mission stats, the campaign epilogue.
 public class EndingTests : MissionScene
 {
     public EndingTests(ITestOutputHelper output) : base(output) { }

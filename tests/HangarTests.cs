@@ -4,9 +4,9 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// Issue 6: the hangar (save and load, loading screens, new campaign, roster, mail); issue 9:
+// The hangar (save and load, loading screens, new campaign, roster, mail);
 // hiring, the mech bay and the cruiser upgrades, opened as the scene's buttons open them.
-// Issue 15: areas close their lists when left, the mech-limit error, the squad skill window.
+// Areas close their lists when left, the mech-limit error, the squad skill window.
 public class HangarTests : GameTest
 {
     // The persistent campaign object, as the intro scene hands it over.
@@ -441,7 +441,7 @@ public class HangarTests : GameTest
         Assert.Equal("Autumn_Night32", Application.levelRequested);
     }
 
-    // Issue 15: leaving the barracks closes its hire list, so the mech bay's BUY buys the mech;
+    // Leaving the barracks closes its hire list, so the mech bay's BUY buys the mech;
     // the hangar's opener closes the mech bay.
     [Fact]
     public void MechBayBuysAfterTheBarracksHireListWasLeftOpen()

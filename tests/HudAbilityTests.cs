@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 using Xunit.Abstractions;
 
-// Issue 10: the mission HUD's gas alert and the engineers' long-range hack.
+// The mission HUD's gas alert and the engineers' long-range hack.
 public class HudAbilityTests : MissionScene
 {
     public HudAbilityTests(ITestOutputHelper output) : base(output) { }

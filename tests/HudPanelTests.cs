@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 using Xunit.Abstractions;
 
-// Issue 17: the selected unit's panel in the mission HUD, its stats and its orders' buttons.
+// The selected unit's panel in the mission HUD, its stats and its orders' buttons.
 public class HudPanelTests : MissionScene
 {
     public HudPanelTests(ITestOutputHelper output) : base(output) { }
@@ -172,7 +172,7 @@ public class HudPanelTests : MissionScene
         Assert.Equal(200, main.pumpResources);
     }
 
-    // Issue 20: the squad's selection passes to a survivor when the marine it was selected by
+    // The squad's selection passes to a survivor when the marine it was selected by
     // falls, so a right click still moves the squad.
     [Fact]
     public void ASquadWhoseSelectedMarineFellStillTakesMoveOrders()
@@ -193,7 +193,7 @@ public class HudPanelTests : MissionScene
         Assert.True(Vector3.Distance(squad.marine2.GetComponent<NavMeshAgent>().destination, to) < 6f);
     }
 
-    // Issue 20: a piloted mech selected after a squad with frag grenades: its panel has EXIT where
+    // A piloted mech selected after a squad with frag grenades: its panel has EXIT where
     // the squad's range button was, and no grenade button.
     [Fact]
     public void APilotedMechsPanelShowsItsExitAndNotTheLastSquadsGrenades()

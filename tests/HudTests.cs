@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 using Xunit.Abstractions;
 
-// Issue 10: the mission HUD's drop grid, its tooltips and the mech drop.
+// The mission HUD's drop grid, its tooltips and the mech drop.
 public class HudTests : MissionScene
 {
     public HudTests(ITestOutputHelper output) : base(output) { }
@@ -102,7 +102,7 @@ public class HudTests : MissionScene
         }
     }
 
-    // Issue 16: the drop panel's class tabs (1 light, 2 medium, 3 heavy, 4 engineer squads,
+    // The drop panel's class tabs (1 light, 2 medium, 3 heavy, 4 engineer squads,
     // 5 factions, 6 mechs) over the grid; tab n's centre in IMGUI (top-left) coordinates.
     static Vector2 Tab(int n) { return new Vector2(Screen.width - 361 + 46 * n + 23, Screen.height - 236 + 20); }
 

@@ -3,7 +3,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// Issue 5: the links between screens that nothing started.
+// The links between screens that nothing started.
 public class LinksTests : GameTest
 {
     // The campaign object and the units kept from the scene before, named as the hangar finds them.

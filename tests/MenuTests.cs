@@ -4,7 +4,7 @@ using ManagedSteam;
 using UnityEngine;
 using Xunit;
 
-// Issue 2: boot and main menu.
+// Boot and main menu.
 public class MenuTests : GameTest
 {
     // The six main-menu buttons: exit, options, new, load, survival, credits.

@@ -7,7 +7,7 @@ using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
-// Issue 4: no message name sent by a built file (the unit panel's orders too) lacks a receiver in the project or a stand-in.
+// No message name sent by a built file (the unit panel's orders too) lacks a receiver in the project or a stand-in.
 public class MessageReceiversTests : GameTest
 {
     [Fact]

@@ -3,7 +3,7 @@ using ManagedSteam;
 using UnityEngine;
 using Xunit;
 
-// Issue 4: every message the code sends reaches a receiver (calls mended to a near name).
+// Every message the code sends reaches a receiver, also where the call names a near name of it.
 public class MessagesNearNameTests : GameTest
 {
     [Fact]

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Issue 6: in-mission HUD and pause, orders, unit and enemy AI, effects.
+// In-mission HUD and pause, orders, unit and enemy AI, effects.
 public class MissionTests : GameTest
 {
     // The mission scene's MainCamera object as the scene holds it: mainFrame with its music source,

@@ -136,7 +136,7 @@ public abstract class MissionScene : GameTest
     }
 }
 
-// Issue 3: the pieces of a mission that call one another (platoon, enemy soldier, drop ship).
+// The pieces of a mission that call one another (platoon, enemy soldier, drop ship).
 public class MissionWebTests : MissionScene
 {
     public MissionWebTests(ITestOutputHelper output) : base(output) { }
@@ -227,7 +227,7 @@ public class MissionWebTests : MissionScene
         return mech;
     }
 
-    // Issue 24: a mech aims across the ground at a marine standing higher (on a rise) and fires;
+    // A mech aims across the ground at a marine standing higher (on a rise) and fires;
     // the marine stays where he stands.
     [Fact]
     public void AnEnemyMechFiresAtAMarineStandingHigherAndLeavesHimWhereHeStands()
