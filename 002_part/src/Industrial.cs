@@ -449,7 +449,7 @@ public class Industrial : MonoBehaviour
 		GameObject InfoBody01 = null;
 		// Checks at most once a second. Resetting to -0.2 instead of 0 makes the actual spacing
 		// about 1.2 s.
-		checkPlayerUnits += (float) Time.deltaTime;
+		checkPlayerUnits += Time.deltaTime;
 		if (checkPlayerUnits >= 1)
 		{
 			checkPlayerUnits = (float) - 0.2;
@@ -541,7 +541,7 @@ public class Industrial : MonoBehaviour
 	{
 		if (DoneChecking_Engineers == 0)
 		{
-			check_engineers += (float) Time.deltaTime;
+			check_engineers += Time.deltaTime;
 			if (check_engineers >= 0.5f)
 			{
 				int conta_engineer = 0;
@@ -587,7 +587,7 @@ public class Industrial : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		tempo_check += (float) Time.deltaTime;
+		tempo_check += Time.deltaTime;
 		if (tempo_check >= 26)
 		{
 			CheckPlayerUnits();
@@ -774,7 +774,7 @@ public class Industrial : MonoBehaviour
 	{
 		if (animateOBJ == 1)
 		{
-			animateObjectiveTimer += (float) Time.deltaTime;
+			animateObjectiveTimer += Time.deltaTime;
 			if (animateObjectiveTimer > 0.1f)
 			{
 				animateObjectiveTimer = (float) 0;
@@ -1329,7 +1329,7 @@ public class Industrial : MonoBehaviour
 				
 			}
 			
-			mission_time += (float) Time.deltaTime;
+			mission_time += Time.deltaTime;
 			// win_lose is always true, so this draws the objective only while main_gui.RenderGUI
 			// is true. CountArtillery runs from here, which means victory is only detected while
 			// this panel is drawn.
@@ -1541,23 +1541,23 @@ public class Industrial : MonoBehaviour
 			// == treats a destroyed object as null); mission_time2 counts seconds since then.
 			if ((((GameObject) turret_exist)) == null)
 			{
-				mission_time2 += (float) Time.deltaTime;
+				mission_time2 += Time.deltaTime;
 				// Blinks PointFive every 0.5 s while showPoint1 is true.
 				if (showPoint1 == win_lose)
 				{
-					flickTime += (float) Time.deltaTime;
+					flickTime += Time.deltaTime;
 					if (flickTime >= 0.5f)
 					{
 						flickTime = (float) 0;
 						if ((bool) flickVisible)
 						{
 							PointFive.SendMessage("invisible");
-							flickVisible = (bool) false;
+							flickVisible = false;
 						}
 						else
 						{
 							PointFive.SendMessage("visible");
-							flickVisible = (bool) true;
+							flickVisible = true;
 						}
 						
 					}
@@ -1571,7 +1571,7 @@ public class Industrial : MonoBehaviour
 					{
 						if (Attack_Talk_done == 0)
 						{
-							check_enemy_near += (float) Time.deltaTime;
+							check_enemy_near += Time.deltaTime;
 							if (check_enemy_near >= 10)
 							{
 								check_enemy_near = (float) 0;
@@ -1583,7 +1583,7 @@ public class Industrial : MonoBehaviour
 									// point with a 36.9 radius, checked every 10 s. Any enemy
 									// platoon inside it triggers the alert talk. An exact zero
 									// distance is excluded.
-									float xdist = (float) Vector3.Distance(new Vector3((float) (-6.8), (float) (2.9), (float) (-20)), new Vector3(ab.transform.position.x, (float) (2.9), ab.transform.position.z));
+									float xdist = Vector3.Distance(new Vector3((float) (-6.8), (float) (2.9), (float) (-20)), new Vector3(ab.transform.position.x, (float) (2.9), ab.transform.position.z));
 									if (xdist <= 36.9f && xdist > 0)
 									{
 										CommanderTalk = 1;
@@ -1610,7 +1610,7 @@ public class Industrial : MonoBehaviour
 						
 						if (CommanderTalk == 1)
 						{
-							Attack_Talk_Time += (float) Time.deltaTime;
+							Attack_Talk_Time += Time.deltaTime;
 							if (Attack_Talk_Time <= 20)
 							{
 								int text1 = PlayerPrefs.GetInt("Text");
@@ -1619,7 +1619,7 @@ public class Industrial : MonoBehaviour
 									commanderTalk();
 									if (canTalk == false)
 									{
-										canTalk = (bool) true;
+										canTalk = true;
 										if ((bool) m1_diag2)
 										{
 											PlayVoice(m1_diag2);
@@ -1725,7 +1725,7 @@ public class Industrial : MonoBehaviour
 							// holds it, otherwise EnemyLZpos3. All three share timeTo_Instantiate.
 							if (((string) EnemyLZpos.tag) == ((string) "LandingZone_AI"))
 							{
-								timeTo_Instantiate += (float) Time.deltaTime;
+								timeTo_Instantiate += Time.deltaTime;
 								// One drop per cycle. At 100 s it spawns an id in 1..15 (the int
 								// Range excludes 16); at 125 s the cycle resets and platoons
 								// within 10 of the zone are sent to landing zones.
@@ -1747,7 +1747,7 @@ public class Industrial : MonoBehaviour
 										eplatoontmp = (EPlatoon) aaid.GetComponent(typeof(EPlatoon));
 										if ((bool)(eplatoontmp))
 										{
-											float xd = (float) Vector3.Distance(aaid.transform.position, EnemyLZpos.transform.position);
+											float xd = Vector3.Distance(aaid.transform.position, EnemyLZpos.transform.position);
 											if (xd < 10)
 											{
 												SearchLandingZones(aaid);
@@ -1766,7 +1766,7 @@ public class Industrial : MonoBehaviour
 								{
 									if (((string) EnemyLZpos2.tag) == ((string) "LandingZone_AI"))
 									{
-										timeTo_Instantiate += (float) Time.deltaTime;
+										timeTo_Instantiate += Time.deltaTime;
 										float timeXXX = (float) 0;
 										if (main_gui.levelDificulty == 0)
 										{
@@ -1801,7 +1801,7 @@ public class Industrial : MonoBehaviour
 												eplatoontmp = (EPlatoon) aade.GetComponent(typeof(EPlatoon));
 												if ((bool)(eplatoontmp))
 												{
-													float xdi = (float) Vector3.Distance(aade.transform.position, EnemyLZpos2.transform.position);
+													float xdi = Vector3.Distance(aade.transform.position, EnemyLZpos2.transform.position);
 													if (xdi < 10)
 													{
 														SearchLandingZones(aade);
@@ -1816,7 +1816,7 @@ public class Industrial : MonoBehaviour
 									}
 									else
 									{
-										timeTo_Instantiate += (float) Time.deltaTime;
+										timeTo_Instantiate += Time.deltaTime;
 										float timeXXXa = (float) 0;
 										if (main_gui.levelDificulty == 0)
 										{
@@ -1898,7 +1898,7 @@ public class Industrial : MonoBehaviour
 												eplatoontmp = (EPlatoon) aas.GetComponent(typeof(EPlatoon));
 												if ((bool)(eplatoontmp))
 												{
-													float x = (float) Vector3.Distance(aas.transform.position, EnemyLZpos3.transform.position);
+													float x = Vector3.Distance(aas.transform.position, EnemyLZpos3.transform.position);
 													if (x < 10)
 													{
 														SearchLandingZones(aas);
