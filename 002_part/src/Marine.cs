@@ -247,7 +247,7 @@ public class Marine : MonoBehaviour {
     GameObject[] allUnits = null;
     int indice = 0;
      
-    allUnits = (GameObject[]) GameObject.FindGameObjectsWithTag("Blue");    // Get all objects with tag Blue
+    allUnits = GameObject.FindGameObjectsWithTag("Blue");    // Get all objects with tag Blue
 
     foreach(GameObject a in allUnits){
       if (a != this.gameObject) {
@@ -411,7 +411,7 @@ public class Marine : MonoBehaviour {
     GameObject[] pumps = null;
     int indice = 0;
      
-    pumps = (GameObject[]) GameObject.FindGameObjectsWithTag("ResourcePump_Neutral");
+    pumps = GameObject.FindGameObjectsWithTag("ResourcePump_Neutral");
     
     foreach(GameObject a in pumps){
     
@@ -428,7 +428,7 @@ public class Marine : MonoBehaviour {
     }
     
     if (indice == 0) {
-          pumps = (GameObject[]) GameObject.FindGameObjectsWithTag("ResourcePump_AI");
+          pumps = GameObject.FindGameObjectsWithTag("ResourcePump_AI");
 
         foreach(GameObject a in pumps){
          if (indice == 0) {
@@ -452,7 +452,7 @@ public class Marine : MonoBehaviour {
     GameObject[] pumps = null;
     int indice = 0;
 
-    pumps = (GameObject[]) GameObject.FindGameObjectsWithTag("ResourcePump_Neutral");
+    pumps = GameObject.FindGameObjectsWithTag("ResourcePump_Neutral");
       foreach(GameObject a in pumps){
       if (indice == 0) {
         float dist = Vector3.Distance(a.transform.position, transform.position);
@@ -464,7 +464,7 @@ public class Marine : MonoBehaviour {
     }
 
     if (indice == 0) {
-      pumps = (GameObject[]) GameObject.FindGameObjectsWithTag("ResourcePump_AI");
+      pumps = GameObject.FindGameObjectsWithTag("ResourcePump_AI");
       foreach(GameObject a in pumps){
         if (indice == 0) {
           float dist2 = Vector3.Distance(a.transform.position, transform.position);
@@ -510,7 +510,7 @@ public class Marine : MonoBehaviour {
       		myAgent.destination = OriginalTarget;
       	}
       	    GameObject[] opponentUnits = null;
-      	    opponentUnits = (GameObject[]) GameObject.FindGameObjectsWithTag("Red");
+      	    opponentUnits = GameObject.FindGameObjectsWithTag("Red");
 	
 	
 	foreach(GameObject a in opponentUnits){
@@ -589,7 +589,7 @@ public class Marine : MonoBehaviour {
   public void Select (){
     selected = true;
     GameObject[] allUnits = null;
-    allUnits = (GameObject[]) GameObject.FindGameObjectsWithTag("Blue");
+    allUnits = GameObject.FindGameObjectsWithTag("Blue");
     
     foreach(GameObject indice in allUnits){
     	indice.SendMessage("SelectQuad_ID",mySquadID);
