@@ -1719,7 +1719,7 @@ public partial class mainFrame : MonoBehaviour
 		if (SURVIVAL == 0)
 		{
 			GameObject platoon_load = null;
-			platoon_load = (GameObject) GameObject.FindWithTag("Platoon_Load");
+			platoon_load = GameObject.FindWithTag("Platoon_Load");
 			
 			// The scene needs an object tagged Platoon_Load that carries Dropship_Cargo, or this
 			// line throws.
@@ -1736,7 +1736,7 @@ public partial class mainFrame : MonoBehaviour
 			{
 				string squad_name = "Squad" + squad_index.ToString();
 				
-				GameObject squad_object = (GameObject) GameObject.Find(squad_name);
+				GameObject squad_object = GameObject.Find(squad_name);
 				tsquad squad = (tsquad) squad_object.GetComponent(typeof(tsquad));
 				// Only squads that are both dead and active are revived. Inactive squads keep
 				// their DEAD value.
@@ -1760,7 +1760,7 @@ public partial class mainFrame : MonoBehaviour
 	{
 		GameObject platoon_load = null;
 		
-		platoon_load = (GameObject) GameObject.FindWithTag("Platoon_Load");
+		platoon_load = GameObject.FindWithTag("Platoon_Load");
 		
 		Dropship_Cargo dcarg = (Dropship_Cargo) platoon_load.GetComponent(typeof(Dropship_Cargo));
 		SquadsOnCruiser cruiser = (SquadsOnCruiser) platoon_load.GetComponent(typeof(SquadsOnCruiser));
@@ -1913,7 +1913,7 @@ public partial class mainFrame : MonoBehaviour
 		
 		GameObject platoon_load = null;
 		
-		platoon_load = (GameObject) GameObject.FindWithTag("Platoon_Load");
+		platoon_load = GameObject.FindWithTag("Platoon_Load");
 		SquadsOnCruiser cruiser = (SquadsOnCruiser) platoon_load.GetComponent(typeof(SquadsOnCruiser));
 		if (cruiser)
 		{

@@ -945,7 +945,7 @@ public class myDropShipMech : UnityEngine.MonoBehaviour
         int i;
         tmech myMech;
         string str1;
-        nSquad = ((GameObject)GameObject.FindWithTag("Platoon_Load"));
+        nSquad = GameObject.FindWithTag("Platoon_Load");
         naSqao = ((SquadsOnCruiser)nSquad.GetComponent(typeof(SquadsOnCruiser)));
         // Fixed 30-slot walk, matching the one in `Remove_Mech_From_Cruiser`.
         for (i = 0; i < 30; ++i)
