@@ -29,7 +29,7 @@ int demo_temppp = 0;
 // Flips tipShow every 0.3 s, so INTEL is visible for 0.3 s and hidden for 0.3 s (a 0.6 s cycle).
 // Resetting tipTime to 0 rather than subtracting 0.3 drops any overshoot, so a long frame never
 // causes a double toggle.
-if((float)(tipTime) < (float)(0.3f) == false)
+if(tipTime < 0.3f == false)
 {
 	tipTime = 0;
 	if((bool)(!(bool)(tipShow)))

@@ -15,37 +15,37 @@ public partial class mainHangar : MonoBehaviour
         ShowEquipment_LightTactical();
         // The autorifle card is anchored to the right edge with Screen.width, so it stays 152 px
         // in from the edge at any resolution.
-        GUI.DrawTexture(new Rect((float) (Screen.width - 152), (float) 187, (float) 152f, (float) 100f), weaponConfig, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float) (Screen.width - 152), (float) 187, 152f, 100f), weaponConfig, ScaleMode.StretchToFill, true);
         // The icon x works out to Screen.width - 111 - 22 + 24, which is Screen.width - 109. On a
         // 1024-wide screen that puts it at 915, inside the card that starts at 872.
-        GUI.DrawTexture(new Rect((float) ((Screen.width - 0x6f) - 0x16 + 0x18), (float) 0xd0, (float) 77f, (float) 22f), mp20_icon, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float) ((Screen.width - 0x6f) - 0x16 + 0x18), (float) 0xd0, 77f, 22f), mp20_icon, ScaleMode.StretchToFill, true);
         // The laser rifle card uses the same right-edge anchor, 126 px below the autorifle card.
-        GUI.DrawTexture(new Rect((float) (Screen.width - 152), (float) 313, (float) 152f, (float) 100f), weaponConfig, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) (Screen.width - 0x6f - 4), (float) 0x151, (float) 76f, (float) 21f), SmallLaser_icon, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float) (Screen.width - 152), (float) 313, 152f, 100f), weaponConfig, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float) (Screen.width - 0x6f - 4), (float) 0x151, 76f, 21f), SmallLaser_icon, ScaleMode.StretchToFill, true);
         // setTitleColor and setWhite change the colour of every label drawn after them until the
         // next call, so their order matters.
         setTitleColor();
         // Text x is Screen.width - 140, which lines the labels up inside both right-edge cards.
-        GUI.Label(new Rect((float) ((Screen.width - 0x8a) - 2), (float) 240f, (float) 208f, (float) 164f), "Autorifle");
+        GUI.Label(new Rect((float) ((Screen.width - 0x8a) - 2), 240f, 208f, 164f), "Autorifle");
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) ((Screen.width - 0x8a) - 2), (float) 365f, (float) 208f, (float) 164f), "Laser Rifle");
+            GUI.Label(new Rect((float) ((Screen.width - 0x8a) - 2), 365f, 208f, 164f), "Laser Rifle");
         }
         setWhite();
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) ((Screen.width - 0x8a) - 2), (float) 255f, (float) 208f, (float) 164f), "Damage : 12/26");
+            GUI.Label(new Rect((float) ((Screen.width - 0x8a) - 2), 255f, 208f, 164f), "Damage : 12/26");
         }
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) ((Screen.width - 0x8a) - 2), (float) 380f, (float) 208f, (float) 164f), "Damage : 22/10");
+            GUI.Label(new Rect((float) ((Screen.width - 0x8a) - 2), 380f, 208f, 164f), "Damage : 22/10");
         }
         setTitleColor();
         // The "3x" counts are drawn in the title colour because setTitleColor is called again just
         // above them.
-        GUI.Label(new Rect((float) (Screen.width - 0x8a), (float) 0xd3, (float) 208f, (float) 164f), "3x");
+        GUI.Label(new Rect((float) (Screen.width - 0x8a), (float) 0xd3, 208f, 164f), "3x");
         // This label is offset by this.X, unlike the autorifle count above it.
-        GUI.Label(new Rect((float) ((Screen.width - 0x8a) + this.X), (float) 0x151, (float) 208f, (float) 164f), "3x");
+        GUI.Label(new Rect((float) ((Screen.width - 0x8a) + this.X), (float) 0x151, 208f, 164f), "3x");
         // The captain block uses the larger font, and it is switched back to aFont12 before the
         // stats section.
         GUI.skin.font = this.aFont16;
@@ -62,16 +62,16 @@ public partial class mainHangar : MonoBehaviour
         {
             // RuntimeServices.op_Addition is the Boo runtime's dynamic '+'. Here it joins text and
             // ints into one string.
-            GUI.Label(new Rect((float) 0x11, (float) 234f, (float) 408f, (float) 164f), (string) (RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Infantry Squads: ", currentSquad), "/"), totalSquads) as string));
+            GUI.Label(new Rect((float) 0x11, 234f, 408f, 164f), (string) (RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Infantry Squads: ", currentSquad), "/"), totalSquads) as string));
         }
         setTitleColor();
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) 15f, (float) 259f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition("CAPTAIN ", name) as string));
+            GUI.Label(new Rect(15f, 259f, 208f, 164f), (string) (RuntimeServices.op_Addition("CAPTAIN ", name) as string));
         }
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) 15f, (float) 289f, (float) 208f, (float) 164f), "TACTICAL SQUAD");
+            GUI.Label(new Rect(15f, 289f, 208f, 164f), "TACTICAL SQUAD");
         }
         // Tactical_Info and all the stat labels below use the 12 px font.
         GUI.skin.font = this.aFont12;
@@ -83,526 +83,526 @@ public partial class mainHangar : MonoBehaviour
         // buttons and the experience line, but no captions.
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) 0xae, (float) 321f, (float) 208f, (float) 164f), "Health");
-            GUI.Label(new Rect((float) 0xae, (float) 359f, (float) 208f, (float) 164f), "Armor");
-            GUI.Label(new Rect((float) 0xae, (float) 398f, (float) 208f, (float) 164f), "Accuracy");
+            GUI.Label(new Rect((float) 0xae, 321f, 208f, 164f), "Health");
+            GUI.Label(new Rect((float) 0xae, 359f, 208f, 164f), "Armor");
+            GUI.Label(new Rect((float) 0xae, 398f, 208f, 164f), "Accuracy");
             // "Short Range" and "Long Range" are split over two lines, with "Bonus" on a second
             // label 14 px lower, to fit the 118 px width.
-            GUI.Label(new Rect((float) 0x8e, (float) 436f, (float) 118f, (float) 164f), "Short Range");
-            GUI.Label(new Rect((float) 0xa3, (float) 450f, (float) 118f, (float) 164f), "Bonus");
-            GUI.Label(new Rect((float) 0x8e, (float) 477f, (float) 118f, (float) 164f), "Long Range");
-            GUI.Label(new Rect((float) 0xa3, (float) 491f, (float) 118f, (float) 164f), "Bonus");
-            GUI.Label(new Rect((float) 140f, (float) 521f, (float) 118f, (float) 164f), "Cover Bonus");
-            GUI.Label(new Rect((float) 18f, (float) 563f, (float) 208f, (float) 164f), "Experience : ");
-            GUI.Label(new Rect((float) 18f, (float) 591f, (float) 208f, (float) 164f), "Total Kills : ");
-            GUI.Label(new Rect((float) 18f, (float) 619f, (float) 208f, (float) 164f), "Number Missions : ");
-            GUI.Label(new Rect((float) 18f, (float) 647f, (float) 208f, (float) 164f), "Command Points : ");
+            GUI.Label(new Rect((float) 0x8e, 436f, 118f, 164f), "Short Range");
+            GUI.Label(new Rect((float) 0xa3, 450f, 118f, 164f), "Bonus");
+            GUI.Label(new Rect((float) 0x8e, 477f, 118f, 164f), "Long Range");
+            GUI.Label(new Rect((float) 0xa3, 491f, 118f, 164f), "Bonus");
+            GUI.Label(new Rect(140f, 521f, 118f, 164f), "Cover Bonus");
+            GUI.Label(new Rect(18f, 563f, 208f, 164f), "Experience : ");
+            GUI.Label(new Rect(18f, 591f, 208f, 164f), "Total Kills : ");
+            GUI.Label(new Rect(18f, 619f, 208f, 164f), "Number Missions : ");
+            GUI.Label(new Rect(18f, 647f, 208f, 164f), "Command Points : ");
             setWhite();
             // The value labels show current/maximum. These maximums match the caps the upgrade
             // buttons test below: 180, 230, 80, 10, 10 and 100.
-            GUI.Label(new Rect((float) 80f, (float) 373f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.Armor.ToString(), "/230") as string));
-            GUI.Label(new Rect((float) 80f, (float) 333f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.Health.ToString(), "/180") as string));
-            GUI.Label(new Rect((float) 0x57, (float) 412f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.Accuracy.ToString(), "/80") as string));
-            GUI.Label(new Rect((float) 0x44, (float) 453f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.ShortRange.ToString(), "/10") as string));
-            GUI.Label(new Rect((float) 0x44, (float) 494f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.LongRange.ToString(), "/10") as string));
-            GUI.Label(new Rect((float) 63f, (float) 535f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.Cover.ToString(), "/100") as string));
+            GUI.Label(new Rect(80f, 373f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.Armor.ToString(), "/230") as string));
+            GUI.Label(new Rect(80f, 333f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.Health.ToString(), "/180") as string));
+            GUI.Label(new Rect((float) 0x57, 412f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.Accuracy.ToString(), "/80") as string));
+            GUI.Label(new Rect((float) 0x44, 453f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.ShortRange.ToString(), "/10") as string));
+            GUI.Label(new Rect((float) 0x44, 494f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.LongRange.ToString(), "/10") as string));
+            GUI.Label(new Rect(63f, 535f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.Cover.ToString(), "/100") as string));
         }
         // The experience denominator is the next tier boundary: 1000, 2000, 4000, 8000, then
         // 12000. For example, 2500 shows as "2500/4000".
         if (squad.Experience < 0x3e8)
         {
-            GUI.Label(new Rect((float) 107f, (float) 563f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.Experience.ToString(), "/1000") as string));
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.Experience.ToString(), "/1000") as string));
         }
         else if ((squad.Experience >= 0x3e8) && (squad.Experience < 0x7d0))
         {
-            GUI.Label(new Rect((float) 107f, (float) 563f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.Experience.ToString(), "/2000") as string));
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.Experience.ToString(), "/2000") as string));
         }
         else if ((squad.Experience >= 0x7d0) && (squad.Experience < 0xfa0))
         {
-            GUI.Label(new Rect((float) 107f, (float) 563f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.Experience.ToString(), "/4000") as string));
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.Experience.ToString(), "/4000") as string));
         }
         else if ((squad.Experience >= 0xfa0) && (squad.Experience < 0x1f40))
         {
-            GUI.Label(new Rect((float) 107f, (float) 563f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.Experience.ToString(), "/8000") as string));
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.Experience.ToString(), "/8000") as string));
         }
         else if ((squad.Experience >= 0x1f40) && (squad.Experience < 0x2ee0))
         {
-            GUI.Label(new Rect((float) 107f, (float) 563f, (float) 208f, (float) 164f), (string) (RuntimeServices.op_Addition(squad.Experience.ToString(), "/12000") as string));
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), (string) (RuntimeServices.op_Addition(squad.Experience.ToString(), "/12000") as string));
         }
         else
         {
-            GUI.Label(new Rect((float) 107f, (float) 563f, (float) 208f, (float) 164f), squad.Experience.ToString());
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), squad.Experience.ToString());
         }
         // These three values are drawn in white under the captions set earlier in the LANG block.
-        GUI.Label(new Rect((float) 97f, (float) 591f, (float) 208f, (float) 164f), squad.TotalKills.ToString());
-        GUI.Label(new Rect((float) 141f, (float) 619f, (float) 208f, (float) 164f), squad.NumberMissions.ToString());
+        GUI.Label(new Rect(97f, 591f, 208f, 164f), squad.TotalKills.ToString());
+        GUI.Label(new Rect(141f, 619f, 208f, 164f), squad.NumberMissions.ToString());
         // The "Command Points" row shows squad.usePrice.
-        GUI.Label(new Rect((float) 151f, (float) 647f, (float) 208f, (float) 164f), squad.usePrice.ToString());
+        GUI.Label(new Rect(151f, 647f, 208f, 164f), squad.usePrice.ToString());
         // Each stat row is a strip of 6x14 pips spaced 7 px apart, starting at x=51. The first
         // nine health pips are always green, so health shows 9 of 17 pips even at its lowest.
-        GUI.DrawTexture(new Rect((float) 51f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 58f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 65f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 72f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 79f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 86f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 93f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 100f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 107f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(51f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(58f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(65f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(72f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(79f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(86f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(93f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(100f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(107f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         // Each later health pip lights at a further 10 points, from 110 up to 180. For example,
         // health 140 lights 9 + 4 = 13 of 17 pips.
         if (squad.Health >= 110)
         {
-            GUI.DrawTexture(new Rect((float) 114f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114f, (float) 324f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 324f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Health >= 120)
         {
-            GUI.DrawTexture(new Rect((float) 121f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 121f, (float) 324f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 324f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Health >= 130)
         {
-            GUI.DrawTexture(new Rect((float) 128f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 128f, (float) 324f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 324f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Health >= 140)
         {
-            GUI.DrawTexture(new Rect((float) 135f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 135f, (float) 324f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 324f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Health >= 150)
         {
-            GUI.DrawTexture(new Rect((float) 142f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 142f, (float) 324f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 324f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Health >= 160)
         {
-            GUI.DrawTexture(new Rect((float) 149f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 149f, (float) 324f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 324f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Health >= 170)
         {
-            GUI.DrawTexture(new Rect((float) 156f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 156f, (float) 324f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 324f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Health >= 180)
         {
-            GUI.DrawTexture(new Rect((float) 163f, (float) 324f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 163f, (float) 324f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 324f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         // The armor row also has nine fixed pips. Its conditional pips run from 160 to 230 in
         // steps of 10, matching the "/230" cap.
-        GUI.DrawTexture(new Rect((float) 51f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 58f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 65f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 72f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 79f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 86f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 93f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 100f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 107f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(51f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(58f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(65f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(72f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(79f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(86f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(93f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(100f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(107f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         // Armor 190 lights 9 + 4 = 13 pips. Armor 230 lights all 17.
         if (squad.Armor >= 160)
         {
-            GUI.DrawTexture(new Rect((float) 114f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114f, (float) 363f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 363f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Armor >= 170)
         {
-            GUI.DrawTexture(new Rect((float) 121f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 121f, (float) 363f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 363f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Armor >= 180)
         {
-            GUI.DrawTexture(new Rect((float) 128f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 128f, (float) 363f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 363f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Armor >= 190)
         {
-            GUI.DrawTexture(new Rect((float) 135f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 135f, (float) 363f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 363f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Armor >= 200)
         {
-            GUI.DrawTexture(new Rect((float) 142f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 142f, (float) 363f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 363f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Armor >= 210)
         {
-            GUI.DrawTexture(new Rect((float) 149f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 149f, (float) 363f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 363f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Armor >= 220)
         {
-            GUI.DrawTexture(new Rect((float) 156f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 156f, (float) 363f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 363f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Armor >= 230)
         {
-            GUI.DrawTexture(new Rect((float) 163f, (float) 363f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 163f, (float) 363f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 363f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         // The accuracy row has ten fixed pips and seven conditional ones, giving 17 pips in total.
-        GUI.DrawTexture(new Rect((float) 51f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 58f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 65f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 72f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 79f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 86f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 93f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 100f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 107f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 114f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(51f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(58f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(65f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(72f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(79f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(86f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(93f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(100f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(107f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(114f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         // This pip uses a strict "> 50", while the pips after it use ">=" at 55, 60, 65, 70, 75
         // and 80. For example, accuracy 65 lights 10 + 4 = 14 pips.
         if (squad.Accuracy > 50)
         {
-            GUI.DrawTexture(new Rect((float) 121f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 121f, (float) 402f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 0x37)
         {
-            GUI.DrawTexture(new Rect((float) 128f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 128f, (float) 402f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 60)
         {
-            GUI.DrawTexture(new Rect((float) 135f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 135f, (float) 402f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 0x41)
         {
-            GUI.DrawTexture(new Rect((float) 142f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 142f, (float) 402f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 70)
         {
-            GUI.DrawTexture(new Rect((float) 149f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 149f, (float) 402f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 0x4b)
         {
-            GUI.DrawTexture(new Rect((float) 156f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 156f, (float) 402f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 80)
         {
-            GUI.DrawTexture(new Rect((float) 163f, (float) 402f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 163f, (float) 402f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         // Range bonuses have no fixed pips. There is one pip per point, 1 to 10, so a bonus of 0
         // shows ten gray pips.
         if (squad.ShortRange >= 1)
         {
-            GUI.DrawTexture(new Rect((float) 51f, (float) 443f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 51f, (float) 443f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 2)
         {
-            GUI.DrawTexture(new Rect((float) 58f, (float) 443f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 58f, (float) 443f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 3)
         {
-            GUI.DrawTexture(new Rect((float) 65f, (float) 443f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 65f, (float) 443f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 4)
         {
-            GUI.DrawTexture(new Rect((float) 72f, (float) 443f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 72f, (float) 443f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 5)
         {
-            GUI.DrawTexture(new Rect((float) 79f, (float) 443f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 79f, (float) 443f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 6)
         {
-            GUI.DrawTexture(new Rect((float) 86f, (float) 443f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 86f, (float) 443f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 7)
         {
-            GUI.DrawTexture(new Rect((float) 93f, (float) 443f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 93f, (float) 443f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 8)
         {
-            GUI.DrawTexture(new Rect((float) 100f, (float) 443f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 100f, (float) 443f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 9)
         {
-            GUI.DrawTexture(new Rect((float) 107f, (float) 443f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 107f, (float) 443f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 10)
         {
-            GUI.DrawTexture(new Rect((float) 114f, (float) 443f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114f, (float) 443f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         // The long range row mirrors the short range row, 40 px lower.
         if (squad.LongRange >= 1)
         {
-            GUI.DrawTexture(new Rect((float) 51f, (float) 483f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 51f, (float) 483f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 2)
         {
-            GUI.DrawTexture(new Rect((float) 58f, (float) 483f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 58f, (float) 483f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 3)
         {
-            GUI.DrawTexture(new Rect((float) 65f, (float) 483f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 65f, (float) 483f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 4)
         {
-            GUI.DrawTexture(new Rect((float) 72f, (float) 483f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 72f, (float) 483f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 5)
         {
-            GUI.DrawTexture(new Rect((float) 79f, (float) 483f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 79f, (float) 483f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 6)
         {
-            GUI.DrawTexture(new Rect((float) 86f, (float) 483f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 86f, (float) 483f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 7)
         {
-            GUI.DrawTexture(new Rect((float) 93f, (float) 483f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 93f, (float) 483f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 8)
         {
-            GUI.DrawTexture(new Rect((float) 100f, (float) 483f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 100f, (float) 483f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 9)
         {
-            GUI.DrawTexture(new Rect((float) 107f, (float) 483f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 107f, (float) 483f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 10)
         {
-            GUI.DrawTexture(new Rect((float) 114f, (float) 483f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114f, (float) 483f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         // Each cover pip stands for 10 points, so cover 35 lights 3 of 10 pips.
         if (squad.Cover >= 10)
         {
-            GUI.DrawTexture(new Rect((float) 51f, (float) 523f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 51f, (float) 523f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 20)
         {
-            GUI.DrawTexture(new Rect((float) 58f, (float) 523f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 58f, (float) 523f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 30)
         {
-            GUI.DrawTexture(new Rect((float) 65f, (float) 523f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 65f, (float) 523f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 40)
         {
-            GUI.DrawTexture(new Rect((float) 72f, (float) 523f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 72f, (float) 523f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 50)
         {
-            GUI.DrawTexture(new Rect((float) 79f, (float) 523f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 79f, (float) 523f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 60)
         {
-            GUI.DrawTexture(new Rect((float) 86f, (float) 523f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 86f, (float) 523f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 70)
         {
-            GUI.DrawTexture(new Rect((float) 93f, (float) 523f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 93f, (float) 523f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 80)
         {
-            GUI.DrawTexture(new Rect((float) 100f, (float) 523f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 100f, (float) 523f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 90)
         {
-            GUI.DrawTexture(new Rect((float) 107f, (float) 523f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 107f, (float) 523f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 100)
         {
-            GUI.DrawTexture(new Rect((float) 114f, (float) 523f, (float) 6f, (float) 14f), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114f, (float) 523f, (float) 6f, (float) 14f), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         // The upgrade buttons work only while points remain. With 0 points, every button is drawn
         // in black and white by the else branch and clicks are ignored.
@@ -630,11 +630,11 @@ public partial class mainHangar : MonoBehaviour
                         hover = 1;
                         // The tooltip is drawn here, after the stat labels and bars, so it covers
                         // them in IMGUI draw order.
-                        GUI.DrawTexture(new Rect((float) 56f, (float) 150f, (float) 269f, (float) 80f), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect(56f, 150f, 269f, 80f), this.toolTip_Window);
                         if (LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 73f, (float) 160f, (float) 538f, (float) 164f), "FITNESS PROGRAM ");
-                            GUI.Label(new Rect((float) 73f, (float) 192f, (float) 538f, (float) 164f), "Increase the squad member's health.");
+                            GUI.Label(new Rect(73f, 160f, 538f, 164f), "FITNESS PROGRAM ");
+                            GUI.Label(new Rect(73f, 192f, 538f, 164f), "Increase the squad member's health.");
                         }
                         // MouseDown arrives in only one event per press. So even though this
                         // method runs several times per frame, one left click spends only one
@@ -660,18 +660,18 @@ public partial class mainHangar : MonoBehaviour
                 // follows the cursor in the same event.
                 if (hover == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 0x136, (float) 36f, (float) 42f), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, (float) 0x136, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 0x136, (float) 36f, (float) 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, (float) 0x136, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
                 // At the health cap, a greyed button is drawn in the same spot so the column
                 // layout does not shift.
-                GUI.DrawTexture(new Rect((float) 12f, (float) 0x136, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, (float) 0x136, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             if (squad.Armor < 230)
             {
@@ -686,11 +686,11 @@ public partial class mainHangar : MonoBehaviour
                     if (((mouseY >= 358f) && (mouseY <= 388f)) && (squad.Armor < 230))
                     {
                         hover = 1;
-                        GUI.DrawTexture(new Rect((float) 56f, (float) 190f, (float) 269f, (float) 80f), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect(56f, 190f, 269f, 80f), this.toolTip_Window);
                         if (LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 73f, (float) 200f, (float) 538f, (float) 164f), "UPGRADED PERSONAL ARMOR ");
-                            GUI.Label(new Rect((float) 73f, (float) 232f, (float) 538f, (float) 164f), "Increase the squad member's armor.");
+                            GUI.Label(new Rect(73f, 200f, 538f, 164f), "UPGRADED PERSONAL ARMOR ");
+                            GUI.Label(new Rect(73f, 232f, 538f, 164f), "Increase the squad member's armor.");
                         }
                         if ((Event.current.type == EventType.MouseDown) && (Event.current.button == 0))
                         {
@@ -705,16 +705,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (hover == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 0x15d, (float) 36f, (float) 42f), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, (float) 0x15d, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 0x15d, (float) 36f, (float) 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, (float) 0x15d, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12f, (float) 0x15d, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, (float) 0x15d, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             if (squad.Accuracy < 80)
             {
@@ -727,11 +727,11 @@ public partial class mainHangar : MonoBehaviour
                     {
                         hover = 1;
                         // This tooltip is wider, at 297 px, to fit the longer description line.
-                        GUI.DrawTexture(new Rect((float) 56f, (float) 230f, (float) 297f, (float) 80f), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect(56f, 230f, 297f, 80f), this.toolTip_Window);
                         if (LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 73f, (float) 240f, (float) 538f, (float) 164f), "FIRING RANGE TRAINING ");
-                            GUI.Label(new Rect((float) 73f, (float) 272f, (float) 538f, (float) 164f), "Increases the squad members' accuracy.");
+                            GUI.Label(new Rect(73f, 240f, 538f, 164f), "FIRING RANGE TRAINING ");
+                            GUI.Label(new Rect(73f, 272f, 538f, 164f), "Increases the squad members' accuracy.");
                         }
                         if ((Event.current.type == EventType.MouseDown) && (Event.current.button == 0))
                         {
@@ -747,16 +747,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (hover == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 0x184, (float) 36f, (float) 42f), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, (float) 0x184, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 0x184, (float) 36f, (float) 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, (float) 0x184, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12f, (float) 0x184, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, (float) 0x184, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             if (squad.ShortRange < 10)
             {
@@ -770,13 +770,13 @@ public partial class mainHangar : MonoBehaviour
                         hover = 1;
                         // This tooltip is 100 px tall because the description runs over three
                         // lines, spaced 12 px apart.
-                        GUI.DrawTexture(new Rect((float) 56f, (float) 270f, (float) 269f, (float) 100f), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect(56f, 270f, 269f, 100f), this.toolTip_Window);
                         if (LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 73f, (float) 280f, (float) 538f, (float) 164f), "CLOSE COMBAT TRAINING ");
-                            GUI.Label(new Rect((float) 73f, (float) 312f, (float) 538f, (float) 164f), "Increases the squad's proficiency ");
-                            GUI.Label(new Rect((float) 73f, (float) 324f, (float) 538f, (float) 164f), "with short range weapons, dealing ");
-                            GUI.Label(new Rect((float) 73f, (float) 336f, (float) 538f, (float) 164f), "extra damage.");
+                            GUI.Label(new Rect(73f, 280f, 538f, 164f), "CLOSE COMBAT TRAINING ");
+                            GUI.Label(new Rect(73f, 312f, 538f, 164f), "Increases the squad's proficiency ");
+                            GUI.Label(new Rect(73f, 324f, 538f, 164f), "with short range weapons, dealing ");
+                            GUI.Label(new Rect(73f, 336f, 538f, 164f), "extra damage.");
                         }
                         if ((Event.current.type == EventType.MouseDown) && (Event.current.button == 0))
                         {
@@ -792,16 +792,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (hover == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 428f, (float) 36f, (float) 42f), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 428f, (float) 36f, (float) 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12f, (float) 428f, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             if (squad.LongRange < 10)
             {
@@ -813,13 +813,13 @@ public partial class mainHangar : MonoBehaviour
                     if (((mouseY >= 475f) && (mouseY <= 505f)) && (squad.LongRange < 10))
                     {
                         hover = 1;
-                        GUI.DrawTexture(new Rect((float) 56f, (float) 310f, (float) 269f, (float) 100f), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect(56f, 310f, 269f, 100f), this.toolTip_Window);
                         if (LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 73f, (float) 320f, (float) 538f, (float) 164f), "SHARPSHOOTER TRAINING ");
-                            GUI.Label(new Rect((float) 73f, (float) 352f, (float) 538f, (float) 164f), "Increases the squad's proficiency ");
-                            GUI.Label(new Rect((float) 73f, (float) 364f, (float) 538f, (float) 164f), "with long range weapons, dealing ");
-                            GUI.Label(new Rect((float) 73f, (float) 376f, (float) 538f, (float) 164f), "extra damage.");
+                            GUI.Label(new Rect(73f, 320f, 538f, 164f), "SHARPSHOOTER TRAINING ");
+                            GUI.Label(new Rect(73f, 352f, 538f, 164f), "Increases the squad's proficiency ");
+                            GUI.Label(new Rect(73f, 364f, 538f, 164f), "with long range weapons, dealing ");
+                            GUI.Label(new Rect(73f, 376f, 538f, 164f), "extra damage.");
                         }
                         if ((Event.current.type == EventType.MouseDown) && (Event.current.button == 0))
                         {
@@ -833,16 +833,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (hover == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 0x1d5, (float) 36f, (float) 42f), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, (float) 0x1d5, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 0x1d5, (float) 36f, (float) 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, (float) 0x1d5, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12f, (float) 0x1d5, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, (float) 0x1d5, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             if (squad.Cover < 100)
             {
@@ -854,12 +854,12 @@ public partial class mainHangar : MonoBehaviour
                     if (((mouseY >= 514f) && (mouseY <= 544f)) && (squad.Cover < 100))
                     {
                         hover = 1;
-                        GUI.DrawTexture(new Rect((float) 56f, (float) 350f, (float) 250f, (float) 87f), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect(56f, 350f, 250f, 87f), this.toolTip_Window);
                         if (LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 73f, (float) 360f, (float) 538f, (float) 164f), "COVER TACTICS");
-                            GUI.Label(new Rect((float) 73f, (float) 392f, (float) 538f, (float) 164f), "Increases the squad's protection ");
-                            GUI.Label(new Rect((float) 73f, (float) 404f, (float) 538f, (float) 164f), "when in cover.");
+                            GUI.Label(new Rect(73f, 360f, 538f, 164f), "COVER TACTICS");
+                            GUI.Label(new Rect(73f, 392f, 538f, 164f), "Increases the squad's protection ");
+                            GUI.Label(new Rect(73f, 404f, 538f, 164f), "when in cover.");
                         }
                         if ((Event.current.type == EventType.MouseDown) && (Event.current.button == 0))
                         {
@@ -874,16 +874,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (hover == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 0x1fd, (float) 36f, (float) 42f), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, (float) 0x1fd, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12f, (float) 0x1fd, (float) 36f, (float) 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, (float) 0x1fd, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12f, (float) 0x1fd, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, (float) 0x1fd, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             // The blink timer grows by a tenth of the elapsed time, so it reaches 0.1 after about
             // one second of added deltaTime. Because it is added on every GUI event rather than
@@ -909,18 +909,18 @@ public partial class mainHangar : MonoBehaviour
             // The counter only draws on the "shown" half of the blink cycle, which makes it flash.
             if ((this.showPoints == 1) && (LANG == 0))
             {
-                GUI.Label(new Rect((float) 22f, (float) 696f, (float) 538f, (float) 164f), (string) (RuntimeServices.op_Addition("Available Points : ", squad.upgradePoints.ToString()) as string));
+                GUI.Label(new Rect(22f, 696f, 538f, 164f), (string) (RuntimeServices.op_Addition("Available Points : ", squad.upgradePoints.ToString()) as string));
             }
             GUI.skin.font = this.aFont12;
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 12f, (float) 0x136, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12f, (float) 0x15d, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12f, (float) 0x184, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12f, (float) 428f, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12f, (float) 0x1d5, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12f, (float) 0x1fd, (float) 36f, (float) 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, (float) 0x136, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, (float) 0x15d, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, (float) 0x184, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, (float) 0x1d5, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, (float) 0x1fd, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
         }
     }
 }
