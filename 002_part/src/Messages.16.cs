@@ -26,34 +26,34 @@ public partial class Messages : MonoBehaviour
             // = 588. The 538 by 164 box is taller than one line, so each label is positioned by
             // its top edge, and the rows only avoid overlapping because of the 15 to 22 pixel
             // steps between them.
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "SHORT RANGE ATTACK");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "SHORT RANGE ATTACK");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "The unit will engage the enemy at close ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "range.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "The unit will engage the enemy at close ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "range.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Shortcut : R");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Shortcut : R");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 1)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "ATTAQUE À COURTE PORTÉE");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "ATTAQUE À COURTE PORTÉE");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "L'unité attaquera l'ennemi à courte");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "distance.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "L'unité attaquera l'ennemi à courte");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "distance.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Raccourci : R");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Raccourci : R");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 2)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "ATTACCO A DISTANZA RAVVICINATA");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "ATTACCO A DISTANZA RAVVICINATA");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "L'unità attacca il nemico a distanza");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "ravvicinata.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "L'unità attacca il nemico a distanza");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "ravvicinata.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Scorciatoia : R");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Scorciatoia : R");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 3)
@@ -61,34 +61,34 @@ public partial class Messages : MonoBehaviour
             this.setTitleColor();
             // The Russian description fits on one line, so the second row is drawn with
             // string.Empty. This keeps the same four labels as the other languages.
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "АТАКА НА МАЛОЙ ДИСТАНЦИИ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "АТАКА НА МАЛОЙ ДИСТАНЦИИ");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "Будет атаковать врагов с близкого расстояния.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), string.Empty);
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "Будет атаковать врагов с близкого расстояния.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), string.Empty);
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Короткий путь : R");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Короткий путь : R");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 4)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "KURZSTRECKENANGRIFF");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "KURZSTRECKENANGRIFF");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "Die Einheit greift den Gegner auf kurze ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "Distanz an.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "Die Einheit greift den Gegner auf kurze ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "Distanz an.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Abkürzung : R");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Abkürzung : R");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 5)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "ATAQUE DE CORTO ALCANCE");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "ATAQUE DE CORTO ALCANCE");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "La unidad entablará combate de corto ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "alcance con el enemigo.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "La unidad entablará combate de corto ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "alcance con el enemigo.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Atajo : R");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Atajo : R");
             this.setWhite();
         }
     }
@@ -112,84 +112,84 @@ public partial class Messages : MonoBehaviour
             // and the top is Screen.height - 155 - 7, which is 918 on a 1080-high screen. If the
             // caller passes an xpos that does not match that right-hand anchor, the text and the
             // background drift apart.
-            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), (float) 325f, (float) 111f), this.main_gui.tooltip_window);
+            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), 325f, 111f), this.main_gui.tooltip_window);
             this.setTitleColor();
             // The title box is 546 wide, while the description rows stay at 538. Only the title
             // width differs, and all text still starts at the same x.
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "CROUCH");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "CROUCH");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "The squad will change its stance to crouch.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "Squad moves slower but has a small accuracy ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "and armor bonus.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "The squad will change its stance to crouch.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "Squad moves slower but has a small accuracy ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "and armor bonus.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Shortcut : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Shortcut : C");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 1)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "ACCROUPI");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "ACCROUPI");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "La section se tient accroupie.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "Déplacements ralentis, précision et");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "blindage légèrement améliorés.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "La section se tient accroupie.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "Déplacements ralentis, précision et");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "blindage légèrement améliorés.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Raccourci : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Raccourci : C");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 2)
         {
-            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), (float) 325f, (float) 111f), this.main_gui.tooltip_window);
+            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), 325f, 111f), this.main_gui.tooltip_window);
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "ACCOVACCIATI");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "ACCOVACCIATI");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "La squadra si porta in posizione accovacciata.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "In questo modo si muove più lentamente, ma  ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "ha dei bonus corazza e precisione limitati.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "La squadra si porta in posizione accovacciata.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "In questo modo si muove più lentamente, ma  ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "ha dei bonus corazza e precisione limitati.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Scorciatoia : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Scorciatoia : C");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 3)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "ПРИГНУТЬСЯ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "ПРИГНУТЬСЯ");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "Отряд будет двигаться, пригнувшись.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "Скорость перемещения снижается, но отряд ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "получает небольшой бонус к точности и броне.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "Отряд будет двигаться, пригнувшись.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "Скорость перемещения снижается, но отряд ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "получает небольшой бонус к точности и броне.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Короткий путь : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Короткий путь : C");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 4)
         {
             // This is the same anchor as the other backgrounds, but 355 wide so the longer German
             // lines stay inside the texture.
-            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), (float) 355f, (float) 111f), this.main_gui.tooltip_window);
+            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), 355f, 111f), this.main_gui.tooltip_window);
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "DUCKEN");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "DUCKEN");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "Gruppe verändert ihre Stellung zu geduckt.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "Gruppe bewegt sich langsamer, aber erhält ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "einen geringen Genauigkeits- und Rüstungsbonus.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "Gruppe verändert ihre Stellung zu geduckt.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "Gruppe bewegt sich langsamer, aber erhält ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "einen geringen Genauigkeits- und Rüstungsbonus.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Abkürzung : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Abkürzung : C");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 5)
         {
             // This background is 360 wide, the widest of them, to match the longest Spanish
             // description line.
-            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), (float) 360f, (float) 111f), this.main_gui.tooltip_window);
+            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), 360f, 111f), this.main_gui.tooltip_window);
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "AGACHARSE");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "AGACHARSE");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "La unidad se agachará.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "La unidad se moverá más lento, pero ganará una");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "pequeña bonificación a la precisión y a la armadura.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "La unidad se agachará.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "La unidad se moverá más lento, pero ganará una");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "pequeña bonificación a la precisión y a la armadura.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Atajo : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Atajo : C");
             this.setWhite();
         }
     }
@@ -208,77 +208,77 @@ public partial class Messages : MonoBehaviour
         if (this.main_gui.LANG == 0)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "STAND");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "STAND");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "The squad will change its stance to stand.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "Squad moves faster but has no bonus.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "The squad will change its stance to stand.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "Squad moves faster but has no bonus.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Shortcut : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Shortcut : C");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 1)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "DEBOUT");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "DEBOUT");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "La section se met debout.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "Déplacements plus rapides, mais aucun");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "bonus.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "La section se met debout.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "Déplacements plus rapides, mais aucun");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "bonus.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Raccourci : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Raccourci : C");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 2)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "IN PIEDI");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "IN PIEDI");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "La squadra si alza in piedi.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "In questo modo si muove più rapidamente, ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "ma senza bonus.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "La squadra si alza in piedi.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "In questo modo si muove più rapidamente, ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "ma senza bonus.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Scorciatoia : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Scorciatoia : C");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 3)
         {
             // Drawn first so the Russian text paints over the background rather than under it. The
             // anchor matches the crouch background: right edge minus 431, bottom minus 162.
-            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), (float) 325f, (float) 111f), this.main_gui.tooltip_window);
+            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), 325f, 111f), this.main_gui.tooltip_window);
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "ВСТАТЬ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "ВСТАТЬ");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "Отряд будет двигаться, выпрямившись во весь рост.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "Скорость перемещения повышается, но отряд не");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "получает бонусов. ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "Отряд будет двигаться, выпрямившись во весь рост.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "Скорость перемещения повышается, но отряд не");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "получает бонусов. ");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Короткий путь : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Короткий путь : C");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 4)
         {
-            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), (float) 325f, (float) 111f), this.main_gui.tooltip_window);
+            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), 325f, 111f), this.main_gui.tooltip_window);
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "STEHEN");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "STEHEN");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "Gruppe verändert ihre Stellung zu stehend.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "Gruppe bewegt sich schneller, aber erhält ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "keine Boni.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "Gruppe verändert ihre Stellung zu stehend.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "Gruppe bewegt sich schneller, aber erhält ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "keine Boni.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Abkürzung : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Abkürzung : C");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 5)
         {
-            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), (float) 325f, (float) 111f), this.main_gui.tooltip_window);
+            GUI.DrawTexture(new Rect((float) ((Screen.width - 0x19a) - 0x15), (float) ((Screen.height - 0x9b) - 7), 325f, 111f), this.main_gui.tooltip_window);
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 546f, (float) 164f), "LEVANTARSE");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 546f, 164f), "LEVANTARSE");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "La unidad se levantará.");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "La unidad se moverá más rápido, pero no ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "ganará ninguna bonificación.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "La unidad se levantará.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "La unidad se moverá más rápido, pero no ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "ganará ninguna bonificación.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Atajo : C");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Atajo : C");
             this.setWhite();
         }
     }
@@ -296,73 +296,73 @@ public partial class Messages : MonoBehaviour
         if (this.main_gui.LANG == 0)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "MOVE");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "MOVE");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "The unit will move to the selected ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "destination, but will stop to attack ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "enemy units in range.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "The unit will move to the selected ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "destination, but will stop to attack ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "enemy units in range.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Shortcut : M");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Shortcut : M");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 1)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "DÉPLACEMENT");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "DÉPLACEMENT");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "L'unité se rendra à l'endroit indiqué, mais");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "s'arrêtera pour attaquer les ennemis à");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "portée.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "L'unité se rendra à l'endroit indiqué, mais");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "s'arrêtera pour attaquer les ennemis à");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "portée.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Raccourci : M");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Raccourci : M");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 2)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "MOVIMENTO");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "MOVIMENTO");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "L'unità si muove verso la destinazione ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "selezionata, fermandosi ad attaccare ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "le unità nemiche a portata.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "L'unità si muove verso la destinazione ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "selezionata, fermandosi ad attaccare ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "le unità nemiche a portata.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Scorciatoia : M");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Scorciatoia : M");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 3)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "ДВИЖЕНИЕ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "ДВИЖЕНИЕ");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "Боец отправится к выбранной точке, ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "но остановится для атаки, если в радиусе");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "поражения будут враги.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "Боец отправится к выбранной точке, ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "но остановится для атаки, если в радиусе");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "поражения будут враги.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Короткий путь : M");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Короткий путь : M");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 4)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "BEWEGEN");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "BEWEGEN");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "Gruppe bewegt sich zum Zielort, aber ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "bleibt stehen um Gegner in Reichweite ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "anzugreifen.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "Gruppe bewegt sich zum Zielort, aber ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "bleibt stehen um Gegner in Reichweite ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "anzugreifen.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Abkürzung : M");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Abkürzung : M");
             this.setWhite();
         }
         else if (this.main_gui.LANG == 5)
         {
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), (float) 538f, (float) 164f), "MOVER");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 152), 538f, 164f), "MOVER");
             this.setWhite();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), (float) 538f, (float) 164f), "La unidad se moverá hasta el lugar ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), (float) 538f, (float) 164f), "seleccionado, pero se parará si hay ");
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), (float) 538f, (float) 164f), "enemigos al alcance.");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 130), 538f, 164f), "La unidad se moverá hasta el lugar ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 115), 538f, 164f), "seleccionado, pero se parará si hay ");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 100), 538f, 164f), "enemigos al alcance.");
             this.setTitleColor();
-            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), (float) 538f, (float) 164f), "Atajo : M");
+            GUI.Label(new Rect((float) ((xpos + 8) - this.ofx), (float) (Screen.height - 80), 538f, 164f), "Atajo : M");
             this.setWhite();
         }
     }
