@@ -125,7 +125,7 @@ public partial class Marine1 : MonoBehaviour
 	public virtual void TakeDamage_Mini(float damage){
 
 		// A minigun hit of 50 becomes 60.
-		float mine = damage * (float)1.20f;
+		float mine = damage * 1.20f;
 		TakeDamage(mine);
 
 
