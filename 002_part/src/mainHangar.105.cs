@@ -43,7 +43,7 @@ if(tipTime < 0.3f == false)
 }
 // The panel is anchored to the bottom-right corner: x = Screen.width - 545, y = Screen.height -
 // 170. On a 1024x768 screen it covers x 479..765 and y 598..764.
-GUI.DrawTexture(new Rect((float)(Screen.width - 566 + 21), (float)(Screen.height - 170), (float)(286), (float)(166)), tipWindow, ScaleMode.StretchToFill, true);
+GUI.DrawTexture(new Rect((float)(Screen.width - 566 + 21), (float)(Screen.height - 170), 286f, 166f), tipWindow, ScaleMode.StretchToFill, true);
 if((bool)(tipShow) == mytemp)
 {
 	// setRed and setWhite bracket the label, so only the INTEL heading is tinted and the
@@ -53,7 +53,7 @@ if((bool)(tipShow) == mytemp)
 	{
 		// The heading sits at Screen.width - 429, which is 116 px right of the panel's left edge
 		// and 15 px below its top.
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 + 21 - 1), (float)(Screen.height - 170 + 15), (float)(208), (float)(164)), new string(((string)("INTEL")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 + 21 - 1), (float)(Screen.height - 170 + 15), 208f, 164f), new string(((string)("INTEL")).ToCharArray()));
 	}
 	setWhite();
 }
@@ -69,8 +69,8 @@ if((int)(currentTREE_level) == 0)
 			// All restriction lines share x = Screen.width - 514. The first line is at
 			// Screen.height - 117 and the second is 22 px lower, at Screen.height - 95, so a
 			// mission shows at most two lines here.
-			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
-			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
+			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 			demo_temppp = 1;
 		}
 		// This is assigned outside the LANG check, so mechs are barred for this mission in every
@@ -81,8 +81,8 @@ if((int)(currentTREE_level) == 0)
 	{
 		if((int)(LANG) == 0)
 		{
-			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are advisable.")).ToCharArray()));
-			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are advisable.")).ToCharArray()));
+			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 			demo_temppp = 1;
 		}
 		NoMECH_inMission = 1;
@@ -92,7 +92,7 @@ else if((int)(currentTREE_level) == 2)
 {
 	if((int)(current_level) == 3)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 		eng_REQ = 1;
@@ -102,7 +102,7 @@ else if((int)(currentTREE_level) == 1)
 {
 	if((int)(current_level) == 2)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		// Branches that show "Unavailable." clear NoMECH_inMission. Without this, a mech ban left
 		// over from a previously viewed mission would carry into this one.
 		NoMECH_inMission = 0;
@@ -110,21 +110,21 @@ else if((int)(currentTREE_level) == 1)
 	}
 	else if((int)(current_level) == 101)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 		NoMECH_inMission = 1;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 113)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 150)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		// Here engineers are required but mechs stay allowed. Only the branches that also print
 		// "Mechs cannot be used." set the flag to 1.
 		NoMECH_inMission = 0;
@@ -133,7 +133,7 @@ else if((int)(currentTREE_level) == 1)
 	}
 	else if((int)(current_level) == 115 || (int)(current_level) == 114 || (int)(current_level) == 117)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
@@ -143,34 +143,34 @@ else if((int)(currentTREE_level) == 3)
 {
 	if((int)(current_level) == 4)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 104)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 		NoMECH_inMission = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 107)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 124)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 151)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
@@ -179,34 +179,34 @@ else if((int)(currentTREE_level) == 4)
 {
 	if((int)(current_level) == 5)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 100)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 		NoMECH_inMission = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 111)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 115 || (int)(current_level) == 114 || (int)(current_level) == 117)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 152)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
@@ -215,46 +215,46 @@ else if((int)(currentTREE_level) == 5)
 {
 	if((int)(current_level) == 7)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 		NoMECH_inMission = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 5)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 		NoMECH_inMission = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 102)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 		NoMECH_inMission = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 109)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 115 || (int)(current_level) == 114 || (int)(current_level) == 117)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 121)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 153)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
@@ -265,8 +265,8 @@ else if((int)(currentTREE_level) == 6)
 	{
 		if((int)(LANG) == 0)
 		{
-			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
-			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
+			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 			// Unlike the other combined branches, eng_REQ and demo_temppp are set only for LANG 0,
 			// while the mech ban applies to all languages.
 			eng_REQ = 1;
@@ -276,13 +276,13 @@ else if((int)(currentTREE_level) == 6)
 	}
 	else if((int)(current_level) == 105)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 		NoMECH_inMission = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 112)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
@@ -291,20 +291,20 @@ else if((int)(currentTREE_level) == 7)
 {
 	if((int)(current_level) == 9)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 114)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 122)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
@@ -314,32 +314,32 @@ else if((int)(currentTREE_level) == 8)
 {
 	if((int)(current_level) == 10)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 103)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 		NoMECH_inMission = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 108)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 125)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 154)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
@@ -350,8 +350,8 @@ else if((int)(currentTREE_level) == 9)
 	{
 		if((int)(LANG) == 0)
 		{
-			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
-			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
+			GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 			eng_REQ = 1;
 			demo_temppp = 1;
 		}
@@ -359,21 +359,21 @@ else if((int)(currentTREE_level) == 9)
 	}
 	else if((int)(current_level) == 106)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), (float)(508), (float)(164)), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 95), 508f, 164f), new string(((string)("- Mechs cannot be used.")).ToCharArray()));
 		NoMECH_inMission = 1;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 116)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 155)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
@@ -382,33 +382,33 @@ else if((int)(currentTREE_level) == 10)
 {
 	if((int)(current_level) == 12)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 110)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 118)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 120)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 156)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		eng_REQ = 1;
 		demo_temppp = 1;
@@ -418,13 +418,13 @@ else if((int)(currentTREE_level) == 11)
 {
 	if((int)(current_level) == 13)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
 	else if((int)(current_level) == 123)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
@@ -433,7 +433,7 @@ else if((int)(currentTREE_level) == 12)
 {
 	if((int)(current_level) == 14)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
@@ -442,7 +442,7 @@ else if((int)(currentTREE_level) == 13)
 {
 	if((int)(current_level) == 15)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 		NoMECH_inMission = 0;
 		demo_temppp = 1;
 	}
@@ -458,7 +458,7 @@ if((int)(eng_REQ) == 0)
 	// line stays consistent.
 	if((int)(current_level) == 101 || (int)(current_level) == 106 || (int)(current_level) == 107 || (int)(current_level) == 110 || (int)(current_level) == 111 || (int)(current_level) == 114 || (int)(current_level) == 115 || (int)(current_level) == 117 || (int)(current_level) == 120 || (int)(current_level) == 122 || (int)(current_level) == 124 || (int)(current_level) == 150 || (int)(current_level) == 156)
 	{
-		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Engineers are required.")).ToCharArray()));
+		GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Engineers are required.")).ToCharArray()));
 		demo_temppp = 1;
 	}
 }
@@ -467,7 +467,7 @@ if((int)(eng_REQ) == 0)
 // restriction line.
 if((int)(demo_temppp) == 0)
 {
-	GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), (float)(508), (float)(164)), new string(((string)("- Unavailable.")).ToCharArray()));
+	GUI.Label(new Rect((float)(Screen.width - 162 - 287 - 86 + 21), (float)(Screen.height - 117), 508f, 164f), new string(((string)("- Unavailable.")).ToCharArray()));
 }
 }
 

@@ -15,12 +15,12 @@ public partial class mainHangar : MonoBehaviour
         ShowEquipment_LightTactical();
         // The autorifle card is anchored to the right edge with Screen.width, so it stays 152 px
         // in from the edge at any resolution.
-        GUI.DrawTexture(new Rect((float) (Screen.width - 152), (float) 187, 152f, 100f), weaponConfig, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float) (Screen.width - 152), 187f, 152f, 100f), weaponConfig, ScaleMode.StretchToFill, true);
         // The icon x works out to Screen.width - 111 - 22 + 24, which is Screen.width - 109. On a
         // 1024-wide screen that puts it at 915, inside the card that starts at 872.
         GUI.DrawTexture(new Rect((float) ((Screen.width - 0x6f) - 0x16 + 0x18), (float) 0xd0, 77f, 22f), mp20_icon, ScaleMode.StretchToFill, true);
         // The laser rifle card uses the same right-edge anchor, 126 px below the autorifle card.
-        GUI.DrawTexture(new Rect((float) (Screen.width - 152), (float) 313, 152f, 100f), weaponConfig, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float) (Screen.width - 152), 313f, 152f, 100f), weaponConfig, ScaleMode.StretchToFill, true);
         GUI.DrawTexture(new Rect((float) (Screen.width - 0x6f - 4), (float) 0x151, 76f, 21f), SmallLaser_icon, ScaleMode.StretchToFill, true);
         // setTitleColor and setWhite change the colour of every label drawn after them until the
         // next call, so their order matters.

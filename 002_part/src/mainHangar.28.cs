@@ -8,29 +8,29 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 		ShowEquipment_MediumTactical();
 		// Weapon panels sit at fixed offsets from the right edge, so they follow screen width
 		// while their y values stay fixed.
-		GUI.DrawTexture(new Rect(((float)(Screen.width - 152)), ((float)187), ((float)152), ((float)100)), weaponConfig, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)(((Screen.width - 111) - 22) + 24)), ((float)208), ((float)77), ((float)22)), mp20_icon, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)(Screen.width - 152)), ((float)313), ((float)152), ((float)100)), weaponConfig, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)((Screen.width - 111) - 4)), ((float)337), ((float)76), ((float)21)), SmallLaser_icon, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(((float)(Screen.width - 152)), (187f), (152f), (100f)), weaponConfig, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(((float)(((Screen.width - 111) - 22) + 24)), (208f), (77f), (22f)), mp20_icon, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(((float)(Screen.width - 152)), (313f), (152f), (100f)), weaponConfig, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(((float)((Screen.width - 111) - 4)), (337f), (76f), (21f)), SmallLaser_icon, ScaleMode.StretchToFill, true);
 		setTitleColor();
-		GUI.Label(new Rect(((float)((Screen.width - 138) - 2)), ((float)240), ((float)208), ((float)164)), "Autorifle");
+		GUI.Label(new Rect(((float)((Screen.width - 138) - 2)), (240f), (208f), (164f)), "Autorifle");
 		if (LANG == 0)
 		{
-			GUI.Label(new Rect(((float)((Screen.width - 138) - 2)), ((float)365), ((float)208), ((float)164)), "Laser Rifle");
+			GUI.Label(new Rect(((float)((Screen.width - 138) - 2)), (365f), (208f), (164f)), "Laser Rifle");
 		}
 		setWhite();
 		if (LANG == 0)
 		{
-			GUI.Label(new Rect(((float)((Screen.width - 138) - 2)), ((float)255), ((float)208), ((float)164)), "Damage : 12/26");
+			GUI.Label(new Rect(((float)((Screen.width - 138) - 2)), (255f), (208f), (164f)), "Damage : 12/26");
 		}
 		if (LANG == 0)
 		{
-			GUI.Label(new Rect(((float)((Screen.width - 138) - 2)), ((float)380), ((float)208), ((float)164)), "Damage : 22/10");
+			GUI.Label(new Rect(((float)((Screen.width - 138) - 2)), (380f), (208f), (164f)), "Damage : 22/10");
 		}
 		setTitleColor();
-		GUI.Label(new Rect(((float)(Screen.width - 138)), ((float)211), ((float)208), ((float)164)), "3x");
+		GUI.Label(new Rect(((float)(Screen.width - 138)), (211f), (208f), (164f)), "3x");
 		// This label is offset by the field X, unlike the autorifle "3x", which uses no offset.
-		GUI.Label(new Rect(((float)((Screen.width - 138) + X)), ((float)337), ((float)208), ((float)164)), "3x");
+		GUI.Label(new Rect(((float)((Screen.width - 138) + X)), (337f), (208f), (164f)), "3x");
 		GUI.skin.font = aFont16;
 		// Stats are read from and written to the component on the prefab at activeSquad_id. An
 		// index outside mySquadPrefabs throws here.
@@ -43,555 +43,555 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 		int numSquads = (int)(numSquads_id + 1);
 		if (LANG == 0)
 		{
-			GUI.Label(new Rect(((float)17), ((float)234), ((float)408), ((float)164)), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Infantry Squads: ", curSquad), "/"), numSquads));
+			GUI.Label(new Rect((17f), (234f), (408f), (164f)), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Infantry Squads: ", curSquad), "/"), numSquads));
 		}
 		setTitleColor();
 		if (LANG == 0)
 		{
-			GUI.Label(new Rect(((float)15), ((float)259), ((float)208), ((float)164)), RuntimeServices.op_Addition("CAPTAIN ", squadName));
+			GUI.Label(new Rect((15f), (259f), (208f), (164f)), RuntimeServices.op_Addition("CAPTAIN ", squadName));
 		}
 		if (LANG == 0)
 		{
-			GUI.Label(new Rect(((float)15), ((float)289), ((float)208), ((float)164)), "TACTICAL SQUAD");
+			GUI.Label(new Rect((15f), (289f), (208f), (164f)), "TACTICAL SQUAD");
 		}
 		GUI.skin.font = aFont12;
 		Tactical_Info();
 		setTitleColor();
 		if (LANG == 0)
 		{
-			GUI.Label(new Rect(((float)174), ((float)321), ((float)208), ((float)164)), "Health");
-			GUI.Label(new Rect(((float)174), ((float)359), ((float)208), ((float)164)), "Armor");
-			GUI.Label(new Rect(((float)174), ((float)398), ((float)208), ((float)164)), "Accuracy");
-			GUI.Label(new Rect(((float)142), ((float)436), ((float)118), ((float)164)), "Short Range");
-			GUI.Label(new Rect(((float)163), ((float)450), ((float)118), ((float)164)), "Bonus");
-			GUI.Label(new Rect(((float)142), ((float)477), ((float)118), ((float)164)), "Long Range");
-			GUI.Label(new Rect(((float)163), ((float)491), ((float)118), ((float)164)), "Bonus");
-			GUI.Label(new Rect(((float)140), ((float)521), ((float)118), ((float)164)), "Cover Bonus");
-			GUI.Label(new Rect(((float)18), ((float)563), ((float)208), ((float)164)), "Experience : ");
-			GUI.Label(new Rect(((float)18), ((float)591), ((float)208), ((float)164)), "Total Kills : ");
-			GUI.Label(new Rect(((float)18), ((float)619), ((float)208), ((float)164)), "Number Missions : ");
-			GUI.Label(new Rect(((float)18), ((float)647), ((float)208), ((float)164)), "Command Points : ");
+			GUI.Label(new Rect((174f), (321f), (208f), (164f)), "Health");
+			GUI.Label(new Rect((174f), (359f), (208f), (164f)), "Armor");
+			GUI.Label(new Rect((174f), (398f), (208f), (164f)), "Accuracy");
+			GUI.Label(new Rect((142f), (436f), (118f), (164f)), "Short Range");
+			GUI.Label(new Rect((163f), (450f), (118f), (164f)), "Bonus");
+			GUI.Label(new Rect((142f), (477f), (118f), (164f)), "Long Range");
+			GUI.Label(new Rect((163f), (491f), (118f), (164f)), "Bonus");
+			GUI.Label(new Rect((140f), (521f), (118f), (164f)), "Cover Bonus");
+			GUI.Label(new Rect((18f), (563f), (208f), (164f)), "Experience : ");
+			GUI.Label(new Rect((18f), (591f), (208f), (164f)), "Total Kills : ");
+			GUI.Label(new Rect((18f), (619f), (208f), (164f)), "Number Missions : ");
+			GUI.Label(new Rect((18f), (647f), (208f), (164f)), "Command Points : ");
 			setWhite();
 			// Each "/max" denominator matches the cap enforced by its add button below.
-			GUI.Label(new Rect(((float)80), ((float)373), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.Armor.ToString(), "/230"));
-			GUI.Label(new Rect(((float)80), ((float)333), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.Health.ToString(), "/230"));
-			GUI.Label(new Rect(((float)87), ((float)412), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.Accuracy.ToString(), "/80"));
-			GUI.Label(new Rect(((float)68), ((float)453), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.ShortRange.ToString(), "/10"));
-			GUI.Label(new Rect(((float)68), ((float)494), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.LongRange.ToString(), "/10"));
-			GUI.Label(new Rect(((float)63), ((float)535), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.Cover.ToString(), "/100"));
+			GUI.Label(new Rect((80f), (373f), (208f), (164f)), RuntimeServices.op_Addition(squad.Armor.ToString(), "/230"));
+			GUI.Label(new Rect((80f), (333f), (208f), (164f)), RuntimeServices.op_Addition(squad.Health.ToString(), "/230"));
+			GUI.Label(new Rect((87f), (412f), (208f), (164f)), RuntimeServices.op_Addition(squad.Accuracy.ToString(), "/80"));
+			GUI.Label(new Rect((68f), (453f), (208f), (164f)), RuntimeServices.op_Addition(squad.ShortRange.ToString(), "/10"));
+			GUI.Label(new Rect((68f), (494f), (208f), (164f)), RuntimeServices.op_Addition(squad.LongRange.ToString(), "/10"));
+			GUI.Label(new Rect((63f), (535f), (208f), (164f)), RuntimeServices.op_Addition(squad.Cover.ToString(), "/100"));
 		}
 		// The experience line shows the next threshold of the tier the value falls in: 1000, 2000,
 		// 4000, 8000, then 12000. At 12000 and above only the raw value is printed. Unlike the
 		// labels above it, this line is drawn whatever LANG is.
 		if (squad.Experience < 1000)
 		{
-			GUI.Label(new Rect(((float)107), ((float)563), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.Experience.ToString(), "/1000"));
+			GUI.Label(new Rect((107f), (563f), (208f), (164f)), RuntimeServices.op_Addition(squad.Experience.ToString(), "/1000"));
 		}
 		else
 		{
 			if (squad.Experience >= 1000 && squad.Experience < 2000)
 			{
-				GUI.Label(new Rect(((float)107), ((float)563), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.Experience.ToString(), "/2000"));
+				GUI.Label(new Rect((107f), (563f), (208f), (164f)), RuntimeServices.op_Addition(squad.Experience.ToString(), "/2000"));
 			}
 			else
 			{
 				if (squad.Experience >= 2000 && squad.Experience < 4000)
 				{
-					GUI.Label(new Rect(((float)107), ((float)563), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.Experience.ToString(), "/4000"));
+					GUI.Label(new Rect((107f), (563f), (208f), (164f)), RuntimeServices.op_Addition(squad.Experience.ToString(), "/4000"));
 				}
 				else
 				{
 					if (squad.Experience >= 4000 && squad.Experience < 8000)
 					{
-						GUI.Label(new Rect(((float)107), ((float)563), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.Experience.ToString(), "/8000"));
+						GUI.Label(new Rect((107f), (563f), (208f), (164f)), RuntimeServices.op_Addition(squad.Experience.ToString(), "/8000"));
 					}
 					else
 					{
 						if (squad.Experience >= 8000 && squad.Experience < 12000)
 						{
-							GUI.Label(new Rect(((float)107), ((float)563), ((float)208), ((float)164)), RuntimeServices.op_Addition(squad.Experience.ToString(), "/12000"));
+							GUI.Label(new Rect((107f), (563f), (208f), (164f)), RuntimeServices.op_Addition(squad.Experience.ToString(), "/12000"));
 						}
 						else
 						{
-							GUI.Label(new Rect(((float)107), ((float)563), ((float)208), ((float)164)), squad.Experience.ToString());
+							GUI.Label(new Rect((107f), (563f), (208f), (164f)), squad.Experience.ToString());
 						}
 					}
 				}
 			}
 		}
-		GUI.Label(new Rect(((float)97), ((float)591), ((float)208), ((float)164)), squad.TotalKills.ToString());
-		GUI.Label(new Rect(((float)141), ((float)619), ((float)208), ((float)164)), squad.NumberMissions.ToString());
-		GUI.Label(new Rect(((float)151), ((float)647), ((float)208), ((float)164)), squad.usePrice.ToString());
-		GUI.DrawTexture(new Rect(((float)51), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)58), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)65), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)72), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)79), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)86), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)93), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)100), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)107), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.Label(new Rect((97f), (591f), (208f), (164f)), squad.TotalKills.ToString());
+		GUI.Label(new Rect((141f), (619f), (208f), (164f)), squad.NumberMissions.ToString());
+		GUI.Label(new Rect((151f), (647f), (208f), (164f)), squad.usePrice.ToString());
+		GUI.DrawTexture(new Rect((51f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((58f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((65f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((72f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((79f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((86f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((93f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((100f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((107f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		// Health gauge: nine cells are always green and cell k (k = 1..8) lights at 150 + 10k, so
 		// 160 lights the tenth cell and 230 fills all seventeen. The ceiling matches the "/230"
 		// label and the Health < 230 limit on the add button.
 		if (squad.Health >= 160)
 		{
-			GUI.DrawTexture(new Rect(((float)114), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((114f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)114), ((float)324), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((114f), (324f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Health >= 170)
 		{
-			GUI.DrawTexture(new Rect(((float)121), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((121f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)121), ((float)324), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((121f), (324f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Health >= 180)
 		{
-			GUI.DrawTexture(new Rect(((float)128), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((128f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)128), ((float)324), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((128f), (324f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Health >= 190)
 		{
-			GUI.DrawTexture(new Rect(((float)135), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((135f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)135), ((float)324), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((135f), (324f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Health >= 200)
 		{
-			GUI.DrawTexture(new Rect(((float)142), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((142f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)142), ((float)324), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((142f), (324f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Health >= 210)
 		{
-			GUI.DrawTexture(new Rect(((float)149), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((149f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)149), ((float)324), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((149f), (324f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Health >= 220)
 		{
-			GUI.DrawTexture(new Rect(((float)156), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((156f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)156), ((float)324), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((156f), (324f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Health >= 230)
 		{
-			GUI.DrawTexture(new Rect(((float)163), ((float)324), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((163f), (324f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)163), ((float)324), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((163f), (324f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
-		GUI.DrawTexture(new Rect(((float)51), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)58), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)65), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)72), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)79), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)86), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)93), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)100), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)107), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((51f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((58f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((65f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((72f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((79f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((86f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((93f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((100f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((107f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		// Armor gauge follows the same rule as health: nine fixed green cells, then one cell per
 		// 10 armor from 160 to 230. Example: armor 195 lights cells at 160, 170, 180 and 190, so
 		// 13 of 17 are green.
 		if (squad.Armor >= 160)
 		{
-			GUI.DrawTexture(new Rect(((float)114), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((114f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)114), ((float)363), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((114f), (363f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Armor >= 170)
 		{
-			GUI.DrawTexture(new Rect(((float)121), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((121f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)121), ((float)363), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((121f), (363f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Armor >= 180)
 		{
-			GUI.DrawTexture(new Rect(((float)128), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((128f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)128), ((float)363), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((128f), (363f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Armor >= 190)
 		{
-			GUI.DrawTexture(new Rect(((float)135), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((135f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)135), ((float)363), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((135f), (363f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Armor >= 200)
 		{
-			GUI.DrawTexture(new Rect(((float)142), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((142f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)142), ((float)363), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((142f), (363f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Armor >= 210)
 		{
-			GUI.DrawTexture(new Rect(((float)149), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((149f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)149), ((float)363), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((149f), (363f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Armor >= 220)
 		{
-			GUI.DrawTexture(new Rect(((float)156), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((156f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)156), ((float)363), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((156f), (363f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Armor >= 230)
 		{
-			GUI.DrawTexture(new Rect(((float)163), ((float)363), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((163f), (363f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)163), ((float)363), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((163f), (363f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
-		GUI.DrawTexture(new Rect(((float)51), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)58), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)65), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)72), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)79), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)86), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)93), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)100), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)107), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect(((float)114), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((51f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((58f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((65f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((72f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((79f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((86f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((93f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((100f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((107f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((114f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		// Accuracy uses ten fixed green cells and steps of 5 up to 80. The first test is strict (>
 		// 50), so a value of exactly 50 leaves this cell gray while every later cell uses >=.
 		if (squad.Accuracy > 50)
 		{
-			GUI.DrawTexture(new Rect(((float)121), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((121f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)121), ((float)402), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((121f), (402f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Accuracy >= 55)
 		{
-			GUI.DrawTexture(new Rect(((float)128), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((128f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)128), ((float)402), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((128f), (402f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Accuracy >= 60)
 		{
-			GUI.DrawTexture(new Rect(((float)135), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((135f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)135), ((float)402), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((135f), (402f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Accuracy >= 65)
 		{
-			GUI.DrawTexture(new Rect(((float)142), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((142f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)142), ((float)402), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((142f), (402f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Accuracy >= 70)
 		{
-			GUI.DrawTexture(new Rect(((float)149), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((149f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)149), ((float)402), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((149f), (402f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Accuracy >= 75)
 		{
-			GUI.DrawTexture(new Rect(((float)156), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((156f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)156), ((float)402), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((156f), (402f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Accuracy >= 80)
 		{
-			GUI.DrawTexture(new Rect(((float)163), ((float)402), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((163f), (402f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)163), ((float)402), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((163f), (402f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		// Short range bonus has no fixed cells: cell n lights when the value is at least n, for n
 		// from 1 to 10. A value of 0 shows ten gray cells.
 		if (squad.ShortRange >= 1)
 		{
-			GUI.DrawTexture(new Rect(((float)51), ((float)443), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((51f), (443f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)51), ((float)443), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((51f), (443f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.ShortRange >= 2)
 		{
-			GUI.DrawTexture(new Rect(((float)58), ((float)443), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((58f), (443f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)58), ((float)443), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((58f), (443f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.ShortRange >= 3)
 		{
-			GUI.DrawTexture(new Rect(((float)65), ((float)443), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((65f), (443f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)65), ((float)443), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((65f), (443f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.ShortRange >= 4)
 		{
-			GUI.DrawTexture(new Rect(((float)72), ((float)443), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((72f), (443f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)72), ((float)443), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((72f), (443f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.ShortRange >= 5)
 		{
-			GUI.DrawTexture(new Rect(((float)79), ((float)443), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((79f), (443f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)79), ((float)443), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((79f), (443f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.ShortRange >= 6)
 		{
-			GUI.DrawTexture(new Rect(((float)86), ((float)443), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((86f), (443f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)86), ((float)443), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((86f), (443f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.ShortRange >= 7)
 		{
-			GUI.DrawTexture(new Rect(((float)93), ((float)443), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((93f), (443f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)93), ((float)443), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((93f), (443f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.ShortRange >= 8)
 		{
-			GUI.DrawTexture(new Rect(((float)100), ((float)443), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((100f), (443f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)100), ((float)443), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((100f), (443f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.ShortRange >= 9)
 		{
-			GUI.DrawTexture(new Rect(((float)107), ((float)443), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((107f), (443f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)107), ((float)443), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((107f), (443f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.ShortRange >= 10)
 		{
-			GUI.DrawTexture(new Rect(((float)114), ((float)443), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((114f), (443f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)114), ((float)443), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((114f), (443f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		// Long range bonus uses the same 1..10 rule as short range, one row lower on screen.
 		if (squad.LongRange >= 1)
 		{
-			GUI.DrawTexture(new Rect(((float)51), ((float)483), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((51f), (483f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)51), ((float)483), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((51f), (483f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.LongRange >= 2)
 		{
-			GUI.DrawTexture(new Rect(((float)58), ((float)483), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((58f), (483f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)58), ((float)483), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((58f), (483f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.LongRange >= 3)
 		{
-			GUI.DrawTexture(new Rect(((float)65), ((float)483), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((65f), (483f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)65), ((float)483), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((65f), (483f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.LongRange >= 4)
 		{
-			GUI.DrawTexture(new Rect(((float)72), ((float)483), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((72f), (483f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)72), ((float)483), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((72f), (483f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.LongRange >= 5)
 		{
-			GUI.DrawTexture(new Rect(((float)79), ((float)483), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((79f), (483f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)79), ((float)483), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((79f), (483f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.LongRange >= 6)
 		{
-			GUI.DrawTexture(new Rect(((float)86), ((float)483), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((86f), (483f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)86), ((float)483), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((86f), (483f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.LongRange >= 7)
 		{
-			GUI.DrawTexture(new Rect(((float)93), ((float)483), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((93f), (483f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)93), ((float)483), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((93f), (483f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.LongRange >= 8)
 		{
-			GUI.DrawTexture(new Rect(((float)100), ((float)483), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((100f), (483f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)100), ((float)483), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((100f), (483f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.LongRange >= 9)
 		{
-			GUI.DrawTexture(new Rect(((float)107), ((float)483), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((107f), (483f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)107), ((float)483), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((107f), (483f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.LongRange >= 10)
 		{
-			GUI.DrawTexture(new Rect(((float)114), ((float)483), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((114f), (483f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)114), ((float)483), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((114f), (483f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		// Cover lights one cell per 10 points from 10 to 100, so 35 shows three green cells.
 		if (squad.Cover >= 10)
 		{
-			GUI.DrawTexture(new Rect(((float)51), ((float)523), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((51f), (523f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)51), ((float)523), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((51f), (523f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Cover >= 20)
 		{
-			GUI.DrawTexture(new Rect(((float)58), ((float)523), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((58f), (523f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)58), ((float)523), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((58f), (523f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Cover >= 30)
 		{
-			GUI.DrawTexture(new Rect(((float)65), ((float)523), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((65f), (523f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)65), ((float)523), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((65f), (523f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Cover >= 40)
 		{
-			GUI.DrawTexture(new Rect(((float)72), ((float)523), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((72f), (523f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)72), ((float)523), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((72f), (523f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Cover >= 50)
 		{
-			GUI.DrawTexture(new Rect(((float)79), ((float)523), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((79f), (523f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)79), ((float)523), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((79f), (523f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Cover >= 60)
 		{
-			GUI.DrawTexture(new Rect(((float)86), ((float)523), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((86f), (523f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)86), ((float)523), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((86f), (523f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Cover >= 70)
 		{
-			GUI.DrawTexture(new Rect(((float)93), ((float)523), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((93f), (523f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)93), ((float)523), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((93f), (523f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Cover >= 80)
 		{
-			GUI.DrawTexture(new Rect(((float)100), ((float)523), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((100f), (523f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)100), ((float)523), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((100f), (523f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Cover >= 90)
 		{
-			GUI.DrawTexture(new Rect(((float)107), ((float)523), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((107f), (523f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)107), ((float)523), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((107f), (523f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		if (squad.Cover >= 100)
 		{
-			GUI.DrawTexture(new Rect(((float)114), ((float)523), ((float)6), ((float)14)), greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((114f), (523f), (6f), (14f)), greenBar, ScaleMode.StretchToFill, true);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(((float)114), ((float)523), ((float)6), ((float)14)), grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((114f), (523f), (6f), (14f)), grayBar, ScaleMode.StretchToFill, true);
 		}
 		// Add buttons are live only while points remain. Each one is drawn gray once its stat
 		// reaches the cap that its gauge and "/max" label display.
 		if (squad.upgradePoints > 0)
 		{
 			int newThing = 0;
-			float mouseY = (float)0;
+			float mouseY = 0f;
 			// Each stat block follows the same pattern. It hit-tests the mouse, shows a tooltip,
 			// spends a point on left click and records an undo step, then draws the button in its
 			// normal or hover state.
@@ -610,11 +610,11 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 						if (!(mouseY < 319) && !(mouseY > 349))
 						{
 							newThing = 1;
-							GUI.DrawTexture(new Rect(((float)56), ((float)150), ((float)269), ((float)80)), toolTip_Window);
+							GUI.DrawTexture(new Rect((56f), (150f), (269f), (80f)), toolTip_Window);
 							if (LANG == 0)
 							{
-								GUI.Label(new Rect(((float)73), ((float)160), ((float)538), ((float)164)), "FITNESS PROGRAM ");
-								GUI.Label(new Rect(((float)73), ((float)192), ((float)538), ((float)164)), "Increase the squad member's health.");
+								GUI.Label(new Rect((73f), (160f), (538f), (164f)), "FITNESS PROGRAM ");
+								GUI.Label(new Rect((73f), (192f), (538f), (164f)), "Increase the squad member's health.");
 							}
 							// The click is read from Event.current inside OnGUI code, so it is
 							// handled during the pass that carries the MouseDown event.
@@ -641,16 +641,16 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 				// frame, and that value picks the highlighted texture.
 				if (newThing == 0)
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)310), ((float)36), ((float)42)), hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (310f), (36f), (42f)), hangar_add, ScaleMode.StretchToFill, true);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)310), ((float)36), ((float)42)), hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (310f), (36f), (42f)), hangar_add_over, ScaleMode.StretchToFill, true);
 				}
 			}
 			else
 			{
-				GUI.DrawTexture(new Rect(((float)12), ((float)310), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect((12f), (310f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
 			}
 			if (squad.Armor < 230)
 			{
@@ -666,11 +666,11 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 						if (!(mouseY < 358) && !(mouseY > 388))
 						{
 							newThing = 1;
-							GUI.DrawTexture(new Rect(((float)56), ((float)190), ((float)269), ((float)80)), toolTip_Window);
+							GUI.DrawTexture(new Rect((56f), (190f), (269f), (80f)), toolTip_Window);
 							if (LANG == 0)
 							{
-								GUI.Label(new Rect(((float)73), ((float)200), ((float)538), ((float)164)), "UPGRADED PERSONAL ARMOR ");
-								GUI.Label(new Rect(((float)73), ((float)232), ((float)538), ((float)164)), "Increase the squad member's armor.");
+								GUI.Label(new Rect((73f), (200f), (538f), (164f)), "UPGRADED PERSONAL ARMOR ");
+								GUI.Label(new Rect((73f), (232f), (538f), (164f)), "Increase the squad member's armor.");
 							}
 							if (Event.current.type == EventType.MouseDown && Event.current.button == 0)
 							{
@@ -687,16 +687,16 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 				}
 				if (newThing == 0)
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)349), ((float)36), ((float)42)), hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (349f), (36f), (42f)), hangar_add, ScaleMode.StretchToFill, true);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)349), ((float)36), ((float)42)), hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (349f), (36f), (42f)), hangar_add_over, ScaleMode.StretchToFill, true);
 				}
 			}
 			else
 			{
-				GUI.DrawTexture(new Rect(((float)12), ((float)349), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect((12f), (349f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
 			}
 			if (squad.Accuracy < 80)
 			{
@@ -710,11 +710,11 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 						if (!(mouseY < 397) && !(mouseY > 427))
 						{
 							newThing = 1;
-							GUI.DrawTexture(new Rect(((float)56), ((float)230), ((float)297), ((float)80)), toolTip_Window);
+							GUI.DrawTexture(new Rect((56f), (230f), (297f), (80f)), toolTip_Window);
 							if (LANG == 0)
 							{
-								GUI.Label(new Rect(((float)73), ((float)240), ((float)538), ((float)164)), "FIRING RANGE TRAINING ");
-								GUI.Label(new Rect(((float)73), ((float)272), ((float)538), ((float)164)), "Increases the squad members' accuracy.");
+								GUI.Label(new Rect((73f), (240f), (538f), (164f)), "FIRING RANGE TRAINING ");
+								GUI.Label(new Rect((73f), (272f), (538f), (164f)), "Increases the squad members' accuracy.");
 							}
 							if (Event.current.type == EventType.MouseDown && Event.current.button == 0)
 							{
@@ -733,16 +733,16 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 				}
 				if (newThing == 0)
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)388), ((float)36), ((float)42)), hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (388f), (36f), (42f)), hangar_add, ScaleMode.StretchToFill, true);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)388), ((float)36), ((float)42)), hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (388f), (36f), (42f)), hangar_add_over, ScaleMode.StretchToFill, true);
 				}
 			}
 			else
 			{
-				GUI.DrawTexture(new Rect(((float)12), ((float)388), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect((12f), (388f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
 			}
 			if (squad.ShortRange < 10)
 			{
@@ -757,13 +757,13 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 						if (!(mouseY < 436) && !(mouseY > 466))
 						{
 							newThing = 1;
-							GUI.DrawTexture(new Rect(((float)56), ((float)270), ((float)269), ((float)100)), toolTip_Window);
+							GUI.DrawTexture(new Rect((56f), (270f), (269f), (100f)), toolTip_Window);
 							if (LANG == 0)
 							{
-								GUI.Label(new Rect(((float)73), ((float)280), ((float)538), ((float)164)), "CLOSE COMBAT TRAINING ");
-								GUI.Label(new Rect(((float)73), ((float)312), ((float)538), ((float)164)), "Increases the squad's proficiency ");
-								GUI.Label(new Rect(((float)73), ((float)324), ((float)538), ((float)164)), "with short range weapons, dealing ");
-								GUI.Label(new Rect(((float)73), ((float)336), ((float)538), ((float)164)), "extra damage.");
+								GUI.Label(new Rect((73f), (280f), (538f), (164f)), "CLOSE COMBAT TRAINING ");
+								GUI.Label(new Rect((73f), (312f), (538f), (164f)), "Increases the squad's proficiency ");
+								GUI.Label(new Rect((73f), (324f), (538f), (164f)), "with short range weapons, dealing ");
+								GUI.Label(new Rect((73f), (336f), (538f), (164f)), "extra damage.");
 							}
 							if (Event.current.type == EventType.MouseDown && Event.current.button == 0)
 							{
@@ -780,16 +780,16 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 				}
 				if (newThing == 0)
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)428), ((float)36), ((float)42)), hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (428f), (36f), (42f)), hangar_add, ScaleMode.StretchToFill, true);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)428), ((float)36), ((float)42)), hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (428f), (36f), (42f)), hangar_add_over, ScaleMode.StretchToFill, true);
 				}
 			}
 			else
 			{
-				GUI.DrawTexture(new Rect(((float)12), ((float)428), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect((12f), (428f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
 			}
 			if (squad.LongRange < 10)
 			{
@@ -804,13 +804,13 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 						if (!(mouseY < 475) && !(mouseY > 505))
 						{
 							newThing = 1;
-							GUI.DrawTexture(new Rect(((float)56), ((float)310), ((float)269), ((float)100)), toolTip_Window);
+							GUI.DrawTexture(new Rect((56f), (310f), (269f), (100f)), toolTip_Window);
 							if (LANG == 0)
 							{
-								GUI.Label(new Rect(((float)73), ((float)320), ((float)538), ((float)164)), "SHARPSHOOTER TRAINING ");
-								GUI.Label(new Rect(((float)73), ((float)352), ((float)538), ((float)164)), "Increases the squad's proficiency ");
-								GUI.Label(new Rect(((float)73), ((float)364), ((float)538), ((float)164)), "with long range weapons, dealing ");
-								GUI.Label(new Rect(((float)73), ((float)376), ((float)538), ((float)164)), "extra damage.");
+								GUI.Label(new Rect((73f), (320f), (538f), (164f)), "SHARPSHOOTER TRAINING ");
+								GUI.Label(new Rect((73f), (352f), (538f), (164f)), "Increases the squad's proficiency ");
+								GUI.Label(new Rect((73f), (364f), (538f), (164f)), "with long range weapons, dealing ");
+								GUI.Label(new Rect((73f), (376f), (538f), (164f)), "extra damage.");
 							}
 							if (Event.current.type == EventType.MouseDown && Event.current.button == 0)
 							{
@@ -825,16 +825,16 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 				}
 				if (newThing == 0)
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)469), ((float)36), ((float)42)), hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (469f), (36f), (42f)), hangar_add, ScaleMode.StretchToFill, true);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)469), ((float)36), ((float)42)), hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (469f), (36f), (42f)), hangar_add_over, ScaleMode.StretchToFill, true);
 				}
 			}
 			else
 			{
-				GUI.DrawTexture(new Rect(((float)12), ((float)469), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect((12f), (469f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
 			}
 			if (squad.Cover < 100)
 			{
@@ -848,12 +848,12 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 						if (!(mouseY < 514) && !(mouseY > 544))
 						{
 							newThing = 1;
-							GUI.DrawTexture(new Rect(((float)56), ((float)350), ((float)250), ((float)87)), toolTip_Window);
+							GUI.DrawTexture(new Rect((56f), (350f), (250f), (87f)), toolTip_Window);
 							if (LANG == 0)
 							{
-								GUI.Label(new Rect(((float)73), ((float)360), ((float)538), ((float)164)), "COVER TACTICS");
-								GUI.Label(new Rect(((float)73), ((float)392), ((float)538), ((float)164)), "Increases the squad's protection ");
-								GUI.Label(new Rect(((float)73), ((float)404), ((float)538), ((float)164)), "when in cover.");
+								GUI.Label(new Rect((73f), (360f), (538f), (164f)), "COVER TACTICS");
+								GUI.Label(new Rect((73f), (392f), (538f), (164f)), "Increases the squad's protection ");
+								GUI.Label(new Rect((73f), (404f), (538f), (164f)), "when in cover.");
 							}
 							if (Event.current.type == EventType.MouseDown && Event.current.button == 0)
 							{
@@ -870,16 +870,16 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 				}
 				if (newThing == 0)
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)509), ((float)36), ((float)42)), hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (509f), (36f), (42f)), hangar_add, ScaleMode.StretchToFill, true);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(((float)12), ((float)509), ((float)36), ((float)42)), hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect((12f), (509f), (36f), (42f)), hangar_add_over, ScaleMode.StretchToFill, true);
 				}
 			}
 			else
 			{
-				GUI.DrawTexture(new Rect(((float)12), ((float)509), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect((12f), (509f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
 			}
 			// The timer grows by 0.1 × deltaTime, so it takes about one second of real time to
 			// reach 0.1. The points label therefore toggles visibility roughly once per second, a
@@ -906,7 +906,7 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 			{
 				if (LANG == 0)
 				{
-					GUI.Label(new Rect(((float)22), ((float)696), ((float)538), ((float)164)), RuntimeServices.op_Addition("Available Points : ", squad.upgradePoints.ToString()));
+					GUI.Label(new Rect((22f), (696f), (538f), (164f)), RuntimeServices.op_Addition("Available Points : ", squad.upgradePoints.ToString()));
 				}
 			}
 			// Font is set back to aFont12 so later GUI code in the same pass does not inherit the
@@ -917,12 +917,12 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
 		{
 			// With no points left, all six add buttons are drawn gray at the same positions the
 			// active branch uses, so the layout does not shift.
-			GUI.DrawTexture(new Rect(((float)12), ((float)310), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
-			GUI.DrawTexture(new Rect(((float)12), ((float)349), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
-			GUI.DrawTexture(new Rect(((float)12), ((float)388), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
-			GUI.DrawTexture(new Rect(((float)12), ((float)428), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
-			GUI.DrawTexture(new Rect(((float)12), ((float)469), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
-			GUI.DrawTexture(new Rect(((float)12), ((float)509), ((float)36), ((float)42)), hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((12f), (310f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((12f), (349f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((12f), (388f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((12f), (428f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((12f), (469f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect((12f), (509f), (36f), (42f)), hangar_add_BW, ScaleMode.StretchToFill, true);
 		}
 	}
 }

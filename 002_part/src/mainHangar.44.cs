@@ -51,7 +51,7 @@ public partial class mainHangar : UnityEngine.MonoBehaviour
         int num_ns_id = this.numSquads_id+1;
         if (LANG == 0)
         {
-            UnityEngine.GUI.Label(new UnityEngine.Rect((float)17, (float)234, (float)408, (float)164), ((("Infantry Squads: "+num_s_id)+"/")+num_ns_id));
+            UnityEngine.GUI.Label(new UnityEngine.Rect(17f, 234f, 408f, 164f), ((("Infantry Squads: "+num_s_id)+"/")+num_ns_id));
         }
         this.setTitleColor();
         if (LANG == 0)

@@ -15,24 +15,24 @@ public partial class mainHangar : MonoBehaviour
         // The positions on the right are measured from Screen.width, so the weapon block stays
         // against the right edge at any resolution. The squad panel on the left uses fixed pixel
         // positions.
-        GUI.DrawTexture(new Rect((float)(Screen.width - 152), (float)187, (float)152, (float)100), this.weaponConfig, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float)(Screen.width - 111 - 4), (float)198, (float)87, (float)45), this.shield_pistal, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float)(Screen.width - 152), 187f, 152f, 100f), this.weaponConfig, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float)(Screen.width - 111 - 4), 198f, 87f, 45f), this.shield_pistal, ScaleMode.StretchToFill, true);
         this.setTitleColor();
         // Every text label is drawn only when LANG is 0. For any other value the panel shows
         // textures and numbers but no captions or tooltip text.
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float)(Screen.width - 138 - 2), (float)240, (float)208, (float)164), "Pistol/Shield");
+            GUI.Label(new Rect((float)(Screen.width - 138 - 2), 240f, 208f, 164f), "Pistol/Shield");
         }
         this.setWhite();
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float)(Screen.width - 138 - 2), (float)255, (float)208, (float)164), "Damage : 35/20");
+            GUI.Label(new Rect((float)(Screen.width - 138 - 2), 255f, 208f, 164f), "Damage : 35/20");
         }
         this.setTitleColor();
         // The "6x" count is drawn whatever LANG is, so it still appears when the captions are
         // hidden.
-        GUI.Label(new Rect((float)(Screen.width - 138), (float)211, (float)208, (float)164), "6x");
+        GUI.Label(new Rect((float)(Screen.width - 138), 211f, 208f, 164f), "6x");
         GUI.skin.font = this.aFont16;
         // This looks up the component on the prefab at activeSquad_id. The stats and upgrade
         // points read and changed below belong to that prefab object.
@@ -45,16 +45,16 @@ public partial class mainHangar : MonoBehaviour
         int num2 = this.numSquads_id + 1;
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float)17, (float)234, (float)408, (float)164), "Infantry Squads: " + num + "/" + num2);
+            GUI.Label(new Rect(17f, 234f, 408f, 164f), "Infantry Squads: " + num + "/" + num2);
         }
         this.setTitleColor();
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float)15, (float)259, (float)208, (float)164), "CAPTAIN " + text);
+            GUI.Label(new Rect(15f, 259f, 208f, 164f), "CAPTAIN " + text);
         }
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float)15, (float)289, (float)208, (float)164), "LEONIS SQUAD");
+            GUI.Label(new Rect(15f, 289f, 208f, 164f), "LEONIS SQUAD");
         }
         // The font is put back to 12 before Leonis_Info runs, so that method and the stat labels
         // after it draw with the small font.
@@ -63,386 +63,386 @@ public partial class mainHangar : MonoBehaviour
         this.setTitleColor();
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float)174, (float)321, (float)208, (float)164), "Health");
-            GUI.Label(new Rect((float)174, (float)359, (float)208, (float)164), "Armor");
-            GUI.Label(new Rect((float)174, (float)398, (float)208, (float)164), "Accuracy");
-            GUI.Label(new Rect((float)142, (float)436, (float)118, (float)164), "Short Range");
-            GUI.Label(new Rect((float)163, (float)450, (float)118, (float)164), "Bonus");
-            GUI.Label(new Rect((float)142, (float)477, (float)118, (float)164), "Long Range");
-            GUI.Label(new Rect((float)163, (float)491, (float)118, (float)164), "Bonus");
-            GUI.Label(new Rect((float)140, (float)521, (float)118, (float)164), "Cover Bonus");
-            GUI.Label(new Rect((float)18, (float)563, (float)208, (float)164), "Experience : ");
-            GUI.Label(new Rect((float)18, (float)591, (float)208, (float)164), "Total Kills : ");
-            GUI.Label(new Rect((float)18, (float)619, (float)208, (float)164), "Number Missions : ");
-            GUI.Label(new Rect((float)18, (float)647, (float)208, (float)164), "Command Points : ");
+            GUI.Label(new Rect(174f, 321f, 208f, 164f), "Health");
+            GUI.Label(new Rect(174f, 359f, 208f, 164f), "Armor");
+            GUI.Label(new Rect(174f, 398f, 208f, 164f), "Accuracy");
+            GUI.Label(new Rect(142f, 436f, 118f, 164f), "Short Range");
+            GUI.Label(new Rect(163f, 450f, 118f, 164f), "Bonus");
+            GUI.Label(new Rect(142f, 477f, 118f, 164f), "Long Range");
+            GUI.Label(new Rect(163f, 491f, 118f, 164f), "Bonus");
+            GUI.Label(new Rect(140f, 521f, 118f, 164f), "Cover Bonus");
+            GUI.Label(new Rect(18f, 563f, 208f, 164f), "Experience : ");
+            GUI.Label(new Rect(18f, 591f, 208f, 164f), "Total Kills : ");
+            GUI.Label(new Rect(18f, 619f, 208f, 164f), "Number Missions : ");
+            GUI.Label(new Rect(18f, 647f, 208f, 164f), "Command Points : ");
             this.setWhite();
-            GUI.Label(new Rect((float)100, (float)373, (float)208, (float)164), tsquadComponent.Armor.ToString());
-            GUI.Label(new Rect((float)100, (float)333, (float)208, (float)164), tsquadComponent.Health.ToString());
+            GUI.Label(new Rect(100f, 373f, 208f, 164f), tsquadComponent.Armor.ToString());
+            GUI.Label(new Rect(100f, 333f, 208f, 164f), tsquadComponent.Health.ToString());
             // These denominators are the caps enforced further down: accuracy stops at 80, the
             // short- and long-range bonuses at 10, and cover at 100.
-            GUI.Label(new Rect((float)87, (float)412, (float)208, (float)164), tsquadComponent.Accuracy.ToString() + "/80");
-            GUI.Label(new Rect((float)68, (float)453, (float)208, (float)164), tsquadComponent.ShortRange.ToString() + "/10");
-            GUI.Label(new Rect((float)68, (float)494, (float)208, (float)164), tsquadComponent.LongRange.ToString() + "/10");
-            GUI.Label(new Rect((float)63, (float)535, (float)208, (float)164), tsquadComponent.Cover.ToString() + "/100");
+            GUI.Label(new Rect(87f, 412f, 208f, 164f), tsquadComponent.Accuracy.ToString() + "/80");
+            GUI.Label(new Rect(68f, 453f, 208f, 164f), tsquadComponent.ShortRange.ToString() + "/10");
+            GUI.Label(new Rect(68f, 494f, 208f, 164f), tsquadComponent.LongRange.ToString() + "/10");
+            GUI.Label(new Rect(63f, 535f, 208f, 164f), tsquadComponent.Cover.ToString() + "/100");
         }
         // The experience target is the next threshold: 1000, 2000, 4000, 8000 or 12000. For
         // example, 2500 shows "2500/4000". From 12000 up, only the bare number is shown. These
         // labels are drawn whatever LANG is.
         if (tsquadComponent.Experience < 1000)
         {
-            GUI.Label(new Rect((float)107, (float)563, (float)208, (float)164), tsquadComponent.Experience.ToString() + "/1000");
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), tsquadComponent.Experience.ToString() + "/1000");
         }
         else if (tsquadComponent.Experience >= 1000 && tsquadComponent.Experience < 2000)
         {
-            GUI.Label(new Rect((float)107, (float)563, (float)208, (float)164), tsquadComponent.Experience.ToString() + "/2000");
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), tsquadComponent.Experience.ToString() + "/2000");
         }
         else if (tsquadComponent.Experience >= 2000 && tsquadComponent.Experience < 4000)
         {
-            GUI.Label(new Rect((float)107, (float)563, (float)208, (float)164), tsquadComponent.Experience.ToString() + "/4000");
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), tsquadComponent.Experience.ToString() + "/4000");
         }
         else if (tsquadComponent.Experience >= 4000 && tsquadComponent.Experience < 8000)
         {
-            GUI.Label(new Rect((float)107, (float)563, (float)208, (float)164), tsquadComponent.Experience.ToString() + "/8000");
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), tsquadComponent.Experience.ToString() + "/8000");
         }
         else if (tsquadComponent.Experience >= 8000 && tsquadComponent.Experience < 12000)
         {
-            GUI.Label(new Rect((float)107, (float)563, (float)208, (float)164), tsquadComponent.Experience.ToString() + "/12000");
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), tsquadComponent.Experience.ToString() + "/12000");
         }
         else
         {
-            GUI.Label(new Rect((float)107, (float)563, (float)208, (float)164), tsquadComponent.Experience.ToString());
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), tsquadComponent.Experience.ToString());
         }
-        GUI.Label(new Rect((float)97, (float)591, (float)208, (float)164), tsquadComponent.TotalKills.ToString());
-        GUI.Label(new Rect((float)141, (float)619, (float)208, (float)164), tsquadComponent.NumberMissions.ToString());
-        GUI.Label(new Rect((float)151, (float)647, (float)208, (float)164), tsquadComponent.usePrice.ToString());
+        GUI.Label(new Rect(97f, 591f, 208f, 164f), tsquadComponent.TotalKills.ToString());
+        GUI.Label(new Rect(141f, 619f, 208f, 164f), tsquadComponent.NumberMissions.ToString());
+        GUI.Label(new Rect(151f, 647f, 208f, 164f), tsquadComponent.usePrice.ToString());
         // These are the plain versions of the six "+" buttons, one per stat row. They are drawn
         // first and then overdrawn below with a grey, normal or hover version.
-        GUI.DrawTexture(new Rect((float)12, (float)319, (float)36, (float)30), this.hangar_add, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float)12, (float)358, (float)36, (float)30), this.hangar_add, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float)12, (float)397, (float)36, (float)30), this.hangar_add, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float)12, (float)436, (float)36, (float)30), this.hangar_add, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float)12, (float)475, (float)36, (float)30), this.hangar_add, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float)12, (float)514, (float)36, (float)30), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 319f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 358f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 397f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 436f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 475f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 514f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
         // Health and armor always show the full bar: 17 segments, 7 px apart, from x=51 to x=163.
         // The bar does not depend on the squad's values.
         for (int i = 51; i <= 163; i += 7)
         {
-            GUI.DrawTexture(new Rect((float)i, (float)324, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect((float)i, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         for (int i = 51; i <= 163; i += 7)
         {
-            GUI.DrawTexture(new Rect((float)i, (float)363, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect((float)i, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         // The first 10 accuracy segments (x=51 to 114) are always green, so the bar starts as if
         // accuracy were already at 50.
         for (int i = 51; i <= 114; i += 7)
         {
-            GUI.DrawTexture(new Rect((float)i, (float)402, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect((float)i, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         // Each further segment stands for one +5 accuracy step: above 50, then at least 55, 60 and
         // so on up to 80. This gives 17 segments in all, matching the health and armor bars. The
         // first check uses <= 50, so a value of 50 leaves it grey.
         if (tsquadComponent.Accuracy <= 50)
         {
-            GUI.DrawTexture(new Rect((float)121, (float)402, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)121, (float)402, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Accuracy < 55)
         {
-            GUI.DrawTexture(new Rect((float)128, (float)402, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)128, (float)402, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Accuracy < 60)
         {
-            GUI.DrawTexture(new Rect((float)135, (float)402, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)135, (float)402, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Accuracy < 65)
         {
-            GUI.DrawTexture(new Rect((float)142, (float)402, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)142, (float)402, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Accuracy < 70)
         {
-            GUI.DrawTexture(new Rect((float)149, (float)402, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)149, (float)402, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Accuracy < 75)
         {
-            GUI.DrawTexture(new Rect((float)156, (float)402, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)156, (float)402, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Accuracy < 80)
         {
-            GUI.DrawTexture(new Rect((float)163, (float)402, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)163, (float)402, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         // The short-range bonus has one segment per point, 1 to 10. Segment n turns green once
         // ShortRange >= n.
         if (tsquadComponent.ShortRange < 1)
         {
-            GUI.DrawTexture(new Rect((float)51, (float)443, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)51, (float)443, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.ShortRange < 2)
         {
-            GUI.DrawTexture(new Rect((float)58, (float)443, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)58, (float)443, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.ShortRange < 3)
         {
-            GUI.DrawTexture(new Rect((float)65, (float)443, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)65, (float)443, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.ShortRange < 4)
         {
-            GUI.DrawTexture(new Rect((float)72, (float)443, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)72, (float)443, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.ShortRange < 5)
         {
-            GUI.DrawTexture(new Rect((float)79, (float)443, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)79, (float)443, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.ShortRange < 6)
         {
-            GUI.DrawTexture(new Rect((float)86, (float)443, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)86, (float)443, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.ShortRange < 7)
         {
-            GUI.DrawTexture(new Rect((float)93, (float)443, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)93, (float)443, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.ShortRange < 8)
         {
-            GUI.DrawTexture(new Rect((float)100, (float)443, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)100, (float)443, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.ShortRange < 9)
         {
-            GUI.DrawTexture(new Rect((float)107, (float)443, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)107, (float)443, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.ShortRange < 10)
         {
-            GUI.DrawTexture(new Rect((float)114, (float)443, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)114, (float)443, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         // The long-range bonus uses the same 10-segment scale as short range, one segment per
         // point.
         if (tsquadComponent.LongRange < 1)
         {
-            GUI.DrawTexture(new Rect((float)51, (float)483, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)51, (float)483, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.LongRange < 2)
         {
-            GUI.DrawTexture(new Rect((float)58, (float)483, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)58, (float)483, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.LongRange < 3)
         {
-            GUI.DrawTexture(new Rect((float)65, (float)483, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)65, (float)483, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.LongRange < 4)
         {
-            GUI.DrawTexture(new Rect((float)72, (float)483, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)72, (float)483, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.LongRange < 5)
         {
-            GUI.DrawTexture(new Rect((float)79, (float)483, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)79, (float)483, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.LongRange < 6)
         {
-            GUI.DrawTexture(new Rect((float)86, (float)483, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)86, (float)483, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.LongRange < 7)
         {
-            GUI.DrawTexture(new Rect((float)93, (float)483, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)93, (float)483, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.LongRange < 8)
         {
-            GUI.DrawTexture(new Rect((float)100, (float)483, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)100, (float)483, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.LongRange < 9)
         {
-            GUI.DrawTexture(new Rect((float)107, (float)483, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)107, (float)483, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.LongRange < 10)
         {
-            GUI.DrawTexture(new Rect((float)114, (float)483, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)114, (float)483, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         // The cover bar has one segment per 10 points. Since cover rises in steps of 10, each
         // upgrade lights exactly one segment. For example, 30 shows three green segments.
         if (tsquadComponent.Cover < 10)
         {
-            GUI.DrawTexture(new Rect((float)51, (float)523, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)51, (float)523, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Cover < 20)
         {
-            GUI.DrawTexture(new Rect((float)58, (float)523, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)58, (float)523, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Cover < 30)
         {
-            GUI.DrawTexture(new Rect((float)65, (float)523, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)65, (float)523, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Cover < 40)
         {
-            GUI.DrawTexture(new Rect((float)72, (float)523, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)72, (float)523, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Cover < 50)
         {
-            GUI.DrawTexture(new Rect((float)79, (float)523, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)79, (float)523, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Cover < 60)
         {
-            GUI.DrawTexture(new Rect((float)86, (float)523, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)86, (float)523, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Cover < 70)
         {
-            GUI.DrawTexture(new Rect((float)93, (float)523, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)93, (float)523, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Cover < 80)
         {
-            GUI.DrawTexture(new Rect((float)100, (float)523, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)100, (float)523, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Cover < 90)
         {
-            GUI.DrawTexture(new Rect((float)107, (float)523, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)107, (float)523, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         if (tsquadComponent.Cover < 100)
         {
-            GUI.DrawTexture(new Rect((float)114, (float)523, (float)6, (float)14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float)114, (float)523, (float)6, (float)14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         // Health and armor cannot be upgraded here. Their buttons are always drawn in grey, even
         // when points are available.
@@ -451,8 +451,8 @@ public partial class mainHangar : MonoBehaviour
             // num3 records whether the mouse is over the current row's button. It is reset for
             // each row so the hover image applies only to that row.
             int num3 = 0;
-            GUI.DrawTexture(new Rect((float)12, (float)310, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float)12, (float)349, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             if (tsquadComponent.Accuracy < 80)
             {
                 num3 = 0;
@@ -466,11 +466,11 @@ public partial class mainHangar : MonoBehaviour
                     if (num4 >= 397 && num4 <= 427)
                     {
                         num3 = 1;
-                        GUI.DrawTexture(new Rect((float)56, (float)230, (float)297, (float)80), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect(56f, 230f, 297f, 80f), this.toolTip_Window);
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float)73, (float)240, (float)538, (float)164), "FIRING RANGE TRAINING ");
-                            GUI.Label(new Rect((float)73, (float)272, (float)538, (float)164), "Increases the squad members' accuracy.");
+                            GUI.Label(new Rect(73f, 240f, 538f, 164f), "FIRING RANGE TRAINING ");
+                            GUI.Label(new Rect(73f, 272f, 538f, 164f), "Increases the squad members' accuracy.");
                         }
                         // The click is taken from the raw IMGUI MouseDown event rather than from a
                         // GUI.Button. A stat changes only when the cursor is over the row and the
@@ -494,16 +494,16 @@ public partial class mainHangar : MonoBehaviour
                 // stat is at its cap.
                 if (num3 == 0)
                 {
-                    GUI.DrawTexture(new Rect((float)12, (float)388, (float)36, (float)42), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float)12, (float)388, (float)36, (float)42), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float)12, (float)388, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             // This row and the long-range row below spend one point for +1, up to 10.
             if (tsquadComponent.ShortRange < 10)
@@ -515,13 +515,13 @@ public partial class mainHangar : MonoBehaviour
                     if (num4 >= 436 && num4 <= 466)
                     {
                         num3 = 1;
-                        GUI.DrawTexture(new Rect((float)56, (float)270, (float)269, (float)100), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect(56f, 270f, 269f, 100f), this.toolTip_Window);
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float)73, (float)280, (float)538, (float)164), "CLOSE COMBAT TRAINING ");
-                            GUI.Label(new Rect((float)73, (float)312, (float)538, (float)164), "Increases the squad's proficiency ");
-                            GUI.Label(new Rect((float)73, (float)324, (float)538, (float)164), "with short range weapons, dealing ");
-                            GUI.Label(new Rect((float)73, (float)336, (float)538, (float)164), "extra damage.");
+                            GUI.Label(new Rect(73f, 280f, 538f, 164f), "CLOSE COMBAT TRAINING ");
+                            GUI.Label(new Rect(73f, 312f, 538f, 164f), "Increases the squad's proficiency ");
+                            GUI.Label(new Rect(73f, 324f, 538f, 164f), "with short range weapons, dealing ");
+                            GUI.Label(new Rect(73f, 336f, 538f, 164f), "extra damage.");
                         }
                         if (Event.current.type == EventType.MouseDown && Event.current.button == 0)
                         {
@@ -535,16 +535,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (num3 == 0)
                 {
-                    GUI.DrawTexture(new Rect((float)12, (float)428, (float)36, (float)42), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float)12, (float)428, (float)36, (float)42), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float)12, (float)428, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             if (tsquadComponent.LongRange < 10)
             {
@@ -555,13 +555,13 @@ public partial class mainHangar : MonoBehaviour
                     if (num4 >= 475 && num4 <= 505)
                     {
                         num3 = 1;
-                        GUI.DrawTexture(new Rect((float)56, (float)310, (float)269, (float)100), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect(56f, 310f, 269f, 100f), this.toolTip_Window);
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float)73, (float)320, (float)538, (float)164), "SHARPSHOOTER TRAINING ");
-                            GUI.Label(new Rect((float)73, (float)352, (float)538, (float)164), "Increases the squad's proficiency ");
-                            GUI.Label(new Rect((float)73, (float)364, (float)538, (float)164), "with long range weapons, dealing ");
-                            GUI.Label(new Rect((float)73, (float)376, (float)538, (float)164), "extra damage.");
+                            GUI.Label(new Rect(73f, 320f, 538f, 164f), "SHARPSHOOTER TRAINING ");
+                            GUI.Label(new Rect(73f, 352f, 538f, 164f), "Increases the squad's proficiency ");
+                            GUI.Label(new Rect(73f, 364f, 538f, 164f), "with long range weapons, dealing ");
+                            GUI.Label(new Rect(73f, 376f, 538f, 164f), "extra damage.");
                         }
                         if (Event.current.type == EventType.MouseDown && Event.current.button == 0)
                         {
@@ -575,16 +575,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (num3 == 0)
                 {
-                    GUI.DrawTexture(new Rect((float)12, (float)469, (float)36, (float)42), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float)12, (float)469, (float)36, (float)42), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float)12, (float)469, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             // Each point adds 10 cover. The row is offered only while cover is below 100, so from
             // a multiple of 10 it tops out at 100.
@@ -597,12 +597,12 @@ public partial class mainHangar : MonoBehaviour
                     if (num4 >= 514 && num4 <= 544)
                     {
                         num3 = 1;
-                        GUI.DrawTexture(new Rect((float)56, (float)350, (float)250, (float)87), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect(56f, 350f, 250f, 87f), this.toolTip_Window);
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float)73, (float)360, (float)538, (float)164), "COVER TACTICS");
-                            GUI.Label(new Rect((float)73, (float)392, (float)538, (float)164), "Increases the squad's protection ");
-                            GUI.Label(new Rect((float)73, (float)404, (float)538, (float)164), "when in cover.");
+                            GUI.Label(new Rect(73f, 360f, 538f, 164f), "COVER TACTICS");
+                            GUI.Label(new Rect(73f, 392f, 538f, 164f), "Increases the squad's protection ");
+                            GUI.Label(new Rect(73f, 404f, 538f, 164f), "when in cover.");
                         }
                         if (Event.current.type == EventType.MouseDown && Event.current.button == 0)
                         {
@@ -618,16 +618,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (num3 == 0)
                 {
-                    GUI.DrawTexture(new Rect((float)12, (float)509, (float)36, (float)42), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float)12, (float)509, (float)36, (float)42), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float)12, (float)509, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             // This toggles showPoints to blink the points label. time_to_Flash grows by 0.1 per
             // second, so it reaches 0.1 after about 1 second of total deltaTime. However, this
@@ -651,7 +651,7 @@ public partial class mainHangar : MonoBehaviour
             // and only while points remain. With zero points the label is not drawn at all.
             if (this.showPoints == 1 && this.LANG == 0)
             {
-                GUI.Label(new Rect((float)22, (float)696, (float)538, (float)164), "Available Points : " + tsquadComponent.upgradePoints);
+                GUI.Label(new Rect(22f, 696f, 538f, 164f), "Available Points : " + tsquadComponent.upgradePoints);
             }
             // The font is put back to 12 so that GUI drawn after this method does not inherit the
             // 16-size font.
@@ -661,12 +661,12 @@ public partial class mainHangar : MonoBehaviour
         {
             // With no points left, all six buttons are drawn grey, and no hover or click handling
             // takes place.
-            GUI.DrawTexture(new Rect((float)12, (float)310, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float)12, (float)349, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float)12, (float)388, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float)12, (float)428, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float)12, (float)469, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float)12, (float)509, (float)36, (float)42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
         }
     }
 }

@@ -13,15 +13,15 @@ public partial class mainHangar : MonoBehaviour
     public virtual void North_4mp20_2RPG()
     {
         ShowEquipment_NorthStar();
-        GUI.DrawTexture(new Rect((float) (Screen.width - 152), (float) 187, (float) 152, (float) 100), weaponConfig,
+        GUI.DrawTexture(new Rect((float) (Screen.width - 152), 187f, 152f, 100f), weaponConfig,
             ScaleMode.StretchToFill, true);
         // The offsets cancel, so the icon sits at Screen.width - 111. The weapon panels are
         // positioned from the right edge so they follow the screen width.
-        GUI.DrawTexture(new Rect((float) (Screen.width - 111 - 24 + 24), (float) 208, (float) 77, (float) 22),
+        GUI.DrawTexture(new Rect((float) (Screen.width - 111 - 24 + 24), 208f, 77f, 22f),
             mp20_icon, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) (Screen.width - 152), (float) 313, (float) 152, (float) 100), weaponConfig,
+        GUI.DrawTexture(new Rect((float) (Screen.width - 152), 313f, 152f, 100f), weaponConfig,
             ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) (Screen.width - 111 - 4), (float) 336, (float) 90, (float) 25), RocketL_icon,
+        GUI.DrawTexture(new Rect((float) (Screen.width - 111 - 4), 336f, 90f, 25f), RocketL_icon,
             ScaleMode.StretchToFill, true);
         // setTitleColor and setWhite change the colour for every later label, so the order of
         // these calls decides how each label is coloured.
@@ -30,29 +30,29 @@ public partial class mainHangar : MonoBehaviour
         // textures and none of these labels.
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) (Screen.width - 138 - 2), (float) 240, (float) 208, (float) 164), "Autorifle");
+            GUI.Label(new Rect((float) (Screen.width - 138 - 2), 240f, 208f, 164f), "Autorifle");
         }
 
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) (Screen.width - 138 - 2), (float) 365, (float) 208, (float) 164),
+            GUI.Label(new Rect((float) (Screen.width - 138 - 2), 365f, 208f, 164f),
                 "Rocket Launcher");
         }
 
         setWhite();
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) (Screen.width - 138 - 2), (float) 255, (float) 208, (float) 164), "Damage : 12/26");
+            GUI.Label(new Rect((float) (Screen.width - 138 - 2), 255f, 208f, 164f), "Damage : 12/26");
         }
 
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) (Screen.width - 138 - 2), (float) 380, (float) 208, (float) 164), "Damage : 30/60");
+            GUI.Label(new Rect((float) (Screen.width - 138 - 2), 380f, 208f, 164f), "Damage : 30/60");
         }
 
         setTitleColor();
-        GUI.Label(new Rect((float) (Screen.width - 138), (float) 211, (float) 208, (float) 164), "4x");
-        GUI.Label(new Rect((float) (Screen.width - 138 + X), (float) 337, (float) 208, (float) 164), "2x");
+        GUI.Label(new Rect((float) (Screen.width - 138), 211f, 208f, 164f), "4x");
+        GUI.Label(new Rect((float) (Screen.width - 138 + X), 337f, 208f, 164f), "2x");
         // The bigger font is used only for the squad header, and it is set back to aFont12 before
         // the stat labels.
         GUI.skin.font = aFont16;
@@ -69,7 +69,7 @@ public partial class mainHangar : MonoBehaviour
         {
             // RuntimeServices.op_Addition is the Boo runtime's dynamic +, and here it joins
             // strings and ints into a single string.
-            GUI.Label(new Rect((float) 17, (float) 234, (float) 408, (float) 164),
+            GUI.Label(new Rect(17f, 234f, 408f, 164f),
                 RuntimeServices.op_Addition(
                     RuntimeServices.op_Addition(RuntimeServices.op_Addition("Infantry Squads: ", c), "/"), d));
         }
@@ -77,13 +77,13 @@ public partial class mainHangar : MonoBehaviour
         setTitleColor();
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) 15, (float) 259, (float) 208, (float) 164),
+            GUI.Label(new Rect(15f, 259f, 208f, 164f),
                 RuntimeServices.op_Addition("CAPTAIN ", b));
         }
 
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) 15, (float) 289, (float) 208, (float) 164), "NORTHSTAR SQUAD");
+            GUI.Label(new Rect(15f, 289f, 208f, 164f), "NORTHSTAR SQUAD");
         }
 
         GUI.skin.font = aFont12;
@@ -91,33 +91,33 @@ public partial class mainHangar : MonoBehaviour
         setTitleColor();
         if (LANG == 0)
         {
-            GUI.Label(new Rect((float) 174, (float) 321, (float) 208, (float) 164), "Health");
-            GUI.Label(new Rect((float) 174, (float) 359, (float) 208, (float) 164), "Armor");
-            GUI.Label(new Rect((float) 174, (float) 398, (float) 208, (float) 164), "Accuracy");
-            GUI.Label(new Rect((float) 142, (float) 436, (float) 118, (float) 164), "Short Range");
-            GUI.Label(new Rect((float) 163, (float) 450, (float) 118, (float) 164), "Bonus");
-            GUI.Label(new Rect((float) 142, (float) 477, (float) 118, (float) 164), "Long Range");
-            GUI.Label(new Rect((float) 163, (float) 491, (float) 118, (float) 164), "Bonus");
-            GUI.Label(new Rect((float) 140, (float) 521, (float) 118, (float) 164), "Cover Bonus");
-            GUI.Label(new Rect((float) 18, (float) 563, (float) 208, (float) 164), "Experience : ");
-            GUI.Label(new Rect((float) 18, (float) 591, (float) 208, (float) 164), "Total Kills : ");
-            GUI.Label(new Rect((float) 18, (float) 619, (float) 208, (float) 164), "Number Missions : ");
-            GUI.Label(new Rect((float) 18, (float) 647, (float) 208, (float) 164), "Command Points : ");
+            GUI.Label(new Rect(174f, 321f, 208f, 164f), "Health");
+            GUI.Label(new Rect(174f, 359f, 208f, 164f), "Armor");
+            GUI.Label(new Rect(174f, 398f, 208f, 164f), "Accuracy");
+            GUI.Label(new Rect(142f, 436f, 118f, 164f), "Short Range");
+            GUI.Label(new Rect(163f, 450f, 118f, 164f), "Bonus");
+            GUI.Label(new Rect(142f, 477f, 118f, 164f), "Long Range");
+            GUI.Label(new Rect(163f, 491f, 118f, 164f), "Bonus");
+            GUI.Label(new Rect(140f, 521f, 118f, 164f), "Cover Bonus");
+            GUI.Label(new Rect(18f, 563f, 208f, 164f), "Experience : ");
+            GUI.Label(new Rect(18f, 591f, 208f, 164f), "Total Kills : ");
+            GUI.Label(new Rect(18f, 619f, 208f, 164f), "Number Missions : ");
+            GUI.Label(new Rect(18f, 647f, 208f, 164f), "Command Points : ");
             // The values below are drawn only inside the LANG == 0 block, together with their
             // captions. Each one is shown against its cap: 230 for health and armor, 80 for
             // accuracy, 10 for the range bonuses and 100 for cover.
             setWhite();
-            GUI.Label(new Rect((float) 80, (float) 373, (float) 208, (float) 164),
+            GUI.Label(new Rect(80f, 373f, 208f, 164f),
                 RuntimeServices.op_Addition(a.Armor.ToString(), "/230"));
-            GUI.Label(new Rect((float) 80, (float) 333, (float) 208, (float) 164),
+            GUI.Label(new Rect(80f, 333f, 208f, 164f),
                 RuntimeServices.op_Addition(a.Health.ToString(), "/230"));
-            GUI.Label(new Rect((float) 87, (float) 412, (float) 208, (float) 164),
+            GUI.Label(new Rect(87f, 412f, 208f, 164f),
                 RuntimeServices.op_Addition(a.Accuracy.ToString(), "/80"));
-            GUI.Label(new Rect((float) 68, (float) 453, (float) 208, (float) 164),
+            GUI.Label(new Rect(68f, 453f, 208f, 164f),
                 RuntimeServices.op_Addition(a.ShortRange.ToString(), "/10"));
-            GUI.Label(new Rect((float) 68, (float) 494, (float) 208, (float) 164),
+            GUI.Label(new Rect(68f, 494f, 208f, 164f),
                 RuntimeServices.op_Addition(a.LongRange.ToString(), "/10"));
-            GUI.Label(new Rect((float) 63, (float) 535, (float) 208, (float) 164),
+            GUI.Label(new Rect(63f, 535f, 208f, 164f),
                 RuntimeServices.op_Addition(a.Cover.ToString(), "/100"));
         }
 
@@ -126,555 +126,555 @@ public partial class mainHangar : MonoBehaviour
         // shown.
         if (a.Experience < 1000)
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164),
+            GUI.Label(new Rect(107f, 563f, 208f, 164f),
                 RuntimeServices.op_Addition(a.Experience.ToString(), "/1000"));
         }
         else if (a.Experience >= 1000 && a.Experience < 2000)
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164),
+            GUI.Label(new Rect(107f, 563f, 208f, 164f),
                 RuntimeServices.op_Addition(a.Experience.ToString(), "/2000"));
         }
         else if (a.Experience >= 2000 && a.Experience < 4000)
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164),
+            GUI.Label(new Rect(107f, 563f, 208f, 164f),
                 RuntimeServices.op_Addition(a.Experience.ToString(), "/4000"));
         }
         else if (a.Experience >= 4000 && a.Experience < 8000)
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164),
+            GUI.Label(new Rect(107f, 563f, 208f, 164f),
                 RuntimeServices.op_Addition(a.Experience.ToString(), "/8000"));
         }
         else if (a.Experience >= 8000 && a.Experience < 12000)
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164),
+            GUI.Label(new Rect(107f, 563f, 208f, 164f),
                 RuntimeServices.op_Addition(a.Experience.ToString(), "/12000"));
         }
         else
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164), a.Experience.ToString());
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), a.Experience.ToString());
         }
 
-        GUI.Label(new Rect((float) 97, (float) 591, (float) 208, (float) 164), a.TotalKills.ToString());
-        GUI.Label(new Rect((float) 141, (float) 619, (float) 208, (float) 164), a.NumberMissions.ToString());
-        GUI.Label(new Rect((float) 151, (float) 647, (float) 208, (float) 164), a.usePrice.ToString());
+        GUI.Label(new Rect(97f, 591f, 208f, 164f), a.TotalKills.ToString());
+        GUI.Label(new Rect(141f, 619f, 208f, 164f), a.NumberMissions.ToString());
+        GUI.Label(new Rect(151f, 647f, 208f, 164f), a.usePrice.ToString());
         // The first nine health segments are always green, and only the ones from x = 114 onward
         // depend on the value. Segments sit 7 pixels apart (6 wide with a 1-pixel gap).
-        GUI.DrawTexture(new Rect((float) 51, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 58, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 65, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 72, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 79, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 86, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 93, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 100, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 107, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(51f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(58f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(65f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(72f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(79f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(86f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(93f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(100f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(107f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         // The remaining eight health segments light at 160, 170 and so on up to 230, one per 10
         // points. Example: Health 185 lights three of these (160, 170, 180) and leaves five grey.
         if (a.Health >= 160)
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 324, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 324f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Health >= 170)
         {
-            GUI.DrawTexture(new Rect((float) 121, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 121, (float) 324, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 324f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Health >= 180)
         {
-            GUI.DrawTexture(new Rect((float) 128, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 128, (float) 324, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 324f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Health >= 190)
         {
-            GUI.DrawTexture(new Rect((float) 135, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 135, (float) 324, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 324f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Health >= 200)
         {
-            GUI.DrawTexture(new Rect((float) 142, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 142, (float) 324, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 324f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Health >= 210)
         {
-            GUI.DrawTexture(new Rect((float) 149, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 149, (float) 324, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 324f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Health >= 220)
         {
-            GUI.DrawTexture(new Rect((float) 156, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 156, (float) 324, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 324f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Health >= 230)
         {
-            GUI.DrawTexture(new Rect((float) 163, (float) 324, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 324f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 163, (float) 324, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 324f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
-        GUI.DrawTexture(new Rect((float) 51, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 58, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 65, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 72, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 79, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 86, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 93, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 100, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 107, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(51f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(58f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(65f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(72f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(79f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(86f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(93f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(100f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(107f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         // Armor uses the same layout as health: nine fixed segments, then eight that light at 160
         // to 230 in steps of 10.
         if (a.Armor >= 160)
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 363, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 363f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Armor >= 170)
         {
-            GUI.DrawTexture(new Rect((float) 121, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 121, (float) 363, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 363f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Armor >= 180)
         {
-            GUI.DrawTexture(new Rect((float) 128, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 128, (float) 363, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 363f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Armor >= 190)
         {
-            GUI.DrawTexture(new Rect((float) 135, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 135, (float) 363, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 363f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Armor >= 200)
         {
-            GUI.DrawTexture(new Rect((float) 142, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 142, (float) 363, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 363f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Armor >= 210)
         {
-            GUI.DrawTexture(new Rect((float) 149, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 149, (float) 363, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 363f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Armor >= 220)
         {
-            GUI.DrawTexture(new Rect((float) 156, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 156, (float) 363, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 363f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Armor >= 230)
         {
-            GUI.DrawTexture(new Rect((float) 163, (float) 363, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 363f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 163, (float) 363, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 363f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         // The first ten accuracy segments are always green, and the last seven depend on the
         // value.
-        GUI.DrawTexture(new Rect((float) 51, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 58, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 65, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 72, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 79, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 86, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 93, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 100, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 107, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 114, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(51f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(58f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(65f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(72f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(79f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(86f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(93f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(100f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(107f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(114f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         // The first variable accuracy segment needs a value above 50, while the later ones use >=
         // in steps of 5 up to 80. Example: Accuracy 60 lights the segments for >50, 55 and 60.
         if (a.Accuracy > 50)
         {
-            GUI.DrawTexture(new Rect((float) 121, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 121, (float) 402, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 402f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Accuracy >= 55)
         {
-            GUI.DrawTexture(new Rect((float) 128, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 128, (float) 402, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 402f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Accuracy >= 60)
         {
-            GUI.DrawTexture(new Rect((float) 135, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 135, (float) 402, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 402f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Accuracy >= 65)
         {
-            GUI.DrawTexture(new Rect((float) 142, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 142, (float) 402, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 402f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Accuracy >= 70)
         {
-            GUI.DrawTexture(new Rect((float) 149, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 149, (float) 402, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 402f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Accuracy >= 75)
         {
-            GUI.DrawTexture(new Rect((float) 156, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 156, (float) 402, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 402f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Accuracy >= 80)
         {
-            GUI.DrawTexture(new Rect((float) 163, (float) 402, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 402f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 163, (float) 402, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 402f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         // The short-range bar has ten segments, and segment n lights when ShortRange >= n, so 0
         // shows an all-grey bar.
         if (a.ShortRange >= 1)
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 443, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 443f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 443, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 443f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.ShortRange >= 2)
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 443, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 443f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 443, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 443f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.ShortRange >= 3)
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 443, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 443f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 443, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 443f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.ShortRange >= 4)
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 443, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 443f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 443, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 443f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.ShortRange >= 5)
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 443, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 443f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 443, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 443f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.ShortRange >= 6)
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 443, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 443f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 443, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 443f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.ShortRange >= 7)
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 443, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 443f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 443, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 443f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.ShortRange >= 8)
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 443, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 443f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 443, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 443f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.ShortRange >= 9)
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 443, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 443f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 443, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 443f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.ShortRange >= 10)
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 443, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 443f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 443, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 443f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         // The long-range bar works the same way, with ten segments lit one per point.
         if (a.LongRange >= 1)
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 483, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 483f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 483, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 483f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.LongRange >= 2)
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 483, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 483f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 483, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 483f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.LongRange >= 3)
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 483, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 483f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 483, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 483f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.LongRange >= 4)
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 483, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 483f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 483, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 483f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.LongRange >= 5)
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 483, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 483f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 483, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 483f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.LongRange >= 6)
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 483, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 483f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 483, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 483f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.LongRange >= 7)
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 483, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 483f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 483, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 483f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.LongRange >= 8)
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 483, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 483f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 483, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 483f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.LongRange >= 9)
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 483, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 483f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 483, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 483f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.LongRange >= 10)
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 483, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 483f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 483, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 483f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         // The cover bar has ten segments, one per 10 points of Cover. Example: Cover 35 lights
         // three.
         if (a.Cover >= 10)
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 523, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 523f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 523, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 523f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Cover >= 20)
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 523, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 523f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 523, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 523f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Cover >= 30)
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 523, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 523f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 523, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 523f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Cover >= 40)
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 523, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 523f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 523, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 523f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Cover >= 50)
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 523, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 523f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 523, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 523f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Cover >= 60)
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 523, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 523f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 523, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 523f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Cover >= 70)
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 523, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 523f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 523, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 523f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Cover >= 80)
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 523, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 523f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 523, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 523f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Cover >= 90)
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 523, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 523f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 523, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 523f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         if (a.Cover >= 100)
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 523, (float) 6, (float) 14), greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 523f, 6f, 14f), greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 523, (float) 6, (float) 14), grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 523f, 6f, 14f), grayBar, ScaleMode.StretchToFill, true);
         }
 
         // The add buttons are active only while the squad has points to spend. Each button is then
@@ -710,12 +710,12 @@ public partial class mainHangar : MonoBehaviour
                             // The tooltip is drawn in the same pass that detects the hover, so it
                             // appears only while the cursor is over the button. It is drawn before
                             // the button texture, so the button stays visible over any overlap.
-                            GUI.DrawTexture(new Rect((float) 56, (float) 150, (float) 269, (float) 80),
+                            GUI.DrawTexture(new Rect(56f, 150f, 269f, 80f),
                                 toolTip_Window);
                             if (LANG == 0)
                             {
-                                GUI.Label(new Rect((float) 73, (float) 160, (float) 538, (float) 164), "FITNESS PROGRAM ");
-                                GUI.Label(new Rect((float) 73, (float) 192, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 160f, 538f, 164f), "FITNESS PROGRAM ");
+                                GUI.Label(new Rect(73f, 192f, 538f, 164f),
                                     "Increase the squad member's health.");
                             }
 
@@ -752,18 +752,18 @@ public partial class mainHangar : MonoBehaviour
                 // following buttons.
                 if (g == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 310, (float) 36, (float) 42), hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 310, (float) 36, (float) 42), hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
                 // A greyed button is shown once the stat reaches its cap, and no hit test or click
                 // handling runs for it.
-                GUI.DrawTexture(new Rect((float) 12, (float) 310, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
             }
 
             if (a.Armor < 230)
@@ -779,13 +779,13 @@ public partial class mainHangar : MonoBehaviour
                         if (h >= 358 && h <= 388)
                         {
                             g = 1;
-                            GUI.DrawTexture(new Rect((float) 56, (float) 190, (float) 269, (float) 80),
+                            GUI.DrawTexture(new Rect(56f, 190f, 269f, 80f),
                                 toolTip_Window);
                             if (LANG == 0)
                             {
-                                GUI.Label(new Rect((float) 73, (float) 200, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 200f, 538f, 164f),
                                     "UPGRADED PERSONAL ARMOR ");
-                                GUI.Label(new Rect((float) 73, (float) 232, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 232f, 538f, 164f),
                                     "Increase the squad member's armor.");
                             }
 
@@ -805,16 +805,16 @@ public partial class mainHangar : MonoBehaviour
 
                 if (g == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 349, (float) 36, (float) 42), hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 349, (float) 36, (float) 42), hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12, (float) 349, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
             }
 
             if (a.Accuracy < 80)
@@ -828,13 +828,13 @@ public partial class mainHangar : MonoBehaviour
                         if (h >= 397 && h <= 427)
                         {
                             g = 1;
-                            GUI.DrawTexture(new Rect((float) 56, (float) 230, (float) 297, (float) 80),
+                            GUI.DrawTexture(new Rect(56f, 230f, 297f, 80f),
                                 toolTip_Window);
                             if (LANG == 0)
                             {
-                                GUI.Label(new Rect((float) 73, (float) 240, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 240f, 538f, 164f),
                                     "FIRING RANGE TRAINING ");
-                                GUI.Label(new Rect((float) 73, (float) 272, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 272f, 538f, 164f),
                                     "Increases the squad members' accuracy.");
                             }
 
@@ -854,16 +854,16 @@ public partial class mainHangar : MonoBehaviour
 
                 if (g == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 388, (float) 36, (float) 42), hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 388, (float) 36, (float) 42), hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12, (float) 388, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
             }
 
             if (a.ShortRange < 10)
@@ -877,17 +877,17 @@ public partial class mainHangar : MonoBehaviour
                         if (h >= 436 && h <= 466)
                         {
                             g = 1;
-                            GUI.DrawTexture(new Rect((float) 56, (float) 270, (float) 269, (float) 100),
+                            GUI.DrawTexture(new Rect(56f, 270f, 269f, 100f),
                                 toolTip_Window);
                             if (LANG == 0)
                             {
-                                GUI.Label(new Rect((float) 73, (float) 280, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 280f, 538f, 164f),
                                     "CLOSE COMBAT TRAINING ");
-                                GUI.Label(new Rect((float) 73, (float) 312, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 312f, 538f, 164f),
                                     "Increases the squad's proficiency ");
-                                GUI.Label(new Rect((float) 73, (float) 324, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 324f, 538f, 164f),
                                     "with short range weapons, dealing ");
-                                GUI.Label(new Rect((float) 73, (float) 336, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 336f, 538f, 164f),
                                     "extra damage.");
                             }
 
@@ -907,16 +907,16 @@ public partial class mainHangar : MonoBehaviour
 
                 if (g == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 428, (float) 36, (float) 42), hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 428, (float) 36, (float) 42), hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12, (float) 428, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
             }
 
             if (a.LongRange < 10)
@@ -930,17 +930,17 @@ public partial class mainHangar : MonoBehaviour
                         if (h >= 475 && h <= 505)
                         {
                             g = 1;
-                            GUI.DrawTexture(new Rect((float) 56, (float) 310, (float) 269, (float) 100),
+                            GUI.DrawTexture(new Rect(56f, 310f, 269f, 100f),
                                 toolTip_Window);
                             if (LANG == 0)
                             {
-                                GUI.Label(new Rect((float) 73, (float) 320, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 320f, 538f, 164f),
                                     "SHARPSHOOTER TRAINING ");
-                                GUI.Label(new Rect((float) 73, (float) 352, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 352f, 538f, 164f),
                                     "Increases the squad's proficiency ");
-                                GUI.Label(new Rect((float) 73, (float) 364, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 364f, 538f, 164f),
                                     "with long range weapons, dealing ");
-                                GUI.Label(new Rect((float) 73, (float) 376, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 376f, 538f, 164f),
                                     "extra damage.");
                             }
 
@@ -960,16 +960,16 @@ public partial class mainHangar : MonoBehaviour
 
                 if (g == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 469, (float) 36, (float) 42), hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 469, (float) 36, (float) 42), hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12, (float) 469, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
             }
 
             if (a.Cover < 100)
@@ -983,15 +983,15 @@ public partial class mainHangar : MonoBehaviour
                         if (h >= 514 && h <= 544)
                         {
                             g = 1;
-                            GUI.DrawTexture(new Rect((float) 56, (float) 350, (float) 250, (float) 87),
+                            GUI.DrawTexture(new Rect(56f, 350f, 250f, 87f),
                                 toolTip_Window);
                             if (LANG == 0)
                             {
-                                GUI.Label(new Rect((float) 73, (float) 360, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 360f, 538f, 164f),
                                     "COVER TACTICS");
-                                GUI.Label(new Rect((float) 73, (float) 392, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 392f, 538f, 164f),
                                     "Increases the squad's protection ");
-                                GUI.Label(new Rect((float) 73, (float) 404, (float) 538, (float) 164),
+                                GUI.Label(new Rect(73f, 404f, 538f, 164f),
                                     "when in cover.");
                             }
 
@@ -1011,16 +1011,16 @@ public partial class mainHangar : MonoBehaviour
 
                 if (g == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 509, (float) 36, (float) 42), hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 509, (float) 36, (float) 42), hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12, (float) 509, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
             }
 
             // The timer advances by 0.1 × deltaTime per call and flips showPoints when it reaches
@@ -1049,7 +1049,7 @@ public partial class mainHangar : MonoBehaviour
             {
                 if (LANG == 0)
                 {
-                    GUI.Label(new Rect((float) 22, (float) 696, (float) 538, (float) 164),
+                    GUI.Label(new Rect(22f, 696f, 538f, 164f),
                         RuntimeServices.op_Addition("Available Points : ", a.upgradePoints.ToString()));
                 }
             }
@@ -1062,12 +1062,12 @@ public partial class mainHangar : MonoBehaviour
         {
             // With no points left, all six add buttons are drawn greyed at the same rects used
             // above, and no hover or click is handled.
-            GUI.DrawTexture(new Rect((float) 12, (float) 310, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 349, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 388, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 428, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 469, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 509, (float) 36, (float) 42), hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), hangar_add_BW, ScaleMode.StretchToFill, true);
         }
     }
 }

@@ -10,21 +10,21 @@ public partial class mainHangar : MonoBehaviour
 		ShowEquipment_RGC();
 		// The weapon panels are anchored to the right edge by subtracting their 152-pixel width
 		// from Screen.width. The stat panel on the left uses fixed coordinates.
-		GUI.DrawTexture(new Rect((float)(Screen.width - 152), (float)187, (float)152, (float)100), (Texture)weaponConfig, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)((Screen.width - 111 - 24) + 24), (float)208, (float)77, (float)22), (Texture)mp20_icon, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)(Screen.width - 152), (float)313, (float)152, (float)100), (Texture)weaponConfig, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)(Screen.width - 111 - 4), (float)336, (float)90, (float)25), (Texture)minigun_icon, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((float)(Screen.width - 152), 187f, 152f, 100f), (Texture)weaponConfig, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((float)((Screen.width - 111 - 24) + 24), 208f, 77f, 22f), (Texture)mp20_icon, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((float)(Screen.width - 152), 313f, 152f, 100f), (Texture)weaponConfig, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect((float)(Screen.width - 111 - 4), 336f, 90f, 25f), (Texture)minigun_icon, ScaleMode.StretchToFill, true);
 		setTitleColor();
-		GUI.Label(new Rect((float)(Screen.width - 138 - 2), (float)240, (float)208, (float)164), "Autorifle");
+		GUI.Label(new Rect((float)(Screen.width - 138 - 2), 240f, 208f, 164f), "Autorifle");
 		// Most labels are drawn only when LANG is 0. For any other value those labels are left
 		// blank. The "Autorifle" title and the "2x"/"4x" counts are drawn regardless of language.
-		if (LANG == 0) GUI.Label(new Rect((float)(Screen.width - 138 - 2), (float)365, (float)208, (float)164), "Chaingun");
+		if (LANG == 0) GUI.Label(new Rect((float)(Screen.width - 138 - 2), 365f, 208f, 164f), "Chaingun");
 		setWhite();
-		if (LANG == 0) GUI.Label(new Rect((float)(Screen.width - 138 - 2), (float)255, (float)208, (float)164), "Damage : 12/26");
-		if (LANG == 0) GUI.Label(new Rect((float)(Screen.width - 138 - 2), (float)380, (float)208, (float)164), "Damage : 26/45");
+		if (LANG == 0) GUI.Label(new Rect((float)(Screen.width - 138 - 2), 255f, 208f, 164f), "Damage : 12/26");
+		if (LANG == 0) GUI.Label(new Rect((float)(Screen.width - 138 - 2), 380f, 208f, 164f), "Damage : 26/45");
 		setTitleColor();
-		GUI.Label(new Rect((float)(Screen.width - 138), (float)211, (float)208, (float)164), "2x");
-		GUI.Label(new Rect((float)(Screen.width - 138 + X), (float)337, (float)208, (float)164), "4x");
+		GUI.Label(new Rect((float)(Screen.width - 138), 211f, 208f, 164f), "2x");
+		GUI.Label(new Rect((float)(Screen.width - 138 + X), 337f, 208f, 164f), "4x");
 		// The 16-point font is set for the squad header only and switched back to 12 before the
 		// stat rows.
 		GUI.skin.font = aFont16;
@@ -93,255 +93,255 @@ public partial class mainHangar : MonoBehaviour
 		// Each meter is a row of 6-pixel cells placed 7 pixels apart, starting at x = 51. The
 		// first nine health cells, up to x = 107, are always green. The value range they stand
 		// for, below 160, is treated as the baseline.
-		GUI.DrawTexture(new Rect((float)51, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)58, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)65, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)72, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)79, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)86, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)93, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)100, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)107, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(51f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(58f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(65f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(72f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(79f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(86f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(93f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(100f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(107f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		// The remaining eight cells each cover 10 health, from 160 to 230. For example, Health 195
 		// lights the cells for 160, 170, 180 and 190, so 13 of 17 cells are green.
 		if (tsquad.Health >= 160)
-			GUI.DrawTexture(new Rect((float)114, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(114f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)114, (float)324, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(114f, 324f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Health >= 170)
-			GUI.DrawTexture(new Rect((float)121, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(121f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)121, (float)324, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(121f, 324f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Health >= 180)
-			GUI.DrawTexture(new Rect((float)128, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(128f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)128, (float)324, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(128f, 324f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Health >= 190)
-			GUI.DrawTexture(new Rect((float)135, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(135f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)135, (float)324, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(135f, 324f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Health >= 200)
-			GUI.DrawTexture(new Rect((float)142, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(142f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)142, (float)324, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(142f, 324f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Health >= 210)
-			GUI.DrawTexture(new Rect((float)149, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(149f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)149, (float)324, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(149f, 324f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Health >= 220)
-			GUI.DrawTexture(new Rect((float)156, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(156f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)156, (float)324, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(156f, 324f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Health >= 230)
-			GUI.DrawTexture(new Rect((float)163, (float)324, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(163f, 324f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)163, (float)324, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)51, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)58, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)65, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)72, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)79, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)86, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)93, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)100, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)107, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(163f, 324f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(51f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(58f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(65f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(72f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(79f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(86f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(93f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(100f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(107f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		// The armor meter uses the same layout and thresholds as health, one row lower at y = 363.
 		if (tsquad.Armor >= 160)
-			GUI.DrawTexture(new Rect((float)114, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(114f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)114, (float)363, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(114f, 363f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Armor >= 170)
-			GUI.DrawTexture(new Rect((float)121, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(121f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)121, (float)363, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(121f, 363f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Armor >= 180)
-			GUI.DrawTexture(new Rect((float)128, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(128f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)128, (float)363, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(128f, 363f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Armor >= 190)
-			GUI.DrawTexture(new Rect((float)135, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(135f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)135, (float)363, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(135f, 363f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Armor >= 200)
-			GUI.DrawTexture(new Rect((float)142, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(142f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)142, (float)363, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(142f, 363f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Armor >= 210)
-			GUI.DrawTexture(new Rect((float)149, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(149f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)149, (float)363, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(149f, 363f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Armor >= 220)
-			GUI.DrawTexture(new Rect((float)156, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(156f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)156, (float)363, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(156f, 363f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Armor >= 230)
-			GUI.DrawTexture(new Rect((float)163, (float)363, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(163f, 363f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)163, (float)363, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)51, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)58, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)65, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)72, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)79, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)86, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)93, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)100, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
-		GUI.DrawTexture(new Rect((float)107, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(163f, 363f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(51f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(58f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(65f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(72f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(79f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(86f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(93f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(100f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(107f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		// Accuracy has ten fixed green cells. The following cells light at 5-point steps up to 80.
-		GUI.DrawTexture(new Rect((float)114, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+		GUI.DrawTexture(new Rect(114f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		// This first variable accuracy cell uses a strict greater-than, unlike the later cells. A
 		// value of exactly 50 leaves it gray.
 		if (tsquad.Accuracy > 50)
-			GUI.DrawTexture(new Rect((float)121, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(121f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)121, (float)402, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(121f, 402f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Accuracy >= 55)
-			GUI.DrawTexture(new Rect((float)128, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(128f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)128, (float)402, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(128f, 402f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Accuracy >= 60)
-			GUI.DrawTexture(new Rect((float)135, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(135f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)135, (float)402, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(135f, 402f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Accuracy >= 65)
-			GUI.DrawTexture(new Rect((float)142, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(142f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)142, (float)402, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(142f, 402f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Accuracy >= 70)
-			GUI.DrawTexture(new Rect((float)149, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(149f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)149, (float)402, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(149f, 402f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Accuracy >= 75)
-			GUI.DrawTexture(new Rect((float)156, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(156f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)156, (float)402, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(156f, 402f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Accuracy >= 80)
-			GUI.DrawTexture(new Rect((float)163, (float)402, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(163f, 402f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)163, (float)402, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(163f, 402f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		// The short-range meter has ten cells, one per bonus level, ending at x = 114. A value of
 		// 0 leaves every cell gray.
 		if (tsquad.ShortRange >= 1)
-			GUI.DrawTexture(new Rect((float)51, (float)443, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(51f, 443f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)51, (float)443, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(51f, 443f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.ShortRange >= 2)
-			GUI.DrawTexture(new Rect((float)58, (float)443, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(58f, 443f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)58, (float)443, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(58f, 443f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.ShortRange >= 3)
-			GUI.DrawTexture(new Rect((float)65, (float)443, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(65f, 443f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)65, (float)443, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(65f, 443f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.ShortRange >= 4)
-			GUI.DrawTexture(new Rect((float)72, (float)443, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(72f, 443f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)72, (float)443, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(72f, 443f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.ShortRange >= 5)
-			GUI.DrawTexture(new Rect((float)79, (float)443, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(79f, 443f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)79, (float)443, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(79f, 443f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.ShortRange >= 6)
-			GUI.DrawTexture(new Rect((float)86, (float)443, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(86f, 443f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)86, (float)443, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(86f, 443f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.ShortRange >= 7)
-			GUI.DrawTexture(new Rect((float)93, (float)443, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(93f, 443f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)93, (float)443, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(93f, 443f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.ShortRange >= 8)
-			GUI.DrawTexture(new Rect((float)100, (float)443, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(100f, 443f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)100, (float)443, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(100f, 443f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.ShortRange >= 9)
-			GUI.DrawTexture(new Rect((float)107, (float)443, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(107f, 443f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)107, (float)443, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(107f, 443f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.ShortRange >= 10)
-			GUI.DrawTexture(new Rect((float)114, (float)443, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(114f, 443f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)114, (float)443, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(114f, 443f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.LongRange >= 1)
-			GUI.DrawTexture(new Rect((float)51, (float)483, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(51f, 483f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)51, (float)483, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(51f, 483f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.LongRange >= 2)
-			GUI.DrawTexture(new Rect((float)58, (float)483, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(58f, 483f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)58, (float)483, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(58f, 483f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.LongRange >= 3)
-			GUI.DrawTexture(new Rect((float)65, (float)483, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(65f, 483f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)65, (float)483, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(65f, 483f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.LongRange >= 4)
-			GUI.DrawTexture(new Rect((float)72, (float)483, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(72f, 483f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)72, (float)483, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(72f, 483f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.LongRange >= 5)
-			GUI.DrawTexture(new Rect((float)79, (float)483, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(79f, 483f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)79, (float)483, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(79f, 483f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.LongRange >= 6)
-			GUI.DrawTexture(new Rect((float)86, (float)483, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(86f, 483f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)86, (float)483, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(86f, 483f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.LongRange >= 7)
-			GUI.DrawTexture(new Rect((float)93, (float)483, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(93f, 483f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)93, (float)483, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(93f, 483f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.LongRange >= 8)
-			GUI.DrawTexture(new Rect((float)100, (float)483, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(100f, 483f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)100, (float)483, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(100f, 483f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.LongRange >= 9)
-			GUI.DrawTexture(new Rect((float)107, (float)483, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(107f, 483f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)107, (float)483, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(107f, 483f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.LongRange >= 10)
-			GUI.DrawTexture(new Rect((float)114, (float)483, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(114f, 483f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)114, (float)483, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(114f, 483f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		// Each cover cell stands for 10 points. Cover 35 lights three cells.
 		if (tsquad.Cover >= 10)
-			GUI.DrawTexture(new Rect((float)51, (float)523, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(51f, 523f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)51, (float)523, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(51f, 523f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Cover >= 20)
-			GUI.DrawTexture(new Rect((float)58, (float)523, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(58f, 523f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)58, (float)523, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(58f, 523f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Cover >= 30)
-			GUI.DrawTexture(new Rect((float)65, (float)523, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(65f, 523f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)65, (float)523, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(65f, 523f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Cover >= 40)
-			GUI.DrawTexture(new Rect((float)72, (float)523, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(72f, 523f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)72, (float)523, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(72f, 523f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Cover >= 50)
-			GUI.DrawTexture(new Rect((float)79, (float)523, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(79f, 523f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)79, (float)523, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(79f, 523f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Cover >= 60)
-			GUI.DrawTexture(new Rect((float)86, (float)523, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(86f, 523f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)86, (float)523, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(86f, 523f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Cover >= 70)
-			GUI.DrawTexture(new Rect((float)93, (float)523, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(93f, 523f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)93, (float)523, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(93f, 523f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Cover >= 80)
-			GUI.DrawTexture(new Rect((float)100, (float)523, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(100f, 523f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)100, (float)523, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(100f, 523f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Cover >= 90)
-			GUI.DrawTexture(new Rect((float)107, (float)523, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(107f, 523f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)107, (float)523, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(107f, 523f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.Cover >= 100)
-			GUI.DrawTexture(new Rect((float)114, (float)523, (float)6, (float)14), (Texture)greenBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(114f, 523f, 6f, 14f), (Texture)greenBar, ScaleMode.StretchToFill, true);
 		else
-			GUI.DrawTexture(new Rect((float)114, (float)523, (float)6, (float)14), (Texture)grayBar, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(114f, 523f, 6f, 14f), (Texture)grayBar, ScaleMode.StretchToFill, true);
 		if (tsquad.upgradePoints > 0)
 		{
 			// buttonOver and v are shared by all six upgrade rows. Each row clears buttonOver
@@ -366,7 +366,7 @@ public partial class mainHangar : MonoBehaviour
 					if ((!(v < 319)) && (!(v > 349)))
 					{
 						buttonOver = 1;
-						GUI.DrawTexture(new Rect((float)56, (float)150, (float)269, (float)80), (Texture)toolTip_Window);
+						GUI.DrawTexture(new Rect(56f, 150f, 269f, 80f), (Texture)toolTip_Window);
 						if (LANG == 0)
 						{
 							GUI.Label(new Rect(73, 160, 538, 164), "FITNESS PROGRAM ");
@@ -399,12 +399,12 @@ public partial class mainHangar : MonoBehaviour
 				// buttonOver is set only inside the hover band. It picks the highlighted or plain
 				// icon for this row and is reset before each following row.
 				if (buttonOver == 0)
-					GUI.DrawTexture(new Rect((float)12, (float)310, (float)36, (float)42), (Texture)hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), (Texture)hangar_add, ScaleMode.StretchToFill, true);
 				else
-					GUI.DrawTexture(new Rect((float)12, (float)310, (float)36, (float)42), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
 			}
 			else
-				GUI.DrawTexture(new Rect((float)12, (float)310, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
 			if (tsquad.Armor < 230)
 			{
 				buttonOver = 0;
@@ -414,7 +414,7 @@ public partial class mainHangar : MonoBehaviour
 					if ((!(v < 358)) && (!(v > 388)))
 					{
 						buttonOver = 1;
-						GUI.DrawTexture(new Rect((float)56, (float)190, (float)269, (float)80), (Texture)toolTip_Window);
+						GUI.DrawTexture(new Rect(56f, 190f, 269f, 80f), (Texture)toolTip_Window);
 						if (LANG == 0)
 						{
 							GUI.Label(new Rect(73, 200, 538, 164), "UPGRADED PERSONAL ARMOR ");
@@ -433,12 +433,12 @@ public partial class mainHangar : MonoBehaviour
 					}
 				}
 				if (buttonOver == 0)
-					GUI.DrawTexture(new Rect((float)12, (float)349, (float)36, (float)42), (Texture)hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), (Texture)hangar_add, ScaleMode.StretchToFill, true);
 				else
-					GUI.DrawTexture(new Rect((float)12, (float)349, (float)36, (float)42), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
 			}
 			else
-				GUI.DrawTexture(new Rect((float)12, (float)349, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
 			if (tsquad.Accuracy < 80)
 			{
 				buttonOver = 0;
@@ -448,7 +448,7 @@ public partial class mainHangar : MonoBehaviour
 					if ((!(v < 397)) && (!(v > 427)))
 					{
 						buttonOver = 1;
-						GUI.DrawTexture(new Rect((float)56, (float)230, (float)297, (float)80), (Texture)toolTip_Window);
+						GUI.DrawTexture(new Rect(56f, 230f, 297f, 80f), (Texture)toolTip_Window);
 						if (LANG == 0)
 						{
 							GUI.Label(new Rect(73, 240, 538, 164), "FIRING RANGE TRAINING ");
@@ -467,12 +467,12 @@ public partial class mainHangar : MonoBehaviour
 					}
 				}
 				if (buttonOver == 0)
-					GUI.DrawTexture(new Rect((float)12, (float)388, (float)36, (float)42), (Texture)hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), (Texture)hangar_add, ScaleMode.StretchToFill, true);
 				else
-					GUI.DrawTexture(new Rect((float)12, (float)388, (float)36, (float)42), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
 			}
 			else
-				GUI.DrawTexture(new Rect((float)12, (float)388, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
 			if (tsquad.ShortRange < 10)
 			{
 				buttonOver = 0;
@@ -482,7 +482,7 @@ public partial class mainHangar : MonoBehaviour
 					if ((!(v < 436)) && (!(v > 466)))
 					{
 						buttonOver = 1;
-						GUI.DrawTexture(new Rect((float)56, (float)270, (float)269, (float)100), (Texture)toolTip_Window);
+						GUI.DrawTexture(new Rect(56f, 270f, 269f, 100f), (Texture)toolTip_Window);
 						if (LANG == 0)
 						{
 							GUI.Label(new Rect(73, 280, 538, 164), "CLOSE COMBAT TRAINING ");
@@ -503,12 +503,12 @@ public partial class mainHangar : MonoBehaviour
 					}
 				}
 				if (buttonOver == 0)
-					GUI.DrawTexture(new Rect((float)12, (float)428, (float)36, (float)42), (Texture)hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), (Texture)hangar_add, ScaleMode.StretchToFill, true);
 				else
-					GUI.DrawTexture(new Rect((float)12, (float)428, (float)36, (float)42), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
 			}
 			else
-				GUI.DrawTexture(new Rect((float)12, (float)428, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
 			if (tsquad.LongRange < 10)
 			{
 				buttonOver = 0;
@@ -518,7 +518,7 @@ public partial class mainHangar : MonoBehaviour
 					if ((!(v < 475)) && (!(v > 505)))
 					{
 						buttonOver = 1;
-						GUI.DrawTexture(new Rect((float)56, (float)310, (float)269, (float)100), (Texture)toolTip_Window);
+						GUI.DrawTexture(new Rect(56f, 310f, 269f, 100f), (Texture)toolTip_Window);
 						if (LANG == 0)
 						{
 							GUI.Label(new Rect(73, 320, 538, 164), "SHARPSHOOTER TRAINING ");
@@ -539,12 +539,12 @@ public partial class mainHangar : MonoBehaviour
 					}
 				}
 				if (buttonOver == 0)
-					GUI.DrawTexture(new Rect((float)12, (float)469, (float)36, (float)42), (Texture)hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), (Texture)hangar_add, ScaleMode.StretchToFill, true);
 				else
-					GUI.DrawTexture(new Rect((float)12, (float)469, (float)36, (float)42), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
 			}
 			else
-				GUI.DrawTexture(new Rect((float)12, (float)469, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
 			if (tsquad.Cover < 100)
 			{
 				buttonOver = 0;
@@ -554,7 +554,7 @@ public partial class mainHangar : MonoBehaviour
 					if ((!(v < 514)) && (!(v > 544)))
 					{
 						buttonOver = 1;
-						GUI.DrawTexture(new Rect((float)56, (float)350, (float)250, (float)87), (Texture)toolTip_Window);
+						GUI.DrawTexture(new Rect(56f, 350f, 250f, 87f), (Texture)toolTip_Window);
 						if (LANG == 0)
 						{
 							GUI.Label(new Rect(73, 360, 538, 164), "COVER TACTICS");
@@ -574,12 +574,12 @@ public partial class mainHangar : MonoBehaviour
 					}
 				}
 				if (buttonOver == 0)
-					GUI.DrawTexture(new Rect((float)12, (float)509, (float)36, (float)42), (Texture)hangar_add, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), (Texture)hangar_add, ScaleMode.StretchToFill, true);
 				else
-					GUI.DrawTexture(new Rect((float)12, (float)509, (float)36, (float)42), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
+					GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), (Texture)hangar_add_over, ScaleMode.StretchToFill, true);
 			}
 			else
-				GUI.DrawTexture(new Rect((float)12, (float)509, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
 			// The blink timer grows by a tenth of the frame time, so it reaches 0.1 after about
 			// one second of accumulated deltaTime. The points label therefore toggles on or off
 			// roughly once a second. This code runs once for each IMGUI event, so a frame can add
@@ -607,12 +607,12 @@ public partial class mainHangar : MonoBehaviour
 		{
 			// With no points left, every row shows the disabled icon and no hover or click
 			// handling runs.
-			GUI.DrawTexture(new Rect((float)12, (float)310, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
-			GUI.DrawTexture(new Rect((float)12, (float)349, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
-			GUI.DrawTexture(new Rect((float)12, (float)388, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
-			GUI.DrawTexture(new Rect((float)12, (float)428, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
-			GUI.DrawTexture(new Rect((float)12, (float)469, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
-			GUI.DrawTexture(new Rect((float)12, (float)509, (float)36, (float)42), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), (Texture)hangar_add_BW, ScaleMode.StretchToFill, true);
 		}
 	}
 }

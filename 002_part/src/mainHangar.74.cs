@@ -15,42 +15,42 @@ public partial class mainHangar : MonoBehaviour
         this.ShowEquipment_SupportHeavy();
         // Weapon boxes are anchored to the right screen edge through Screen.width, so they follow
         // resolution changes while the stats panel on the left stays at fixed pixels.
-        GUI.DrawTexture(new Rect((float) (Screen.width - 152), (float) 187, (float) 152, (float) 100), this.weaponConfig, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float) (Screen.width - 152), 187f, 152f, 100f), this.weaponConfig, ScaleMode.StretchToFill, true);
         // The offset reduces to Screen.width - 115; it is written as a chain of adjustments but
         // only the sum matters.
-        GUI.DrawTexture(new Rect((float) ((Screen.width - 111) - 24 + 20), (float) 209, (float) 65, (float) 22), this.Hassault_icon, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) (Screen.width - 152), (float) 313, (float) 152, (float) 100), this.weaponConfig, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float) ((Screen.width - 111) - 24 + 20), 209f, 65f, 22f), this.Hassault_icon, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float) (Screen.width - 152), 313f, 152f, 100f), this.weaponConfig, ScaleMode.StretchToFill, true);
         // Reduces to Screen.width - 118, which centres the wider laser icon in the second box.
-        GUI.DrawTexture(new Rect((float) ((Screen.width - 111) - 4 - 3), (float) 336, (float) 90, (float) 25), this.bigLaser_icon, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect((float) ((Screen.width - 111) - 4 - 3), 336f, 90f, 25f), this.bigLaser_icon, ScaleMode.StretchToFill, true);
         this.setTitleColor();
         // Text labels are drawn only for LANG 0, so any other language value leaves these captions
         // blank while the art still draws.
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float) ((Screen.width - 138) - 2), (float) 240, (float) 208, (float) 164), "Storm Rifle");
+            GUI.Label(new Rect((float) ((Screen.width - 138) - 2), 240f, 208f, 164f), "Storm Rifle");
         }
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float) ((Screen.width - 138) - 2), (float) 365, (float) 208, (float) 164), "Laser Cannon");
+            GUI.Label(new Rect((float) ((Screen.width - 138) - 2), 365f, 208f, 164f), "Laser Cannon");
         }
         this.setWhite();
         if (this.LANG == 0)
         {
             // Damage is shown as two fixed numbers joined by a slash, here 42/34; they are
             // literals, not read from the squad.
-            GUI.Label(new Rect((float) ((Screen.width - 138) - 2), (float) 255, (float) 208, (float) 164), "Damage : " + 42 + @"/" + 34);
+            GUI.Label(new Rect((float) ((Screen.width - 138) - 2), 255f, 208f, 164f), "Damage : " + 42 + @"/" + 34);
         }
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float) ((Screen.width - 138) - 2), (float) 380, (float) 208, (float) 164), "Damage : " + 40 + @"/" + 20);
+            GUI.Label(new Rect((float) ((Screen.width - 138) - 2), 380f, 208f, 164f), "Damage : " + 40 + @"/" + 20);
         }
         this.setTitleColor();
         // The multiplier captions are drawn in title colour, so setTitleColor must come after the
         // white damage lines.
-        GUI.Label(new Rect((float) (Screen.width - 138), (float) 211, (float) 208, (float) 164), "2x");
+        GUI.Label(new Rect((float) (Screen.width - 138), 211f, 208f, 164f), "2x");
         // Unlike the line above, this label is shifted by the field X, so changing X moves only
         // the "4x" caption.
-        GUI.Label(new Rect((float) ((Screen.width - 138) + this.X), (float) 337, (float) 208, (float) 164), "4x");
+        GUI.Label(new Rect((float) ((Screen.width - 138) + this.X), 337f, 208f, 164f), "4x");
         GUI.skin.font = this.aFont16;
         // Stats come from the prefab of the active squad, so activeSquad_id has to be a valid
         // index into mySquadPrefabs. Changes made below are written to that prefab component, not
@@ -64,16 +64,16 @@ public partial class mainHangar : MonoBehaviour
         int squadCount = this.numSquads_id + 1;
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float) 17, (float) 234, (float) 408, (float) 164), (("Infantry Squads: " + squadNumber) + @"/") + squadCount);
+            GUI.Label(new Rect(17f, 234f, 408f, 164f), (("Infantry Squads: " + squadNumber) + @"/") + squadCount);
         }
         this.setTitleColor();
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float) 15, (float) 259, (float) 208, (float) 164), "CAPTAIN " + captainName);
+            GUI.Label(new Rect(15f, 259f, 208f, 164f), "CAPTAIN " + captainName);
         }
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float) 15, (float) 289, (float) 208, (float) 164), "SUPPORT SQUAD");
+            GUI.Label(new Rect(15f, 289f, 208f, 164f), "SUPPORT SQUAD");
         }
         // The font is switched back to the smaller size before Support_Info and the stat captions,
         // undoing the large font used for the squad header.
@@ -82,417 +82,417 @@ public partial class mainHangar : MonoBehaviour
         this.setTitleColor();
         if (this.LANG == 0)
         {
-            GUI.Label(new Rect((float) 174, (float) 321, (float) 208, (float) 164), "Health");
-            GUI.Label(new Rect((float) 174, (float) 359, (float) 208, (float) 164), "Armor");
-            GUI.Label(new Rect((float) 174, (float) 398, (float) 208, (float) 164), "Accuracy");
-            GUI.Label(new Rect((float) 142, (float) 436, (float) 118, (float) 164), "Short Range");
-            GUI.Label(new Rect((float) 163, (float) 450, (float) 118, (float) 164), "Bonus");
-            GUI.Label(new Rect((float) 142, (float) 477, (float) 118, (float) 164), "Long Range");
-            GUI.Label(new Rect((float) 163, (float) 491, (float) 118, (float) 164), "Bonus");
-            GUI.Label(new Rect((float) 140, (float) 521, (float) 118, (float) 164), "Cover Bonus");
-            GUI.Label(new Rect((float) 18, (float) 563, (float) 208, (float) 164), "Experience : ");
-            GUI.Label(new Rect((float) 18, (float) 591, (float) 208, (float) 164), "Total Kills : ");
-            GUI.Label(new Rect((float) 18, (float) 619, (float) 208, (float) 164), "Number Missions : ");
-            GUI.Label(new Rect((float) 18, (float) 647, (float) 208, (float) 164), "Command Points : ");
+            GUI.Label(new Rect(174f, 321f, 208f, 164f), "Health");
+            GUI.Label(new Rect(174f, 359f, 208f, 164f), "Armor");
+            GUI.Label(new Rect(174f, 398f, 208f, 164f), "Accuracy");
+            GUI.Label(new Rect(142f, 436f, 118f, 164f), "Short Range");
+            GUI.Label(new Rect(163f, 450f, 118f, 164f), "Bonus");
+            GUI.Label(new Rect(142f, 477f, 118f, 164f), "Long Range");
+            GUI.Label(new Rect(163f, 491f, 118f, 164f), "Bonus");
+            GUI.Label(new Rect(140f, 521f, 118f, 164f), "Cover Bonus");
+            GUI.Label(new Rect(18f, 563f, 208f, 164f), "Experience : ");
+            GUI.Label(new Rect(18f, 591f, 208f, 164f), "Total Kills : ");
+            GUI.Label(new Rect(18f, 619f, 208f, 164f), "Number Missions : ");
+            GUI.Label(new Rect(18f, 647f, 208f, 164f), "Command Points : ");
             this.setWhite();
             // Armour and health are shown as bare numbers. Accuracy, range and cover show a cap,
             // and that cap matches the limit used for the upgrade buttons below.
-            GUI.Label(new Rect((float) 100, (float) 373, (float) 208, (float) 164), squad.Armor.ToString());
-            GUI.Label(new Rect((float) 100, (float) 333, (float) 208, (float) 164), squad.Health.ToString());
-            GUI.Label(new Rect((float) 87, (float) 412, (float) 208, (float) 164), squad.Accuracy.ToString() + "/80");
-            GUI.Label(new Rect((float) 68, (float) 453, (float) 208, (float) 164), squad.ShortRange.ToString() + "/10");
-            GUI.Label(new Rect((float) 68, (float) 494, (float) 208, (float) 164), squad.LongRange.ToString() + "/10");
-            GUI.Label(new Rect((float) 63, (float) 535, (float) 208, (float) 164), squad.Cover.ToString() + "/100");
+            GUI.Label(new Rect(100f, 373f, 208f, 164f), squad.Armor.ToString());
+            GUI.Label(new Rect(100f, 333f, 208f, 164f), squad.Health.ToString());
+            GUI.Label(new Rect(87f, 412f, 208f, 164f), squad.Accuracy.ToString() + "/80");
+            GUI.Label(new Rect(68f, 453f, 208f, 164f), squad.ShortRange.ToString() + "/10");
+            GUI.Label(new Rect(68f, 494f, 208f, 164f), squad.LongRange.ToString() + "/10");
+            GUI.Label(new Rect(63f, 535f, 208f, 164f), squad.Cover.ToString() + "/100");
         }
         // The experience cap steps through 1000, 2000, 4000, 8000 and 12000 as thresholds are
         // passed; 1500 shows "1500/2000". From 12000 up only the raw value appears, with no cap.
         if (squad.Experience < 0x3e8)
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164), squad.Experience.ToString() + "/1000");
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), squad.Experience.ToString() + "/1000");
         }
         else if ((squad.Experience >= 0x3e8) && (squad.Experience < 0x7d0))
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164), squad.Experience.ToString() + "/2000");
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), squad.Experience.ToString() + "/2000");
         }
         else if ((squad.Experience >= 0x7d0) && (squad.Experience < 0xfa0))
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164), squad.Experience.ToString() + "/4000");
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), squad.Experience.ToString() + "/4000");
         }
         else if ((squad.Experience >= 0xfa0) && (squad.Experience < 0x1f40))
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164), squad.Experience.ToString() + "/8000");
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), squad.Experience.ToString() + "/8000");
         }
         else if ((squad.Experience >= 0x1f40) && (squad.Experience < 0x2ee0))
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164), squad.Experience.ToString() + "/12000");
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), squad.Experience.ToString() + "/12000");
         }
         else
         {
-            GUI.Label(new Rect((float) 107, (float) 563, (float) 208, (float) 164), squad.Experience.ToString());
+            GUI.Label(new Rect(107f, 563f, 208f, 164f), squad.Experience.ToString());
         }
-        GUI.Label(new Rect((float) 97, (float) 591, (float) 208, (float) 164), squad.TotalKills.ToString());
-        GUI.Label(new Rect((float) 141, (float) 619, (float) 208, (float) 164), squad.NumberMissions.ToString());
+        GUI.Label(new Rect(97f, 591f, 208f, 164f), squad.TotalKills.ToString());
+        GUI.Label(new Rect(141f, 619f, 208f, 164f), squad.NumberMissions.ToString());
         // The Command Points row shows usePrice, not upgradePoints.
-        GUI.Label(new Rect((float) 151, (float) 647, (float) 208, (float) 164), squad.usePrice.ToString());
+        GUI.Label(new Rect(151f, 647f, 208f, 164f), squad.usePrice.ToString());
         // These plus buttons are drawn first at the normal size. The taller grey or active buttons
         // drawn further down paint over them at the same x.
-        GUI.DrawTexture(new Rect((float) 12, (float) 319, (float) 36, (float) 30), this.hangar_add, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 12, (float) 358, (float) 36, (float) 30), this.hangar_add, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 12, (float) 397, (float) 36, (float) 30), this.hangar_add, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 12, (float) 436, (float) 36, (float) 30), this.hangar_add, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 12, (float) 475, (float) 36, (float) 30), this.hangar_add, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 12, (float) 514, (float) 36, (float) 30), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 319f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 358f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 397f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 436f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 475f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(12f, 514f, 36f, 30f), this.hangar_add, ScaleMode.StretchToFill, true);
         // Health and armour bars are always drawn full, all 17 segments 7 px apart, whatever the
         // stat value.
-        GUI.DrawTexture(new Rect((float) 51, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 58, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 65, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 72, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 79, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 86, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 93, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 100, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 107, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 114, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 121, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 128, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 135, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 142, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 149, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 156, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 163, (float) 324, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 51, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 58, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 65, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 72, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 79, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 86, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 93, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 100, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 107, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 114, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 121, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 128, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 135, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 142, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 149, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 156, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 163, (float) 363, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(51f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(58f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(65f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(72f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(79f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(86f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(93f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(100f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(107f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(114f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(121f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(128f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(135f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(142f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(149f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(156f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(163f, 324f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(51f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(58f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(65f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(72f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(79f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(86f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(93f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(100f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(107f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(114f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(121f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(128f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(135f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(142f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(149f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(156f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(163f, 363f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         // The first ten accuracy segments are always green. Only the last seven depend on the
         // value, so the bar starts filling above a base of 50.
-        GUI.DrawTexture(new Rect((float) 51, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 58, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 65, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 72, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 79, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 86, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 93, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 100, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 107, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
-        GUI.DrawTexture(new Rect((float) 114, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(51f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(58f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(65f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(72f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(79f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(86f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(93f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(100f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(107f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
+        GUI.DrawTexture(new Rect(114f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         // This segment uses > 50 while the others use >=, so exactly 50 leaves it grey. Each
         // segment after it lights at 55, 60, 65, 70, 75 and 80, matching the +5 accuracy upgrade.
         // For example, 62 lights two of the seven.
         if (squad.Accuracy > 50)
         {
-            GUI.DrawTexture(new Rect((float) 121, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 121, (float) 402, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(121f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 55)
         {
-            GUI.DrawTexture(new Rect((float) 128, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 128, (float) 402, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(128f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 60)
         {
-            GUI.DrawTexture(new Rect((float) 135, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 135, (float) 402, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(135f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 0x41)
         {
-            GUI.DrawTexture(new Rect((float) 142, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 142, (float) 402, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(142f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 70)
         {
-            GUI.DrawTexture(new Rect((float) 149, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 149, (float) 402, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(149f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 0x4b)
         {
-            GUI.DrawTexture(new Rect((float) 156, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 156, (float) 402, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(156f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Accuracy >= 80)
         {
-            GUI.DrawTexture(new Rect((float) 163, (float) 402, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 402f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 163, (float) 402, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(163f, 402f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         // One segment per point of ShortRange, up to 10; a value of 3 lights the first three.
         // Values under 1 leave the bar fully grey.
         if (squad.ShortRange >= 1)
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 443, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 443, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 2)
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 443, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 443, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 3)
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 443, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 443, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 4)
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 443, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 443, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 5)
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 443, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 443, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 6)
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 443, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 443, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 7)
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 443, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 443, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 8)
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 443, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 443, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 9)
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 443, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 443, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.ShortRange >= 10)
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 443, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 443f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 443, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 443f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         // Same ten-segment rule as short range, using LongRange.
         if (squad.LongRange >= 1)
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 483, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 483, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 2)
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 483, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 483, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 3)
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 483, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 483, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 4)
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 483, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 483, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 5)
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 483, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 483, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 6)
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 483, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 483, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 7)
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 483, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 483, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 8)
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 483, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 483, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 9)
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 483, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 483, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.LongRange >= 10)
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 483, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 483f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 483, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 483f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         // Each cover segment stands for 10 points, matching the +10 cover upgrade; 35 lights three
         // segments.
         if (squad.Cover >= 10)
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 523, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 51, (float) 523, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(51f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 20)
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 523, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 58, (float) 523, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(58f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 30)
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 523, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 65, (float) 523, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(65f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 40)
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 523, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 72, (float) 523, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(72f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 50)
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 523, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 79, (float) 523, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(79f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 60)
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 523, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 86, (float) 523, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(86f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 70)
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 523, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 93, (float) 523, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(93f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 80)
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 523, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 100, (float) 523, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(100f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 90)
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 523, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 107, (float) 523, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(107f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         if (squad.Cover >= 100)
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 523, (float) 6, (float) 14), this.greenBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 523f, 6f, 14f), this.greenBar, ScaleMode.StretchToFill, true);
         }
         else
         {
-            GUI.DrawTexture(new Rect((float) 114, (float) 523, (float) 6, (float) 14), this.grayBar, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(114f, 523f, 6f, 14f), this.grayBar, ScaleMode.StretchToFill, true);
         }
         // Upgrades are offered only while points remain. Health and armour never get an active
         // button here and always show the grey version.
@@ -501,8 +501,8 @@ public partial class mainHangar : MonoBehaviour
             // hovered is reset before each stat so a highlight from one button cannot carry over
             // to the next.
             int hovered = 0;
-            GUI.DrawTexture(new Rect((float) 12, (float) 310, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 349, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             // Accuracy can only be raised while it is under 80. Since each click adds 5, a value
             // of 78 would finish at 83.
             if (squad.Accuracy < 80)
@@ -519,14 +519,14 @@ public partial class mainHangar : MonoBehaviour
                     if ((mouseY >= 397f) && (mouseY <= 427f))
                     {
                         hovered = 1;
-                        GUI.DrawTexture(new Rect((float) 0x38, (float) 230, (float) 0x129, (float) 80), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect((float) 0x38, 230f, (float) 0x129, 80f), this.toolTip_Window);
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 240, (float) 538, (float) 164), "FIRING RANGE TRAINING ");
+                            GUI.Label(new Rect((float) 0x49, 240f, 538f, 164f), "FIRING RANGE TRAINING ");
                         }
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 272, (float) 538, (float) 164), "Increases the squad members' accuracy.");
+                            GUI.Label(new Rect((float) 0x49, 272f, 538f, 164f), "Increases the squad members' accuracy.");
                         }
                         // A click only counts on the MouseDown event with the left button. Other
                         // IMGUI passes in the same frame only redraw, so one click spends one
@@ -550,16 +550,16 @@ public partial class mainHangar : MonoBehaviour
                 // overlap.
                 if (hovered == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 388, (float) 36, (float) 42), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 388, (float) 36, (float) 42), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12, (float) 388, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             // Short range is capped at 10, so at most ten points can ever go into it.
             if (squad.ShortRange < 10)
@@ -571,22 +571,22 @@ public partial class mainHangar : MonoBehaviour
                     if ((mouseY >= 436f) && (mouseY <= 466f))
                     {
                         hovered = 1;
-                        GUI.DrawTexture(new Rect((float) 0x38, (float) 270, (float) 0x10d, (float) 100), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect((float) 0x38, 270f, (float) 0x10d, 100f), this.toolTip_Window);
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 280, (float) 538, (float) 164), "CLOSE COMBAT TRAINING ");
+                            GUI.Label(new Rect((float) 0x49, 280f, 538f, 164f), "CLOSE COMBAT TRAINING ");
                         }
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 312, (float) 538, (float) 164), "Increases the squad's proficiency ");
+                            GUI.Label(new Rect((float) 0x49, 312f, 538f, 164f), "Increases the squad's proficiency ");
                         }
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 0x144, (float) 538, (float) 164), "with short range weapons, dealing ");
+                            GUI.Label(new Rect((float) 0x49, (float) 0x144, 538f, 164f), "with short range weapons, dealing ");
                         }
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 0x150, (float) 538, (float) 164), "extra damage.");
+                            GUI.Label(new Rect((float) 0x49, (float) 0x150, 538f, 164f), "extra damage.");
                         }
                         // Checking upgradePoints happens only once, before all four buttons. A
                         // click here spends a point without checking it again, but only one
@@ -603,16 +603,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (hovered == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 428, (float) 36, (float) 42), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 428, (float) 36, (float) 42), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12, (float) 428, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             if (squad.LongRange < 10)
             {
@@ -623,22 +623,22 @@ public partial class mainHangar : MonoBehaviour
                     if ((mouseY >= 475f) && (mouseY <= 505f))
                     {
                         hovered = 1;
-                        GUI.DrawTexture(new Rect((float) 0x38, (float) 310, (float) 0x10d, (float) 100), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect((float) 0x38, 310f, (float) 0x10d, 100f), this.toolTip_Window);
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 320, (float) 538, (float) 164), "SHARPSHOOTER TRAINING ");
+                            GUI.Label(new Rect((float) 0x49, 320f, 538f, 164f), "SHARPSHOOTER TRAINING ");
                         }
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 352, (float) 538, (float) 164), "Increases the squad's proficiency ");
+                            GUI.Label(new Rect((float) 0x49, 352f, 538f, 164f), "Increases the squad's proficiency ");
                         }
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 0x16c, (float) 538, (float) 164), "with long range weapons, dealing ");
+                            GUI.Label(new Rect((float) 0x49, (float) 0x16c, 538f, 164f), "with long range weapons, dealing ");
                         }
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 0x178, (float) 538, (float) 164), "extra damage.");
+                            GUI.Label(new Rect((float) 0x49, (float) 0x178, 538f, 164f), "extra damage.");
                         }
                         if ((Event.current.type == EventType.MouseDown) && (Event.current.button == 0))
                         {
@@ -652,16 +652,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (hovered == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 469, (float) 36, (float) 42), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 469, (float) 36, (float) 42), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12, (float) 469, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             // Cover rises in steps of 10 up to a cap of 100; a starting value that is not a
             // multiple of 10 can go past 100.
@@ -674,18 +674,18 @@ public partial class mainHangar : MonoBehaviour
                     if ((mouseY >= 514f) && (mouseY <= 544f))
                     {
                         hovered = 1;
-                        GUI.DrawTexture(new Rect((float) 0x38, (float) 350, (float) 250, (float) 87), this.toolTip_Window);
+                        GUI.DrawTexture(new Rect((float) 0x38, 350f, 250f, 87f), this.toolTip_Window);
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 360, (float) 538, (float) 164), "COVER TACTICS");
+                            GUI.Label(new Rect((float) 0x49, 360f, 538f, 164f), "COVER TACTICS");
                         }
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 392, (float) 538, (float) 164), "Increases the squad's protection ");
+                            GUI.Label(new Rect((float) 0x49, 392f, 538f, 164f), "Increases the squad's protection ");
                         }
                         if (this.LANG == 0)
                         {
-                            GUI.Label(new Rect((float) 0x49, (float) 0x194, (float) 538, (float) 164), "when in cover.");
+                            GUI.Label(new Rect((float) 0x49, (float) 0x194, 538f, 164f), "when in cover.");
                         }
                         if ((Event.current.type == EventType.MouseDown) && (Event.current.button == 0))
                         {
@@ -699,16 +699,16 @@ public partial class mainHangar : MonoBehaviour
                 }
                 if (hovered == 0)
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 509, (float) 36, (float) 42), this.hangar_add, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), this.hangar_add, ScaleMode.StretchToFill, true);
                 }
                 else
                 {
-                    GUI.DrawTexture(new Rect((float) 12, (float) 509, (float) 36, (float) 42), this.hangar_add_over, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), this.hangar_add_over, ScaleMode.StretchToFill, true);
                 }
             }
             else
             {
-                GUI.DrawTexture(new Rect((float) 12, (float) 509, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+                GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
             }
             // The timer grows by 0.1 per second and resets at 0.1, so the points text turns on or
             // off about once a second. It advances once per OnGUI pass, so more passes per frame
@@ -732,7 +732,7 @@ public partial class mainHangar : MonoBehaviour
             if ((this.showPoints == 1) && (this.LANG == 0))
             {
                 // The label is drawn only on the visible half of the blink and only for LANG 0.
-                GUI.Label(new Rect((float) 22, (float) 0x2b8, (float) 538, (float) 164), "Available Points : " + squad.upgradePoints.ToString());
+                GUI.Label(new Rect(22f, (float) 0x2b8, 538f, 164f), "Available Points : " + squad.upgradePoints.ToString());
             }
             GUI.skin.font = this.aFont12;
         }
@@ -740,12 +740,12 @@ public partial class mainHangar : MonoBehaviour
         {
             // With no points left, all six buttons are drawn grey, including the four that could
             // otherwise be active.
-            GUI.DrawTexture(new Rect((float) 12, (float) 310, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 349, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 388, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 428, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 469, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect((float) 12, (float) 509, (float) 36, (float) 42), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 310f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 349f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 388f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 428f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 469f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(12f, 509f, 36f, 42f), this.hangar_add_BW, ScaleMode.StretchToFill, true);
         }
     }
 }

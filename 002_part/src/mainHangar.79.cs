@@ -8,20 +8,20 @@ public partial class mainHangar : UnityEngine.MonoBehaviour {
         // Screens 1280 pixels wide or narrower get a smaller box and font. Wider screens use an
         // 18-point font with a further 8-pixel shift.
         if (UnityEngine.Screen.width <= 1280) {
-            UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((UnityEngine.Screen.width - 190 + 55), (float)0, (float)137, (float)40), credits_gui, UnityEngine.ScaleMode.StretchToFill, true);
+            UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((UnityEngine.Screen.width - 190 + 55), 0f, 137f, 40f), credits_gui, UnityEngine.ScaleMode.StretchToFill, true);
             UnityEngine.GUI.skin.font = aFont16;
             // For example, at 5000 credits the label starts at width-64. At 50000 it starts 9
             // pixels further left, at width-73.
-            if (PlayerCredits < 10000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24), (float)9, (float)608, (float)164), (PlayerCredits).ToString()); else if (PlayerCredits >= 10000 && PlayerCredits < 100000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9), (float)9, (float)608, (float)164), (PlayerCredits).ToString()); else if (PlayerCredits >= 100000 && PlayerCredits < 1000000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9 - 9), (float)9, (float)608, (float)164), (PlayerCredits).ToString()); else UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9 - 9 - 11), (float)9, (float)608, (float)164), (PlayerCredits).ToString());
+            if (PlayerCredits < 10000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24), 9f, 608f, 164f), (PlayerCredits).ToString()); else if (PlayerCredits >= 10000 && PlayerCredits < 100000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9), 9f, 608f, 164f), (PlayerCredits).ToString()); else if (PlayerCredits >= 100000 && PlayerCredits < 1000000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9 - 9), 9f, 608f, 164f), (PlayerCredits).ToString()); else UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9 - 9 - 11), 9f, 608f, 164f), (PlayerCredits).ToString());
             // The skin font is shared by all GUI drawing, so it is put back to aFont12 for the
             // code that draws afterwards.
             UnityEngine.GUI.skin.font = aFont12;
         } else {
-            UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((UnityEngine.Screen.width - 190), (float)0, (float)190, (float)41), credits_gui, UnityEngine.ScaleMode.StretchToFill, true);
+            UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((UnityEngine.Screen.width - 190), 0f, 190f, 41f), credits_gui, UnityEngine.ScaleMode.StretchToFill, true);
             UnityEngine.GUI.skin.font = BFont18;
             // At one million credits or more on wide screens, the label moves 22 pixels further
             // left than in the small layout, to make room for the wider font.
-            if (PlayerCredits < 10000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 8), (float)9, (float)608, (float)164), (PlayerCredits).ToString()); else if (PlayerCredits >= 10000 && PlayerCredits < 100000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9 - 8), (float)9, (float)608, (float)164), (PlayerCredits).ToString()); else if (PlayerCredits >= 100000 && PlayerCredits < 1000000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9 - 9 - 8), (float)9, (float)608, (float)164), (PlayerCredits).ToString()); else UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9 - 9 - 11 - 22), (float)9, (float)608, (float)164), (PlayerCredits).ToString());
+            if (PlayerCredits < 10000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 8), 9f, 608f, 164f), (PlayerCredits).ToString()); else if (PlayerCredits >= 10000 && PlayerCredits < 100000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9 - 8), 9f, 608f, 164f), (PlayerCredits).ToString()); else if (PlayerCredits >= 100000 && PlayerCredits < 1000000) UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9 - 9 - 8), 9f, 608f, 164f), (PlayerCredits).ToString()); else UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 263 + 175 + 24 - 9 - 9 - 11 - 22), 9f, 608f, 164f), (PlayerCredits).ToString());
             UnityEngine.GUI.skin.font = aFont12;
         }
     }
@@ -310,8 +310,8 @@ public partial class mainHangar : UnityEngine.MonoBehaviour {
         UnityEngine.GUI.skin.font = aFont16;
         // The heading is drawn only when LANG is 0.
         if (LANG == 0) {
-            UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 327 + 90 + 36), (float)111, (float)208, (float)164), "Available");
-            UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 327 + 90 + 57), (float)131, (float)208, (float)164), "Mechs");
+            UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 327 + 90 + 36), 111f, 208f, 164f), "Available");
+            UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 327 + 90 + 57), 131f, 208f, 164f), "Mechs");
         }
         // Only mechs marked active take a row, and each one pushes the next row down by 30 pixels.
         // Inactive slots leave no gap, so a row's screen position is not tied to its index.
@@ -337,7 +337,7 @@ public partial class mainHangar : UnityEngine.MonoBehaviour {
                                     // The highlight bar is drawn before the row text so the text
                                     // stays on top of it. It starts 4 pixels above the row's
                                     // label.
-                                    UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((UnityEngine.Screen.width - 332 + 70), (float)((178 + Y_list) - 4), (float)227, (float)28), this.whiteBarTexture, UnityEngine.ScaleMode.StretchToFill, true);
+                                    UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((UnityEngine.Screen.width - 332 + 70), (float)((178 + Y_list) - 4), 227f, 28f), this.whiteBarTexture, UnityEngine.ScaleMode.StretchToFill, true);
                                     hover = 1;
                                     if (UnityEngine.Event.current.type == UnityEngine.EventType.MouseDown)
                                         if (UnityEngine.Event.current.button == 0) this.ShowSquadDetails = mechmechs;
@@ -346,12 +346,12 @@ public partial class mainHangar : UnityEngine.MonoBehaviour {
                 // Hovered rows switch to black text so the name stays readable on the white
                 // highlight bar.
                 if (hover == 1) UnityEngine.GUI.color = UnityEngine.Color.black; else UnityEngine.GUI.color = UnityEngine.Color.white;
-                UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 324 + 70), (178 + Y_list), (float)300, (float)200), myM.Name);
+                UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 324 + 70), (178 + Y_list), 300f, 200f), myM.Name);
                 // The price turns green when the player's credits cover it exactly or more,
                 // otherwise red. For example, with 7000 credits, a 7000 price shows green and 7001
                 // shows red.
                 if (PlayerCredits >= myM.buyPrice) setGreen(); else setRed();
-                UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 324 + 187 + 37), (178 + Y_list), (float)300, (float)200), myM.buyPrice.ToString());
+                UnityEngine.GUI.Label(new UnityEngine.Rect((UnityEngine.Screen.width - 324 + 187 + 37), (178 + Y_list), 300f, 200f), myM.buyPrice.ToString());
                 // The colour is reset after each row so the price colour does not leak into the
                 // next row's name.
                 UnityEngine.GUI.color = UnityEngine.Color.white;
@@ -363,7 +363,7 @@ public partial class mainHangar : UnityEngine.MonoBehaviour {
         // A negative ShowSquadDetails means no mech is selected. Any value of 0 or more is used
         // directly as an index into myMechforHire.
         if (this.ShowSquadDetails >= 0) {
-            UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)0, (float)198, (float)476, (float)287), squad_to_Hire_GUI, UnityEngine.ScaleMode.StretchToFill, true);
+            UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0f, 198f, 476f, 287f), squad_to_Hire_GUI, UnityEngine.ScaleMode.StretchToFill, true);
             ShowCurrent_toHire_Mech_Details((tmech)this.myMechforHire[ShowSquadDetails].GetComponent(typeof(tmech)));
         }
         // The colour is reset so later GUI drawing is not tinted.

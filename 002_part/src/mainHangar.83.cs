@@ -25,7 +25,7 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == -1))
         {
             GUI.skin.font = this.BFont16;
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (UnityEngine.Screen.height - 227)), ((float) 300), ((float) 305)), this.mission_selected_empty, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (UnityEngine.Screen.height - 227)), (300f), (305f)), this.mission_selected_empty, ScaleMode.StretchToFill, true);
             // Everything drawn between setTitleColor and setWhite takes the title colour. setWhite
             // follows, so later labels are not tinted.
             this.setTitleColor();
@@ -34,7 +34,7 @@ public partial class mainHangar : MonoBehaviour
             {
                 // The caption's top-left works out to (W-230, H-110), for example (1690, 970) on
                 // 1920x1080.
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 31)), ((float) ((UnityEngine.Screen.height - 227) + 117)), ((float) 258), ((float) 164)), "No mission selected.");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (31f)), ((float) ((UnityEngine.Screen.height - 227) + 117)), (258f), (164f)), "No mission selected.");
             }
             this.setWhite();
         }
@@ -130,10 +130,10 @@ public partial class mainHangar : MonoBehaviour
             // The preview rect is x = W-255, y = H-208, 223x135, for example (1665, 872) on
             // 1920x1080. Every block uses the same rect, and it matches the click band tested
             // above.
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.industrial_jpg, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.industrial_jpg, ScaleMode.StretchToFill, true);
             // The frame rect is x = W-300, y = H-261, 300x265. Its bottom edge sits 4 px below the
             // screen.
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             // The name, captions, values and the UnitCapacity write happen only for LANG 0. With
             // any other LANG only the two textures appear and UnitCapacity keeps its previous
             // value.
@@ -143,20 +143,20 @@ public partial class mainHangar : MonoBehaviour
                 // inside the 208-px label. Shorter names get larger offsets: "Swarm" 66,
                 // "Incision" 56, "Valiant Guardian" 6. Here x = 1920-261+73 = 1732 on a 1920-wide
                 // screen, and the title y is H-234, above the picture.
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 56))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Incision");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 56))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Incision");
                 // The captions use BFont16; the title above and the next block start with aFont16.
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
                 // The caption column is at W-246. The Environment row is at y = H-76 and Unit
                 // Capacity at y = H-54, 22 px apart, for example 1004 and 1026 on a 1080-high
                 // screen.
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
                 // The values sit at two slightly different x positions: the environment at W-135
                 // and the capacity digit at W-116, that is 1785 and 1804 on a 1920-wide screen.
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Industrial");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "5");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Industrial");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "5");
                 // UnitCapacity is written each time this block runs, not only when the selection
                 // changes, so it always holds the limit of the mission most recently drawn.
                 this.UnitCapacity = 5;
@@ -171,7 +171,7 @@ public partial class mainHangar : MonoBehaviour
             // right edge. It ignores LANG, draws no texture and leaves UnitCapacity as it was.
             if ((this.current_level == 1))
             {
-                GUI.Label(new Rect(((float) 610), ((float) (UnityEngine.Screen.height - 34)), ((float) 208), ((float) 164)), "Industrial Snow");
+                GUI.Label(new Rect((610f), ((float) (UnityEngine.Screen.height - 34)), (208f), (164f)), "Industrial Snow");
             }
             else
             {
@@ -179,18 +179,18 @@ public partial class mainHangar : MonoBehaviour
                 if ((this.current_level == 2))
                 {
                     GUI.skin.font = this.aFont16;
-                    GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.ambush_jpg, ScaleMode.StretchToFill, true);
-                    GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.ambush_jpg, ScaleMode.StretchToFill, true);
+                    GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                     if ((this.LANG == 0))
                     {
-                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 34))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Desert Fire");
+                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 34))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Desert Fire");
                         GUI.skin.font = this.BFont16;
                         this.setTitleColor();
-                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                         this.setWhite();
-                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Desert");
-                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Desert");
+                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                         this.UnitCapacity = 6;
                     }
                     GUI.skin.font = this.aFont16;
@@ -201,18 +201,18 @@ public partial class mainHangar : MonoBehaviour
                     if ((this.current_level == 3))
                     {
                         GUI.skin.font = this.aFont16;
-                        GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.assassination_jpg, ScaleMode.StretchToFill, true);
-                        GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                        GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.assassination_jpg, ScaleMode.StretchToFill, true);
+                        GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                         if ((this.LANG == 0))
                         {
-                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 40))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Iron Hands");
+                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 40))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Iron Hands");
                             GUI.skin.font = this.BFont16;
                             this.setTitleColor();
-                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                             this.setWhite();
-                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Urban");
-                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "5");
+                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Urban");
+                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "5");
                             this.UnitCapacity = 5;
                         }
                         GUI.skin.font = this.aFont16;
@@ -223,18 +223,18 @@ public partial class mainHangar : MonoBehaviour
                         if ((this.current_level == 4))
                         {
                             GUI.skin.font = this.aFont16;
-                            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.sabotage_jpg, ScaleMode.StretchToFill, true);
-                            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.sabotage_jpg, ScaleMode.StretchToFill, true);
+                            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                             if ((this.LANG == 0))
                             {
-                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 46))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Bear Claw");
+                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 46))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Bear Claw");
                                 GUI.skin.font = this.BFont16;
                                 this.setTitleColor();
-                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                 this.setWhite();
-                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Snow");
-                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Snow");
+                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                                 this.UnitCapacity = 6;
                             }
                             GUI.skin.font = this.aFont16;
@@ -245,18 +245,18 @@ public partial class mainHangar : MonoBehaviour
                             if ((this.current_level == 5))
                             {
                                 GUI.skin.font = this.aFont16;
-                                GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.caraibas_jpg, ScaleMode.StretchToFill, true);
-                                GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.caraibas_jpg, ScaleMode.StretchToFill, true);
+                                GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                 if ((this.LANG == 0))
                                 {
-                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 34))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Black Moon");
+                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 34))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Black Moon");
                                     GUI.skin.font = this.BFont16;
                                     this.setTitleColor();
-                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                     this.setWhite();
-                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Tropical");
-                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Tropical");
+                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                                     this.UnitCapacity = 6;
                                 }
                                 GUI.skin.font = this.aFont16;
@@ -268,18 +268,18 @@ public partial class mainHangar : MonoBehaviour
                                 if ((this.current_level == 6))
                                 {
                                     GUI.skin.font = this.aFont16;
-                                    GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.evacuation_jpg, ScaleMode.StretchToFill, true);
-                                    GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                    GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.evacuation_jpg, ScaleMode.StretchToFill, true);
+                                    GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                     if ((this.LANG == 0))
                                     {
-                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 22))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Winter Rescue");
+                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 22))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Winter Rescue");
                                         GUI.skin.font = this.BFont16;
                                         this.setTitleColor();
-                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                         this.setWhite();
-                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Snow");
-                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "4");
+                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Snow");
+                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "4");
                                         this.UnitCapacity = 4;
                                     }
                                     GUI.skin.font = this.aFont16;
@@ -291,18 +291,18 @@ public partial class mainHangar : MonoBehaviour
                                     if ((this.current_level == 7))
                                     {
                                         GUI.skin.font = this.aFont16;
-                                        GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.indoor2_jpg, ScaleMode.StretchToFill, true);
-                                        GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                        GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.indoor2_jpg, ScaleMode.StretchToFill, true);
+                                        GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                         if ((this.LANG == 0))
                                         {
-                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 45))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Succubus");
+                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 45))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Succubus");
                                             GUI.skin.font = this.BFont16;
                                             this.setTitleColor();
-                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                             this.setWhite();
-                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Indoor");
-                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "4");
+                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Indoor");
+                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "4");
                                             this.UnitCapacity = 4;
                                         }
                                         GUI.skin.font = this.aFont16;
@@ -315,18 +315,18 @@ public partial class mainHangar : MonoBehaviour
                                         if ((this.current_level == 8))
                                         {
                                             GUI.skin.font = this.aFont16;
-                                            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.industrialWorld_jpg, ScaleMode.StretchToFill, true);
-                                            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.industrialWorld_jpg, ScaleMode.StretchToFill, true);
+                                            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                             if ((this.LANG == 0))
                                             {
-                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 66))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Swarm");
+                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 66))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Swarm");
                                                 GUI.skin.font = this.BFont16;
                                                 this.setTitleColor();
-                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                                 this.setWhite();
-                                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Industrial");
-                                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "5");
+                                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Industrial");
+                                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "5");
                                                 this.UnitCapacity = 5;
                                             }
                                             GUI.skin.font = this.aFont16;
@@ -338,18 +338,18 @@ public partial class mainHangar : MonoBehaviour
                                             if ((this.current_level == 9))
                                             {
                                                 GUI.skin.font = this.aFont16;
-                                                GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.industrial_forest3, ScaleMode.StretchToFill, true);
-                                                GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                                GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.industrial_forest3, ScaleMode.StretchToFill, true);
+                                                GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                                 if ((this.LANG == 0))
                                                 {
-                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 33))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Night Slash");
+                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 33))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Night Slash");
                                                     GUI.skin.font = this.BFont16;
                                                     this.setTitleColor();
-                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                                     this.setWhite();
-                                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Industrial");
-                                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Industrial");
+                                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                                                     this.UnitCapacity = 6;
                                                 }
                                                 GUI.skin.font = this.aFont16;
@@ -361,18 +361,18 @@ public partial class mainHangar : MonoBehaviour
                                                 if ((this.current_level == 10))
                                                 {
                                                     GUI.skin.font = this.aFont16;
-                                                    GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.snowInvasion, ScaleMode.StretchToFill, true);
-                                                    GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                                    GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.snowInvasion, ScaleMode.StretchToFill, true);
+                                                    GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                                     if ((this.LANG == 0))
                                                     {
-                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 6))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Valiant Guardian");
+                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 6))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Valiant Guardian");
                                                         GUI.skin.font = this.BFont16;
                                                         this.setTitleColor();
-                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                                         this.setWhite();
-                                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Snow");
-                                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Snow");
+                                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                                                         this.UnitCapacity = 6;
                                                     }
                                                     GUI.skin.font = this.aFont16;
@@ -385,18 +385,18 @@ public partial class mainHangar : MonoBehaviour
                                                     if ((this.current_level == 11))
                                                     {
                                                         GUI.skin.font = this.aFont16;
-                                                        GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.industrial_forest2, ScaleMode.StretchToFill, true);
-                                                        GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                                        GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.industrial_forest2, ScaleMode.StretchToFill, true);
+                                                        GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                                         if ((this.LANG == 0))
                                                         {
-                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (28 + 45))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Wipeout");
+                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (28 + 45))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Wipeout");
                                                             GUI.skin.font = this.BFont16;
                                                             this.setTitleColor();
-                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                                             this.setWhite();
-                                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Water");
-                                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Water");
+                                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                                                             this.UnitCapacity = 6;
                                                         }
                                                         GUI.skin.font = this.aFont16;
@@ -408,18 +408,18 @@ public partial class mainHangar : MonoBehaviour
                                                         if ((this.current_level == 12))
                                                         {
                                                             GUI.skin.font = this.aFont16;
-                                                            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.saveGeneral, ScaleMode.StretchToFill, true);
-                                                            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                                            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.saveGeneral, ScaleMode.StretchToFill, true);
+                                                            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                                             if ((this.LANG == 0))
                                                             {
-                                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 46))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Lonestar");
+                                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 46))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Lonestar");
                                                                 GUI.skin.font = this.BFont16;
                                                                 this.setTitleColor();
-                                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                                                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                                                 this.setWhite();
-                                                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Forest");
-                                                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                                                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Forest");
+                                                                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                                                                 this.UnitCapacity = 6;
                                                             }
                                                             GUI.skin.font = this.aFont16;
@@ -431,18 +431,18 @@ public partial class mainHangar : MonoBehaviour
                                                             if ((this.current_level == 13))
                                                             {
                                                                 GUI.skin.font = this.aFont16;
-                                                                GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.desert_1, ScaleMode.StretchToFill, true);
-                                                                GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                                                GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.desert_1, ScaleMode.StretchToFill, true);
+                                                                GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                                                 if ((this.LANG == 0))
                                                                 {
-                                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 35))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Red Citadel");
+                                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 35))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Red Citadel");
                                                                     GUI.skin.font = this.BFont16;
                                                                     this.setTitleColor();
-                                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                                                    GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                                                     this.setWhite();
-                                                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Desert");
-                                                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                                                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Desert");
+                                                                    GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                                                                     this.UnitCapacity = 6;
                                                                 }
                                                                 GUI.skin.font = this.aFont16;
@@ -454,18 +454,18 @@ public partial class mainHangar : MonoBehaviour
                                                                 if ((this.current_level == 14))
                                                                 {
                                                                     GUI.skin.font = this.aFont16;
-                                                                    GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.forest_1, ScaleMode.StretchToFill, true);
-                                                                    GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                                                    GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.forest_1, ScaleMode.StretchToFill, true);
+                                                                    GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                                                     if ((this.LANG == 0))
                                                                     {
-                                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 53))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Bastion");
+                                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 53))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Bastion");
                                                                         GUI.skin.font = this.BFont16;
                                                                         this.setTitleColor();
-                                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                                                        GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                                                         this.setWhite();
-                                                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Tropical");
-                                                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                                                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Tropical");
+                                                                        GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                                                                         this.UnitCapacity = 6;
                                                                     }
                                                                     GUI.skin.font = this.aFont16;
@@ -480,18 +480,18 @@ public partial class mainHangar : MonoBehaviour
                                                                     if ((this.current_level == 15))
                                                                     {
                                                                         GUI.skin.font = this.aFont16;
-                                                                        GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.palace, ScaleMode.StretchToFill, true);
-                                                                        GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+                                                                        GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.palace, ScaleMode.StretchToFill, true);
+                                                                        GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
                                                                         if ((this.LANG == 0))
                                                                         {
-                                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 35))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Battle Axe");
+                                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 35))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Battle Axe");
                                                                             GUI.skin.font = this.BFont16;
                                                                             this.setTitleColor();
-                                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                                                                            GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                                                                             this.setWhite();
-                                                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Urban");
-                                                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                                                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Urban");
+                                                                            GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                                                                             this.UnitCapacity = 6;
                                                                         }
                                                                         GUI.skin.font = this.aFont16;
@@ -518,18 +518,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 100))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.cSkirmish1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.cSkirmish1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 15))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Control Points");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 15))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Control Points");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Tropical");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Tropical");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -539,18 +539,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 101))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.cSkirmish1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.cSkirmish1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Tropical");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Tropical");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -560,18 +560,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 102))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Islands2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Islands2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 17)), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Clean Infestation");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (17f)), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Clean Infestation");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Tropical");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Tropical");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -581,18 +581,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 103))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Islands2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Islands2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Tropical");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Tropical");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -601,18 +601,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 104))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Islands2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Islands2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 15))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Control Points");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 15))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Control Points");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Tropical");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Tropical");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -621,18 +621,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 105))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Islands3, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Islands3, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 15))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Control Points");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 15))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Control Points");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Tropical");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Tropical");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -640,18 +640,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 106))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Islands3, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Islands3, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Tropical");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Tropical");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -661,18 +661,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 107))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Desert_1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Desert_1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Desert");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Desert");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -680,18 +680,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 108))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Desert_1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Desert_1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Desert");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Desert");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -700,18 +700,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 109))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Desert_2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Desert_2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Desert");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Desert");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -719,18 +719,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 110))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Desert_2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Desert_2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Desert");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Desert");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -739,18 +739,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 111))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Desert_3, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Desert_3, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Desert");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Desert");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -758,18 +758,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 112))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Desert_3, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Desert_3, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Desert");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Desert");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -778,18 +778,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 113))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Snow_1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Snow_1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Snow");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Snow");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -797,18 +797,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 114))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Snow_1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Snow_1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Snow");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Snow");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -817,18 +817,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 115))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Snow_2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Snow_2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Snow");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Snow");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -836,18 +836,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 116))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Snow_2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Snow_2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Snow");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Snow");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -856,18 +856,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 117))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Snow_3, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Snow_3, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Snow");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Snow");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -875,18 +875,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 118))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.Snow_3, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.Snow_3, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Snow");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Snow");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -896,18 +896,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 120))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.SForest1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.SForest1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Forest");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Forest");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -915,18 +915,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 121))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.SForest1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.SForest1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Forest");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Forest");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -935,18 +935,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 122))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.SForest2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.SForest2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Forest");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Forest");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -954,18 +954,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 123))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.SForest2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.SForest2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Forest");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Forest");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -974,18 +974,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 124))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.SForest3, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.SForest3, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Forest");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Forest");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -993,18 +993,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 125))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.SForest3, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.SForest3, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Forest");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Forest");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -1014,18 +1014,18 @@ public partial class mainHangar : MonoBehaviour
         if (((this.current_level == 153) || (this.current_level == 155)))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.industrialS2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.industrialS2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Defend Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 31))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Defend Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Industrial");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Industrial");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -1035,18 +1035,18 @@ public partial class mainHangar : MonoBehaviour
         if (((this.current_level == 150) || (this.current_level == 156)))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.industrialS2, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.industrialS2, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Attack Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 32))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Attack Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Industrial");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Industrial");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -1056,18 +1056,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 151))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.industrialS1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.industrialS1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 26))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Control Area");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 26))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Control Area");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Industrial");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Industrial");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -1075,18 +1075,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 152))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.industrialS1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.industrialS1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 17)), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Clean Infestation");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (17f)), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Clean Infestation");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Industrial");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Industrial");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;
@@ -1095,18 +1095,18 @@ public partial class mainHangar : MonoBehaviour
         if ((this.current_level == 154))
         {
             GUI.skin.font = this.aFont16;
-            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), ((float) 223), ((float) 135)), this.industrialS1, ScaleMode.StretchToFill, true);
-            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), ((float) 300), ((float) 265)), this.mission_selected, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) ((UnityEngine.Screen.width - 292) + 37)), ((float) (((UnityEngine.Screen.height - 227) - 13) + 32)), (223f), (135f)), this.industrialS1, ScaleMode.StretchToFill, true);
+            GUI.DrawTexture(new Rect(((float) (UnityEngine.Screen.width - 300)), ((float) (((UnityEngine.Screen.height - 227) - 75) + 41)), (300f), (265f)), this.mission_selected, ScaleMode.StretchToFill, true);
             if ((this.LANG == 0))
             {
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 16))), ((float) (UnityEngine.Screen.height - 234)), ((float) 208), ((float) 164)), "Assist Defense");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) (17 + 16))), ((float) (UnityEngine.Screen.height - 234)), (208f), (164f)), "Assist Defense");
                 GUI.skin.font = this.BFont16;
                 this.setTitleColor();
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 191), ((float) 164)), "Environment: ");
-                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "Unit Capacity: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (191f), (164f)), "Environment: ");
+                GUI.Label(new Rect((((float) (UnityEngine.Screen.width - 261)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "Unit Capacity: ");
                 this.setWhite();
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - ((float) 4)), ((float) ((UnityEngine.Screen.height - 83) + 7)), ((float) 208), ((float) 164)), "Industrial");
-                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + ((float) 15)), ((float) ((UnityEngine.Screen.height - 61) + 7)), ((float) 208), ((float) 164)), "6");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) - (4f)), ((float) ((UnityEngine.Screen.height - 83) + 7)), (208f), (164f)), "Industrial");
+                GUI.Label(new Rect((((float) ((UnityEngine.Screen.width - 261) + 130)) + (15f)), ((float) ((UnityEngine.Screen.height - 61) + 7)), (208f), (164f)), "6");
                 this.UnitCapacity = 6;
             }
             GUI.skin.font = this.aFont16;

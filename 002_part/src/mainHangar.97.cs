@@ -13,7 +13,7 @@ public partial class mainHangar : MonoBehaviour {
 		int slot_point = 0;
 		
 		GUI.skin.font = aFont16;
-		if(LANG==0) GUI.Label (new Rect ((float)450, (float)237, (float)248, (float)164), "Resistance Training");
+		if(LANG==0) GUI.Label (new Rect (450f, 237f, 248f, 164f), "Resistance Training");
 		
 		GUI.skin.font = aFont12;
 		
@@ -24,13 +24,13 @@ public partial class mainHangar : MonoBehaviour {
 		slot_point = squad.upgradePoints;
 		
 		// INFO GENERICO
-		GUI.DrawTexture(new Rect((float)324, (float)461,20,28), smallArrow);
+		GUI.DrawTexture(new Rect(324f, 461f,20,28), smallArrow);
 		
 		
 		// RES FITNESS 1
-		if(squad.res_fitness==0) GUI.DrawTexture(new Rect((float)348, (float)445,60,60), skill_Fitness_BW);
-		else GUI.DrawTexture(new Rect((float)348, (float)445,60,60), skill_Fitness);
-		if(LANG==0) GUI.Label (new Rect ((float)354, (float)504, 208, 164), "Fitness");
+		if(squad.res_fitness==0) GUI.DrawTexture(new Rect(348f, 445f,60,60), skill_Fitness_BW);
+		else GUI.DrawTexture(new Rect(348f, 445f,60,60), skill_Fitness);
+		if(LANG==0) GUI.Label (new Rect (354f, 504f, 208, 164), "Fitness");
 		// Input
 		if (Input.mousePosition.x > (348-0))
 		if (Input.mousePosition.x < (348+60))
@@ -44,7 +44,7 @@ public partial class mainHangar : MonoBehaviour {
 			if (mPosY >= (445-0))
 			if (mPosY <= (445+60))
 			{
-				GUI.DrawTexture(new Rect((float)348, (float)445,60,60), mouseOver_skill);
+				GUI.DrawTexture(new Rect(348f, 445f,60,60), mouseOver_skill);
 				
 				setTitleColor();
 				if(LANG==0){
@@ -83,14 +83,14 @@ public partial class mainHangar : MonoBehaviour {
 		}
 
 		// RES SPEED ENHANCE 1
-		if(squad.res_fitness==0) GUI.DrawTexture(new Rect((float)413, (float)461,20,28), smallArrow_BW);
-		else GUI.DrawTexture(new Rect((float)413, (float)461,20,28), smallArrow);
-		if(squad.res_speed_enhance==0) GUI.DrawTexture(new Rect((float)436, (float)445,60,60), skill_Speed_Enchancement_BW);
-		else GUI.DrawTexture(new Rect((float)436, (float)445,60,60), skill_Speed_Enchancement);
+		if(squad.res_fitness==0) GUI.DrawTexture(new Rect(413f, 461f,20,28), smallArrow_BW);
+		else GUI.DrawTexture(new Rect(413f, 461f,20,28), smallArrow);
+		if(squad.res_speed_enhance==0) GUI.DrawTexture(new Rect(436f, 445f,60,60), skill_Speed_Enchancement_BW);
+		else GUI.DrawTexture(new Rect(436f, 445f,60,60), skill_Speed_Enchancement);
 		if(LANG==0){
 			setBlueish();
-			GUI.Label (new Rect ((float)445, (float)504, 208, 164), "Speed");
-			GUI.Label (new Rect ((float)438, (float)516, 208, 164), "Enhance");
+			GUI.Label (new Rect (445f, 504f, 208, 164), "Speed");
+			GUI.Label (new Rect (438f, 516f, 208, 164), "Enhance");
 			setWhite();
 		}
 		// Input
@@ -101,7 +101,7 @@ public partial class mainHangar : MonoBehaviour {
 			if (mPosY >= (445-0))
 			if (mPosY <= (445+60))
 			{
-				GUI.DrawTexture(new Rect((float)436, (float)445,60,60), mouseOver_skill);
+				GUI.DrawTexture(new Rect(436f, 445f,60,60), mouseOver_skill);
 				
 				setTitleColor();
 				if(LANG==0){
@@ -128,22 +128,22 @@ public partial class mainHangar : MonoBehaviour {
 		}
 		
 		// RES DOUBLE ARROW 1
-		if(squad.res_speed_enhance==0) GUI.DrawTexture(new Rect((float)502, (float)373,50,205), doubleArrow_BW);
-		else if(squad.res_microskin==0 && squad.res_fitness<=1) GUI.DrawTexture(new Rect((float)502, (float)373,50,205), doubleArrow);
-		else if(squad.res_microskin>=1) GUI.DrawTexture(new Rect((float)502, (float)373,50,205), arrow_double_up);
-		else if(squad.res_fitness>1) GUI.DrawTexture(new Rect((float)502, (float)373,50,205), arrow_double_down);
+		if(squad.res_speed_enhance==0) GUI.DrawTexture(new Rect(502f, 373f,50,205), doubleArrow_BW);
+		else if(squad.res_microskin==0 && squad.res_fitness<=1) GUI.DrawTexture(new Rect(502f, 373f,50,205), doubleArrow);
+		else if(squad.res_microskin>=1) GUI.DrawTexture(new Rect(502f, 373f,50,205), arrow_double_up);
+		else if(squad.res_fitness>1) GUI.DrawTexture(new Rect(502f, 373f,50,205), arrow_double_down);
 		
 		// RES MICROSKIN 1
 		if(squad.res_microskin==0) {
-			GUI.DrawTexture(new Rect((float)556, (float)361,60,60), skill_Microfibral_Skin_BW);
-			GUI.DrawTexture(new Rect((float)622, (float)378,20,28), smallArrow_BW);
+			GUI.DrawTexture(new Rect(556f, 361f,60,60), skill_Microfibral_Skin_BW);
+			GUI.DrawTexture(new Rect(622f, 378f,20,28), smallArrow_BW);
 		}else {
-			GUI.DrawTexture(new Rect((float)556, (float)361,60,60), skill_Microfibral_Skin);
-			GUI.DrawTexture(new Rect((float)622, (float)378,20,28), smallArrow);
+			GUI.DrawTexture(new Rect(556f, 361f,60,60), skill_Microfibral_Skin);
+			GUI.DrawTexture(new Rect(622f, 378f,20,28), smallArrow);
 		}
 		if(LANG==0) {
-			GUI.Label (new Rect ((float)551, (float)420, 208, 164), "Microfibral");
-			GUI.Label (new Rect ((float)572, (float)433, 208, 164), "Skin");
+			GUI.Label (new Rect (551f, 420f, 208, 164), "Microfibral");
+			GUI.Label (new Rect (572f, 433f, 208, 164), "Skin");
 		}
 		// Input
 		if (Input.mousePosition.x > (556-0))
@@ -153,7 +153,7 @@ public partial class mainHangar : MonoBehaviour {
 			if (mPosY >= (361-0))
 			if (mPosY <= (361+60))
 			{
-				GUI.DrawTexture(new Rect((float)556, (float)361,60,60), mouseOver_skill);
+				GUI.DrawTexture(new Rect(556f, 361f,60,60), mouseOver_skill);
 				
 				setTitleColor();
 				if(LANG==0){
@@ -183,16 +183,16 @@ public partial class mainHangar : MonoBehaviour {
 		
 		// RES MICROSKIN 2
 		if(squad.res_microskin<=1) {
-			GUI.DrawTexture(new Rect((float)645, (float)361,60,60), skill_Microfibral_Skin_BW);
-			GUI.DrawTexture(new Rect((float)709, (float)378,20,28), smallArrow_BW);
+			GUI.DrawTexture(new Rect(645f, 361f,60,60), skill_Microfibral_Skin_BW);
+			GUI.DrawTexture(new Rect(709f, 378f,20,28), smallArrow_BW);
 		}else {
-			GUI.DrawTexture(new Rect((float)645, (float)361,60,60), skill_Microfibral_Skin);
-			GUI.DrawTexture(new Rect((float)709, (float)378,20,28), smallArrow);
+			GUI.DrawTexture(new Rect(645f, 361f,60,60), skill_Microfibral_Skin);
+			GUI.DrawTexture(new Rect(709f, 378f,20,28), smallArrow);
 		}
 		if(LANG==0) {
 			setBlueish();
-			GUI.Label (new Rect ((float)639, (float)420, 208, 164), "Microfibral");
-			GUI.Label (new Rect ((float)661, (float)433, 208, 164), "Skin");
+			GUI.Label (new Rect (639f, 420f, 208, 164), "Microfibral");
+			GUI.Label (new Rect (661f, 433f, 208, 164), "Skin");
 			setWhite();
 		}
 		// Input
@@ -203,7 +203,7 @@ public partial class mainHangar : MonoBehaviour {
 			if (mPosY >= (361-0))
 			if (mPosY <= (361+60))
 			{
-				GUI.DrawTexture(new Rect((float)645, (float)361,60,60), mouseOver_skill);
+				GUI.DrawTexture(new Rect(645f, 361f,60,60), mouseOver_skill);
 				
 				setTitleColor();
 				if(LANG==0){
@@ -232,15 +232,15 @@ public partial class mainHangar : MonoBehaviour {
 		
 		// RES BALLISTIC
 		if(squad.res_armor_vs_ballistic==0) {
-			GUI.DrawTexture(new Rect((float)733, (float)361,60,60), skill_Ballistic_Resistance_BW);
-			GUI.DrawTexture(new Rect((float)798, (float)378,20,28), smallArrow_BW);
+			GUI.DrawTexture(new Rect(733f, 361f,60,60), skill_Ballistic_Resistance_BW);
+			GUI.DrawTexture(new Rect(798f, 378f,20,28), smallArrow_BW);
 		}else {
-			GUI.DrawTexture(new Rect((float)733, (float)361,60,60), skill_Ballistic_Resistance);
-			GUI.DrawTexture(new Rect((float)798, (float)378,20,28), smallArrow);
+			GUI.DrawTexture(new Rect(733f, 361f,60,60), skill_Ballistic_Resistance);
+			GUI.DrawTexture(new Rect(798f, 378f,20,28), smallArrow);
 		}
 		if(LANG==0) {
-			GUI.Label (new Rect ((float)736, (float)420, 208, 164), "Ballistic");
-			GUI.Label (new Rect ((float)727, (float)433, 208, 164), "Resistance");
+			GUI.Label (new Rect (736f, 420f, 208, 164), "Ballistic");
+			GUI.Label (new Rect (727f, 433f, 208, 164), "Resistance");
 		}
 		// Input
 		if (Input.mousePosition.x > (733-0))
@@ -250,7 +250,7 @@ public partial class mainHangar : MonoBehaviour {
 			if (mPosY >= (361-0))
 			if (mPosY <= (361+60))
 			{
-				GUI.DrawTexture(new Rect((float)733, (float)361,60,60), mouseOver_skill);
+				GUI.DrawTexture(new Rect(733f, 361f,60,60), mouseOver_skill);
 				
 				setTitleColor();
 				if(LANG==0){
@@ -279,12 +279,12 @@ public partial class mainHangar : MonoBehaviour {
 		}
 		
 		// RES SHOCK ARMOR
-		if(squad.res_shock_armor==0) GUI.DrawTexture(new Rect((float)822, (float)361,60,60), skill_Shock_Armor_BW);
-		else GUI.DrawTexture(new Rect((float)822, (float)361,60,60), skill_Shock_Armor);
+		if(squad.res_shock_armor==0) GUI.DrawTexture(new Rect(822f, 361f,60,60), skill_Shock_Armor_BW);
+		else GUI.DrawTexture(new Rect(822f, 361f,60,60), skill_Shock_Armor);
 		if(LANG==0){
 			setBlueish();
-			GUI.Label (new Rect ((float)832, (float)420, 208, 164), "Shock");
-			GUI.Label (new Rect ((float)832, (float)433, 208, 164), "Armor");
+			GUI.Label (new Rect (832f, 420f, 208, 164), "Shock");
+			GUI.Label (new Rect (832f, 433f, 208, 164), "Armor");
 			setWhite();
 		}
 		// Input
@@ -295,7 +295,7 @@ public partial class mainHangar : MonoBehaviour {
 			if (mPosY >= (361-0))
 			if (mPosY <= (361+60))
 			{
-				GUI.DrawTexture(new Rect((float)822, (float)361,60,60), mouseOver_skill);
+				GUI.DrawTexture(new Rect(822f, 361f,60,60), mouseOver_skill);
 				
 				setTitleColor();
 				if(LANG==0){
@@ -326,13 +326,13 @@ public partial class mainHangar : MonoBehaviour {
 		// RES FITNESS 2
 		if(squad.res_fitness<=1) {
 			// The y position is written as 528+1 = 529 to match the hover rect below.
-			GUI.DrawTexture(new Rect((float)556, (float)528+1,60,60), skill_Fitness_BW);
-			GUI.DrawTexture(new Rect((float)622, (float)546,20,28), smallArrow_BW);
+			GUI.DrawTexture(new Rect(556f, 528f+1,60,60), skill_Fitness_BW);
+			GUI.DrawTexture(new Rect(622f, 546f,20,28), smallArrow_BW);
 		}else {
-			GUI.DrawTexture(new Rect((float)556, (float)528+1,60,60), skill_Fitness);
-			GUI.DrawTexture(new Rect((float)622, (float)546,20,28), smallArrow);
+			GUI.DrawTexture(new Rect(556f, 528f+1,60,60), skill_Fitness);
+			GUI.DrawTexture(new Rect(622f, 546f,20,28), smallArrow);
 		}
-		if(LANG==0) GUI.Label (new Rect ((float)561, (float)588, 208, 164), "Fitness");
+		if(LANG==0) GUI.Label (new Rect (561f, 588f, 208, 164), "Fitness");
 		// Input
 		if (Input.mousePosition.x > (556-0))
 		if (Input.mousePosition.x < (556+60))
@@ -341,7 +341,7 @@ public partial class mainHangar : MonoBehaviour {
 			if (mPosY >= (529-0))
 			if (mPosY <= (529+60))
 			{
-				GUI.DrawTexture(new Rect((float)556, (float)529,60,60), mouseOver_skill);
+				GUI.DrawTexture(new Rect(556f, 529f,60,60), mouseOver_skill);
 				
 				setTitleColor();
 				if(LANG==0){
@@ -371,14 +371,14 @@ public partial class mainHangar : MonoBehaviour {
 		
 		// RES FITNESS 3
 		if(squad.res_fitness<=2) {
-			GUI.DrawTexture(new Rect((float)645, (float)528+1,60,60), skill_Fitness_BW);
-			GUI.DrawTexture(new Rect((float)709, (float)546,20,28), smallArrow_BW);
+			GUI.DrawTexture(new Rect(645f, 528f+1,60,60), skill_Fitness_BW);
+			GUI.DrawTexture(new Rect(709f, 546f,20,28), smallArrow_BW);
 		}else {
-			GUI.DrawTexture(new Rect((float)645, (float)528+1,60,60), skill_Fitness);
-			GUI.DrawTexture(new Rect((float)709, (float)546,20,28), smallArrow);
+			GUI.DrawTexture(new Rect(645f, 528f+1,60,60), skill_Fitness);
+			GUI.DrawTexture(new Rect(709f, 546f,20,28), smallArrow);
 		}
 		setBlueish();
-		if(LANG==0) GUI.Label (new Rect ((float)651, (float)588, 208, 164), "Fitness");
+		if(LANG==0) GUI.Label (new Rect (651f, 588f, 208, 164), "Fitness");
 		setWhite();
 		// Input
 		if (Input.mousePosition.x > (645-0))
@@ -388,7 +388,7 @@ public partial class mainHangar : MonoBehaviour {
 			if (mPosY >= (529-0))
 			if (mPosY <= (529+60))
 			{
-				GUI.DrawTexture(new Rect((float)645, (float)529,60,60), mouseOver_skill);
+				GUI.DrawTexture(new Rect(645f, 529f,60,60), mouseOver_skill);
 				
 				setTitleColor();
 				if(LANG==0){
@@ -418,15 +418,15 @@ public partial class mainHangar : MonoBehaviour {
 		
 		// RES ENERGY
 		if(squad.res_armor_vs_enery_weapons==0) {
-			GUI.DrawTexture(new Rect((float)733, (float)528+1,60,60), skill_Energy_Resistance_BW);
-			GUI.DrawTexture(new Rect((float)798, (float)546,20,28), smallArrow_BW);
+			GUI.DrawTexture(new Rect(733f, 528f+1,60,60), skill_Energy_Resistance_BW);
+			GUI.DrawTexture(new Rect(798f, 546f,20,28), smallArrow_BW);
 		}else {
-			GUI.DrawTexture(new Rect((float)733, (float)528+1,60,60), skill_Energy_Resistance);
-			GUI.DrawTexture(new Rect((float)798, (float)546,20,28), smallArrow);
+			GUI.DrawTexture(new Rect(733f, 528f+1,60,60), skill_Energy_Resistance);
+			GUI.DrawTexture(new Rect(798f, 546f,20,28), smallArrow);
 		}
 		if(LANG==0) {
-			GUI.Label (new Rect ((float)739, (float)588, 208, 164), "Energy");
-			GUI.Label (new Rect ((float)727, (float)601, 208, 164), "Resistance");
+			GUI.Label (new Rect (739f, 588f, 208, 164), "Energy");
+			GUI.Label (new Rect (727f, 601f, 208, 164), "Resistance");
 		}
 		// Input
 		if (Input.mousePosition.x > (733-0))
@@ -436,7 +436,7 @@ public partial class mainHangar : MonoBehaviour {
 			if (mPosY >= (529-0))
 			if (mPosY <= (529+60))
 			{
-				GUI.DrawTexture(new Rect((float)733, (float)529,60,60), mouseOver_skill);
+				GUI.DrawTexture(new Rect(733f, 529f,60,60), mouseOver_skill);
 				
 				setTitleColor();
 				if(LANG==0){
@@ -465,12 +465,12 @@ public partial class mainHangar : MonoBehaviour {
 		}
 		
 		// RES TACTICAL
-		if(squad.res_armor_long_range==0) GUI.DrawTexture(new Rect((float)822, (float)529,60,60), skill_Tactical_Armor_BW);
-		else GUI.DrawTexture(new Rect((float)822, (float)529,60,60), skill_Tactical_Armor);
+		if(squad.res_armor_long_range==0) GUI.DrawTexture(new Rect(822f, 529f,60,60), skill_Tactical_Armor_BW);
+		else GUI.DrawTexture(new Rect(822f, 529f,60,60), skill_Tactical_Armor);
 		if(LANG==0){
 			setBlueish();
-			GUI.Label (new Rect ((float)826, (float)588, 208, 164), "Tactical");
-			GUI.Label (new Rect ((float)831, (float)601, 208, 164), "Armor");
+			GUI.Label (new Rect (826f, 588f, 208, 164), "Tactical");
+			GUI.Label (new Rect (831f, 601f, 208, 164), "Armor");
 			setWhite();
 		}
 		// Input
@@ -481,7 +481,7 @@ public partial class mainHangar : MonoBehaviour {
 			if (mPosY >= (529-0))
 			if (mPosY <= (529+60))
 			{
-				GUI.DrawTexture(new Rect((float)822, (float)529,60,60), mouseOver_skill);
+				GUI.DrawTexture(new Rect(822f, 529f,60,60), mouseOver_skill);
 				
 				setTitleColor();
 				if(LANG==0){
