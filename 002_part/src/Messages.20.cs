@@ -20,15 +20,15 @@ public partial class Messages : MonoBehaviour
 			// 15 pixels lower: 150, 135, 120 and 105. The rectangles are 164 pixels tall, much
 			// taller than that spacing, so line position comes only from the y offset. A new line
 			// must go on the next 15-pixel step or it will overlap the one above.
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "SMOKE GRENADE");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "SMOKE GRENADE");
 			setWhite();
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Throw a smoke grenade.");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Throw a smoke grenade.");
 			// Body text is split by hand into lines of about 38 characters to fit the 538-pixel
 			// width. IMGUI does not wrap text onto the next row here, so longer translations must
 			// be split into a further label at the next offset.
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Creates a layer of thick smoke that ");
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "conceals units, increasing their ");
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, (float) 538, (float) 164), "protection.");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Creates a layer of thick smoke that ");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "conceals units, increasing their ");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, 538f, 164f), "protection.");
 		}
 		else
 		{
@@ -38,58 +38,58 @@ public partial class Messages : MonoBehaviour
 			if (main_gui.LANG == 1)
 			{
 				setTitleColor();
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "GRENADE FUMIGÈNE");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "GRENADE FUMIGÈNE");
 				setWhite();
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Lance une grenade fumigène.");
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Libère un nuage de fumée qui cache les");
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "unités et améliore leur protection. ");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Lance une grenade fumigène.");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Libère un nuage de fumée qui cache les");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "unités et améliore leur protection. ");
 			}
 			else
 			{
 				if (main_gui.LANG == 2)
 				{
 					setTitleColor();
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "FUMOGENO");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "FUMOGENO");
 					setWhite();
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Lancia un fumogeno.");
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Crea una densa nube di fumo che ");
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "nasconde le unità, proteggendole. ");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Lancia un fumogeno.");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Crea una densa nube di fumo che ");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "nasconde le unità, proteggendole. ");
 				}
 				else
 				{
 					if (main_gui.LANG == 3)
 					{
 						setTitleColor();
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "ДЫМОВАЯ ГРАНАТА");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "ДЫМОВАЯ ГРАНАТА");
 						setWhite();
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Бросить дымовую гранату.");
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Взрыв укрывает область пеленой густого");
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "дыма, который маскирует бойцов и");
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, (float) 538, (float) 164), "повышает их защиту.");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Бросить дымовую гранату.");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Взрыв укрывает область пеленой густого");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "дыма, который маскирует бойцов и");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, 538f, 164f), "повышает их защиту.");
 					}
 					else
 					{
 						if (main_gui.LANG == 4)
 						{
 							setTitleColor();
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "RAUCHGRANATE");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "RAUCHGRANATE");
 							setWhite();
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Rauchgranate werfen.");
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Erzeugt eine dichte Rauchwolke, die");
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "Einheiten verbirgt und ihren Schutz");
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, (float) 538, (float) 164), "verbessert.");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Rauchgranate werfen.");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Erzeugt eine dichte Rauchwolke, die");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "Einheiten verbirgt und ihren Schutz");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, 538f, 164f), "verbessert.");
 						}
 						else
 						{
 							if (main_gui.LANG == 5)
 							{
 								setTitleColor();
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "GRANADA DE HUMO");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "GRANADA DE HUMO");
 								setWhite();
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Lanza una granada de humo.");
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Crea una gruesa capa de humo que oculta");
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "a las unidades, aumentando su");
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, (float) 538, (float) 164), "protección.");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Lanza una granada de humo.");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Crea una gruesa capa de humo que oculta");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "a las unidades, aumentando su");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, 538f, 164f), "protección.");
 							}
 						}
 					}
@@ -107,70 +107,70 @@ public partial class Messages : MonoBehaviour
 		if (main_gui.LANG == 0)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "SMOKE GRENADE");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "SMOKE GRENADE");
 			setWhite();
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Throw a smoke grenade.");
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Creates a layer of thick smoke that ");
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "conceals units, increasing their ");
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, (float) 538, (float) 164), "protection.");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Throw a smoke grenade.");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Creates a layer of thick smoke that ");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "conceals units, increasing their ");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, 538f, 164f), "protection.");
 		}
 		else
 		{
 			if (main_gui.LANG == 1)
 			{
 				setTitleColor();
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "GRENADE FUMIGÈNE");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "GRENADE FUMIGÈNE");
 				setWhite();
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Lance une grenade fumigène.");
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Libère un nuage de fumée qui cache les");
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "unités et améliore leur protection. ");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Lance une grenade fumigène.");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Libère un nuage de fumée qui cache les");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "unités et améliore leur protection. ");
 			}
 			else
 			{
 				if (main_gui.LANG == 2)
 				{
 					setTitleColor();
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "FUMOGENO");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "FUMOGENO");
 					setWhite();
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Lancia un fumogeno.");
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Crea una densa nube di fumo che ");
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "nasconde le unità, proteggendole. ");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Lancia un fumogeno.");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Crea una densa nube di fumo che ");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "nasconde le unità, proteggendole. ");
 				}
 				else
 				{
 					if (main_gui.LANG == 3)
 					{
 						setTitleColor();
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "ДЫМОВАЯ ГРАНАТА");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "ДЫМОВАЯ ГРАНАТА");
 						setWhite();
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Бросить дымовую гранату.");
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Взрыв укрывает область пеленой густого");
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "дыма, который маскирует бойцов и");
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, (float) 538, (float) 164), "повышает их защиту.");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Бросить дымовую гранату.");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Взрыв укрывает область пеленой густого");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "дыма, который маскирует бойцов и");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, 538f, 164f), "повышает их защиту.");
 					}
 					else
 					{
 						if (main_gui.LANG == 4)
 						{
 							setTitleColor();
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "RAUCHGRANATE");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "RAUCHGRANATE");
 							setWhite();
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Rauchgranate werfen.");
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Erzeugt eine dichte Rauchwolke, die");
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "Einheiten verbirgt und ihren Schutz");
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, (float) 538, (float) 164), "verbessert.");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Rauchgranate werfen.");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Erzeugt eine dichte Rauchwolke, die");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "Einheiten verbirgt und ihren Schutz");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, 538f, 164f), "verbessert.");
 						}
 						else
 						{
 							if (main_gui.LANG == 5)
 							{
 								setTitleColor();
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, (float) 538, (float) 164), "GRANADA DE HUMO");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 168, 538f, 164f), "GRANADA DE HUMO");
 								setWhite();
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, (float) 538, (float) 164), "Lanza una granada de humo.");
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, (float) 538, (float) 164), "Crea una gruesa capa de humo que oculta");
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, (float) 538, (float) 164), "a las unidades, aumentando su");
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, (float) 538, (float) 164), "protección.");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 150, 538f, 164f), "Lanza una granada de humo.");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 135, 538f, 164f), "Crea una gruesa capa de humo que oculta");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 120, 538f, 164f), "a las unidades, aumentando su");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 105, 538f, 164f), "protección.");
 							}
 						}
 					}
@@ -192,10 +192,10 @@ public partial class Messages : MonoBehaviour
 		if (main_gui.LANG == 0)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "CLOAK");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "CLOAK");
 			setWhite();
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Activates cloaking generator.");
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Conceals squad for a limited time.");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Activates cloaking generator.");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Conceals squad for a limited time.");
 			// A timer of zero or below means no countdown line is drawn, so the tooltip shows only
 			// the description.
 			if (!(main_gui.abilityTimer3 <= 0))
@@ -207,7 +207,7 @@ public partial class Messages : MonoBehaviour
 				num = (int) (360 - main_gui.abilityTimer3 * 100);
 				// RuntimeServices.op_Addition is the Boo runtime's addition. With two strings it
 				// joins them, so the label reads as the prompt followed by the number.
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Ready to activate in : ", num.ToString()));
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Ready to activate in : ", num.ToString()));
 			}
 		}
 		else
@@ -215,17 +215,17 @@ public partial class Messages : MonoBehaviour
 			if (main_gui.LANG == 1)
 			{
 				setTitleColor();
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "CAMOUFLAGE");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "CAMOUFLAGE");
 				setWhite();
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Active l'occulteur.");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Active l'occulteur.");
 				// French, Italian, Russian, German and Spanish need a second description line at
 				// 100. The English branch uses only the line at 115.
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "La section est dissimulée pendant une");
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, (float) 538, (float) 164), "durée limitée.");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "La section est dissimulée pendant une");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, 538f, 164f), "durée limitée.");
 				if (!(main_gui.abilityTimer3 <= 0))
 				{
 					num = (int) (360 - main_gui.abilityTimer3 * 100);
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Activation possible dans : ", num.ToString()));
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Activation possible dans : ", num.ToString()));
 				}
 			}
 			else
@@ -233,15 +233,15 @@ public partial class Messages : MonoBehaviour
 				if (main_gui.LANG == 2)
 				{
 					setTitleColor();
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "MIMETISMO");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "MIMETISMO");
 					setWhite();
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Attiva il generatore mimetico.");
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Nasconde la squadra, per un periodo di");
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, (float) 538, (float) 164), "tempo limitato.");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Attiva il generatore mimetico.");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Nasconde la squadra, per un periodo di");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, 538f, 164f), "tempo limitato.");
 					if (!(main_gui.abilityTimer3 <= 0))
 					{
 						num = (int) (360 - main_gui.abilityTimer3 * 100);
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Attivazione in : ", num.ToString()));
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Attivazione in : ", num.ToString()));
 					}
 				}
 				else
@@ -249,15 +249,15 @@ public partial class Messages : MonoBehaviour
 					if (main_gui.LANG == 3)
 					{
 						setTitleColor();
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "МАСКИРОВКА");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "МАСКИРОВКА");
 						setWhite();
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Активировать генератор маскировки.");
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Отряд на некоторое время становится ");
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, (float) 538, (float) 164), "незаметным.");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Активировать генератор маскировки.");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Отряд на некоторое время становится ");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, 538f, 164f), "незаметным.");
 						if (!(main_gui.abilityTimer3 <= 0))
 						{
 							num = (int) (360 - main_gui.abilityTimer3 * 100);
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Готовность к активации через : ", num.ToString()));
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Готовность к активации через : ", num.ToString()));
 						}
 					}
 					else
@@ -265,15 +265,15 @@ public partial class Messages : MonoBehaviour
 						if (main_gui.LANG == 4)
 						{
 							setTitleColor();
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "TARNUNG");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "TARNUNG");
 							setWhite();
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Aktiviert Tarneinrichtung.");
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Verbirgt die Gruppe für eine begrenzte");
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, (float) 538, (float) 164), "Zeit.");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Aktiviert Tarneinrichtung.");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Verbirgt die Gruppe für eine begrenzte");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, 538f, 164f), "Zeit.");
 							if (!(main_gui.abilityTimer3 <= 0))
 							{
 								num = (int) (360 - main_gui.abilityTimer3 * 100);
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Bereit zur Aktivierung in: : ", num.ToString()));
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Bereit zur Aktivierung in: : ", num.ToString()));
 							}
 						}
 						else
@@ -281,15 +281,15 @@ public partial class Messages : MonoBehaviour
 							if (main_gui.LANG == 5)
 							{
 								setTitleColor();
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "OCULTACIÓN");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "OCULTACIÓN");
 								setWhite();
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Activa el generador de ocultación.");
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Oculta a la unidad durante un tiempo ");
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, (float) 538, (float) 164), "limitado.");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Activa el generador de ocultación.");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Oculta a la unidad durante un tiempo ");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, 538f, 164f), "limitado.");
 								if (!(main_gui.abilityTimer3 <= 0))
 								{
 									num = (int) (360 - main_gui.abilityTimer3 * 100);
-									GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Listo para la activación en : ", num.ToString()));
+									GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Listo para la activación en : ", num.ToString()));
 								}
 							}
 						}
@@ -310,11 +310,11 @@ public partial class Messages : MonoBehaviour
 		if (main_gui.LANG == 0)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "TELEPORTATION");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "TELEPORTATION");
 			setWhite();
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Activate teleporting device.");
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Teleports the squad to a target ");
-			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, (float) 538, (float) 164), "destination.");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Activate teleporting device.");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Teleports the squad to a target ");
+			GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, 538f, 164f), "destination.");
 			// While abilityTimer2 is zero or negative, no countdown row is drawn.
 			if (!(main_gui.abilityTimer2 <= 0))
 			{
@@ -322,7 +322,7 @@ public partial class Messages : MonoBehaviour
 				// of 0.5 shows 300 - 50 = 250, and a timer of 2.999 shows 0 after truncation. A
 				// timer above 3 gives a negative number.
 				num = (int) (300 - main_gui.abilityTimer2 * 100);
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Ready to activate in : ", num.ToString()));
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Ready to activate in : ", num.ToString()));
 			}
 		}
 		else
@@ -330,15 +330,15 @@ public partial class Messages : MonoBehaviour
 			if (main_gui.LANG == 1)
 			{
 				setTitleColor();
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "TÉLÉPORTATION");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "TÉLÉPORTATION");
 				setWhite();
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Active le dispositif de téléportation.");
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Téléporte la section vers un emplacement ");
-				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, (float) 538, (float) 164), "ciblé.");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Active le dispositif de téléportation.");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Téléporte la section vers un emplacement ");
+				GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, 538f, 164f), "ciblé.");
 				if (!(main_gui.abilityTimer2 <= 0))
 				{
 					num = (int) (300 - main_gui.abilityTimer2 * 100);
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Prêtes dans : ", num.ToString()));
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Prêtes dans : ", num.ToString()));
 				}
 			}
 			else
@@ -346,15 +346,15 @@ public partial class Messages : MonoBehaviour
 				if (main_gui.LANG == 2)
 				{
 					setTitleColor();
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "TELETRASPORTO");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "TELETRASPORTO");
 					setWhite();
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Attiva il sistema di teletrasporto.");
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Teletrasporta la squadra alla ");
-					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, (float) 538, (float) 164), "destinazione scelta.");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Attiva il sistema di teletrasporto.");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Teletrasporta la squadra alla ");
+					GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, 538f, 164f), "destinazione scelta.");
 					if (!(main_gui.abilityTimer2 <= 0))
 					{
 						num = (int) (300 - main_gui.abilityTimer2 * 100);
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Pronte in : ", num.ToString()));
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Pronte in : ", num.ToString()));
 					}
 				}
 				else
@@ -362,16 +362,16 @@ public partial class Messages : MonoBehaviour
 					if (main_gui.LANG == 3)
 					{
 						setTitleColor();
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "ТЕЛЕПОРТАЦИЯ");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "ТЕЛЕПОРТАЦИЯ");
 						setWhite();
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Активировать устройство телепортации.");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Активировать устройство телепортации.");
 						// This language fits the description on one line, so nothing is drawn at
 						// 100. The countdown row still sits at 85.
-						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Отряд переносится в выбранную точку. ");
+						GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Отряд переносится в выбранную точку. ");
 						if (!(main_gui.abilityTimer2 <= 0))
 						{
 							num = (int) (300 - main_gui.abilityTimer2 * 100);
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("гранат через : ", num.ToString()));
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("гранат через : ", num.ToString()));
 						}
 					}
 					else
@@ -379,17 +379,17 @@ public partial class Messages : MonoBehaviour
 						if (main_gui.LANG == 4)
 						{
 							setTitleColor();
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "TELEPORT");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "TELEPORT");
 							setWhite();
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Teleporteinrichtung aktivieren.");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Teleporteinrichtung aktivieren.");
 							// The German description is a single line of about 41 characters. It
 							// is longer than most lines here but still drawn inside the same
 							// 538-pixel rectangle.
-							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Teleportiert die Gruppe zu einem Zielort.");
+							GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Teleportiert die Gruppe zu einem Zielort.");
 							if (!(main_gui.abilityTimer2 <= 0))
 							{
 								num = (int) (300 - main_gui.abilityTimer2 * 100);
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Bereit in : ", num.ToString()));
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Bereit in : ", num.ToString()));
 							}
 						}
 						else
@@ -397,15 +397,15 @@ public partial class Messages : MonoBehaviour
 							if (main_gui.LANG == 5)
 							{
 								setTitleColor();
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, (float) 538, (float) 164), "TELETRANSPORTE");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 148, 538f, 164f), "TELETRANSPORTE");
 								setWhite();
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, (float) 538, (float) 164), "Activa el dispositivo de teletransporte.");
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, (float) 538, (float) 164), "Teletransporta a la unidad al lugar ");
-								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, (float) 538, (float) 164), "seleccionado.");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 130, 538f, 164f), "Activa el dispositivo de teletransporte.");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 115, 538f, 164f), "Teletransporta a la unidad al lugar ");
+								GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 100, 538f, 164f), "seleccionado.");
 								if (!(main_gui.abilityTimer2 <= 0))
 								{
 									num = (int) (300 - main_gui.abilityTimer2 * 100);
-									GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, (float) 538, (float) 164), RuntimeServices.op_Addition("Listas en : ", num.ToString()));
+									GUI.Label(new Rect((float) (xpos + 8 - ofx), Screen.height - 85, 538f, 164f), RuntimeServices.op_Addition("Listas en : ", num.ToString()));
 								}
 							}
 						}

@@ -20,14 +20,14 @@ public partial class Messages : MonoBehaviour
 			// carries over to the next labels, so moving setWhite after a body label would tint
 			// that label too.
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "BARRIER SHIELD");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "BARRIER SHIELD");
 			setWhite();
 			// When the ability is active, the description and countdown are replaced by a single
 			// status line, so no cooldown is shown while the shield is up.
 			if (!main_gui.AbilityActive)
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Squad deploys a shield that improves ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "protection while deployed.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Squad deploys a shield that improves ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "protection while deployed.");
 				// The countdown only appears while the timer is above zero, so a ready ability
 				// shows no wait time at all.
 				if (main_gui.abilityTimer > 0)
@@ -38,118 +38,118 @@ public partial class Messages : MonoBehaviour
 					num = (int)main_gui.abilityTimer;
 					// The Boo runtime operator joins the prefix and the whole-second count into
 					// one string, for example "Ready to deploy in : 4".
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Ready to deploy in : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Ready to deploy in : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Shield is currently active.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Shield is currently active.");
 			}
 		}
 		else if (main_gui.LANG == 1)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "BARRIÈRE");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "BARRIÈRE");
 			setWhite();
 			if (!main_gui.AbilityActive)
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "La section déploie un bouclier qui ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "améliore la protection.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "La section déploie un bouclier qui ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "améliore la protection.");
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Prêtes dans : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Prêtes dans : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Boucliers actifs.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Boucliers actifs.");
 			}
 		}
 		else if (main_gui.LANG == 2)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "SCUDO BARRIERA");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "SCUDO BARRIERA");
 			setWhite();
 			if (!main_gui.AbilityActive)
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "La squadra utilizza uno scudo in grado di");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "migliorare la protezione.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "La squadra utilizza uno scudo in grado di");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "migliorare la protezione.");
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Pronte in : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Pronte in : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Lo scudo è attualmente attivo.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Lo scudo è attualmente attivo.");
 			}
 		}
 		else if (main_gui.LANG == 3)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "БАРЬЕРНЫЙ ЩИТ");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "БАРЬЕРНЫЙ ЩИТ");
 			setWhite();
 			if (!main_gui.AbilityActive)
 			{
 				// This language fits its whole description on one line at -130, so the -115 slot
 				// stays empty.
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Отряд выставляет щит, улучшающий защиту.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Отряд выставляет щит, улучшающий защиту.");
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("гранат через : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("гранат через : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "В настоящий момент щит активен.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "В настоящий момент щит активен.");
 			}
 		}
 		else if (main_gui.LANG == 4)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "BARRIERESCHILD");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "BARRIERESCHILD");
 			setWhite();
 			if (!main_gui.AbilityActive)
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Gruppe setzt einen Schild ein, der den ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "Schutz verbessert, so lange er aktiv ist.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Gruppe setzt einen Schild ein, der den ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "Schutz verbessert, so lange er aktiv ist.");
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Bereit in : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Bereit in : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Schild ist derzeit aktiv.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Schild ist derzeit aktiv.");
 			}
 		}
 		else if (main_gui.LANG == 5)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "ESCUDO BARRERA");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "ESCUDO BARRERA");
 			setWhite();
 			if (!main_gui.AbilityActive)
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "La unidad despliega un escudo que mejora ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "la protección mientras está activo.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "La unidad despliega un escudo que mejora ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "la protección mientras está activo.");
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Listas en : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Listas en : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "El escudo está activo.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "El escudo está activo.");
 			}
 		}
 	}
@@ -167,87 +167,87 @@ public partial class Messages : MonoBehaviour
 		if (main_gui.LANG == 0)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "TACTICAL STRIKE");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "TACTICAL STRIKE");
 			setWhite();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Call down a laser strike from an orbital ");
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "turret.");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Call down a laser strike from an orbital ");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "turret.");
 			// The countdown is hidden once the timer reaches zero. A fractional timer is
 			// truncated, so 2.7 seconds shows as "2".
 			if (main_gui.abilityTimer > 0)
 			{
 				num = 0;
 				num = (int)main_gui.abilityTimer;
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Ready to deploy in : ", num.ToString()));
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Ready to deploy in : ", num.ToString()));
 			}
 		}
 		else if (main_gui.LANG == 1)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "FRAPPE TACTIQUE");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "FRAPPE TACTIQUE");
 			setWhite();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Demander une frappe laser à une tourelle ");
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "orbitale.");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Demander une frappe laser à une tourelle ");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "orbitale.");
 			if (main_gui.abilityTimer > 0)
 			{
 				num = 0;
 				num = (int)main_gui.abilityTimer;
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Prêtes dans : ", num.ToString()));
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Prêtes dans : ", num.ToString()));
 			}
 		}
 		else if (main_gui.LANG == 2)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "COLPO TATTICO");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "COLPO TATTICO");
 			setWhite();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Richiedi un attacco laser da una torretta ");
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "orbitale.");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Richiedi un attacco laser da una torretta ");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "orbitale.");
 			if (main_gui.abilityTimer > 0)
 			{
 				num = 0;
 				num = (int)main_gui.abilityTimer;
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Pronte in : ", num.ToString()));
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Pronte in : ", num.ToString()));
 			}
 		}
 		else if (main_gui.LANG == 3)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "ТАКТИЧЕСКИЙ УДАР");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "ТАКТИЧЕСКИЙ УДАР");
 			setWhite();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Запрос лазерного удара из орбитального  ");
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "орудия.");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Запрос лазерного удара из орбитального  ");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "орудия.");
 			if (main_gui.abilityTimer > 0)
 			{
 				num = 0;
 				num = (int)main_gui.abilityTimer;
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("гранат через : ", num.ToString()));
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("гранат через : ", num.ToString()));
 			}
 		}
 		else if (main_gui.LANG == 4)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "TAKTISCHER SCHLAG");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "TAKTISCHER SCHLAG");
 			setWhite();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Fordern Sie einen Laserangriff von einer ");
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "Satelliten an.");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Fordern Sie einen Laserangriff von einer ");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "Satelliten an.");
 			if (main_gui.abilityTimer > 0)
 			{
 				num = 0;
 				num = (int)main_gui.abilityTimer;
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Bereit in : ", num.ToString()));
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Bereit in : ", num.ToString()));
 			}
 		}
 		else if (main_gui.LANG == 5)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "ATAQUE TÁCTICO");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "ATAQUE TÁCTICO");
 			setWhite();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Solicita un ataque láser desde una  ");
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "torreta orbital.");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Solicita un ataque láser desde una  ");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "torreta orbital.");
 			if (main_gui.abilityTimer > 0)
 			{
 				num = 0;
 				num = (int)main_gui.abilityTimer;
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Listas en : ", num.ToString()));
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Listas en : ", num.ToString()));
 			}
 		}
 	}
@@ -265,146 +265,146 @@ public partial class Messages : MonoBehaviour
 			// The title colour applies only to the title. setWhite must run before the body labels
 			// so they are drawn in the normal colour.
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "FORTIFY");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "FORTIFY");
 			setWhite();
 			// While the squad is fortified, only the status line at -130 is drawn. The description
 			// and countdown are skipped even if the timer is still running.
 			if (!main_gui.AbilityActive)
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Squad deploys the power shields,");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "greatly increasing armor and resistance.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Squad deploys the power shields,");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "greatly increasing armor and resistance.");
 				// The countdown shows whole seconds only, and only while the timer is above zero.
 				// A value of 0.4 still passes this check and shows "0".
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Ready to Fortify in : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Ready to Fortify in : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Squad is currently fortified.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Squad is currently fortified.");
 			}
 		}
 		else if (main_gui.LANG == 1)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "FORTIFICATION");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "FORTIFICATION");
 			setWhite();
 			if (!main_gui.AbilityActive)
 			{
 				// This language needs three description lines, so the last one uses the -100 slot.
 				// That slot sits exactly 15 px above the countdown at -85, so there is no room for
 				// a fourth line without moving the countdown.
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "La section active ses boucliers, ce qui ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "renforce grandement son blindage et sa");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 100), (float)538, (float)164), "résistance.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "La section active ses boucliers, ce qui ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "renforce grandement son blindage et sa");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 100), 538f, 164f), "résistance.");
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Prêtes dans : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Prêtes dans : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "La section est fortifiée.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "La section est fortifiée.");
 			}
 		}
 		else if (main_gui.LANG == 2)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "FORTIFICAZIONE");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "FORTIFICAZIONE");
 			setWhite();
 			if (!main_gui.AbilityActive)
 			{
 				// Three description lines here as well, ending at -100, directly above the
 				// countdown slot.
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "La squadra attiva dei potenti scudi, ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "incrementando notevolmente blindatura ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 100), (float)538, (float)164), "e resistenza.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "La squadra attiva dei potenti scudi, ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "incrementando notevolmente blindatura ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 100), 538f, 164f), "e resistenza.");
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Pronte in : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Pronte in : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "La squadra è attualmente fortificata.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "La squadra è attualmente fortificata.");
 			}
 		}
 		else if (main_gui.LANG == 3)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "УКРЕПЛЕНИЕ");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "УКРЕПЛЕНИЕ");
 			setWhite();
 			if (!main_gui.AbilityActive)
 			{
 				// Two description lines are enough in this language, so the -100 slot stays empty
 				// and the gap above the countdown is larger.
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Отряд активирует энергощиты, значительно ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "увеличивающие броню и сопротивляемость.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Отряд активирует энергощиты, значительно ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "увеличивающие броню и сопротивляемость.");
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("гранат через : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("гранат через : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Отряд укреплен.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Отряд укреплен.");
 			}
 		}
 		else if (main_gui.LANG == 4)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "VERSCHANZEN");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "VERSCHANZEN");
 			setWhite();
 			if (!main_gui.AbilityActive)
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Gruppe aktiviert Kraftschilde, die ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "Panzerung und Widerstand stark erhöhen.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Gruppe aktiviert Kraftschilde, die ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "Panzerung und Widerstand stark erhöhen.");
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Bereit in : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Bereit in : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "Gruppe ist derzeit verschanzt.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "Gruppe ist derzeit verschanzt.");
 			}
 		}
 		else if (main_gui.LANG == 5)
 		{
 			setTitleColor();
-			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), (float)538, (float)164), "FORTIFICAR");
+			GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 152), 538f, 164f), "FORTIFICAR");
 			setWhite();
 			if (!main_gui.AbilityActive)
 			{
 				// Three description lines again, ending at -100. The trailing spaces in these
 				// strings only affect the label text, not the position, since each line has its
 				// own fixed y offset.
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "La unidad activa los escudos de energía ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), (float)538, (float)164), "para mejorar considerablemente su  ");
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 100), (float)538, (float)164), "armadura y resistencia.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "La unidad activa los escudos de energía ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 115), 538f, 164f), "para mejorar considerablemente su  ");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 100), 538f, 164f), "armadura y resistencia.");
 				// Same truncating countdown as in the other branches. The prefix text is the only
 				// part that changes between languages.
 				if (main_gui.abilityTimer > 0)
 				{
 					num = 0;
 					num = (int)main_gui.abilityTimer;
-					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), (float)538, (float)164), Boo.Lang.Runtime.RuntimeServices.op_Addition("Listas en : ", num.ToString()));
+					GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 85), 538f, 164f), Boo.Lang.Runtime.RuntimeServices.op_Addition("Listas en : ", num.ToString()));
 				}
 			}
 			else
 			{
-				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), (float)538, (float)164), "La unidad se encuentra fortificada.");
+				GUI.Label(new Rect((float)(xpos + 8 - ofx), (float)(Screen.height - 130), 538f, 164f), "La unidad se encuentra fortificada.");
 			}
 		}
 	}

@@ -182,7 +182,7 @@ public partial class Messages : MonoBehaviour
 			// is drawn at (Screen.width - 351, Screen.height - 162), for example (929, 558) on a
 			// 1280 x 720 screen, and is 322 px wide and 111 px tall. It is drawn before the labels
 			// because IMGUI paints in call order, so drawing it later would cover the text.
-			GUI.DrawTexture(new Rect((float)(Screen.width - 330 - 21), (float)(Screen.height - 155 - 7), (float)322, (float)111), main_gui.tooltip_window);
+			GUI.DrawTexture(new Rect((float)(Screen.width - 330 - 21), (float)(Screen.height - 155 - 7), 322f, 111f), main_gui.tooltip_window);
 			setTitleColor();
 			GUI.Label(new Rect(xpos + 8 - ofx, Screen.height - 152, 538, 164), "SCUDO DEFLETTORE NOCTARI");
 			setWhite();
@@ -306,7 +306,7 @@ public partial class Messages : MonoBehaviour
 		{
 			// The same right-anchored background as in the shield tooltip, but 312 px wide instead
 			// of 322. It must stay ahead of the labels so they are painted on top of it.
-			GUI.DrawTexture(new Rect((float)(Screen.width - 330 - 21), (float)(Screen.height - 155 - 7), (float)312, (float)111), main_gui.tooltip_window);
+			GUI.DrawTexture(new Rect((float)(Screen.width - 330 - 21), (float)(Screen.height - 155 - 7), 312f, 111f), main_gui.tooltip_window);
 			setTitleColor();
 			GUI.Label(new Rect(xpos + 8 - ofx, Screen.height - 152, 538, 164), "GRENADES INFLAMMABLES");
 			setWhite();
@@ -353,7 +353,7 @@ public partial class Messages : MonoBehaviour
 		{
 			// The 312 x 111 background is drawn before any label so the text stays visible above
 			// it.
-			GUI.DrawTexture(new Rect((float)(Screen.width - 330 - 21), (float)(Screen.height - 155 - 7), (float)312, (float)111), main_gui.tooltip_window);
+			GUI.DrawTexture(new Rect((float)(Screen.width - 330 - 21), (float)(Screen.height - 155 - 7), 312f, 111f), main_gui.tooltip_window);
 			setTitleColor();
 			GUI.Label(new Rect(xpos + 8 - ofx, Screen.height - 152, 538, 164), "ЗАЖИГАТЕЛЬНЫЕ ГРАНАТЫ");
 			setWhite();
@@ -377,7 +377,7 @@ public partial class Messages : MonoBehaviour
 		else if (main_gui.LANG == 4)
 		{
 			// The 312 x 111 background is drawn first so the following labels paint over it.
-			GUI.DrawTexture(new Rect((float)(Screen.width - 330 - 21), (float)(Screen.height - 155 - 7), (float)312, (float)111), main_gui.tooltip_window);
+			GUI.DrawTexture(new Rect((float)(Screen.width - 330 - 21), (float)(Screen.height - 155 - 7), 312f, 111f), main_gui.tooltip_window);
 			setTitleColor();
 			GUI.Label(new Rect(xpos + 8 - ofx, Screen.height - 152, 538, 164), "BRANDLADUNGSGRANATEN");
 			setWhite();
