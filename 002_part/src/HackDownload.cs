@@ -144,7 +144,7 @@ public class HackDownload : MonoBehaviour
             for (int i = array2.Length; num2 < i; ++num2)
             {
                 num = UnityEngine.Vector3.Distance(array2[num2].transform.position, this.transform.position);
-                if (num < (float)40)
+                if (num < 40f)
                     showGui = 1;
             }
         }
@@ -161,7 +161,7 @@ public class HackDownload : MonoBehaviour
                 );
             nGo = 0;
             // Suppresses drawing when the label would overlap the minimap area.
-            if (vector.x - (float)19 > -30f && vector.x - (float)19 + (float)40 < (float)(main_gui.minimapX + main_gui.minimapW) && Screen.height - vector.y - (float)78 > (float)(main_gui.minimapY - 32) && Screen.height - vector.y - (float)78 + (float)60 < (float)(main_gui.minimapY + main_gui.minimapH) + (float)60)
+            if (vector.x - 19f > -30f && vector.x - 19f + 40f < (float)(main_gui.minimapX + main_gui.minimapW) && Screen.height - vector.y - 78f > (float)(main_gui.minimapY - 32) && Screen.height - vector.y - 78f + 60f < (float)(main_gui.minimapY + main_gui.minimapH) + 60f)
                 nGo = 1;
             if (nGo == 0 && vector.z > 0f)
             {
@@ -169,43 +169,43 @@ public class HackDownload : MonoBehaviour
                 addX = 10;
                 GUI.depth = -3;
                 if (Hacking == 0)
-                    GUI.DrawTexture(new Rect(vector.x - (float)12, (float)Screen.height - vector.y - (float)12, (float)24, (float)24), IconTexture);
+                    GUI.DrawTexture(new Rect(vector.x - 12f, (float)Screen.height - vector.y - 12f, 24f, 24f), IconTexture);
                 if (Hacking == 1)
                     addX = 30;
                 if (main_gui.LANG == 0)
-                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Data console");
+                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Data console");
                 else if (main_gui.LANG == 1)
-                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Console de données");
+                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Console de données");
                 else if (main_gui.LANG == 2)
-                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Console dati");
+                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Console dati");
                 else if (main_gui.LANG == 3)
-                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Консоль данных");
+                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Консоль данных");
                 else if (main_gui.LANG == 4)
-                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Datenkonsole");
+                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Datenkonsole");
                 else if (main_gui.LANG == 5)
-                    GUI.Label(new Rect(vector.x - (float)12 + (float)20 + (float)addX, (float)Screen.height - vector.y - (float)12, (float)180, (float)64), "Consola de Datos");
+                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Consola de Datos");
                 GUI.depth = 4;
                 // Picks b1 for progress up to 1, then one texture per whole unit, with b9 once
                 // progress passes 8.
                 if (Hacking == 1)
                     if (time_to_hack <= 1f)
-                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b1);
+                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b1);
                     else if (time_to_hack > 1f && time_to_hack <= 2f)
-                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b2);
+                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b2);
                     else if (time_to_hack > 2f && time_to_hack <= 3f)
-                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b3);
+                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b3);
                     else if (time_to_hack > 3f && time_to_hack <= 4f)
-                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b4);
+                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b4);
                     else if (time_to_hack > 4f && time_to_hack <= 5f)
-                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b5);
+                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b5);
                     else if (time_to_hack > 5f && time_to_hack <= 6f)
-                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b6);
+                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b6);
                     else if (time_to_hack > 6f && time_to_hack <= 7f)
-                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b7);
+                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b7);
                     else if (time_to_hack > 7f && time_to_hack <= 8f)
-                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b8);
+                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b8);
                     else if (time_to_hack > 8f)
-                        GUI.DrawTexture(new Rect(vector.x - (float)30, (float)Screen.height - vector.y - (float)30, (float)60, (float)60), b9);
+                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b9);
             }
         }
     }
