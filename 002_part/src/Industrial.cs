@@ -496,8 +496,8 @@ public class Industrial : MonoBehaviour
 			commanderTexture.Play();
 			commanderTalking = true;
 		}
-		GUI.DrawTexture(new Rect((float) (160), (float) (178), (float) (160), (float) (160)), commanderTexture);
-		GUI.DrawTexture(new Rect((float) (141), (float) (162), (float) (650), (float) (186)), commanderGUI);
+		GUI.DrawTexture(new Rect(160f, 178f, 160f, 160f), commanderTexture);
+		GUI.DrawTexture(new Rect(141f, 162f, 650f, 186f), commanderGUI);
 	}
 	
 	public virtual void Start()
@@ -777,12 +777,12 @@ public class Industrial : MonoBehaviour
 			animateObjectiveTimer += Time.deltaTime;
 			if (animateObjectiveTimer > 0.1f)
 			{
-				animateObjectiveTimer = (float) 0;
+				animateObjectiveTimer = 0f;
 				objID++;
 				if (objID == 11)
 				{
 					objID = (int) 1;
-					animateObjectiveTimer = (float) 0;
+					animateObjectiveTimer = 0f;
 					animateOBJ = (int) 0;
 				}
 				
@@ -790,43 +790,43 @@ public class Industrial : MonoBehaviour
 			
 			if (objID == 1)
 			{
-				GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objective_icon1);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objective_icon1);
 			}
 			else if (objID == 2)
 			{
-				GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objective_icon2);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objective_icon2);
 			}
 			else if (objID == 3)
 			{
-				GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objective_icon3);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objective_icon3);
 			}
 			else if (objID == 4)
 			{
-				GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objective_icon4);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objective_icon4);
 			}
 			else if (objID == 5)
 			{
-				GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objective_icon5);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objective_icon5);
 			}
 			else if (objID == 6)
 			{
-				GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objective_icon6);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objective_icon6);
 			}
 			else if (objID == 7)
 			{
-				GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objective_icon7);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objective_icon7);
 			}
 			else if (objID == 8)
 			{
-				GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objective_icon8);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objective_icon8);
 			}
 			else if (objID == 9)
 			{
-				GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objective_icon9);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objective_icon9);
 			}
 			else if (objID == 10)
 			{
-				GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objective_icon10);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objective_icon10);
 			}
 			
 		}
@@ -1220,23 +1220,23 @@ public class Industrial : MonoBehaviour
 			if (FullEngage == 1)
 			{
 				engageTime += Time.deltaTime;
-				float timeXX = (float) 0;
+				float timeXX = 0f;
 				if (main_gui.levelDificulty == 0)
 				{
-					timeXX = (float) 20;
+					timeXX = 20f;
 				}
 				else
 				{
 					if (main_gui.levelDificulty == 1)
 					{
-						timeXX = (float) 10;
+						timeXX = 10f;
 					}
 					
 				}
 				
 				if (engageTime >= 30 + timeXX)
 				{
-					engageTime = (float) 0;
+					engageTime = 0f;
 					GameObject[] Objects = null;
 					Objects = GameObject.FindGameObjectsWithTag("Enemy_Platoon");
 
@@ -1342,18 +1342,18 @@ public class Industrial : MonoBehaviour
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect((float) (68), (float) (22), (float) (50), (float) (50)), Objectives_Icon);
+					GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objectives_Icon);
 				}
 				
 				if (main_gui.LANG == 0)
 				{
 					if (numArt > 1)
 					{
-						GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Destroy the " + numArt + " AA cannons.");
+						GUI.Label(new Rect(124f, 34f, 538f, 164f), "Destroy the " + numArt + " AA cannons.");
 					}
 					else
 					{
-						GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Destroy the last AA cannon.");
+						GUI.Label(new Rect(124f, 34f, 538f, 164f), "Destroy the last AA cannon.");
 					}
 					
 				}
@@ -1363,11 +1363,11 @@ public class Industrial : MonoBehaviour
 					{
 						if (numArt > 1)
 						{
-							GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Détruisez les " + numArt + " canons de DCA.");
+							GUI.Label(new Rect(124f, 34f, 538f, 164f), "Détruisez les " + numArt + " canons de DCA.");
 						}
 						else
 						{
-							GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Détruisez le dernier canon de DCA.");
+							GUI.Label(new Rect(124f, 34f, 538f, 164f), "Détruisez le dernier canon de DCA.");
 						}
 						
 					}
@@ -1377,11 +1377,11 @@ public class Industrial : MonoBehaviour
 						{
 							if (numArt > 1)
 							{
-								GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Distruggi i " + numArt + " cannoni AA.");
+								GUI.Label(new Rect(124f, 34f, 538f, 164f), "Distruggi i " + numArt + " cannoni AA.");
 							}
 							else
 							{
-								GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Distruggi l\'ultimo cannone AA.");
+								GUI.Label(new Rect(124f, 34f, 538f, 164f), "Distruggi l\'ultimo cannone AA.");
 							}
 							
 						}
@@ -1391,11 +1391,11 @@ public class Industrial : MonoBehaviour
 							{
 								if (numArt > 1)
 								{
-									GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Уничтожьте " + numArt + " зенитные орудия.");
+									GUI.Label(new Rect(124f, 34f, 538f, 164f), "Уничтожьте " + numArt + " зенитные орудия.");
 								}
 								else
 								{
-									GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Уничтожьте последнее зенитное орудие.");
+									GUI.Label(new Rect(124f, 34f, 538f, 164f), "Уничтожьте последнее зенитное орудие.");
 								}
 								
 							}
@@ -1405,11 +1405,11 @@ public class Industrial : MonoBehaviour
 								{
 									if (numArt > 1)
 									{
-										GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Zerstören Sie die " + numArt + " Luftabwehrkanonen.");
+										GUI.Label(new Rect(124f, 34f, 538f, 164f), "Zerstören Sie die " + numArt + " Luftabwehrkanonen.");
 									}
 									else
 									{
-										GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Zerstören sie die letzte Luftabwehrkanone.");
+										GUI.Label(new Rect(124f, 34f, 538f, 164f), "Zerstören sie die letzte Luftabwehrkanone.");
 									}
 									
 								}
@@ -1419,11 +1419,11 @@ public class Industrial : MonoBehaviour
 									{
 										if (numArt > 1)
 										{
-											GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Destruir los " + numArt + " cañones AA.");
+											GUI.Label(new Rect(124f, 34f, 538f, 164f), "Destruir los " + numArt + " cañones AA.");
 										}
 										else
 										{
-											GUI.Label(new Rect((float) (124), (float) (34), (float) (538), (float) (164)), "Destruir el último cañón AA.");
+											GUI.Label(new Rect(124f, 34f, 538f, 164f), "Destruir el último cañón AA.");
 										}
 										
 									}
@@ -1455,50 +1455,50 @@ public class Industrial : MonoBehaviour
 					commanderTalk();
 					if (main_gui.LANG == 0)
 					{
-						GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Commander, I have a visual on our ground forces.");
-						GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "I’ll be following your progress closely.");
-						GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "Good luck.");
+						GUI.Label(new Rect(347f, 224f, 538f, 164f), "Commander, I have a visual on our ground forces.");
+						GUI.Label(new Rect(347f, 236f, 538f, 164f), "I’ll be following your progress closely.");
+						GUI.Label(new Rect(347f, 248f, 538f, 164f), "Good luck.");
 					}
 					else
 					{
 						if (main_gui.LANG == 1)
 						{
-							GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Commandant, j\'ai nos troupes terrestres en visuel.");
-							GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "Je vais surveiller votre progression.");
-							GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "Bonne chance.");
+							GUI.Label(new Rect(347f, 224f, 538f, 164f), "Commandant, j\'ai nos troupes terrestres en visuel.");
+							GUI.Label(new Rect(347f, 236f, 538f, 164f), "Je vais surveiller votre progression.");
+							GUI.Label(new Rect(347f, 248f, 538f, 164f), "Bonne chance.");
 						}
 						else
 						{
 							if (main_gui.LANG == 2)
 							{
-								GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Comandante, ho un contatto visivo con le forze di terra.");
-								GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "Seguirò da vicino i tuoi progressi.");
-								GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "Buona fortuna.");
+								GUI.Label(new Rect(347f, 224f, 538f, 164f), "Comandante, ho un contatto visivo con le forze di terra.");
+								GUI.Label(new Rect(347f, 236f, 538f, 164f), "Seguirò da vicino i tuoi progressi.");
+								GUI.Label(new Rect(347f, 248f, 538f, 164f), "Buona fortuna.");
 							}
 							else
 							{
 								if (main_gui.LANG == 3)
 								{
-									GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Командир, я вижу наши наземные войска.");
-									GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "Я буду внимательно следить за нашим продвижением.");
-									GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "Удачи.");
+									GUI.Label(new Rect(347f, 224f, 538f, 164f), "Командир, я вижу наши наземные войска.");
+									GUI.Label(new Rect(347f, 236f, 538f, 164f), "Я буду внимательно следить за нашим продвижением.");
+									GUI.Label(new Rect(347f, 248f, 538f, 164f), "Удачи.");
 								}
 								else
 								{
 									if (main_gui.LANG == 4)
 									{
-										GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Kommandant, ich habe Sichtkontakt zu unseren ");
-										GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "Bodenstreitkräften.");
-										GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "Ich werde Ihren Fortschritt genau verfolgen.");
-										GUI.Label(new Rect((float) (347), (float) (260), (float) (538), (float) (164)), "Viel Glück.");
+										GUI.Label(new Rect(347f, 224f, 538f, 164f), "Kommandant, ich habe Sichtkontakt zu unseren ");
+										GUI.Label(new Rect(347f, 236f, 538f, 164f), "Bodenstreitkräften.");
+										GUI.Label(new Rect(347f, 248f, 538f, 164f), "Ich werde Ihren Fortschritt genau verfolgen.");
+										GUI.Label(new Rect(347f, 260f, 538f, 164f), "Viel Glück.");
 									}
 									else
 									{
 										if (main_gui.LANG == 5)
 										{
-											GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Comandante, tengo visión de nuestras tropas de tierra.");
-											GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "Seguiré su progreso de cerca.");
-											GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "Buena suerte.");
+											GUI.Label(new Rect(347f, 224f, 538f, 164f), "Comandante, tengo visión de nuestras tropas de tierra.");
+											GUI.Label(new Rect(347f, 236f, 538f, 164f), "Seguiré su progreso de cerca.");
+											GUI.Label(new Rect(347f, 248f, 538f, 164f), "Buena suerte.");
 										}
 										
 									}
@@ -1522,15 +1522,15 @@ public class Industrial : MonoBehaviour
 				{
 					// Clamping to 40 rather than leaving the clock running keeps the briefing
 					// visible for as long as the voice lasts, however long the clip is.
-					mission_time = (float) 40;
+					mission_time = 40f;
 				}
 				else
 				{
-					mission_time = (float) 58;
+					mission_time = 58f;
 					// Resetting playing_voice re-arms PlayVoice for the next clip; without it
 					// m1_diag2 would never start.
 					playing_voice = (int) 0;
-					mission_time2 = (float) 0;
+					mission_time2 = 0f;
 					animateOBJ = (int) 1;
 					main_gui.SendMessage("PlayIcon");
 				}
@@ -1548,7 +1548,7 @@ public class Industrial : MonoBehaviour
 					flickTime += Time.deltaTime;
 					if (flickTime >= 0.5f)
 					{
-						flickTime = (float) 0;
+						flickTime = 0f;
 						if ((bool) flickVisible)
 						{
 							PointFive.SendMessage("invisible");
@@ -1574,7 +1574,7 @@ public class Industrial : MonoBehaviour
 							check_enemy_near += Time.deltaTime;
 							if (check_enemy_near >= 10)
 							{
-								check_enemy_near = (float) 0;
+								check_enemy_near = 0f;
 								Objects = GameObject.FindGameObjectsWithTag("Enemy_Platoon");
 
 								foreach (GameObject ab in Objects)
@@ -1634,67 +1634,67 @@ public class Industrial : MonoBehaviour
 									vdone = isVoiceDone();
 									if (vdone == true)
 									{
-										Attack_Talk_Time = (float) 10;
+										Attack_Talk_Time = 10f;
 									}
 									else
 									{
-										Attack_Talk_Time = (float) 20;
+										Attack_Talk_Time = 20f;
 										playing_voice = (int) 0;
 									}
 									
 									if (main_gui.LANG == 0)
 									{
-										GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Commander, the enemy is now on full alert!");
-										GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "I\'m detecting a landing zone on the edge of a nearby building.");
-										GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "Sending the coordinates to your mini-map. ");
-										GUI.Label(new Rect((float) (347), (float) (260), (float) (538), (float) (164)), "You should capture it, Commander.");
+										GUI.Label(new Rect(347f, 224f, 538f, 164f), "Commander, the enemy is now on full alert!");
+										GUI.Label(new Rect(347f, 236f, 538f, 164f), "I\'m detecting a landing zone on the edge of a nearby building.");
+										GUI.Label(new Rect(347f, 248f, 538f, 164f), "Sending the coordinates to your mini-map. ");
+										GUI.Label(new Rect(347f, 260f, 538f, 164f), "You should capture it, Commander.");
 									}
 									else
 									{
 										if (main_gui.LANG == 1)
 										{
-											GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Commandant, l\'ennemi est en alerte maximale !");
-											GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "Je détecte une zone d\'atterrissage près d\'un bâtiment proche.");
-											GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "J\'envoie les coordonnées sur votre minicarte. ");
-											GUI.Label(new Rect((float) (347), (float) (260), (float) (538), (float) (164)), "Vous devriez la capturer, commandant.");
+											GUI.Label(new Rect(347f, 224f, 538f, 164f), "Commandant, l\'ennemi est en alerte maximale !");
+											GUI.Label(new Rect(347f, 236f, 538f, 164f), "Je détecte une zone d\'atterrissage près d\'un bâtiment proche.");
+											GUI.Label(new Rect(347f, 248f, 538f, 164f), "J\'envoie les coordonnées sur votre minicarte. ");
+											GUI.Label(new Rect(347f, 260f, 538f, 164f), "Vous devriez la capturer, commandant.");
 										}
 										else
 										{
 											if (main_gui.LANG == 2)
 											{
-												GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Comandante, il nemico è in condizione di piena allerta!");
-												GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "Rilevo una zona d\'atterraggio sul bordo di una struttura ");
-												GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "vicina.");
-												GUI.Label(new Rect((float) (347), (float) (260), (float) (538), (float) (164)), "Ti invio le coordinate sulla minimappa.");
-												GUI.Label(new Rect((float) (347), (float) (272), (float) (538), (float) (164)), "Dovresti conquistarla, comandante.");
+												GUI.Label(new Rect(347f, 224f, 538f, 164f), "Comandante, il nemico è in condizione di piena allerta!");
+												GUI.Label(new Rect(347f, 236f, 538f, 164f), "Rilevo una zona d\'atterraggio sul bordo di una struttura ");
+												GUI.Label(new Rect(347f, 248f, 538f, 164f), "vicina.");
+												GUI.Label(new Rect(347f, 260f, 538f, 164f), "Ti invio le coordinate sulla minimappa.");
+												GUI.Label(new Rect(347f, 272f, 538f, 164f), "Dovresti conquistarla, comandante.");
 											}
 											else
 											{
 												if (main_gui.LANG == 3)
 												{
-													GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Командир, враг поднял тревогу!");
-													GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "Вижу зону высадки рядом с краем близлежащего здания.");
-													GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "Отправляю координаты на вашу мини-карту.");
-													GUI.Label(new Rect((float) (347), (float) (260), (float) (538), (float) (164)), "Зону нужно захватить, командир.");
+													GUI.Label(new Rect(347f, 224f, 538f, 164f), "Командир, враг поднял тревогу!");
+													GUI.Label(new Rect(347f, 236f, 538f, 164f), "Вижу зону высадки рядом с краем близлежащего здания.");
+													GUI.Label(new Rect(347f, 248f, 538f, 164f), "Отправляю координаты на вашу мини-карту.");
+													GUI.Label(new Rect(347f, 260f, 538f, 164f), "Зону нужно захватить, командир.");
 												}
 												else
 												{
 													if (main_gui.LANG == 4)
 													{
-														GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "Commander, der Feind ist jetzt vollständig in Alarmzustand!");
-														GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "Ich stelle eine Landezone am Rand eines nahen Gebäudes fest.");
-														GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "Schicke die Koordinaten auf Ihre Karte.");
-														GUI.Label(new Rect((float) (347), (float) (260), (float) (538), (float) (164)), "Sie sollten es einnehmen, Commander.");
+														GUI.Label(new Rect(347f, 224f, 538f, 164f), "Commander, der Feind ist jetzt vollständig in Alarmzustand!");
+														GUI.Label(new Rect(347f, 236f, 538f, 164f), "Ich stelle eine Landezone am Rand eines nahen Gebäudes fest.");
+														GUI.Label(new Rect(347f, 248f, 538f, 164f), "Schicke die Koordinaten auf Ihre Karte.");
+														GUI.Label(new Rect(347f, 260f, 538f, 164f), "Sie sollten es einnehmen, Commander.");
 													}
 													else
 													{
 														if (main_gui.LANG == 5)
 														{
-															GUI.Label(new Rect((float) (347), (float) (224), (float) (538), (float) (164)), "¡Comandante, el enemigo ha pasado al nivel de alerta máximo!");
-															GUI.Label(new Rect((float) (347), (float) (236), (float) (538), (float) (164)), "Detecto una Zona de Aterrizaje en el borde de un edificio ");
-															GUI.Label(new Rect((float) (347), (float) (248), (float) (538), (float) (164)), "cercano.");
-															GUI.Label(new Rect((float) (347), (float) (260), (float) (538), (float) (164)), "Envío las coordenadas al minimapa.");
-															GUI.Label(new Rect((float) (347), (float) (272), (float) (538), (float) (164)), "Debe capturarla, Comandante.");
+															GUI.Label(new Rect(347f, 224f, 538f, 164f), "¡Comandante, el enemigo ha pasado al nivel de alerta máximo!");
+															GUI.Label(new Rect(347f, 236f, 538f, 164f), "Detecto una Zona de Aterrizaje en el borde de un edificio ");
+															GUI.Label(new Rect(347f, 248f, 538f, 164f), "cercano.");
+															GUI.Label(new Rect(347f, 260f, 538f, 164f), "Envío las coordenadas al minimapa.");
+															GUI.Label(new Rect(347f, 272f, 538f, 164f), "Debe capturarla, Comandante.");
 														}
 														
 													}
@@ -1737,7 +1737,7 @@ public class Industrial : MonoBehaviour
 								
 								if (timeTo_Instantiate >= 125)
 								{
-									timeTo_Instantiate = (float) 0;
+									timeTo_Instantiate = 0f;
 									numSquadInstantiated = (int) 0;
 									Objects = GameObject.FindGameObjectsWithTag("Enemy_Platoon");
 
@@ -1767,16 +1767,16 @@ public class Industrial : MonoBehaviour
 									if (((string) EnemyLZpos2.tag) == ((string) "LandingZone_AI"))
 									{
 										timeTo_Instantiate += Time.deltaTime;
-										float timeXXX = (float) 0;
+										float timeXXX = 0f;
 										if (main_gui.levelDificulty == 0)
 										{
-											timeXXX = (float) 30;
+											timeXXX = 30f;
 										}
 										else
 										{
 											if (main_gui.levelDificulty == 1)
 											{
-												timeXXX = (float) 10;
+												timeXXX = 10f;
 											}
 											
 										}
@@ -1791,7 +1791,7 @@ public class Industrial : MonoBehaviour
 										
 										if (timeTo_Instantiate >= 225 + timeXXX)
 										{
-											timeTo_Instantiate = (float) 0;
+											timeTo_Instantiate = 0f;
 											numSquadInstantiated = (int) 0;
 											Objects = GameObject.FindGameObjectsWithTag("Enemy_Platoon");
 
@@ -1817,16 +1817,16 @@ public class Industrial : MonoBehaviour
 									else
 									{
 										timeTo_Instantiate += Time.deltaTime;
-										float timeXXXa = (float) 0;
+										float timeXXXa = 0f;
 										if (main_gui.levelDificulty == 0)
 										{
-											timeXXXa = (float) 25;
+											timeXXXa = 25f;
 										}
 										else
 										{
 											if (main_gui.levelDificulty == 1)
 											{
-												timeXXXa = (float) 10;
+												timeXXXa = 10f;
 											}
 											
 										}
@@ -1888,7 +1888,7 @@ public class Industrial : MonoBehaviour
 										
 										if (timeTo_Instantiate >= 160 + timeXXXa)
 										{
-											timeTo_Instantiate = (float) 0;
+											timeTo_Instantiate = 0f;
 											numSquadInstantiated = (int) 0;
 											Objects = GameObject.FindGameObjectsWithTag("Enemy_Platoon");
 
