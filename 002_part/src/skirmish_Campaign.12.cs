@@ -26,7 +26,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 			}
 			else
 			{
-				GUI.DrawTexture(new Rect((float)68, (float)22, (float)50, (float)50), Objectives_Icon);
+				GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), Objectives_Icon);
 			}
 
 			// Up to and including 600, the countdown is shown. Past 600, the else branch grants
@@ -49,15 +49,15 @@ public partial class skirmish_Campaign : MonoBehaviour
 				{
 					// At the very start, the 9 - 0 formula would read 9:60, so 10:00 is set
 					// directly.
-					obj = (float)10;
-					obj2 = (float)0;
+					obj = 10f;
+					obj2 = 0f;
 				}
 
 				// segundos is the integer copy used to pick the zero-padded text below.
 				segundos = (int)obj2;
 				if (segundos == 59)
 				{
-					obj2 = (float)59;
+					obj2 = 59f;
 				}
 
 				// main_gui.LANG selects the text: 0 English, 1 French, 2 Italian, 3 Russian, 4
@@ -67,8 +67,8 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// The three objective lines sit 14 pixels apart at y 34, 48 and 62, all
 					// starting at x 124 beside the icon. The same layout repeats in every language
 					// block.
-					GUI.Label(new Rect((float)124, (float)34, (float)538, (float)164), "- Hold position for 10 minutes.");
-					GUI.Label(new Rect((float)124, (float)48, (float)538, (float)164), "- Allied squad must survive.");
+					GUI.Label(new Rect(124f, 34f, 538f, 164f), "- Hold position for 10 minutes.");
+					GUI.Label(new Rect(124f, 48f, 538f, 164f), "- Allied squad must survive.");
 					// obj2 is 0 only in the timer-0 case, which goes to the plain ": 00" line in
 					// the else branch.
 					if (obj2 != 0)
@@ -77,335 +77,335 @@ public partial class skirmish_Campaign : MonoBehaviour
 						// reads "8: 05" rather than "8: 5". Larger values are printed as a number.
 						if (segundos == 9)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "09" + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "09" + " left.");
 						}
 						else if (segundos == 8)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "08" + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "08" + " left.");
 						}
 						else if (segundos == 7)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "07" + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "07" + " left.");
 						}
 						else if (segundos == 6)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "06" + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "06" + " left.");
 						}
 						else if (segundos == 5)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "05" + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "05" + " left.");
 						}
 						else if (segundos == 4)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "04" + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "04" + " left.");
 						}
 						else if (segundos == 3)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "03" + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "03" + " left.");
 						}
 						else if (segundos == 2)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "02" + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "02" + " left.");
 						}
 						else if (segundos == 1)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "01" + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "01" + " left.");
 						}
 						else if (segundos == 0)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "00" + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "00" + " left.");
 						}
 						else
 						{
 							// Values from 10 to 60 arrive here and are printed without padding.
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + Mathf.RoundToInt((float)obj2) + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + Mathf.RoundToInt((float)obj2) + " left.");
 						}
 					}
 					else
 					{
-						GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": 00" + " left.");
+						GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": 00" + " left.");
 					}
 				}
 				else if (main_gui.LANG == 1)
 				{
 					// Each language block repeats the English layout and the same padding ladder,
 					// so any change to the countdown format must be made in all six.
-					GUI.Label(new Rect((float)124, (float)34, (float)538, (float)164), "- Défendez la position pendant 10 minutes.");
-					GUI.Label(new Rect((float)124, (float)48, (float)538, (float)164), "- La section alliée doit survivre.");
+					GUI.Label(new Rect(124f, 34f, 538f, 164f), "- Défendez la position pendant 10 minutes.");
+					GUI.Label(new Rect(124f, 48f, 538f, 164f), "- La section alliée doit survivre.");
 					if (obj2 != 0)
 					{
 						if (segundos == 9)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + "09" + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + "09" + " minutes.");
 						}
 						else if (segundos == 8)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + "08" + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + "08" + " minutes.");
 						}
 						else if (segundos == 7)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + "07" + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + "07" + " minutes.");
 						}
 						else if (segundos == 6)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + "06" + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + "06" + " minutes.");
 						}
 						else if (segundos == 5)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + "05" + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + "05" + " minutes.");
 						}
 						else if (segundos == 4)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + "04" + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + "04" + " minutes.");
 						}
 						else if (segundos == 3)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + "03" + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + "03" + " minutes.");
 						}
 						else if (segundos == 2)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + "02" + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + "02" + " minutes.");
 						}
 						else if (segundos == 1)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + "01" + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + "01" + " minutes.");
 						}
 						else if (segundos == 0)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + "00" + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + "00" + " minutes.");
 						}
 						else
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": " + Mathf.RoundToInt((float)obj2) + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + Mathf.RoundToInt((float)obj2) + " minutes.");
 						}
 					}
 					else
 					{
-						GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Il reste " + obj + ": 00" + " minutes.");
+						GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": 00" + " minutes.");
 					}
 				}
 				else if (main_gui.LANG == 2)
 				{
-					GUI.Label(new Rect((float)124, (float)34, (float)538, (float)164), "- Difendi la posizione per 10 minuti.");
-					GUI.Label(new Rect((float)124, (float)48, (float)538, (float)164), "- La squadra alleata deve sopravvivere.");
+					GUI.Label(new Rect(124f, 34f, 538f, 164f), "- Difendi la posizione per 10 minuti.");
+					GUI.Label(new Rect(124f, 48f, 538f, 164f), "- La squadra alleata deve sopravvivere.");
 					if (obj2 != 0)
 					{
 						if (segundos == 9)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + "09" + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + "09" + " minuti.");
 						}
 						else if (segundos == 8)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + "08" + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + "08" + " minuti.");
 						}
 						else if (segundos == 7)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + "07" + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + "07" + " minuti.");
 						}
 						else if (segundos == 6)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + "06" + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + "06" + " minuti.");
 						}
 						else if (segundos == 5)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + "05" + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + "05" + " minuti.");
 						}
 						else if (segundos == 4)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + "04" + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + "04" + " minuti.");
 						}
 						else if (segundos == 3)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + "03" + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + "03" + " minuti.");
 						}
 						else if (segundos == 2)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + "02" + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + "02" + " minuti.");
 						}
 						else if (segundos == 1)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + "01" + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + "01" + " minuti.");
 						}
 						else if (segundos == 0)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + "00" + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + "00" + " minuti.");
 						}
 						else
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": " + Mathf.RoundToInt((float)obj2) + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + Mathf.RoundToInt((float)obj2) + " minuti.");
 						}
 					}
 					else
 					{
-						GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Restano " + obj + ": 00" + " minuti.");
+						GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": 00" + " minuti.");
 					}
 				}
 				else if (main_gui.LANG == 3)
 				{
-					GUI.Label(new Rect((float)124, (float)34, (float)538, (float)164), "- Удерживайте позицию в течение 10 минут.");
-					GUI.Label(new Rect((float)124, (float)48, (float)538, (float)164), "- Союзный отряд должен выжить.");
+					GUI.Label(new Rect(124f, 34f, 538f, 164f), "- Удерживайте позицию в течение 10 минут.");
+					GUI.Label(new Rect(124f, 48f, 538f, 164f), "- Союзный отряд должен выжить.");
 					if (obj2 != 0)
 					{
 						if (segundos == 9)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + "09" + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + "09" + " минут.");
 						}
 						else if (segundos == 8)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + "08" + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + "08" + " минут.");
 						}
 						else if (segundos == 7)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + "07" + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + "07" + " минут.");
 						}
 						else if (segundos == 6)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + "06" + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + "06" + " минут.");
 						}
 						else if (segundos == 5)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + "05" + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + "05" + " минут.");
 						}
 						else if (segundos == 4)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + "04" + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + "04" + " минут.");
 						}
 						else if (segundos == 3)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + "03" + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + "03" + " минут.");
 						}
 						else if (segundos == 2)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + "02" + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + "02" + " минут.");
 						}
 						else if (segundos == 1)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + "01" + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + "01" + " минут.");
 						}
 						else if (segundos == 0)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + "00" + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + "00" + " минут.");
 						}
 						else
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": " + Mathf.RoundToInt((float)obj2) + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + Mathf.RoundToInt((float)obj2) + " минут.");
 						}
 					}
 					else
 					{
-						GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Осталось " + obj + ": 00" + " минут.");
+						GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": 00" + " минут.");
 					}
 				}
 				else if (main_gui.LANG == 4)
 				{
-					GUI.Label(new Rect((float)124, (float)34, (float)538, (float)164), "- Position für 10 Minuten halten.");
-					GUI.Label(new Rect((float)124, (float)48, (float)538, (float)164), "- Verbündete Gruppe muss überleben.");
+					GUI.Label(new Rect(124f, 34f, 538f, 164f), "- Position für 10 Minuten halten.");
+					GUI.Label(new Rect(124f, 48f, 538f, 164f), "- Verbündete Gruppe muss überleben.");
 					if (obj2 != 0)
 					{
 						if (segundos == 9)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "09" + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "09" + " Minuten verbleibend.");
 						}
 						else if (segundos == 8)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "08" + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "08" + " Minuten verbleibend.");
 						}
 						else if (segundos == 7)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "07" + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "07" + " Minuten verbleibend.");
 						}
 						else if (segundos == 6)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "06" + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "06" + " Minuten verbleibend.");
 						}
 						else if (segundos == 5)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "05" + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "05" + " Minuten verbleibend.");
 						}
 						else if (segundos == 4)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "04" + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "04" + " Minuten verbleibend.");
 						}
 						else if (segundos == 3)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "03" + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "03" + " Minuten verbleibend.");
 						}
 						else if (segundos == 2)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "02" + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "02" + " Minuten verbleibend.");
 						}
 						else if (segundos == 1)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "01" + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "01" + " Minuten verbleibend.");
 						}
 						else if (segundos == 0)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + "00" + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + "00" + " Minuten verbleibend.");
 						}
 						else
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": " + Mathf.RoundToInt((float)obj2) + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + Mathf.RoundToInt((float)obj2) + " Minuten verbleibend.");
 						}
 					}
 					else
 					{
-						GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- " + obj + ": 00" + " Minuten verbleibend.");
+						GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": 00" + " Minuten verbleibend.");
 					}
 				}
 				else if (main_gui.LANG == 5)
 				{
-					GUI.Label(new Rect((float)124, (float)34, (float)538, (float)164), "- Mantener la posición durante 10 minutos.");
-					GUI.Label(new Rect((float)124, (float)48, (float)538, (float)164), "- La unidad aliada debe sobrevivir.");
+					GUI.Label(new Rect(124f, 34f, 538f, 164f), "- Mantener la posición durante 10 minutos.");
+					GUI.Label(new Rect(124f, 48f, 538f, 164f), "- La unidad aliada debe sobrevivir.");
 					if (obj2 != 0)
 					{
 						if (segundos == 9)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + "09" + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + "09" + " minutos.");
 						}
 						else if (segundos == 8)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + "08" + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + "08" + " minutos.");
 						}
 						else if (segundos == 7)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + "07" + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + "07" + " minutos.");
 						}
 						else if (segundos == 6)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + "06" + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + "06" + " minutos.");
 						}
 						else if (segundos == 5)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + "05" + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + "05" + " minutos.");
 						}
 						else if (segundos == 4)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + "04" + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + "04" + " minutos.");
 						}
 						else if (segundos == 3)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + "03" + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + "03" + " minutos.");
 						}
 						else if (segundos == 2)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + "02" + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + "02" + " minutos.");
 						}
 						else if (segundos == 1)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + "01" + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + "01" + " minutos.");
 						}
 						else if (segundos == 0)
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + "00" + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + "00" + " minutos.");
 						}
 						else
 						{
-							GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": " + Mathf.RoundToInt((float)obj2) + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + Mathf.RoundToInt((float)obj2) + " minutos.");
 						}
 					}
 					else
 					{
-						GUI.Label(new Rect((float)124, (float)62, (float)538, (float)164), "- Quedan " + obj + ": 00" + " minutos.");
+						GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": 00" + " minutos.");
 					}
 				}
 			}
