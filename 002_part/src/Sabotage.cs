@@ -132,8 +132,8 @@ public class Sabotage : MonoBehaviour
         this.commanderTexture.Play();
         this.commanderTalking = true;
       }
-      GUI.DrawTexture(new Rect((float) 160, (float) 178, (float) 160, (float) 160), (Texture) this.commanderTexture);
-      GUI.DrawTexture(new Rect((float) 141, (float) 162, (float) 650, (float) 186), (Texture) this.commanderGUI);
+      GUI.DrawTexture(new Rect(160f, 178f, 160f, 160f), (Texture) this.commanderTexture);
+      GUI.DrawTexture(new Rect(141f, 162f, 650f, 186f), (Texture) this.commanderGUI);
     }
 
     public virtual void CallDropShip(Vector3 posicao, int id)
@@ -964,7 +964,7 @@ public class Sabotage : MonoBehaviour
       };
       // This check covers the reset frame: objID has gone back to 1, so index 0 is drawn.
       if (this.objID >= 1 && this.objID <= 10)
-        GUI.DrawTexture(new Rect((float) 68, (float) 22, (float) 50, (float) 50), (Texture) icons[this.objID - 1]);
+        GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), (Texture) icons[this.objID - 1]);
     }
 
     /// <summary>
@@ -982,12 +982,12 @@ public class Sabotage : MonoBehaviour
     /// </summary>
     private void DialogLine(float y, string text)
     {
-      GUI.Label(new Rect((float) 347, y, (float) 538, (float) 164), text);
+      GUI.Label(new Rect(347f, y, 538f, 164f), text);
     }
 
     private void ObjectiveLine(float y, string text)
     {
-      GUI.Label(new Rect((float) 124, y, (float) 538, (float) 164), text);
+      GUI.Label(new Rect(124f, y, 538f, 164f), text);
     }
 
     private void DrawObjectiveIcon()
@@ -995,7 +995,7 @@ public class Sabotage : MonoBehaviour
       if (this.animateOBJ == 1)
         this.AnimateIcon();
       else
-        GUI.DrawTexture(new Rect((float) 68, (float) 22, (float) 50, (float) 50), (Texture) this.Objectives_Icon);
+        GUI.DrawTexture(new Rect(68f, 22f, 50f, 50f), (Texture) this.Objectives_Icon);
     }
 
     public virtual void OnGUI()
