@@ -283,7 +283,7 @@ public class FuelDepot_Detonation : MonoBehaviour {
 			addX = 10;
 			
 			GUI.depth = -3;
-				if (Hacking == 0) GUI.DrawTexture(new Rect ((iconP.x-12),Screen.height-iconP.y-12,(float)24,(float)24), IconTexture);
+				if (Hacking == 0) GUI.DrawTexture(new Rect ((iconP.x-12),Screen.height-iconP.y-12,24f,24f), IconTexture);
 				
 				
 				// The label moves further right to clear the 60-pixel ring.
@@ -301,15 +301,15 @@ public class FuelDepot_Detonation : MonoBehaviour {
 			GUI.depth = 4;
 			
 			if (Hacking == 1) {
-			if (time_to_hack <= 1f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,(float)60,(float)60),b1);
-			else if (time_to_hack > 1f && time_to_hack <= 2f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,(float)60,(float)60),b2);
-			else if (time_to_hack > 2f && time_to_hack <= 3f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,(float)60,(float)60),b3);
-			else if (time_to_hack > 3f && time_to_hack <= 4f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,(float)60,(float)60),b4);
-			else if (time_to_hack > 4f && time_to_hack <= 5f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,(float)60,(float)60),b5);
-			else if (time_to_hack > 5f && time_to_hack <= 6f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,(float)60,(float)60),b6);
-			else if (time_to_hack > 6f && time_to_hack <= 7f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,(float)60,(float)60),b7);
-			else if (time_to_hack > 7f && time_to_hack <= 8f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,(float)60,(float)60),b8);
-			else if (time_to_hack > 8f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,(float)60,(float)60),b9);
+			if (time_to_hack <= 1f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,60f,60f),b1);
+			else if (time_to_hack > 1f && time_to_hack <= 2f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,60f,60f),b2);
+			else if (time_to_hack > 2f && time_to_hack <= 3f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,60f,60f),b3);
+			else if (time_to_hack > 3f && time_to_hack <= 4f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,60f,60f),b4);
+			else if (time_to_hack > 4f && time_to_hack <= 5f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,60f,60f),b5);
+			else if (time_to_hack > 5f && time_to_hack <= 6f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,60f,60f),b6);
+			else if (time_to_hack > 6f && time_to_hack <= 7f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,60f,60f),b7);
+			else if (time_to_hack > 7f && time_to_hack <= 8f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,60f,60f),b8);
+			else if (time_to_hack > 8f) GUI.DrawTexture(new Rect(iconP.x-30,Screen.height-iconP.y-30,60f,60f),b9);
 
 			}
 			}}
