@@ -69,7 +69,7 @@ public class general : MonoBehaviour
 		if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == renderEnabled)
 		{
 			Vector3 screenPos;
-			screenPos = new Vector3((float)0, (float)0, (float)0);
+			screenPos = new Vector3(0f, 0f, 0f);
 			screenPos = Camera.main.WorldToScreenPoint(iconPos.position);
 			// A z of zero or below means the point is behind the camera; drawing it would mirror
 			// the marker on screen.
@@ -78,8 +78,8 @@ public class general : MonoBehaviour
 				GUI.depth = -3;
 				// GUI space has y pointing down, so the screen y is flipped; subtracting 12
 				// centres the 24-pixel icon.
-				GUI.DrawTexture(new Rect(screenPos.x - 12, (float)((Screen.height - screenPos.y) - 12), (float)24, (float)24), IconTexture);
-				GUI.Label(new Rect(screenPos.x - 12 + 20, (float)((Screen.height - screenPos.y) - 12 - 8), (float)180, (float)64), "Save the Colonel !");
+				GUI.DrawTexture(new Rect(screenPos.x - 12, (float)((Screen.height - screenPos.y) - 12), 24f, 24f), IconTexture);
+				GUI.Label(new Rect(screenPos.x - 12 + 20, (float)((Screen.height - screenPos.y) - 12 - 8), 180f, 64f), "Save the Colonel !");
 				GUI.depth = 4;
 			}
 		}

@@ -35,15 +35,15 @@ public class general_exit : MonoBehaviour
 		if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == renderEnabled)
 		{
 			Vector3 screenPos;
-			screenPos = new Vector3((float)0, (float)0, (float)0);
+			screenPos = new Vector3(0f, 0f, 0f);
 			screenPos = Camera.main.WorldToScreenPoint(iconPos.position);
 			if ((double)screenPos.z > (double)0)
 			{
 				GUI.depth = -3;
-				GUI.DrawTexture(new Rect(screenPos.x - 12, (float)((Screen.height - screenPos.y) - 12), (float)24, (float)24), IconTexture);
+				GUI.DrawTexture(new Rect(screenPos.x - 12, (float)((Screen.height - screenPos.y) - 12), 24f, 24f), IconTexture);
 				// The label starts 8 pixels right of the icon's edge and is 280 wide to fit the
 				// longer text.
-				GUI.Label(new Rect(screenPos.x - 12 + 20, (float)((Screen.height - screenPos.y) - 12 - 8), (float)280, (float)64), "Get the Colonel in the dropship !");
+				GUI.Label(new Rect(screenPos.x - 12 + 20, (float)((Screen.height - screenPos.y) - 12 - 8), 280f, 64f), "Get the Colonel in the dropship !");
 				GUI.depth = 4;
 			}
 		}
