@@ -111,25 +111,25 @@ public class Load_temp : UnityEngine.MonoBehaviour
 			UnityEngine.GUI.color = (UnityEngine.Color)(newColor = color);
 			if (this.img_type == 1)
 			{
-				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)0, (float)0, (float)UnityEngine.Screen.width, (float)UnityEngine.Screen.height), this.load1);
+				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0f, 0f, (float)UnityEngine.Screen.width, (float)UnityEngine.Screen.height), this.load1);
 			}
 			else
 			{
 				if (this.img_type == 2)
 				{
-					UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)0, (float)0, (float)UnityEngine.Screen.width, (float)UnityEngine.Screen.height), this.load2);
+					UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0f, 0f, (float)UnityEngine.Screen.width, (float)UnityEngine.Screen.height), this.load2);
 				}
 				else
 				{
 					if (this.img_type == 3)
 					{
-						UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)0, (float)0, (float)UnityEngine.Screen.width, (float)UnityEngine.Screen.height), this.load3);
+						UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0f, 0f, (float)UnityEngine.Screen.width, (float)UnityEngine.Screen.height), this.load3);
 					}
 					else
 					{
 						if (this.img_type == 4)
 						{
-							UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float)0, (float)0, (float)UnityEngine.Screen.width, (float)UnityEngine.Screen.height), this.load4);
+							UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0f, 0f, (float)UnityEngine.Screen.width, (float)UnityEngine.Screen.height), this.load4);
 						}
 					}
 				}

@@ -138,19 +138,19 @@ public class to_Hangar : UnityEngine.MonoBehaviour
 			{
 				// Each background is stretched over the full screen at its current size, with no
 				// aspect correction.
-				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(((float)(0)), ((float)(0)), UnityEngine.Screen.width, UnityEngine.Screen.height), load1);
+				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((0f), (0f), UnityEngine.Screen.width, UnityEngine.Screen.height), load1);
 			}
 			else if( img_type == 2 )
 			{
-				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(((float)(0)), ((float)(0)), UnityEngine.Screen.width, UnityEngine.Screen.height), load2);
+				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((0f), (0f), UnityEngine.Screen.width, UnityEngine.Screen.height), load2);
 			}
 			else if( img_type == 3 )
 			{
-				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(((float)(0)), ((float)(0)), UnityEngine.Screen.width, UnityEngine.Screen.height), load3);
+				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((0f), (0f), UnityEngine.Screen.width, UnityEngine.Screen.height), load3);
 			}
 			else if( img_type == 4 )
 			{
-				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(((float)(0)), ((float)(0)), UnityEngine.Screen.width, UnityEngine.Screen.height), load4);
+				UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((0f), (0f), UnityEngine.Screen.width, UnityEngine.Screen.height), load4);
 			}
 			// Sets the font on the shared skin for the labels below. Being on the shared skin, the
 			// change also reaches other IMGUI code using GUI.skin.
@@ -564,7 +564,7 @@ public class to_Hangar : UnityEngine.MonoBehaviour
 			UnityEngine.Color newColor = fadeColor;
 			UnityEngine.GUI.color = fadeColor = newColor;
 			// The overlay is drawn last so it sits above the background and the tip.
-			UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(((float)(0)), ((float)(0)), UnityEngine.Screen.width, UnityEngine.Screen.height), blackTexture);
+			UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((0f), (0f), UnityEngine.Screen.width, UnityEngine.Screen.height), blackTexture);
 			// Put GUI.color alpha back to 1 so later IMGUI drawing in this frame is not faded, and
 			// the next OnGUI pass starts with full alpha before the backgrounds draw.
 			fadeAlpha = 1;
