@@ -179,7 +179,7 @@ public class InitGame : MonoBehaviour {
 		PlayerPrefs.SetInt("SSR",issr);	
 
 		
-		float gammav=PlayerPrefs.GetFloat("gamma",(float)1);
+		float gammav=PlayerPrefs.GetFloat("gamma",1f);
 		PlayerPrefs.SetFloat("gamma",gammav);	
 
 

@@ -21,6 +21,6 @@ public class menu : MonoBehaviour
         // With X = 405 the 810-wide logo is centred. Y sets the label's offset up from the bottom
         // edge.
         GUI.DrawTexture(new Rect((float)(Screen.width / 2 - X), -7, 810, 384), blackLogo, ScaleMode.StretchToFill, true);
-        GUI.Label(new Rect((float)100, (float)(Screen.height - Y), 208, 164), "NEW GAME");
+        GUI.Label(new Rect(100f, (float)(Screen.height - Y), 208, 164), "NEW GAME");
     }
 }
