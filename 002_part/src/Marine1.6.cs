@@ -53,9 +53,9 @@ public partial class Marine1 : MonoBehaviour
 				UnitSurpressed = 1;
 				// Suppression runs only once until UnitSurpressed is cleared, and it slows the
 				// agent to speed 2.
-				SurpressedTime = (float)1;
+				SurpressedTime = 1f;
 				anim_action_when_stop = 0;
-				myAgent.speed = (float)2;
+				myAgent.speed = 2f;
 				moving = w;
 				if (crouchedPOS != w)
 				{
@@ -231,11 +231,11 @@ public partial class Marine1 : MonoBehaviour
 
 		if (Attacking == 0)
 		{
-			timting = (float)6;
+			timting = 6f;
 
 		}else{
 
-			timting = (float)14;
+			timting = 14f;
 
 		}
 
@@ -476,7 +476,7 @@ public partial class Marine1 : MonoBehaviour
 			// from zero.
 			if (FireDamage >= (float)0.6){
 				FireDamage = 0;
-				TakeDamage((float)20);
+				TakeDamage(20f);
 			}
 
 		} else if (other.gameObject.tag == "Defensive_Ground")	{
