@@ -32,7 +32,7 @@ public class MuzzleFlashAnimate : MonoBehaviour
 		// While visible, the scale and z rotation are rerolled every frame so the flash flickers.
 		if(time_to_deActivate <= 0.3f){
 		transform.localScale = Vector3.one * Random.Range(minScale1, maxScale1);
-		float radz = Random.Range((float)0, 90);
+		float radz = Random.Range(0f, 90);
 
 		
 		Vector3 s = transform.localEulerAngles;
