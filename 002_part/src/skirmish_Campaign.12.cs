@@ -118,7 +118,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 						else
 						{
 							// Values from 10 to 60 arrive here and are printed without padding.
-							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + Mathf.RoundToInt((float)obj2) + " left.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + Mathf.RoundToInt(obj2) + " left.");
 						}
 					}
 					else
@@ -176,7 +176,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 						}
 						else
 						{
-							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + Mathf.RoundToInt((float)obj2) + " minutes.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Il reste " + obj + ": " + Mathf.RoundToInt(obj2) + " minutes.");
 						}
 					}
 					else
@@ -232,7 +232,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 						}
 						else
 						{
-							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + Mathf.RoundToInt((float)obj2) + " minuti.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Restano " + obj + ": " + Mathf.RoundToInt(obj2) + " minuti.");
 						}
 					}
 					else
@@ -288,7 +288,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 						}
 						else
 						{
-							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + Mathf.RoundToInt((float)obj2) + " минут.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Осталось " + obj + ": " + Mathf.RoundToInt(obj2) + " минут.");
 						}
 					}
 					else
@@ -344,7 +344,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 						}
 						else
 						{
-							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + Mathf.RoundToInt((float)obj2) + " Minuten verbleibend.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- " + obj + ": " + Mathf.RoundToInt(obj2) + " Minuten verbleibend.");
 						}
 					}
 					else
@@ -400,7 +400,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 						}
 						else
 						{
-							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + Mathf.RoundToInt((float)obj2) + " minutos.");
+							GUI.Label(new Rect(124f, 62f, 538f, 164f), "- Quedan " + obj + ": " + Mathf.RoundToInt(obj2) + " minutos.");
 						}
 					}
 					else
