@@ -175,8 +175,7 @@ public class HackArray : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool flag = true;
-        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == flag)
+        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI)
         {
             Vector3 vector;
             vector = Camera.main.WorldToScreenPoint(
