@@ -152,8 +152,7 @@ public class HackDownload : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool flag = true;
-        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == flag && showGui == 1)
+        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI && showGui == 1)
         {
             Vector3 vector;
             vector = Camera.main.WorldToScreenPoint(
