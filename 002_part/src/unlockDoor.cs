@@ -230,9 +230,8 @@ public class unlockDoor : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool flag = true;
         // Drawing also stops once Open is set, in case OnGUI runs before the destroy takes effect.
-        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == flag && showGui == 1 && !Open)
+        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI && showGui == 1 && !Open)
         {
             Vector3 vector;
             // iconPos is checked for existence here, unlike in the other consoles.
