@@ -97,8 +97,7 @@ public class shieldTip : MonoBehaviour
 	
 	public virtual void OnGUI()
 	{
-		bool flag = true;
-		if (this.main_gui.GUI_ENABLED == 0 && this.main_gui.RenderGUI == flag && this.VisibleYes == 1) 
+		if (this.main_gui.GUI_ENABLED == 0 && this.main_gui.RenderGUI && this.VisibleYes == 1) 
 		{
 			Vector3 vector;
 			this.nGo = 0;
