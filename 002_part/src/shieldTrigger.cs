@@ -226,8 +226,7 @@ public class shieldTrigger : MonoBehaviour
 	
 	public virtual void OnGUI()
 	{
-		bool flag = true;
-		if (this.VisibleYes == 1 && this.main_gui.GUI_ENABLED == 0 && this.main_gui.RenderGUI == flag) 
+		if (this.VisibleYes == 1 && this.main_gui.GUI_ENABLED == 0 && this.main_gui.RenderGUI) 
 		{
 			Vector3 vector;
 			this.nGo = 0;
