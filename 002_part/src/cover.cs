@@ -95,14 +95,13 @@ public class cover : MonoBehaviour
 	/// </summary>
 	public virtual void show_guys()
 	{
-		bool flag = true;
 		noGo = 0;
 		// With a single selection, a unit type of 100 or more gets no preview at all.
 		if (((main_gui.multiple_selections == 0) && main_gui.Unit_Type >= 100)) noGo = 1;
 		if (noGo == 0)
 		{
 			// Poses appear only while GUI_ENABLED is 0 and RenderGUI is true.
-			if (((((showing == 0) && main_gui.GUI_ENABLED == 0) && main_gui.RenderGUI == flag)))
+			if (((((showing == 0) && main_gui.GUI_ENABLED == 0) && main_gui.RenderGUI)))
 			{
 				showing = 1;
 				if (((bool)MarinePose_Aim1))
