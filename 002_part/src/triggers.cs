@@ -34,11 +34,10 @@ public class triggers : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		bool flag = true;
 		if (this.num_inside > 0) 
 		{
 			// The property is written only when the state changes, not every frame.
-			if (this.obj_hide.renderer.active == flag) 
+			if (this.obj_hide.renderer.active) 
 			{
 				this.obj_hide.renderer.active = false;
 			}
