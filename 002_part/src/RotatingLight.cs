@@ -11,12 +11,11 @@ public class RotatingLight : MonoBehaviour
 	public bool LightOn = true;
 	
 	public virtual  void  Update (){
-		bool flag = true;
 		timeL = (timeL + Time.deltaTime);
 		// Toggles once per second, so a full on-off blink takes two seconds.
 		if (timeL >= 1) {
 			timeL = 0;
-			if (LightOn == flag) {
+			if (LightOn) {
 				LightOn = false;
 				// Range and intensity are zeroed as well as disabling the light.
 				aLight.range = 0;
