@@ -378,7 +378,6 @@ public partial class EnemyMarine : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		bool flag = true;
 
 		if (onPatrol)
 		{
@@ -406,7 +405,7 @@ public partial class EnemyMarine : MonoBehaviour
 			crouchedPOS = false;
 			anim_action_when_stop = 0;
 			myAgent.speed = 4f;
-			if (moving == flag)
+			if (moving)
 			{
 				anim_.CrossFade("running", 0.1f, PlayMode.StopAll);
 			}
