@@ -9,7 +9,6 @@ public partial class skirmish_Campaign : MonoBehaviour
 	/// </summary>
 	public virtual void Infestation_Allieds_GUI()
 	{
-		bool flag = true;
 
 		// The clock advances on the repaint event, once per frame, even while the box is hidden,
 		// so the 18-second intro keeps running whether or not RenderGUI is set.
@@ -17,7 +16,7 @@ public partial class skirmish_Campaign : MonoBehaviour
 		float obj = default(float);
 		float obj2 = default(float);
 		// Nothing is drawn until mission_time reaches 18 and main_gui.RenderGUI is true.
-		if (!(mission_time < 18f) && main_gui.RenderGUI == flag)
+		if (!(mission_time < 18f) && main_gui.RenderGUI)
 		{
 			// While animateOBJ is 1, AnimateIcon replaces the static icon at this spot.
 			if (animateOBJ == 1)
