@@ -14,7 +14,6 @@ public partial class mainHangar : MonoBehaviour
 	{
 		// Compared with each campaign bool below, so a true field is stored as 1 and a false one
 		// as 0.
-		bool flag = true;
 		// The UI switches to the saving window before any work, and switches to the saved window
 		// only at the very end. If anything below throws, the saving window stays open and the
 		// confirmation is never shown.
@@ -51,7 +50,7 @@ public partial class mainHangar : MonoBehaviour
 		// From here to index 47, each special mission takes two entries: a 1/0 completion flag at
 		// an even index, followed by its _DAYS value. For example, Industrial is 18/19 and
 		// Evacuation is 20/21.
-		if (dropship_Cargo.niveis_Tree0_Industrial == flag)
+		if (dropship_Cargo.niveis_Tree0_Industrial)
 		{
 			this.mydata[18] = 1;
 		}
@@ -60,7 +59,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[18] = 0;
 		}
 		this.mydata[19] = dropship_Cargo.niveis_Tree0_Industrial_DAYS;
-		if (dropship_Cargo.niveis_Tree0_Evacuation == flag)
+		if (dropship_Cargo.niveis_Tree0_Evacuation)
 		{
 			this.mydata[20] = 1;
 		}
@@ -69,7 +68,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[20] = 0;
 		}
 		this.mydata[21] = dropship_Cargo.niveis_Tree0_Evacuation_DAYS;
-		if (dropship_Cargo.niveis_Tree1_Sabotage == flag)
+		if (dropship_Cargo.niveis_Tree1_Sabotage)
 		{
 			this.mydata[22] = 1;
 		}
@@ -78,7 +77,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[22] = 0;
 		}
 		this.mydata[23] = dropship_Cargo.niveis_Tree1_Sabotage_DAYS;
-		if (dropship_Cargo.niveis_Tree2_Assassination == flag)
+		if (dropship_Cargo.niveis_Tree2_Assassination)
 		{
 			this.mydata[24] = 1;
 		}
@@ -87,7 +86,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[24] = 0;
 		}
 		this.mydata[25] = dropship_Cargo.niveis_Tree2_Assassination_DAYS;
-		if (dropship_Cargo.niveis_Tree4_Ambush == flag)
+		if (dropship_Cargo.niveis_Tree4_Ambush)
 		{
 			this.mydata[26] = 1;
 		}
@@ -96,7 +95,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[26] = 0;
 		}
 		this.mydata[27] = dropship_Cargo.niveis_Tree4_Ambush_DAYS;
-		if (dropship_Cargo.niveis_Tree5_Caraibas == flag)
+		if (dropship_Cargo.niveis_Tree5_Caraibas)
 		{
 			this.mydata[28] = 1;
 		}
@@ -105,7 +104,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[28] = 0;
 		}
 		this.mydata[29] = dropship_Cargo.niveis_Tree5_Caraibas_DAYS;
-		if (dropship_Cargo.niveis_Tree6_Indoor == flag)
+		if (dropship_Cargo.niveis_Tree6_Indoor)
 		{
 			this.mydata[30] = 1;
 		}
@@ -114,7 +113,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[30] = 0;
 		}
 		this.mydata[31] = dropship_Cargo.niveis_Tree6_Indoor_DAYS;
-		if (dropship_Cargo.niveis_industrialWorld7 == flag)
+		if (dropship_Cargo.niveis_industrialWorld7)
 		{
 			this.mydata[32] = 1;
 		}
@@ -123,7 +122,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[32] = 0;
 		}
 		this.mydata[33] = dropship_Cargo.niveis_industrialWorld7_DAYS;
-		if (dropship_Cargo.niveis_industrialforest3 == flag)
+		if (dropship_Cargo.niveis_industrialforest3)
 		{
 			this.mydata[34] = 1;
 		}
@@ -132,7 +131,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[34] = 0;
 		}
 		this.mydata[35] = dropship_Cargo.niveis_industrialforest3_DAYS;
-		if (dropship_Cargo.niveis_snowInvasion == flag)
+		if (dropship_Cargo.niveis_snowInvasion)
 		{
 			this.mydata[36] = 1;
 		}
@@ -141,7 +140,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[36] = 0;
 		}
 		this.mydata[37] = dropship_Cargo.niveis_snowInvasion_DAYS;
-		if (dropship_Cargo.niveis_waterAlien == flag)
+		if (dropship_Cargo.niveis_waterAlien)
 		{
 			this.mydata[38] = 1;
 		}
@@ -150,7 +149,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[38] = 0;
 		}
 		this.mydata[39] = dropship_Cargo.niveis_waterAlien_DAYS;
-		if (dropship_Cargo.niveis_saveGeneral == flag)
+		if (dropship_Cargo.niveis_saveGeneral)
 		{
 			this.mydata[40] = 1;
 		}
@@ -159,7 +158,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[40] = 0;
 		}
 		this.mydata[41] = dropship_Cargo.niveis_saveGeneral_DAYS;
-		if (dropship_Cargo.niveis_Eliminate_Desert == flag)
+		if (dropship_Cargo.niveis_Eliminate_Desert)
 		{
 			this.mydata[42] = 1;
 		}
@@ -168,7 +167,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[42] = 0;
 		}
 		this.mydata[43] = dropship_Cargo.niveis_Eliminate_Desert_DAYS;
-		if (dropship_Cargo.niveis_Eliminate_Forest_Outpost == flag)
+		if (dropship_Cargo.niveis_Eliminate_Forest_Outpost)
 		{
 			this.mydata[44] = 1;
 		}
@@ -177,7 +176,7 @@ public partial class mainHangar : MonoBehaviour
 			this.mydata[44] = 0;
 		}
 		this.mydata[45] = dropship_Cargo.niveis_Eliminate_Forest_Outpost_DAYS;
-		if (dropship_Cargo.niveis_Eliminate_Palace == flag)
+		if (dropship_Cargo.niveis_Eliminate_Palace)
 		{
 			this.mydata[46] = 1;
 		}
@@ -189,7 +188,7 @@ public partial class mainHangar : MonoBehaviour
 		// From here to index 203, each skirmish-style mission takes six entries: flag, DAYS,
 		// Contractor, Target, LEVELS, PAY. cSkirmish1 starts at 48, so mission k of this run
 		// starts at 48 + 6k. forest3_2 is the 27th and last, at 198 to 203.
-		if (dropship_Cargo.cSkirmish1 == flag)
+		if (dropship_Cargo.cSkirmish1)
 		{
 			this.mydata[48] = 1;
 		}
@@ -202,7 +201,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[51] = dropship_Cargo.cSkirmish1_Target;
 		this.mydata[52] = dropship_Cargo.cSkirmish1_LEVELS;
 		this.mydata[53] = dropship_Cargo.cSkirmish1_PAY;
-		if (dropship_Cargo.cSkirmish2 == flag)
+		if (dropship_Cargo.cSkirmish2)
 		{
 			this.mydata[54] = 1;
 		}
@@ -215,7 +214,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[57] = dropship_Cargo.cSkirmish2_Target;
 		this.mydata[58] = dropship_Cargo.cSkirmish2_LEVELS;
 		this.mydata[59] = dropship_Cargo.cSkirmish2_PAY;
-		if (dropship_Cargo.Islands2_1 == flag)
+		if (dropship_Cargo.Islands2_1)
 		{
 			this.mydata[60] = 1;
 		}
@@ -230,7 +229,7 @@ public partial class mainHangar : MonoBehaviour
 		// Squad and mech counts are stored, but the loops below save objects by name up to
 		// Total_num_Squads and Total_num_Mechs, not up to these ids.
 		this.mydata[65] = dropship_Cargo.Islands2_1_PAY;
-		if (dropship_Cargo.Islands2_2 == flag)
+		if (dropship_Cargo.Islands2_2)
 		{
 			this.mydata[66] = 1;
 		}
@@ -243,7 +242,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[69] = dropship_Cargo.Islands2_2_Target;
 		this.mydata[70] = dropship_Cargo.Islands2_2_LEVELS;
 		this.mydata[71] = dropship_Cargo.Islands2_2_PAY;
-		if (dropship_Cargo.Islands2_3 == flag)
+		if (dropship_Cargo.Islands2_3)
 		{
 			this.mydata[72] = 1;
 		}
@@ -256,7 +255,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[75] = dropship_Cargo.Islands2_3_Target;
 		this.mydata[76] = dropship_Cargo.Islands2_3_LEVELS;
 		this.mydata[77] = dropship_Cargo.Islands2_3_PAY;
-		if (dropship_Cargo.Islands3_1 == flag)
+		if (dropship_Cargo.Islands3_1)
 		{
 			this.mydata[78] = 1;
 		}
@@ -269,7 +268,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[81] = dropship_Cargo.Islands3_1_Target;
 		this.mydata[82] = dropship_Cargo.Islands3_1_LEVELS;
 		this.mydata[83] = dropship_Cargo.Islands3_1_PAY;
-		if (dropship_Cargo.Islands3_2 == flag)
+		if (dropship_Cargo.Islands3_2)
 		{
 			this.mydata[84] = 1;
 		}
@@ -282,7 +281,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[87] = dropship_Cargo.Islands3_2_Target;
 		this.mydata[88] = dropship_Cargo.Islands3_2_LEVELS;
 		this.mydata[89] = dropship_Cargo.Islands3_2_PAY;
-		if (dropship_Cargo.Islands3_3 == flag)
+		if (dropship_Cargo.Islands3_3)
 		{
 			this.mydata[90] = 1;
 		}
@@ -295,7 +294,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[93] = dropship_Cargo.Islands3_3_Target;
 		this.mydata[94] = dropship_Cargo.Islands3_3_LEVELS;
 		this.mydata[95] = dropship_Cargo.Islands3_3_PAY;
-		if (dropship_Cargo.desert1_1 == flag)
+		if (dropship_Cargo.desert1_1)
 		{
 			this.mydata[96] = 1;
 		}
@@ -308,7 +307,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[99] = dropship_Cargo.desert1_1_Target;
 		this.mydata[100] = dropship_Cargo.desert1_1_LEVELS;
 		this.mydata[101] = dropship_Cargo.desert1_1_PAY;
-		if (dropship_Cargo.desert1_2 == flag)
+		if (dropship_Cargo.desert1_2)
 		{
 			this.mydata[102] = 1;
 		}
@@ -321,7 +320,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[105] = dropship_Cargo.desert1_2_Target;
 		this.mydata[106] = dropship_Cargo.desert1_2_LEVELS;
 		this.mydata[107] = dropship_Cargo.desert1_2_PAY;
-		if (dropship_Cargo.desert2_1 == flag)
+		if (dropship_Cargo.desert2_1)
 		{
 			this.mydata[108] = 1;
 		}
@@ -334,7 +333,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[111] = dropship_Cargo.desert2_1_Target;
 		this.mydata[112] = dropship_Cargo.desert2_1_LEVELS;
 		this.mydata[113] = dropship_Cargo.desert2_1_PAY;
-		if (dropship_Cargo.desert2_2 == flag)
+		if (dropship_Cargo.desert2_2)
 		{
 			this.mydata[114] = 1;
 		}
@@ -347,7 +346,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[117] = dropship_Cargo.desert2_2_Target;
 		this.mydata[118] = dropship_Cargo.desert2_2_LEVELS;
 		this.mydata[119] = dropship_Cargo.desert2_2_PAY;
-		if (dropship_Cargo.desert3_1 == flag)
+		if (dropship_Cargo.desert3_1)
 		{
 			this.mydata[120] = 1;
 		}
@@ -360,7 +359,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[123] = dropship_Cargo.desert3_1_Target;
 		this.mydata[124] = dropship_Cargo.desert3_1_LEVELS;
 		this.mydata[125] = dropship_Cargo.desert3_1_PAY;
-		if (dropship_Cargo.desert3_2 == flag)
+		if (dropship_Cargo.desert3_2)
 		{
 			this.mydata[126] = 1;
 		}
@@ -373,7 +372,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[129] = dropship_Cargo.desert3_2_Target;
 		this.mydata[130] = dropship_Cargo.desert3_2_LEVELS;
 		this.mydata[131] = dropship_Cargo.desert3_2_PAY;
-		if (dropship_Cargo.snow1_1 == flag)
+		if (dropship_Cargo.snow1_1)
 		{
 			this.mydata[132] = 1;
 		}
@@ -386,7 +385,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[135] = dropship_Cargo.snow1_1_Target;
 		this.mydata[136] = dropship_Cargo.snow1_1_LEVELS;
 		this.mydata[137] = dropship_Cargo.snow1_1_PAY;
-		if (dropship_Cargo.snow1_2 == flag)
+		if (dropship_Cargo.snow1_2)
 		{
 			this.mydata[138] = 1;
 		}
@@ -399,7 +398,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[141] = dropship_Cargo.snow1_2_Target;
 		this.mydata[142] = dropship_Cargo.snow1_2_LEVELS;
 		this.mydata[143] = dropship_Cargo.snow1_2_PAY;
-		if (dropship_Cargo.snow2_1 == flag)
+		if (dropship_Cargo.snow2_1)
 		{
 			this.mydata[144] = 1;
 		}
@@ -412,7 +411,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[147] = dropship_Cargo.snow2_1_Target;
 		this.mydata[148] = dropship_Cargo.snow2_1_LEVELS;
 		this.mydata[149] = dropship_Cargo.snow2_1_PAY;
-		if (dropship_Cargo.snow2_2 == flag)
+		if (dropship_Cargo.snow2_2)
 		{
 			this.mydata[150] = 1;
 		}
@@ -425,7 +424,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[153] = dropship_Cargo.snow2_2_Target;
 		this.mydata[154] = dropship_Cargo.snow2_2_LEVELS;
 		this.mydata[155] = dropship_Cargo.snow2_2_PAY;
-		if (dropship_Cargo.snow3_1 == flag)
+		if (dropship_Cargo.snow3_1)
 		{
 			this.mydata[156] = 1;
 		}
@@ -438,7 +437,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[159] = dropship_Cargo.snow3_1_Target;
 		this.mydata[160] = dropship_Cargo.snow3_1_LEVELS;
 		this.mydata[161] = dropship_Cargo.snow3_1_PAY;
-		if (dropship_Cargo.snow3_2 == flag)
+		if (dropship_Cargo.snow3_2)
 		{
 			this.mydata[162] = 1;
 		}
@@ -451,7 +450,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[165] = dropship_Cargo.snow3_2_Target;
 		this.mydata[166] = dropship_Cargo.snow3_2_LEVELS;
 		this.mydata[167] = dropship_Cargo.snow3_2_PAY;
-		if (dropship_Cargo.forest1_1 == flag)
+		if (dropship_Cargo.forest1_1)
 		{
 			this.mydata[168] = 1;
 		}
@@ -464,7 +463,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[171] = dropship_Cargo.forest1_1_Target;
 		this.mydata[172] = dropship_Cargo.forest1_1_LEVELS;
 		this.mydata[173] = dropship_Cargo.forest1_1_PAY;
-		if (dropship_Cargo.forest1_2 == flag)
+		if (dropship_Cargo.forest1_2)
 		{
 			this.mydata[174] = 1;
 		}
@@ -477,7 +476,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[177] = dropship_Cargo.forest1_2_Target;
 		this.mydata[178] = dropship_Cargo.forest1_2_LEVELS;
 		this.mydata[179] = dropship_Cargo.forest1_2_PAY;
-		if (dropship_Cargo.forest2_1 == flag)
+		if (dropship_Cargo.forest2_1)
 		{
 			this.mydata[180] = 1;
 		}
@@ -490,7 +489,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[183] = dropship_Cargo.forest2_1_Target;
 		this.mydata[184] = dropship_Cargo.forest2_1_LEVELS;
 		this.mydata[185] = dropship_Cargo.forest2_1_PAY;
-		if (dropship_Cargo.forest2_2 == flag)
+		if (dropship_Cargo.forest2_2)
 		{
 			this.mydata[186] = 1;
 		}
@@ -503,7 +502,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[189] = dropship_Cargo.forest2_2_Target;
 		this.mydata[190] = dropship_Cargo.forest2_2_LEVELS;
 		this.mydata[191] = dropship_Cargo.forest2_2_PAY;
-		if (dropship_Cargo.forest3_1 == flag)
+		if (dropship_Cargo.forest3_1)
 		{
 			this.mydata[192] = 1;
 		}
@@ -516,7 +515,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[195] = dropship_Cargo.forest3_1_Target;
 		this.mydata[196] = dropship_Cargo.forest3_1_LEVELS;
 		this.mydata[197] = dropship_Cargo.forest3_1_PAY;
-		if (dropship_Cargo.forest3_2 == flag)
+		if (dropship_Cargo.forest3_2)
 		{
 			this.mydata[198] = 1;
 		}
@@ -563,7 +562,7 @@ public partial class mainHangar : MonoBehaviour
 		// Indices 218 and 219 are not assigned here. The two industrial missions continue the
 		// six-entry layout from 220: industrial1_1 takes 220 to 225 and industrial1_2 takes 226 to
 		// 231.
-		if (dropship_Cargo.industrial1_1 == flag)
+		if (dropship_Cargo.industrial1_1)
 		{
 			this.mydata[220] = 1;
 		}
@@ -576,7 +575,7 @@ public partial class mainHangar : MonoBehaviour
 		this.mydata[223] = dropship_Cargo.industrial1_1_Target;
 		this.mydata[224] = dropship_Cargo.industrial1_1_LEVELS;
 		this.mydata[225] = dropship_Cargo.industrial1_1_PAY;
-		if (dropship_Cargo.industrial1_2 == flag)
+		if (dropship_Cargo.industrial1_2)
 		{
 			this.mydata[226] = 1;
 		}
