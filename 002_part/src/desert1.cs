@@ -545,7 +545,6 @@ public class desert1 : MonoBehaviour
     /// </summary>
     public virtual int Unhappy_Factions()
     {
-		bool flag = true;
 		int result = 0;
 		GameObject gameObject = null;
 		gameObject = GameObject.FindWithTag("Platoon_Load");
@@ -598,27 +597,27 @@ public class desert1 : MonoBehaviour
 		}
 		if (cnt_enemy == 1)
 		{
-			if (santos_attack == flag)
+			if (santos_attack)
 			{
 				return 1;
 			}
-			if (uber_attack == flag)
+			if (uber_attack)
 			{
 				return 2;
 			}
-			if (northstar_attack == flag)
+			if (northstar_attack)
 			{
 				return 3;
 			}
-			if (leonis_attack == flag)
+			if (leonis_attack)
 			{
 				return 4;
 			}
-			if (rgc_attack == flag)
+			if (rgc_attack)
 			{
 				return 5;
 			}
-			if (elc_attack == flag)
+			if (elc_attack)
 			{
 				return 6;
 			}
@@ -631,54 +630,54 @@ public class desert1 : MonoBehaviour
 			int num2 = UnityEngine.Random.Range(0, 100);
 			if (num2 < 50)
 			{
-				if (santos_attack == flag)
+				if (santos_attack)
 				{
 					return 1;
 				}
-				if (uber_attack == flag)
+				if (uber_attack)
 				{
 					return 2;
 				}
-				if (northstar_attack == flag)
+				if (northstar_attack)
 				{
 					return 3;
 				}
-				if (leonis_attack == flag)
+				if (leonis_attack)
 				{
 					return 4;
 				}
-				if (rgc_attack == flag)
+				if (rgc_attack)
 				{
 					return 5;
 				}
-				if (elc_attack == flag)
+				if (elc_attack)
 				{
 					return 6;
 				}
 			}
 			else
 			{
-				if (elc_attack == flag)
+				if (elc_attack)
 				{
 					return 6;
 				}
-				if (rgc_attack == flag)
+				if (rgc_attack)
 				{
 					return 5;
 				}
-				if (leonis_attack == flag)
+				if (leonis_attack)
 				{
 					return 4;
 				}
-				if (northstar_attack == flag)
+				if (northstar_attack)
 				{
 					return 3;
 				}
-				if (uber_attack == flag)
+				if (uber_attack)
 				{
 					return 2;
 				}
-				if (santos_attack == flag)
+				if (santos_attack)
 				{
 					return 1;
 				}
@@ -691,27 +690,27 @@ public class desert1 : MonoBehaviour
 			int num3 = UnityEngine.Random.Range(0, 90);
 			if (num3 < 30)
 			{
-				if (santos_attack == flag)
+				if (santos_attack)
 				{
 					return 1;
 				}
-				if (uber_attack == flag)
+				if (uber_attack)
 				{
 					return 2;
 				}
-				if (northstar_attack == flag)
+				if (northstar_attack)
 				{
 					return 3;
 				}
-				if (leonis_attack == flag)
+				if (leonis_attack)
 				{
 					return 4;
 				}
-				if (rgc_attack == flag)
+				if (rgc_attack)
 				{
 					return 5;
 				}
-				if (elc_attack == flag)
+				if (elc_attack)
 				{
 					return 6;
 				}
@@ -723,52 +722,52 @@ public class desert1 : MonoBehaviour
 				// call.
 				if (num3 >= 30 && num3 < 60)
 				{
-					if (elc_attack == flag)
+					if (elc_attack)
 					{
 						return 6;
 					}
-					if (rgc_attack == flag)
+					if (rgc_attack)
 					{
 						return 5;
 					}
-					if (leonis_attack == flag)
+					if (leonis_attack)
 					{
 						return 4;
 					}
-					if (northstar_attack == flag)
+					if (northstar_attack)
 					{
 						return 3;
 					}
-					if (uber_attack == flag)
+					if (uber_attack)
 					{
 						return 2;
 					}
-					if (santos_attack == flag)
+					if (santos_attack)
 					{
 						return 1;
 					}
 				}
-				if (leonis_attack == flag)
+				if (leonis_attack)
 				{
 					return 4;
 				}
-				if (northstar_attack == flag)
+				if (northstar_attack)
 				{
 					return 3;
 				}
-				if (elc_attack == flag)
+				if (elc_attack)
 				{
 					return 6;
 				}
-				if (uber_attack == flag)
+				if (uber_attack)
 				{
 					return 2;
 				}
-				if (rgc_attack == flag)
+				if (rgc_attack)
 				{
 					return 5;
 				}
-				if (santos_attack == flag)
+				if (santos_attack)
 				{
 					return 1;
 				}
@@ -781,27 +780,27 @@ public class desert1 : MonoBehaviour
 			int num4 = UnityEngine.Random.Range(0, 120);
 			if (num4 < 30)
 			{
-				if (santos_attack == flag)
+				if (santos_attack)
 				{
 					return 1;
 				}
-				if (uber_attack == flag)
+				if (uber_attack)
 				{
 					return 2;
 				}
-				if (northstar_attack == flag)
+				if (northstar_attack)
 				{
 					return 3;
 				}
-				if (leonis_attack == flag)
+				if (leonis_attack)
 				{
 					return 4;
 				}
-				if (rgc_attack == flag)
+				if (rgc_attack)
 				{
 					return 5;
 				}
-				if (elc_attack == flag)
+				if (elc_attack)
 				{
 					return 6;
 				}
@@ -810,79 +809,79 @@ public class desert1 : MonoBehaviour
 			{
 				if (num4 >= 30 && num4 < 60)
 				{
-					if (elc_attack == flag)
+					if (elc_attack)
 					{
 						return 6;
 					}
-					if (rgc_attack == flag)
+					if (rgc_attack)
 					{
 						return 5;
 					}
-					if (leonis_attack == flag)
+					if (leonis_attack)
 					{
 						return 4;
 					}
-					if (northstar_attack == flag)
+					if (northstar_attack)
 					{
 						return 3;
 					}
-					if (uber_attack == flag)
+					if (uber_attack)
 					{
 						return 2;
 					}
-					if (santos_attack == flag)
+					if (santos_attack)
 					{
 						return 1;
 					}
 				}
 				if (num4 >= 60 && num4 < 90)
 				{
-					if (leonis_attack == flag)
+					if (leonis_attack)
 					{
 						return 4;
 					}
-					if (northstar_attack == flag)
+					if (northstar_attack)
 					{
 						return 3;
 					}
-					if (elc_attack == flag)
+					if (elc_attack)
 					{
 						return 6;
 					}
-					if (uber_attack == flag)
+					if (uber_attack)
 					{
 						return 2;
 					}
-					if (rgc_attack == flag)
+					if (rgc_attack)
 					{
 						return 5;
 					}
-					if (santos_attack == flag)
+					if (santos_attack)
 					{
 						return 1;
 					}
 				}
-				if (leonis_attack == flag)
+				if (leonis_attack)
 				{
 					return 4;
 				}
-				if (santos_attack == flag)
+				if (santos_attack)
 				{
 					return 1;
 				}
-				if (uber_attack == flag)
+				if (uber_attack)
 				{
 					return 2;
 				}
-				if (northstar_attack == flag)
+				if (northstar_attack)
 				{
 					return 3;
 				}
-				if (elc_attack == flag)
+				if (elc_attack)
 				{
 					return 6;
 				}
-				if (rgc_attack == flag)
+				if (rgc_attack)
 				{
 					return 5;
 				}
@@ -1668,7 +1667,6 @@ public class desert1 : MonoBehaviour
 
     public virtual void OnGUI()
     {
-		bool flag = true;
 		// Once gameEnded is set, the whole GUI pass returns early. As a result, gameOver and the
 		// end script are sent only once.
 		if (main_gui.GUI_ENABLED != 0 || gameEnded != 0)
@@ -1777,7 +1775,7 @@ public class desert1 : MonoBehaviour
 			// While the voice source is still playing, mission_time is held at 10, which keeps it
 			// inside the 6 to 18 window. When playback stops, mission_time jumps to 18, which
 			// closes the briefing for good.
-			if (vdone == flag)
+			if (vdone)
 			{
 				mission_time = 10f;
 			}
@@ -1794,7 +1792,7 @@ public class desert1 : MonoBehaviour
 		}
 		// Both usf_blabla and the 6 to 18 window must hold. Clearing usf_blabla and setting
 		// USF_TALK to 2 when the clip ends makes this dialogue play only once.
-		if (usf_blabla == flag && !(mission_time2 < 6f) && !(mission_time2 >= 18f))
+		if (usf_blabla && !(mission_time2 < 6f) && !(mission_time2 >= 18f))
 		{
 			int int2 = PlayerPrefs.GetInt("Text");
 			if (int2 == 1)
@@ -1842,7 +1840,7 @@ public class desert1 : MonoBehaviour
 				PlayVoice(m13_diag2);
 			}
 			vdone = isVoiceDone();
-			if (vdone == flag)
+			if (vdone)
 			{
 				mission_time2 = 10f;
 			}
@@ -1905,7 +1903,7 @@ public class desert1 : MonoBehaviour
 				PlayVoice(m13_diag3);
 			}
 			vdone = isVoiceDone();
-			if (vdone == flag)
+			if (vdone)
 			{
 				mission_time2 = 10f;
 			}
@@ -1969,7 +1967,7 @@ public class desert1 : MonoBehaviour
 			// While the capture clip is still playing, mission_time2 is pinned at 42, inside its
 			// 36 to 58 window. When playback stops, capture_TALK becomes 2, so this block never
 			// runs again.
-			if (vdone == flag)
+			if (vdone)
 			{
 				mission_time2 = 42f;
 			}
@@ -1983,7 +1981,7 @@ public class desert1 : MonoBehaviour
 		}
 		// The objective panel stays hidden until the opening briefing has ended (mission_time at
 		// least 18) and the main frame allows rendering.
-		if (mission_time < 18f || main_gui.RenderGUI != flag)
+		if (mission_time < 18f || !main_gui.RenderGUI)
 		{
 			return;
 		}
