@@ -460,7 +460,6 @@ public class Engineer : MonoBehaviour
 	/// </summary>
 	public virtual void Remove_Obs()
 	{
-		bool flag = true;
 		int num = 0;
 		int navMeshLayerFromName = NavMesh.GetNavMeshLayerFromName("Default");
 		if (navMeshLayerFromName >= 0)
@@ -483,7 +482,7 @@ public class Engineer : MonoBehaviour
 			GameObject gameObject = GameObject.FindWithTag("MainCamera");
 			main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
 		}
-		if (main_gui.Ob1 == flag)
+		if (main_gui.Ob1)
 		{
 			int navMeshLayerFromName4 = NavMesh.GetNavMeshLayerFromName("Ob1");
 			if (navMeshLayerFromName4 >= 0)
@@ -491,7 +490,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName4;
 			}
 		}
-		if (main_gui.Ob2 == flag)
+		if (main_gui.Ob2)
 		{
 			int navMeshLayerFromName5 = NavMesh.GetNavMeshLayerFromName("Ob2");
 			if (navMeshLayerFromName5 >= 0)
@@ -499,7 +498,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName5;
 			}
 		}
-		if (main_gui.Ob3 == flag)
+		if (main_gui.Ob3)
 		{
 			int navMeshLayerFromName6 = NavMesh.GetNavMeshLayerFromName("Ob3");
 			if (navMeshLayerFromName6 >= 0)
@@ -507,7 +506,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName6;
 			}
 		}
-		if (main_gui.Ob4 == flag)
+		if (main_gui.Ob4)
 		{
 			int navMeshLayerFromName7 = NavMesh.GetNavMeshLayerFromName("Ob4");
 			if (navMeshLayerFromName7 >= 0)
@@ -515,7 +514,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName7;
 			}
 		}
-		if (main_gui.Ob5 == flag)
+		if (main_gui.Ob5)
 		{
 			int navMeshLayerFromName8 = NavMesh.GetNavMeshLayerFromName("Ob5");
 			if (navMeshLayerFromName8 >= 0)
@@ -523,7 +522,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName8;
 			}
 		}
-		if (main_gui.Ob6 == flag)
+		if (main_gui.Ob6)
 		{
 			int navMeshLayerFromName9 = NavMesh.GetNavMeshLayerFromName("Ob6");
 			if (navMeshLayerFromName9 >= 0)
@@ -531,7 +530,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName9;
 			}
 		}
-		if (main_gui.Ob7 == flag)
+		if (main_gui.Ob7)
 		{
 			int navMeshLayerFromName10 = NavMesh.GetNavMeshLayerFromName("Ob7");
 			if (navMeshLayerFromName10 >= 0)
@@ -539,7 +538,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName10;
 			}
 		}
-		if (main_gui.Ob8 == flag)
+		if (main_gui.Ob8)
 		{
 			int navMeshLayerFromName11 = NavMesh.GetNavMeshLayerFromName("Ob8");
 			if (navMeshLayerFromName11 >= 0)
@@ -599,7 +598,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void Crouch_Button()
 	{
-		bool flag = true;
 		// Crouch changes are ignored while suppressed. The unit resyncs when suppression expires.
 		if (UnitSurpressed != 0)
 		{
@@ -614,7 +612,7 @@ public class Engineer : MonoBehaviour
 			myAgent.speed = 3f;
 			crouch_bonus = 10;
 			crouch_armor_bonus = 5;
-			if (moving == flag)
+			if (moving)
 			{
 				anim_.CrossFade("crounched_walk", 0.1f, PlayMode.StopAll);
 			}
@@ -630,7 +628,7 @@ public class Engineer : MonoBehaviour
 			myAgent.speed = 4f;
 			crouch_bonus = 0;
 			crouch_armor_bonus = 0;
-			if (moving == flag)
+			if (moving)
 			{
 				anim_.CrossFade("running", 0.1f, PlayMode.StopAll);
 			}
@@ -643,7 +641,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void UpdateAnimationBlend(int valor)
 	{
-		bool flag = true;
 		float num = 1.5f;
 		float num2 = 4f;
 		float num3 = 0.1f;
@@ -685,7 +682,7 @@ public class Engineer : MonoBehaviour
 			{
 				// While a capture is running, the hacking animation is kept and is not restarted
 				// while it is already playing.
-				if (CapturingPump == flag)
+				if (CapturingPump)
 				{
 					if (!anim_.IsPlaying("hacking"))
 					{
@@ -923,7 +920,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void Start()
 	{
-		bool flag = true;
 		// The destination is set to the unit's own spot first, so it does not walk off before any
 		// order arrives.
 		myAgent.destination = base.transform.position;
@@ -955,7 +951,7 @@ public class Engineer : MonoBehaviour
 			{
 				num |= 1 << (navMeshLayerFromName3 & 0x1F);
 			}
-			if (main_gui.Ob1 == flag)
+			if (main_gui.Ob1)
 			{
 				int navMeshLayerFromName4 = NavMesh.GetNavMeshLayerFromName("Ob1");
 				if (navMeshLayerFromName4 >= 0)
@@ -963,7 +959,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName4 & 0x1F);
 				}
 			}
-			if (main_gui.Ob2 == flag)
+			if (main_gui.Ob2)
 			{
 				int navMeshLayerFromName5 = NavMesh.GetNavMeshLayerFromName("Ob2");
 				if (navMeshLayerFromName5 >= 0)
@@ -971,7 +967,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName5 & 0x1F);
 				}
 			}
-			if (main_gui.Ob3 == flag)
+			if (main_gui.Ob3)
 			{
 				int navMeshLayerFromName6 = NavMesh.GetNavMeshLayerFromName("Ob3");
 				if (navMeshLayerFromName6 >= 0)
@@ -979,7 +975,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName6 & 0x1F);
 				}
 			}
-			if (main_gui.Ob4 == flag)
+			if (main_gui.Ob4)
 			{
 				int navMeshLayerFromName7 = NavMesh.GetNavMeshLayerFromName("Ob4");
 				if (navMeshLayerFromName7 >= 0)
@@ -987,7 +983,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName7 & 0x1F);
 				}
 			}
-			if (main_gui.Ob5 == flag)
+			if (main_gui.Ob5)
 			{
 				int navMeshLayerFromName8 = NavMesh.GetNavMeshLayerFromName("Ob5");
 				if (navMeshLayerFromName8 >= 0)
@@ -995,7 +991,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName8 & 0x1F);
 				}
 			}
-			if (main_gui.Ob6 == flag)
+			if (main_gui.Ob6)
 			{
 				int navMeshLayerFromName9 = NavMesh.GetNavMeshLayerFromName("Ob6");
 				if (navMeshLayerFromName9 >= 0)
@@ -1003,7 +999,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName9 & 0x1F);
 				}
 			}
-			if (main_gui.Ob7 == flag)
+			if (main_gui.Ob7)
 			{
 				int navMeshLayerFromName10 = NavMesh.GetNavMeshLayerFromName("Ob7");
 				if (navMeshLayerFromName10 >= 0)
@@ -1011,7 +1007,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName10 & 0x1F);
 				}
 			}
-			if (main_gui.Ob8 == flag)
+			if (main_gui.Ob8)
 			{
 				int navMeshLayerFromName11 = NavMesh.GetNavMeshLayerFromName("Ob8");
 				if (navMeshLayerFromName11 >= 0)
@@ -1049,7 +1045,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void newPosz(float targetPositionz)
 	{
-		bool flag = true;
 		// newPosx, newPosy and newPosz are sent as a set, and only this last call applies the
 		// destination. buildCounter lets the build order survive exactly one move: the first one,
 		// used to walk to the site, increments the counter, and the second cancels the build.
@@ -1077,7 +1072,7 @@ public class Engineer : MonoBehaviour
 			myDir = null;
 			inCombat = 0;
 		}
-		else if (Ignore_enemy == flag)
+		else if (Ignore_enemy)
 		{
 			myTarget = null;
 			myDir = null;
@@ -1092,7 +1087,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void moveSquad(int movimento)
 	{
-		bool flag = true;
 		GameObject[] array = null;
 		int num = 0;
 		array = GameObject.FindGameObjectsWithTag("Blue");
@@ -1110,7 +1104,7 @@ public class Engineer : MonoBehaviour
 					engineer.moving = true;
 					engineer.cover = false;
 					engineer.vamos_avancar = true;
-					if (engineer.HackingEffect.active == flag)
+					if (engineer.HackingEffect.active)
 					{
 						if (engineer.Ihave_theFlag == 1)
 						{
@@ -1153,7 +1147,7 @@ public class Engineer : MonoBehaviour
 						vector.z -= 2f;
 					}
 					myAgent.enabled = true;
-					if (engineer.CapturingPump == flag)
+					if (engineer.CapturingPump)
 					{
 						engineer.AbortCapture();
 					}
@@ -1173,7 +1167,7 @@ public class Engineer : MonoBehaviour
 						engineer.myDir = null;
 						engineer.inCombat = 0;
 					}
-					else if (engineer.Ignore_enemy == flag)
+					else if (engineer.Ignore_enemy)
 					{
 						engineer.myTarget = null;
 						engineer.myDir = null;
@@ -1185,7 +1179,7 @@ public class Engineer : MonoBehaviour
 			{
 				// The calling unit itself ends any hack: it resets the platoon's hacking state,
 				// removes all hacking markers and aborts a capture in progress.
-				if (HackingEffect.active == flag)
+				if (HackingEffect.active)
 				{
 					HackingEffect.active = false;
 					if (Ihave_theFlag == 1)
@@ -1197,7 +1191,7 @@ public class Engineer : MonoBehaviour
 				}
 				CancelHack();
 				CapturingStarted = false;
-				if (CapturingPump == flag)
+				if (CapturingPump)
 				{
 					AbortCapture();
 				}
@@ -1727,7 +1721,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// The detection radius is clamped every frame. Anything above 40 snaps back to 32, not to
 		// 40. This means AttackDistance's 60 and large locked-target distances last at most until
 		// the next Update.
@@ -1739,13 +1732,13 @@ public class Engineer : MonoBehaviour
 		{
 			DistanciaDetect = 32;
 		}
-		if (selected == flag)
+		if (selected)
 		{
 			if (opelotao.OnclickRange == 1)
 			{
 				long_range_pre.active = true;
 			}
-			else if (long_range_pre.active == flag)
+			else if (long_range_pre.active)
 			{
 				long_range_pre.active = false;
 			}
@@ -1901,7 +1894,7 @@ public class Engineer : MonoBehaviour
 			float magnitude = vector3.magnitude;
 			velocidade = magnitude;
 		}
-		if (CapturingStarted == flag)
+		if (CapturingStarted)
 		{
 			float num7 = Vector3.Distance(base.transform.position, myAgent.destination);
 			// Capture and building start only after the unit has stopped within 2 of its
@@ -2054,12 +2047,12 @@ public class Engineer : MonoBehaviour
 				TimertoStop = 1f;
 			}
 		}
-		if ((bool)myAgent && inCombat == 0 && myAgent.enabled == flag)
+		if ((bool)myAgent && inCombat == 0 && myAgent.enabled)
 		{
 			// Arrival is detected within 0.6 of the destination, and only outside combat, so units
 			// halted to fire keep their moving flag.
 			float num20 = Vector3.Distance(base.transform.position, myAgent.destination);
-			if (!(num20 > 0.6f) && moving == flag)
+			if (!(num20 > 0.6f) && moving)
 			{
 				moving = false;
 				AgentStop();
@@ -2168,7 +2161,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void PlatoonSurpressed()
 	{
-		bool flag = true;
 		// Units on defensive ground or in cover ignore platoon suppression, but not a turret's.
 		if (turret_supression == 1 || (DefensiveGround == 0 && CoverGround == 0))
 		{
@@ -2193,7 +2185,7 @@ public class Engineer : MonoBehaviour
 				anim_action_when_stop = 0;
 				// A suppressed unit moves at 2, slower than the crouched speed of 3.
 				myAgent.speed = 2f;
-				if (moving == flag)
+				if (moving)
 				{
 					anim_.CrossFade("crounched_walk", 0.1f, PlayMode.StopAll);
 				}
@@ -2384,7 +2376,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		bool flag = true;
 		if (other.gameObject.tag == "Defensive_Ground")
 		{
 			DefensiveGround = 0;
@@ -2410,7 +2401,7 @@ public class Engineer : MonoBehaviour
 			MyPlatoon.SendMessage("setCrouch", crouchedPOS);
 			anim_action_when_stop = 0;
 			myAgent.speed = 4f;
-			if (moving == flag)
+			if (moving)
 			{
 				anim_.CrossFade("running", 0.1f, PlayMode.StopAll);
 			}
@@ -2423,8 +2414,7 @@ public class Engineer : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool flag = true;
-		if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == flag)
+		if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI)
 		{
 			Vector3 vector = default(Vector3);
 			Vector3 position = base.transform.position;
