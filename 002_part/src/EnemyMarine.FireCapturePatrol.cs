@@ -518,7 +518,6 @@ public partial class EnemyMarine : MonoBehaviour
     /// </summary>
     public virtual void Crouch_Button()
     {
-        bool flag = true;
         {
             if (this.UnitSurpressed == 0)
                 if (!this.crouchedPOS)
@@ -526,7 +525,7 @@ public partial class EnemyMarine : MonoBehaviour
                     this.crouchedPOS = true;
                     this.anim_action_when_stop = 0;
                     this.myAgent.speed = 2;
-                    if (this.moving == flag)
+                    if (this.moving)
                         this.anim_.CrossFade("crounched_walk", 0.1f, PlayMode.StopAll);
                     if (this.inCombat == 1)
                         this.anim_.CrossFade("crounched_shoot", 0.1f, PlayMode.StopAll);
@@ -536,7 +535,7 @@ public partial class EnemyMarine : MonoBehaviour
                     this.crouchedPOS = false;
                     this.anim_action_when_stop = 0;
                     this.myAgent.speed = 4;
-                    if (this.moving == flag)
+                    if (this.moving)
                         this.anim_.CrossFade("running", 0.1f, PlayMode.StopAll);
 
                     if (this.inCombat == 1)
@@ -582,8 +581,7 @@ public partial class EnemyMarine : MonoBehaviour
     /// </summary>
     public virtual void UpdatePatrol()
     {
-        bool flag = true;
-        if (this.Patrol == flag)
+        if (this.Patrol)
         {
             if (!this.onPatrol)
             {
@@ -597,7 +595,7 @@ public partial class EnemyMarine : MonoBehaviour
                         // With patrolOptimization on, a leg starts only if the head is rendered or
                         // minDistancia is below 90. Otherwise the countdown restarts and the unit
                         // stays put.
-                        if (this.head.renderer.active == flag || this.minDistancia < 90)
+                        if (this.head.renderer.active || this.minDistancia < 90)
                         {
                             num = 1;
                         }
@@ -617,7 +615,7 @@ public partial class EnemyMarine : MonoBehaviour
                                 this.point_begin = 2;
                                 // With precise patrol, the platoon is notified each time a leg
                                 // starts, so other members can sync their timers.
-                                if (this.precisePatrol == flag)
+                                if (this.precisePatrol)
                                 {
                                     this.opelotao.UpdatePatrol_Platoon();
                                 }
@@ -630,7 +628,7 @@ public partial class EnemyMarine : MonoBehaviour
                     }
                     else if (this.point_begin == 2)
                     {
-                        if (this.head.renderer.active == flag || this.minDistancia < 90)
+                        if (this.head.renderer.active || this.minDistancia < 90)
                         {
                             num = 1;
                         }
@@ -648,7 +646,7 @@ public partial class EnemyMarine : MonoBehaviour
                                 this.Patrol_Destination = this.Patrol_Waypoint2.position;
                                 this.Patrol_WaitTime = this.SPatrolTime;
                                 this.point_begin = 1;
-                                if (this.precisePatrol == flag)
+                                if (this.precisePatrol)
                                 {
                                     this.opelotao.UpdatePatrol_Platoon();
                                 }
@@ -691,8 +689,7 @@ public partial class EnemyMarine : MonoBehaviour
     /// </summary>
     public virtual void UpdatePatrolBoss()
     {
-        bool flag = true;
-        if (this.Patrol == flag)
+        if (this.Patrol)
         {
             if (!this.onPatrol)
             {
@@ -703,7 +700,7 @@ public partial class EnemyMarine : MonoBehaviour
                     this.Patrol_WaitTime = this.SPatrolTime;
                     if (this.point_begin == 1)
                     {
-                        if (this.head.renderer.active == flag || this.minDistancia < 90)
+                        if (this.head.renderer.active || this.minDistancia < 90)
                         {
                             num = 1;
                         }
@@ -733,7 +730,7 @@ public partial class EnemyMarine : MonoBehaviour
                     }
                     else if (this.point_begin == 2)
                     {
-                        if (this.head.renderer.active == flag || this.minDistancia < 90)
+                        if (this.head.renderer.active || this.minDistancia < 90)
                         {
                             num = 1;
                         }
@@ -858,9 +855,8 @@ public partial class EnemyMarine : MonoBehaviour
     /// </summary>
     public virtual void UpdateBoss()
     {
-        bool flag = true;
         int num = 0;
-        if (this.Patrol == flag && this.myTarget == null)
+        if (this.Patrol && this.myTarget == null)
         {
             this.UpdatePatrolBoss();
         }
