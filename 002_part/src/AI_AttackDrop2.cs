@@ -37,12 +37,8 @@ public class AI_AttackDrop2 : MonoBehaviour
 
 	public virtual void Start()
 	{
-		GameObject gameObject1;
-		gameObject1 = GameObject.FindWithTag("MainCamera");
-		main_gui = (mainFrame) gameObject1.GetComponent(typeof(mainFrame));
-		float num1;
-		num1 = PlayerPrefs.GetFloat("VoiceVolume");
-		audio.volume = num1;
+		main_gui = (mainFrame) GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
+		audio.volume = PlayerPrefs.GetFloat("VoiceVolume");
 		if (main_gui)
 		{
 			main_gui.Incoming_AirStrikeWarning();
