@@ -23,9 +23,7 @@ public class AttackDrop : MonoBehaviour
 
 	public virtual void Start()
 	{
-		float num1;
-		num1 = PlayerPrefs.GetFloat("VoiceVolume");
-		audio.volume = num1;
+		audio.volume = PlayerPrefs.GetFloat("VoiceVolume");
 	}
 
 	public virtual void TargetPosition(Vector3 position)
