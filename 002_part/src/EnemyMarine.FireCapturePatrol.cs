@@ -812,8 +812,7 @@ public partial class EnemyMarine : MonoBehaviour
         if (!(this.Stunn_Time > 0))
         {
             this.anim_ = (Animation)this.GetComponent(typeof(Animation));
-            GameObject gameObject = GameObject.FindWithTag("MainCamera");
-            this.main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+            this.main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
             this.AnimationSetup();
             this.anim_.CrossFade("walk", 0.1f, PlayMode.StopAll);
             this.mydest = posicao;
@@ -826,8 +825,7 @@ public partial class EnemyMarine : MonoBehaviour
         if (!(this.Stunn_Time > 0))
         {
             this.anim_ = (Animation)this.GetComponent(typeof(Animation));
-            GameObject gameObject = GameObject.FindWithTag("MainCamera");
-            this.main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+            this.main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
             this.AnimationSetup();
             this.anim_.CrossFade("walk", 0.1f, PlayMode.StopAll);
             this.mydest = alvo.transform.position;
