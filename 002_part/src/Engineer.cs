@@ -479,8 +479,7 @@ public class Engineer : MonoBehaviour
 		}
 		if (!main_gui)
 		{
-			GameObject gameObject = GameObject.FindWithTag("MainCamera");
-			main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+			main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 		}
 		if (main_gui.Ob1)
 		{
@@ -924,8 +923,7 @@ public class Engineer : MonoBehaviour
 		// order arrives.
 		myAgent.destination = base.transform.position;
 		anim_ = (Animation)GetComponent(typeof(Animation));
-		GameObject gameObject = GameObject.FindWithTag("MainCamera");
-		main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+		main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 		AnimationSetup();
 		opelotao = (Platoon)MyPlatoon.GetComponent(typeof(Platoon));
 		mySquadID = opelotao.squadID;
