@@ -382,8 +382,7 @@ public class GeneratorSabotage : MonoBehaviour
 	{
 		// Requires an object tagged MainCamera that has a mainFrame component. OnTriggerEnter,
 		// Update and OnGUI all use main_gui without checking it.
-		GameObject gameObject = GameObject.FindWithTag("MainCamera");
-		this.main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+		this.main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 	}
 
 	/// <summary>
