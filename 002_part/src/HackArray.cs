@@ -73,8 +73,7 @@ public class HackArray : MonoBehaviour
 
     public virtual void Start()
     {
-        GameObject gameObject = GameObject.FindWithTag("MainCamera");
-        main_gui = (mainFrame) gameObject.GetComponent(typeof(mainFrame));
+        main_gui = (mainFrame) GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
     }
 
     /// <summary>
@@ -88,17 +87,16 @@ public class HackArray : MonoBehaviour
         EnemyMarine enemyMarine;
         A_Mech aMech;
         int num = 0;
-        GameObject[] array = gameObjects;
         // The array length is read once before the loop, so the count stays fixed for the whole
         // pass.
-        for (int i = array.Length; num < i; ++num)
+        for (int i = gameObjects.Length; num < i; ++num)
         {
-            enemyMarine = (EnemyMarine) array[num].GetComponent(typeof(EnemyMarine));
+            enemyMarine = (EnemyMarine) gameObjects[num].GetComponent(typeof(EnemyMarine));
             if (enemyMarine)
                 enemyMarine.Mission_Action = 0;
             else 
             {
-                aMech = (A_Mech) array[num].GetComponent(typeof(A_Mech));
+                aMech = (A_Mech) gameObjects[num].GetComponent(typeof(A_Mech));
                 if (aMech)
                     aMech.Mission_Action = 0;
             }
