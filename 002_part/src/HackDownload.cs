@@ -68,8 +68,7 @@ public class HackDownload : MonoBehaviour
 
     public virtual void Start()
     {
-        GameObject gameObject = GameObject.FindWithTag("MainCamera");
-        main_gui = (mainFrame) gameObject.GetComponent(typeof(mainFrame));
+        main_gui = (mainFrame) GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
     }
 
     public virtual void OnTriggerEnter(Collider other)
@@ -140,10 +139,9 @@ public class HackDownload : MonoBehaviour
             gameObjects = null;
             gameObjects = GameObject.FindGameObjectsWithTag("Blue");
             int num2 = 0;
-            GameObject[] array2 = gameObjects;
-            for (int i = array2.Length; num2 < i; ++num2)
+            for (int i = gameObjects.Length; num2 < i; ++num2)
             {
-                num = UnityEngine.Vector3.Distance(array2[num2].transform.position, this.transform.position);
+                num = UnityEngine.Vector3.Distance(gameObjects[num2].transform.position, this.transform.position);
                 if (num < (float)40)
                     showGui = 1;
             }
