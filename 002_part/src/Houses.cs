@@ -615,8 +615,7 @@ public class Houses : MonoBehaviour {
     
     
     public virtual void Start() {
-	    GameObject obj = GameObject.FindWithTag("MainCamera");
-		main_gui = (mainFrame)obj.GetComponent(typeof(mainFrame));
+		main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 		// Enemy bunkers start with no collider, so player units cannot enter them through the
 		// triggers.
 		if (faction == 2)
