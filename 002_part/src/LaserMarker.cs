@@ -30,12 +30,8 @@ public class LaserMarker : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		GameObject gameObject1;
-		gameObject1 = GameObject.FindWithTag("MainCamera");
-		main_gui = (mainFrame) gameObject1.GetComponent(typeof(mainFrame));
-		float num1;
-		num1 = PlayerPrefs.GetFloat("VoiceVolume");
-		audio.volume = num1;
+		main_gui = (mainFrame) GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
+		audio.volume = PlayerPrefs.GetFloat("VoiceVolume");
 		main_gui.SendMessage("laser_marker_deployed");
 	}
 
@@ -61,16 +57,14 @@ public class LaserMarker : MonoBehaviour
 		GameObject[] gameObjectArray1 = null;
 		gameObjectArray1 = GameObject.FindGameObjectsWithTag("Red");
 		int num1 = 0;
-		GameObject[] gameObjectArray2;
-		gameObjectArray2 = gameObjectArray1;
-		for (int num2 = gameObjectArray2.Length; num1 < num2; num1++)
+		for (int num2 = gameObjectArray1.Length; num1 < num2; num1++)
 		{
 			float num3;
-			num3 = Vector3.Distance(transform.position, gameObjectArray2[num1].transform.position);
+			num3 = Vector3.Distance(transform.position, gameObjectArray1[num1].transform.position);
 			// Strictly under 10 units; a target exactly 10 away is spared.
 			if (!(num3 >= 10))
 			{
-				gameObjectArray2[num1].SendMessage("TakeDamage", 5000);
+				gameObjectArray1[num1].SendMessage("TakeDamage", 5000);
 			}
 		}
 	}
