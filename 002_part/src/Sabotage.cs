@@ -118,8 +118,7 @@ public class Sabotage : MonoBehaviour
     {
       // This needs an object tagged MainCamera that has a mainFrame component. Nearly every other
       // method uses main_gui.
-      GameObject gameObject = GameObject.FindWithTag("MainCamera");
-      main_gui = (mainFrame) gameObject.GetComponent(typeof (mainFrame));
+      main_gui = (mainFrame) GameObject.FindWithTag("MainCamera").GetComponent(typeof (mainFrame));
     }
 
     public virtual void commanderTalk()
