@@ -73,8 +73,7 @@ public class cover : MonoBehaviour
 	public virtual void Start()
 	{
 		// Needs a MainCamera-tagged object carrying mainFrame, or the lookup below fails.
-		GameObject gameObject = GameObject.FindWithTag("MainCamera");
-		main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+		main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 		// Only a null first pose triggers the fallback, which then overwrites all six poses with
 		// the shared targets from mainFrame.
 		if (MarinePose_Aim1 == null)
