@@ -499,8 +499,7 @@ public class desert1 : MonoBehaviour
 
     public virtual void Start()
     {
-		GameObject gameObject = GameObject.FindWithTag("MainCamera");
-		main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+		main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 	}
 
     /// <summary>
