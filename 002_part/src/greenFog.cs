@@ -24,8 +24,7 @@ public class greenFog : MonoBehaviour
 
 	public void _Start() //function
 	{
-		GameObject gameObject = GameObject.FindWithTag("MainCamera");
-		main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+		main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 	}
 
 	public void _Update() //function
