@@ -71,8 +71,7 @@ public class shieldTrigger : MonoBehaviour
     
 	public virtual void Start()
 	{
-		GameObject gameObject = GameObject.FindWithTag("MainCamera");
-		this.main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+		this.main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 		return;
 	}
 	
