@@ -67,8 +67,7 @@ public class turretTrigger : MonoBehaviour
     
 	public virtual void Start()
 	{
-		GameObject gameObject = GameObject.FindWithTag("MainCamera");
-		this.main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+		this.main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 		return;
 	}
 	
