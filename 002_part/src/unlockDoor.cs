@@ -81,8 +81,7 @@ public class unlockDoor : MonoBehaviour
 
     public virtual void Start()
     {
-        GameObject gameObject = GameObject.FindWithTag("MainCamera");
-        main_gui = (mainFrame) gameObject.GetComponent(typeof(mainFrame));
+        main_gui = (mainFrame) GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
         // Requires door to carry a DoorTrigger; Start reads doorName from it.
         DoorTrigger doorTrigger = (DoorTrigger) door.GetComponent(typeof(DoorTrigger));
         doorName = doorTrigger.doorName;
@@ -138,22 +137,21 @@ public class unlockDoor : MonoBehaviour
         Component component2;
         Component component3;
         int num = 0;
-        GameObject[] array = gameObjects;
-        for (int i = array.Length; num < i; ++num)
+        for (int i = gameObjects.Length; num < i; ++num)
         {
-            component = array[num].GetComponent("Engineer");
+            component = gameObjects[num].GetComponent("Engineer");
             if (component)
-                array[num].SendMessage("Remove_Obs");
+                gameObjects[num].SendMessage("Remove_Obs");
             else 
             {
-                component2 = array[num].GetComponent("Marine1");
+                component2 = gameObjects[num].GetComponent("Marine1");
                 if (component2)
-                    array[num].SendMessage("Remove_Obs");
+                    gameObjects[num].SendMessage("Remove_Obs");
                 else 
                 {
-                    component3 = array[num].GetComponent("T_Mech");
+                    component3 = gameObjects[num].GetComponent("T_Mech");
                     if (component3)
-                        array[num].SendMessage("Remove_Obs");
+                        gameObjects[num].SendMessage("Remove_Obs");
                 }
             }
         }
@@ -168,9 +166,8 @@ public class unlockDoor : MonoBehaviour
         GameObject[] gameObjects = null;
         gameObjects = GameObject.FindGameObjectsWithTag("Blue");
         int num = 0;
-        GameObject[] array = gameObjects;
-        for (int i = array.Length; num < i; ++num)
-            array[num].rigidbody.WakeUp();
+        for (int i = gameObjects.Length; num < i; ++num)
+            gameObjects[num].rigidbody.WakeUp();
     }
 
     public virtual void Update()
