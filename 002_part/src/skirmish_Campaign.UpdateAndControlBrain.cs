@@ -192,10 +192,10 @@ public partial class skirmish_Campaign : MonoBehaviour
 				// DEAD count as engineers.
 				for (int pf = 0; pf < 42; pf++)
 				{
-					string text2 = "Squad" + pf;
-					GameObject gameObject = GameObject.Find(text2);
-					tsquad tsquad2 = (tsquad)gameObject.GetComponent(typeof(tsquad));
-					if (tsquad2.Type == 23 && tsquad2.DEAD == 0)
+					string squadName = "Squad" + pf;
+					GameObject squad = GameObject.Find(squadName);
+					tsquad squadInfo = (tsquad)squad.GetComponent(typeof(tsquad));
+					if (squadInfo.Type == 23 && squadInfo.DEAD == 0)
 					{
 						conta_engineer++;
 					}
@@ -211,8 +211,8 @@ public partial class skirmish_Campaign : MonoBehaviour
 					// follow 2 seconds later.
 					yield return new WaitForSeconds(2f);
 					DEFEAT = 1;
-					GameObject gameObject2 = GameObject.FindWithTag("Platoon_Load");
-					Dropship_Cargo dropship_Cargo = (Dropship_Cargo)gameObject2.GetComponent(typeof(Dropship_Cargo));
+					GameObject platoonLoad = GameObject.FindWithTag("Platoon_Load");
+					Dropship_Cargo dropship_Cargo = (Dropship_Cargo)platoonLoad.GetComponent(typeof(Dropship_Cargo));
 					dropship_Cargo.newCash = 0;
 					dropship_Cargo.GoodShip = 1;
 				}
@@ -700,94 +700,94 @@ public partial class skirmish_Campaign : MonoBehaviour
 
 	public virtual void AI_Brain()
 	{
-		int num4;
+		int nearestDistance;
 		if (attackPos != null)
 		{
-			int num = 0;
-			GameObject[] array = null;
-			array = GameObject.FindGameObjectsWithTag("Enemy_Platoon");
-			foreach (GameObject gameObject in array)
+			int playerNearAttackPos = 0;
+			GameObject[] enemyPlatoons = null;
+			enemyPlatoons = GameObject.FindGameObjectsWithTag("Enemy_Platoon");
+			foreach (GameObject enemyPlatoon in enemyPlatoons)
 			{
-				EPlatoon ePlatoon = (EPlatoon)gameObject.GetComponent(typeof(EPlatoon));
+				EPlatoon ePlatoon = (EPlatoon)enemyPlatoon.GetComponent(typeof(EPlatoon));
 				// Platoons that already have an order or a locked target are left alone.
 				if (ePlatoon.Order_Assigned != 0 || !(ePlatoon.TargetLocked == null))
 				{
 					continue;
 				}
-				GameObject[] array2 = null;
-				array2 = GameObject.FindGameObjectsWithTag("Player_Platoon");
-				foreach (GameObject gameObject2 in array2)
+				GameObject[] playerPlatoons = null;
+				playerPlatoons = GameObject.FindGameObjectsWithTag("Player_Platoon");
+				foreach (GameObject playerPlatoon in playerPlatoons)
 				{
-					float num2 = Vector3.Distance(gameObject2.transform.position, attackPos.transform.position);
-					if (!(num2 >= 40f))
+					float distance = Vector3.Distance(playerPlatoon.transform.position, attackPos.transform.position);
+					if (!(distance >= 40f))
 					{
 						// Every player platoon within 40 units of attackPos pulls all enemy
 						// platoons toward it; the last one found is where they end up.
-						Attack_Player_Here(gameObject2.transform.position);
-						num = 1;
+						Attack_Player_Here(playerPlatoon.transform.position);
+						playerNearAttackPos = 1;
 					}
 				}
 			}
 			// attackPos is dropped once no player platoon is near it, or no free enemy platoon was
 			// found.
-			if (num == 0)
+			if (playerNearAttackPos == 0)
 			{
 				attackPos = null;
 			}
 		}
-		int num3 = 1000;
+		int dropshipCost = 1000;
 		if (levelDificulty == 0)
 		{
-			num3 = 1000;
+			dropshipCost = 1000;
 		}
 		else if (levelDificulty == 1)
 		{
-			num3 = 800;
+			dropshipCost = 800;
 		}
 		else if (levelDificulty == 2)
 		{
-			num3 = 600;
+			dropshipCost = 600;
 		}
 		// A dropship needs pump resources of at least the difficulty cost, a landing resource
 		// above zero, and an expired dropship timer.
-		if (!(main_gui.faction2_pumpResources < num3) && !(main_gui.faction2_landingResource <= 0))
+		if (!(main_gui.faction2_pumpResources < dropshipCost) && !(main_gui.faction2_landingResource <= 0))
 		{
 			if (!(main_gui.faction2_dropshipTime1 > 0f))
 			{
-				GameObject[] array3 = null;
-				num4 = 9000;
-				GameObject gameObject3 = null;
+				GameObject[] aiLandingZones = null;
+				nearestDistance = 9000;
+				GameObject landingZone = null;
 				if (!(attackPos != null))
 				{
 					// Without attackPos, the last AI landing zone returned is used.
-					array3 = GameObject.FindGameObjectsWithTag("LandingZone_AI");
-					foreach (GameObject gameObject4 in array3)
+					aiLandingZones = GameObject.FindGameObjectsWithTag("LandingZone_AI");
+					foreach (GameObject zone in aiLandingZones)
 					{
-						gameObject3 = gameObject4;
+						landingZone = zone;
 					}
 				}
 				else
 				{
-					array3 = GameObject.FindGameObjectsWithTag("LandingZone_AI");
-					foreach (GameObject gameObject5 in array3)
+					aiLandingZones = GameObject.FindGameObjectsWithTag("LandingZone_AI");
+					foreach (GameObject zone in aiLandingZones)
 					{
 						// With attackPos, the AI landing zone nearest to it (within 9000 units) is
 						// used.
-						float num5 = Vector3.Distance(gameObject5.transform.position, attackPos.transform.position);
-						if (!(num5 >= (float)num4))
+						float zoneDistance = Vector3.Distance(zone.transform.position, attackPos.transform.position);
+						if (!(zoneDistance >= (float)nearestDistance))
 						{
-							num4 = (int)num5;
-							gameObject3 = gameObject5;
+							nearestDistance = (int)zoneDistance;
+							landingZone = zone;
 						}
 					}
 				}
 				// Starts a 100 second cooldown and charges the cost (1000, 800 or 600 by
 				// difficulty).
-				if (gameObject3 != null)
+				if (landingZone != null)
 				{
 					main_gui.faction2_dropshipTime1 = 100f;
-					CallDropShip(gameObject3.transform.position, 14);
-					main_gui.faction2_pumpResources -= num3;
+					CallDropShip(landingZone.transform.position, 14);
+					main_gui.faction2_pumpResources -= dropshipCost;
 				}
 			}
 		}
