@@ -29,20 +29,20 @@ public class AttackDistance : MonoBehaviour
     {
         checked
         {
-            var num = 0;
+            var playerNear = 0;
             var gameObjectsWithTag = GameObject.FindGameObjectsWithTag("Blue");
             foreach (var gameObject in gameObjectsWithTag)
             {
-                if (num == 1)
+                if (playerNear == 1)
                     continue;
                 // Float distance is compared against the int threshold, so the threshold is in
                 // world units.
-                var num2 = Vector3.Distance(gameObject.transform.position, attackPos.position);
-                if (num2 < minDistancia)
-                    num = 1;
+                var distance = Vector3.Distance(gameObject.transform.position, attackPos.position);
+                if (distance < minDistancia)
+                    playerNear = 1;
             }
 
-            return num;
+            return playerNear;
         }
     }
 
@@ -60,8 +60,8 @@ public class AttackDistance : MonoBehaviour
                     // Resetting to zero drops any overshoot past 6 seconds, so checks drift
                     // slightly later over time.
                     checkDistanceTime = 0f;
-                    var num = Search_Player();
-                    if (num == 1)
+                    var playerNear = Search_Player();
+                    if (playerNear == 1)
                     {
                         // Platoons must be active before SendMessage, since inactive objects do
                         // not receive it.
