@@ -86,17 +86,17 @@ public class HackArray : MonoBehaviour
         gameObjects = GameObject.FindGameObjectsWithTag("Red");
         EnemyMarine enemyMarine;
         A_Mech aMech;
-        int num = 0;
+        int index = 0;
         // The array length is read once before the loop, so the count stays fixed for the whole
         // pass.
-        for (int i = gameObjects.Length; num < i; ++num)
+        for (int count = gameObjects.Length; index < count; ++index)
         {
-            enemyMarine = (EnemyMarine) gameObjects[num].GetComponent(typeof(EnemyMarine));
+            enemyMarine = (EnemyMarine) gameObjects[index].GetComponent(typeof(EnemyMarine));
             if (enemyMarine)
                 enemyMarine.Mission_Action = 0;
             else 
             {
-                aMech = (A_Mech) gameObjects[num].GetComponent(typeof(A_Mech));
+                aMech = (A_Mech) gameObjects[index].GetComponent(typeof(A_Mech));
                 if (aMech)
                     aMech.Mission_Action = 0;
             }
