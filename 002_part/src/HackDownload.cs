@@ -138,10 +138,10 @@ public class HackDownload : MonoBehaviour
             timer_to_check = 0f;
             gameObjects = null;
             gameObjects = GameObject.FindGameObjectsWithTag("Blue");
-            int num2 = 0;
-            for (int i = gameObjects.Length; num2 < i; ++num2)
+            int index = 0;
+            for (int count = gameObjects.Length; index < count; ++index)
             {
-                num = UnityEngine.Vector3.Distance(gameObjects[num2].transform.position, this.transform.position);
+                num = UnityEngine.Vector3.Distance(gameObjects[index].transform.position, this.transform.position);
                 if (num < (float)40)
                     showGui = 1;
             }
