@@ -136,22 +136,22 @@ public class unlockDoor : MonoBehaviour
         Component component;
         Component component2;
         Component component3;
-        int num = 0;
-        for (int i = gameObjects.Length; num < i; ++num)
+        int index = 0;
+        for (int count = gameObjects.Length; index < count; ++index)
         {
-            component = gameObjects[num].GetComponent("Engineer");
+            component = gameObjects[index].GetComponent("Engineer");
             if (component)
-                gameObjects[num].SendMessage("Remove_Obs");
+                gameObjects[index].SendMessage("Remove_Obs");
             else 
             {
-                component2 = gameObjects[num].GetComponent("Marine1");
+                component2 = gameObjects[index].GetComponent("Marine1");
                 if (component2)
-                    gameObjects[num].SendMessage("Remove_Obs");
+                    gameObjects[index].SendMessage("Remove_Obs");
                 else 
                 {
-                    component3 = gameObjects[num].GetComponent("T_Mech");
+                    component3 = gameObjects[index].GetComponent("T_Mech");
                     if (component3)
-                        gameObjects[num].SendMessage("Remove_Obs");
+                        gameObjects[index].SendMessage("Remove_Obs");
                 }
             }
         }
@@ -165,9 +165,9 @@ public class unlockDoor : MonoBehaviour
     {
         GameObject[] gameObjects = null;
         gameObjects = GameObject.FindGameObjectsWithTag("Blue");
-        int num = 0;
-        for (int i = gameObjects.Length; num < i; ++num)
-            gameObjects[num].rigidbody.WakeUp();
+        int index = 0;
+        for (int count = gameObjects.Length; index < count; ++index)
+            gameObjects[index].rigidbody.WakeUp();
     }
 
     public virtual void Update()
