@@ -69,51 +69,51 @@ public class AI_AttackDrop : MonoBehaviour
 			if (!(timeToCreate < 3.24f) && launch01 == 0)
 			{
 				launch01 = 1;
-				GameObject gameObject1;
-				gameObject1 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
-				gameObject1.transform.position = fire1.position;
-				Vector3 y1;
-				y1 = targetPos;
+				GameObject missile1;
+				missile1 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
+				missile1.transform.position = fire1.position;
+				Vector3 target1;
+				target1 = targetPos;
 				// The integer Range(1, 3) excludes 3, so each offset is 1 or 2 units. Every
 				// missile shifts a different axis and direction to spread the impacts.
-				y1.x = y1.x + UnityEngine.Random.Range(1, 3);
-				gameObject1.SendMessage("Target", y1);
+				target1.x = target1.x + UnityEngine.Random.Range(1, 3);
+				missile1.SendMessage("Target", target1);
 				audio.PlayOneShot(missile_shot1);
 			}
 			if (!(timeToCreate < 4.5f) && launch02 == 0)
 			{
 				launch02 = 1;
-				GameObject gameObject2;
-				gameObject2 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
-				gameObject2.transform.position = fire2.position;
-				Vector3 y2;
-				y2 = targetPos;
-				y2.z = y2.z - UnityEngine.Random.Range(1, 3);
-				gameObject2.SendMessage("Target", y2);
+				GameObject missile2;
+				missile2 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
+				missile2.transform.position = fire2.position;
+				Vector3 target2;
+				target2 = targetPos;
+				target2.z = target2.z - UnityEngine.Random.Range(1, 3);
+				missile2.SendMessage("Target", target2);
 				audio.PlayOneShot(missile_shot2);
 			}
 			if (!(timeToCreate < 5.4f) && launch03 == 0)
 			{
 				launch03 = 1;
-				GameObject gameObject1;
-				gameObject1 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
-				gameObject1.transform.position = fire1.position;
-				Vector3 y1;
-				y1 = targetPos;
-				y1.x = y1.x - UnityEngine.Random.Range(1, 3);
-				gameObject1.SendMessage("Target", y1);
+				GameObject missile1;
+				missile1 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
+				missile1.transform.position = fire1.position;
+				Vector3 target1;
+				target1 = targetPos;
+				target1.x = target1.x - UnityEngine.Random.Range(1, 3);
+				missile1.SendMessage("Target", target1);
 				audio.PlayOneShot(missile_shot3);
 			}
 			if (!(timeToCreate < 6.9f) && launch04 == 0)
 			{
 				launch04 = 1;
-				GameObject gameObject2;
-				gameObject2 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
-				gameObject2.transform.position = fire2.position;
-				Vector3 y2;
-				y2 = targetPos;
-				y2.z = y2.z + UnityEngine.Random.Range(1, 3);
-				gameObject2.SendMessage("Target", y2);
+				GameObject missile2;
+				missile2 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
+				missile2.transform.position = fire2.position;
+				Vector3 target2;
+				target2 = targetPos;
+				target2.z = target2.z + UnityEngine.Random.Range(1, 3);
+				missile2.SendMessage("Target", target2);
 				audio.PlayOneShot(missile_shot1);
 			}
 			// Twelve seconds leaves time after the last shot at 6.9 s for the sounds to finish
