@@ -37,15 +37,15 @@ public class LaserMarker : MonoBehaviour
 
 	public virtual void ShootLaser()
 	{
-		Vector3 y1;
-		y1 = iconPos.position;
+		Vector3 laserStart;
+		laserStart = iconPos.position;
 		// The laser spawns 15 to 39 units along x and 50 units above the icon and is aimed at the
 		// icon position.
-		y1.x = y1.x + UnityEngine.Random.Range(15, 40);
-		y1.y = y1.y + 50;
-		GameObject gameObject1;
-		gameObject1 = (GameObject) UnityEngine.Object.Instantiate(LaserPrefab, y1, Quaternion.identity);
-		gameObject1.SendMessage("Target", iconPos.position);
+		laserStart.x = laserStart.x + UnityEngine.Random.Range(15, 40);
+		laserStart.y = laserStart.y + 50;
+		GameObject laser;
+		laser = (GameObject) UnityEngine.Object.Instantiate(LaserPrefab, laserStart, Quaternion.identity);
+		laser.SendMessage("Target", iconPos.position);
 	}
 
 	/// <summary>
@@ -54,17 +54,17 @@ public class LaserMarker : MonoBehaviour
 	/// </summary>
 	public virtual void MakeDamage()
 	{
-		GameObject[] gameObjectArray1 = null;
-		gameObjectArray1 = GameObject.FindGameObjectsWithTag("Red");
-		int num1 = 0;
-		for (int num2 = gameObjectArray1.Length; num1 < num2; num1++)
+		GameObject[] enemies = null;
+		enemies = GameObject.FindGameObjectsWithTag("Red");
+		int index = 0;
+		for (int count = enemies.Length; index < count; index++)
 		{
-			float num3;
-			num3 = Vector3.Distance(transform.position, gameObjectArray1[num1].transform.position);
+			float distance;
+			distance = Vector3.Distance(transform.position, enemies[index].transform.position);
 			// Strictly under 10 units; a target exactly 10 away is spared.
-			if (!(num3 >= 10))
+			if (!(distance >= 10))
 			{
-				gameObjectArray1[num1].SendMessage("TakeDamage", 5000);
+				enemies[index].SendMessage("TakeDamage", 5000);
 			}
 		}
 	}
