@@ -65,26 +65,26 @@ public class AI_AttackDrop2 : MonoBehaviour
 			if (!(timeToCreate < 1.7f) && launch01 == 0)
 			{
 				launch01 = 1;
-				GameObject gameObject1;
-				gameObject1 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
-				gameObject1.transform.position = fire1.position;
-				Transform transform1;
-				transform1 = nTarget1;
+				GameObject missile1;
+				missile1 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
+				missile1.transform.position = fire1.position;
+				Transform marker1;
+				marker1 = nTarget1;
 				// Moves the marker nTarget1 itself, so the offsets add up each time this runs and
 				// the marker drifts.
 				var x1 = UnityEngine.Random.Range(1, 3);
 				Vector3 vector1;
-				vector1 = transform1.position;
+				vector1 = marker1.position;
 				vector1.x = vector1.x + x1;
-				transform1.position = vector1;
+				marker1.position = vector1;
 				// Lowers the marker to the target's height so the missile aims at ground level,
 				// keeping the marker's own x and z.
 				var num1 = targetPos.y;
 				Vector3 vector3;
-				vector3 = transform1.position;
+				vector3 = marker1.position;
 				vector3.y = num1;
-				transform1.position = vector3;
-				gameObject1.SendMessage("Target", transform1.position);
+				marker1.position = vector3;
+				missile1.SendMessage("Target", marker1.position);
 				audio.PlayOneShot(missile_shot1);
 				// Aligns Blow1 and Blow3 to Blow2's height; repeated for the fourth missile.
 				float num2;
@@ -103,47 +103,47 @@ public class AI_AttackDrop2 : MonoBehaviour
 			if (!(timeToCreate < 1.95f) && launch02 == 0)
 			{
 				launch02 = 1;
-				GameObject gameObject2;
-				gameObject2 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
-				gameObject2.transform.position = fire2.position;
-				Vector3 y2;
-				y2 = targetPos;
-				y2.z = y2.z - UnityEngine.Random.Range(1, 3);
-				gameObject2.SendMessage("Target", y2);
+				GameObject missile2;
+				missile2 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
+				missile2.transform.position = fire2.position;
+				Vector3 target2;
+				target2 = targetPos;
+				target2.z = target2.z - UnityEngine.Random.Range(1, 3);
+				missile2.SendMessage("Target", target2);
 				audio.PlayOneShot(missile_shot2);
 			}
 			if (!(timeToCreate < 2.03f) && launch03 == 0)
 			{
 				launch03 = 1;
-				GameObject gameObject1;
-				gameObject1 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
-				gameObject1.transform.position = fire1.position;
-				Vector3 y1;
-				y1 = targetPos;
-				y1.x = y1.x - UnityEngine.Random.Range(1, 3);
-				gameObject1.SendMessage("Target", y1);
+				GameObject missile1;
+				missile1 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
+				missile1.transform.position = fire1.position;
+				Vector3 target1;
+				target1 = targetPos;
+				target1.x = target1.x - UnityEngine.Random.Range(1, 3);
+				missile1.SendMessage("Target", target1);
 				audio.PlayOneShot(missile_shot3);
 			}
 			if (!(timeToCreate < 2.2f) && launch04 == 0)
 			{
 				launch04 = 1;
-				GameObject gameObject2;
-				gameObject2 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
-				gameObject2.transform.position = fire2.position;
+				GameObject missile2;
+				missile2 = (GameObject) UnityEngine.Object.Instantiate(Missile, new Vector3(0, 0, 0), Quaternion.identity);
+				missile2.transform.position = fire2.position;
 				// Like the first missile, but nTarget2 is pushed along z by 1 or 2 units.
-				Transform transform2;
-				transform2 = nTarget2;
+				Transform marker2;
+				marker2 = nTarget2;
 				var x2 = UnityEngine.Random.Range(1, 3);
 				Vector3 vector7;
-				vector7 = transform2.position;
+				vector7 = marker2.position;
 				vector7.z = vector7.z + x2;
-				transform2.position = vector7;
+				marker2.position = vector7;
 				var num4 = targetPos.y;
 				Vector3 vector9;
-				vector9 = transform2.position;
+				vector9 = marker2.position;
 				vector9.y = num4;
-				transform2.position = vector9;
-				gameObject2.SendMessage("Target", transform2.position);
+				marker2.position = vector9;
+				missile2.SendMessage("Target", marker2.position);
 				audio.PlayOneShot(missile_shot1);
 				float num5;
 				num5 = Blow2.transform.position.y;
