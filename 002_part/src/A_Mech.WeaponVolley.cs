@@ -137,30 +137,30 @@ public partial class A_Mech : MonoBehaviour
 		{
 			// This runs on every call that has a target, with no cooldown. Values 0..65 (66 of
 			// 100) give a visual miss scattered 0.7 units on x and z; the rest give a hit for 11.
-			int num = Random.Range(0, 100);
+			int fireRoll = Random.Range(0, 100);
 			timeMinigun_left += Time.deltaTime;
-			if (num <= 65)
+			if (fireRoll <= 65)
 			{
 				GameObject shot = (GameObject)Instantiate(minigunShot, new Vector3(0f, 0f, 0f), Quaternion.identity);
 				shot.transform.position = weapon3_pos1_left.position;
-				Vector3 vector2 = myTarget.transform.position;
-				int num2 = Random.Range(0, 100);
-				if (num2 > 50)
+				Vector3 aimPoint = myTarget.transform.position;
+				int xJitterRoll = Random.Range(0, 100);
+				if (xJitterRoll > 50)
 				{
-					vector2.x += 0.7f;
+					aimPoint.x += 0.7f;
 				}
 				else
 				{
-					vector2.x -= 0.7f;
+					aimPoint.x -= 0.7f;
 				}
-				int num3 = Random.Range(0, 100);
-				if (num3 > 50)
+				int zJitterRoll = Random.Range(0, 100);
+				if (zJitterRoll > 50)
 				{
-					vector2.z += 0.7f;
+					aimPoint.z += 0.7f;
 				}
 				else
 				{
-					vector2.z -= 0.7f;
+					aimPoint.z -= 0.7f;
 				}
 				// The sound is rate-limited to one play per 0.8 s of accumulated deltaTime, and
 				// the timer resets only when the sound plays.
@@ -169,7 +169,7 @@ public partial class A_Mech : MonoBehaviour
 					audio.PlayOneShot(weapons3_sound);
 					timeMinigun_left = 0f;
 				}
-				shot.SendMessage("Target", vector2);
+				shot.SendMessage("Target", aimPoint);
 				shot.SendMessage("Fail", 1);
 			}
 			else
@@ -235,8 +235,8 @@ public partial class A_Mech : MonoBehaviour
 					audio.PlayOneShot(weapon1_sound);
 					Instantiate(weapon1_effect, weapon_left1_r1.position, Quaternion.identity);
 					yield return new WaitForSeconds(0.6f);
-					GameObject gameObject11 = (GameObject)Instantiate(weapon2_explode_effect, new Vector3(0f, 0f, 0f), Quaternion.identity);
-					gameObject11.transform.position = myTarget.transform.position;
+					GameObject explosion = (GameObject)Instantiate(weapon2_explode_effect, new Vector3(0f, 0f, 0f), Quaternion.identity);
+					explosion.transform.position = myTarget.transform.position;
 					Make_Explosion_Damage(myTarget.transform.position);
 				}
 			}
@@ -329,8 +329,8 @@ public partial class A_Mech : MonoBehaviour
 					// Here the full 0.8 s wait comes after the sound, whereas the left slot splits
 					// it 0.2 s before and 0.6 s after.
 					yield return new WaitForSeconds(0.8f);
-					GameObject gameObject11 = (GameObject)Instantiate(weapon2_explode_effect, new Vector3(0f, 0f, 0f), Quaternion.identity);
-					gameObject11.transform.position = myTarget.transform.position;
+					GameObject explosion = (GameObject)Instantiate(weapon2_explode_effect, new Vector3(0f, 0f, 0f), Quaternion.identity);
+					explosion.transform.position = myTarget.transform.position;
 					Make_Explosion_Damage(myTarget.transform.position);
 				}
 			}
@@ -405,30 +405,30 @@ public partial class A_Mech : MonoBehaviour
 		}
 		else if (weapon_right == 3 && myTarget)
 		{
-			int num = Random.Range(0, 100);
+			int fireRoll = Random.Range(0, 100);
 			timeMinigun_right += Time.deltaTime;
-			if (num <= 65)
+			if (fireRoll <= 65)
 			{
 				GameObject shot = (GameObject)Instantiate(minigunShot, new Vector3(0f, 0f, 0f), Quaternion.identity);
 				shot.transform.position = weapon3_pos1_right.position;
-				Vector3 vector2 = myTarget.transform.position;
-				int num2 = Random.Range(0, 100);
-				if (num2 > 50)
+				Vector3 aimPoint = myTarget.transform.position;
+				int xJitterRoll = Random.Range(0, 100);
+				if (xJitterRoll > 50)
 				{
-					vector2.x += 0.7f;
+					aimPoint.x += 0.7f;
 				}
 				else
 				{
-					vector2.x -= 0.7f;
+					aimPoint.x -= 0.7f;
 				}
-				int num3 = Random.Range(0, 100);
-				if (num3 > 50)
+				int zJitterRoll = Random.Range(0, 100);
+				if (zJitterRoll > 50)
 				{
-					vector2.z += 0.7f;
+					aimPoint.z += 0.7f;
 				}
 				else
 				{
-					vector2.z -= 0.7f;
+					aimPoint.z -= 0.7f;
 				}
 				// The right minigun's sound threshold is 0.6 s, against 0.8 s on the left, for the
 				// scattered miss.
@@ -437,7 +437,7 @@ public partial class A_Mech : MonoBehaviour
 					audio.PlayOneShot(weapons3_sound);
 					timeMinigun_right = 0f;
 				}
-				shot.SendMessage("Target", vector2);
+				shot.SendMessage("Target", aimPoint);
 				shot.SendMessage("Fail", 1);
 			}
 			else
