@@ -15,8 +15,8 @@ public partial class EnemyMarine : MonoBehaviour
 		damage += Damage_from_Mine_Bonus;
 		if (CREATURE == 0 && opelotao.Abilitie_Available == 1)
 		{
-			int num = UnityEngine.Random.Range(0, 100);
-			if (num < 70)
+			int abilityRoll = UnityEngine.Random.Range(0, 100);
+			if (abilityRoll < 70)
 			{
 				opelotao.EnableAbilitie();
 			}
@@ -24,8 +24,8 @@ public partial class EnemyMarine : MonoBehaviour
 
 		if (BOSS == 1)
 		{
-			int num2 = UnityEngine.Random.Range(0, 100);
-			if (num2 < 60)
+			int bloodRoll = UnityEngine.Random.Range(0, 100);
+			if (bloodRoll < 60)
 			{
 				GameObject gameObject = (GameObject)UnityEngine.Object.Instantiate(bloodPrefab, transform.position, Quaternion.identity);
 			}
