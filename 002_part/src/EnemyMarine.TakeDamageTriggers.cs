@@ -9,7 +9,6 @@ public partial class EnemyMarine : MonoBehaviour
 	/// </summary>
 	public virtual void TakeDamage(float damage)
 	{
-		bool aa = true;
 		// The mine bonus is added before the 5000 check, so a nonzero bonus keeps a 5000 hit from
 		// bypassing armor.
 		damage += Damage_from_Mine_Bonus;
@@ -305,7 +304,7 @@ public partial class EnemyMarine : MonoBehaviour
 				UnityEngine.Object.Instantiate(myScream, transform.position, transform.rotation);
 			}
 
-			if (CapturingPump == aa)
+			if (CapturingPump)
 			{
 				AbortCapture();
 			}
