@@ -4,9 +4,9 @@ using Boo.Lang;
 
 public partial class skirmish_Campaign : MonoBehaviour
 {
-	internal sealed partial class cj : Boo.Lang.GenericGenerator<WaitForSeconds>
+	internal sealed partial class DefendGameRoutine : Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
-		internal sealed partial class ck : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+		internal sealed partial class DefendGameEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
 			private const int WaveBlocked = 0;
 			private const int WaveDone = 1;
