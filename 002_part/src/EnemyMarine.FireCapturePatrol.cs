@@ -363,14 +363,13 @@ public partial class EnemyMarine : MonoBehaviour
             int value = 0;
             array = GameObject.FindGameObjectsWithTag("ResourcePump_Neutral");
             int i = 0;
-            GameObject[] array2 = array;
-            for (int j = array2.Length; i < j; i++)
+            for (int j = array.Length; i < j; i++)
             {
                 // value latches at 1 after the first claim. Every later loop and tag search is
                 // skipped, so only one objective is ever notified per call.
                 if (value == 0)
                 {
-                    float num = Vector3.Distance(array2[i].transform.position, this.transform.position);
+                    float num = Vector3.Distance(array[i].transform.position, this.transform.position);
                     if (!(num >= 15))
                     {
                         value = 1;
@@ -378,7 +377,7 @@ public partial class EnemyMarine : MonoBehaviour
                         // Capturing overrides cover so that the unit leaves cover to reach the
                         // objective.
                         this.cover = false;
-                        array2[i].SendMessage("AI_Capturing_Initialized");
+                        array[i].SendMessage("AI_Capturing_Initialized");
                     }
                 }
             }
@@ -387,18 +386,17 @@ public partial class EnemyMarine : MonoBehaviour
             {
                 array = GameObject.FindGameObjectsWithTag("ResourcePump_Player");
                 int k = 0;
-                GameObject[] array3 = array;
-                for (int l = array3.Length; k < l; k++)
+                for (int l = array.Length; k < l; k++)
                 {
                     if (value == 0)
                     {
-                        float num = Vector3.Distance(array3[k].transform.position, this.transform.position);
+                        float num = Vector3.Distance(array[k].transform.position, this.transform.position);
                         if (!(num >= 15))
                         {
                             value = 1;
                             this.CapturingPump = true;
                             this.cover = false;
-                            array3[k].SendMessage("AI_Capturing_Initialized");
+                            array[k].SendMessage("AI_Capturing_Initialized");
                         }
                     }
                 }
@@ -409,18 +407,17 @@ public partial class EnemyMarine : MonoBehaviour
             {
                 array = GameObject.FindGameObjectsWithTag("LandingZone_Neutral");
                 int m = 0;
-                GameObject[] array4 = array;
-                for (int n = array4.Length; m < n; m++)
+                for (int n = array.Length; m < n; m++)
                 {
                     if (value == 0)
                     {
-                        float num = Vector3.Distance(array4[m].transform.position, this.transform.position);
+                        float num = Vector3.Distance(array[m].transform.position, this.transform.position);
                         if (!(num >= 15))
                         {
                             value = 1;
                             this.CapturingPump = true;
                             this.cover = false;
-                            array4[m].SendMessage("AI_Capturing_Initialized");
+                            array[m].SendMessage("AI_Capturing_Initialized");
                         }
                     }
                 }
@@ -430,18 +427,17 @@ public partial class EnemyMarine : MonoBehaviour
             {
                 array = GameObject.FindGameObjectsWithTag("LandingZone_Player");
                 int l = 0;
-                GameObject[] array5 = array;
-                for (int o = array5.Length; l < o; l++)
+                for (int o = array.Length; l < o; l++)
                 {
                     if (value == 0)
                     {
-                        float num = Vector3.Distance(array5[l].transform.position, this.transform.position);
+                        float num = Vector3.Distance(array[l].transform.position, this.transform.position);
                         if (!(num >= 15))
                         {
                             value = 1;
                             this.CapturingPump = true;
                             this.cover = false;
-                            array5[l].SendMessage("AI_Capturing_Initialized");
+                            array[l].SendMessage("AI_Capturing_Initialized");
                         }
                     }
                 }
@@ -451,18 +447,17 @@ public partial class EnemyMarine : MonoBehaviour
             {
                 array = GameObject.FindGameObjectsWithTag("SateliteDish_Neutral");
                 int n = 0;
-                GameObject[] array6 = array;
-                for (int p = array6.Length; n < p; n++)
+                for (int p = array.Length; n < p; n++)
                 {
                     if (value == 0)
                     {
-                        float num = Vector3.Distance(array6[n].transform.position, this.transform.position);
+                        float num = Vector3.Distance(array[n].transform.position, this.transform.position);
                         if (!(num >= 15))
                         {
                             value = 1;
                             this.CapturingPump = true;
                             this.cover = false;
-                            array6[n].SendMessage("AI_Capturing_Initialized");
+                            array[n].SendMessage("AI_Capturing_Initialized");
                         }
                     }
                 }
@@ -472,18 +467,17 @@ public partial class EnemyMarine : MonoBehaviour
             {
                 array = GameObject.FindGameObjectsWithTag("SateliteDish_Player");
                 int n = 0;
-                GameObject[] array7 = array;
-                for (int p = array7.Length; n < p; n++)
+                for (int p = array.Length; n < p; n++)
                 {
                     if (value == 0)
                     {
-                        float num = Vector3.Distance(array7[n].transform.position, this.transform.position);
+                        float num = Vector3.Distance(array[n].transform.position, this.transform.position);
                         if (!(num >= 15))
                         {
                             value = 1;
                             this.CapturingPump = true;
                             this.cover = false;
-                            array7[n].SendMessage("AI_Capturing_Initialized");
+                            array[n].SendMessage("AI_Capturing_Initialized");
                         }
                     }
                 }
@@ -916,16 +910,15 @@ public partial class EnemyMarine : MonoBehaviour
             float nearestDistance = num2;
             array = GameObject.FindGameObjectsWithTag("Blue");
             int i = 0;
-            GameObject[] array2 = array;
-            for (int j = array2.Length; i < j; i++)
+            for (int j = array.Length; i < j; i++)
             {
-                num2 = Vector3.Distance(array2[i].transform.position, this.transform.position);
+                num2 = Vector3.Distance(array[i].transform.position, this.transform.position);
                 if (!(num2 >= nearestDistance))
                 {
-                    if (array2[i].layer != 20)
+                    if (array[i].layer != 20)
                     {
                         nearestDistance = num2;
-                        gameObject = array2[i];
+                        gameObject = array[i];
                     }
                 }
             }
@@ -942,16 +935,15 @@ public partial class EnemyMarine : MonoBehaviour
             GameObject gameObject = null;
             GameObject[] array = GameObject.FindGameObjectsWithTag("Blue");
             int k = 0;
-            GameObject[] array3 = array;
-            for (int l = array3.Length; k < l; k++)
+            for (int l = array.Length; k < l; k++)
             {
-                float num2 = Vector3.Distance(array3[k].transform.position, this.transform.position);
+                float num2 = Vector3.Distance(array[k].transform.position, this.transform.position);
                 if (!(num2 >= num4))
                 {
-                    if (array3[k].layer != 20)
+                    if (array[k].layer != 20)
                     {
                         num4 = num2;
-                        gameObject = array3[k];
+                        gameObject = array[k];
                     }
                 }
             }
@@ -1038,16 +1030,15 @@ public partial class EnemyMarine : MonoBehaviour
             this.minDistancia = 70;
             array = GameObject.FindGameObjectsWithTag("Blue");
             int i = 0;
-            GameObject[] array2 = array;
-            for (int j = array2.Length; i < j; i++)
+            for (int j = array.Length; i < j; i++)
             {
-                num2 = Vector3.Distance(array2[i].transform.position, this.transform.position);
+                num2 = Vector3.Distance(array[i].transform.position, this.transform.position);
                 if (!(num2 >= (float)this.minDistancia))
                 {
-                    if (array2[i].layer != 20)
+                    if (array[i].layer != 20)
                     {
                         this.minDistancia = (int)num2;
-                        gameObject = array2[i];
+                        gameObject = array[i];
                     }
                 }
             }
@@ -1062,16 +1053,15 @@ public partial class EnemyMarine : MonoBehaviour
             GameObject gameObject = null;
             GameObject[] array = GameObject.FindGameObjectsWithTag("Blue");
             int k = 0;
-            GameObject[] array3 = array;
-            for (int l = array3.Length; k < l; k++)
+            for (int l = array.Length; k < l; k++)
             {
-                float num2 = Vector3.Distance(array3[k].transform.position, this.transform.position);
+                float num2 = Vector3.Distance(array[k].transform.position, this.transform.position);
                 if (!(num2 >= (float)this.minDistancia))
                 {
-                    if (array3[k].layer != 20)
+                    if (array[k].layer != 20)
                     {
                         this.minDistancia = (int)num2;
-                        gameObject = array3[k];
+                        gameObject = array[k];
                     }
                 }
             }
@@ -1110,13 +1100,12 @@ public partial class EnemyMarine : MonoBehaviour
         GameObject[] array = null;
         array = GameObject.FindGameObjectsWithTag("Red");
         int i = 0;
-        GameObject[] array2 = array;
-        for (int j = array2.Length; i < j; i++)
+        for (int j = array.Length; i < j; i++)
         {
-            float num = Vector3.Distance(array2[i].transform.position, this.transform.position);
+            float num = Vector3.Distance(array[i].transform.position, this.transform.position);
             if (!(num >= 10))
             {
-                array2[i].SendMessage("move_creature", this.myTarget.transform.position);
+                array[i].SendMessage("move_creature", this.myTarget.transform.position);
             }
         }
     }
