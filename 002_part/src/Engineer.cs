@@ -205,8 +205,7 @@ public class Engineer : MonoBehaviour
 	{
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("hackingT");
-		GameObject[] array2 = array;
-		foreach (GameObject gameObject in array2)
+		foreach (GameObject gameObject in array)
 		{
 			UnityEngine.Object.Destroy(gameObject);
 		}
@@ -233,8 +232,7 @@ public class Engineer : MonoBehaviour
 		{
 			GameObject[] array = null;
 			array = GameObject.FindGameObjectsWithTag("hackingT");
-			GameObject[] array2 = array;
-			foreach (GameObject gameObject in array2)
+			foreach (GameObject gameObject in array)
 			{
 				UnityEngine.Object.Destroy(gameObject);
 			}
@@ -323,8 +321,7 @@ public class Engineer : MonoBehaviour
 		{
 			GameObject[] array = null;
 			array = GameObject.FindGameObjectsWithTag("Blue");
-			GameObject[] array2 = array;
-			foreach (GameObject gameObject in array2)
+			foreach (GameObject gameObject in array)
 			{
 				if (gameObject != base.gameObject)
 				{
@@ -350,8 +347,7 @@ public class Engineer : MonoBehaviour
 		{
 			GameObject[] array3 = null;
 			array3 = GameObject.FindGameObjectsWithTag("Blue");
-			GameObject[] array4 = array3;
-			foreach (GameObject gameObject2 in array4)
+			foreach (GameObject gameObject2 in array3)
 			{
 				if (gameObject2 != base.gameObject)
 				{
@@ -373,8 +369,7 @@ public class Engineer : MonoBehaviour
 		{
 			GameObject[] array5 = null;
 			array5 = GameObject.FindGameObjectsWithTag("Blue");
-			GameObject[] array6 = array5;
-			foreach (GameObject gameObject3 in array6)
+			foreach (GameObject gameObject3 in array5)
 			{
 				if (gameObject3 != base.gameObject)
 				{
@@ -398,8 +393,7 @@ public class Engineer : MonoBehaviour
 		{
 			GameObject[] array7 = null;
 			array7 = GameObject.FindGameObjectsWithTag("Blue");
-			GameObject[] array8 = array7;
-			foreach (GameObject gameObject4 in array8)
+			foreach (GameObject gameObject4 in array7)
 			{
 				if (gameObject4 != base.gameObject)
 				{
@@ -1088,8 +1082,7 @@ public class Engineer : MonoBehaviour
 		GameObject[] array = null;
 		int num = 0;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		foreach (GameObject gameObject in array2)
+		foreach (GameObject gameObject in array)
 		{
 			if (gameObject != base.gameObject)
 			{
@@ -1487,8 +1480,7 @@ public class Engineer : MonoBehaviour
 		array = GameObject.FindGameObjectsWithTag("ResourcePump_Neutral");
 		if (num == 0)
 		{
-			GameObject[] array2 = array;
-			foreach (GameObject gameObject in array2)
+			foreach (GameObject gameObject in array)
 			{
 				if (num == 0)
 				{
@@ -1509,8 +1501,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("ResourcePump_AI");
-			GameObject[] array3 = array;
-			foreach (GameObject gameObject2 in array3)
+			foreach (GameObject gameObject2 in array)
 			{
 				if (num == 0)
 				{
@@ -1528,8 +1519,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("LandingZone_Neutral");
-			GameObject[] array4 = array;
-			foreach (GameObject gameObject3 in array4)
+			foreach (GameObject gameObject3 in array)
 			{
 				if (num == 0)
 				{
@@ -1547,8 +1537,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("LandingZone_AI");
-			GameObject[] array5 = array;
-			foreach (GameObject gameObject4 in array5)
+			foreach (GameObject gameObject4 in array)
 			{
 				if (num == 0)
 				{
@@ -1566,8 +1555,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("SateliteDish_Neutral");
-			GameObject[] array6 = array;
-			foreach (GameObject gameObject5 in array6)
+			foreach (GameObject gameObject5 in array)
 			{
 				if (num == 0)
 				{
@@ -1587,8 +1575,7 @@ public class Engineer : MonoBehaviour
 			return;
 		}
 		array = GameObject.FindGameObjectsWithTag("SateliteDish_AI");
-		GameObject[] array7 = array;
-		foreach (GameObject gameObject6 in array7)
+		foreach (GameObject gameObject6 in array)
 		{
 			if (num == 0)
 			{
@@ -1615,8 +1602,7 @@ public class Engineer : MonoBehaviour
 		array = GameObject.FindGameObjectsWithTag("ResourcePump_Neutral");
 		if (num == 0)
 		{
-			GameObject[] array2 = array;
-			foreach (GameObject gameObject in array2)
+			foreach (GameObject gameObject in array)
 			{
 				if (num == 0)
 				{
@@ -1632,8 +1618,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("ResourcePump_AI");
-			GameObject[] array3 = array;
-			foreach (GameObject gameObject2 in array3)
+			foreach (GameObject gameObject2 in array)
 			{
 				if (num == 0)
 				{
@@ -1649,8 +1634,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("LandingZone_Neutral");
-			GameObject[] array4 = array;
-			foreach (GameObject gameObject3 in array4)
+			foreach (GameObject gameObject3 in array)
 			{
 				if (num == 0)
 				{
@@ -1666,8 +1650,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("LandingZone_AI");
-			GameObject[] array5 = array;
-			foreach (GameObject gameObject4 in array5)
+			foreach (GameObject gameObject4 in array)
 			{
 				if (num == 0)
 				{
@@ -1683,8 +1666,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("SateliteDish_Neutral");
-			GameObject[] array6 = array;
-			foreach (GameObject gameObject5 in array6)
+			foreach (GameObject gameObject5 in array)
 			{
 				if (num == 0)
 				{
@@ -1702,8 +1684,7 @@ public class Engineer : MonoBehaviour
 			return;
 		}
 		array = GameObject.FindGameObjectsWithTag("SateliteDish_AI");
-		GameObject[] array7 = array;
-		foreach (GameObject gameObject6 in array7)
+		foreach (GameObject gameObject6 in array)
 		{
 			if (num == 0)
 			{
@@ -1953,8 +1934,7 @@ public class Engineer : MonoBehaviour
 				}
 				GameObject[] array2 = null;
 				array2 = GameObject.FindGameObjectsWithTag("Red");
-				GameObject[] array3 = array2;
-				foreach (GameObject gameObject in array3)
+				foreach (GameObject gameObject in array2)
 				{
 					float num12 = Vector3.Distance(opelotao.AveragePosition, gameObject.transform.position);
 					float num13 = Vector3.Distance(base.transform.position, gameObject.transform.position);
@@ -2114,8 +2094,7 @@ public class Engineer : MonoBehaviour
 		selected = true;
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		foreach (GameObject gameObject in array2)
+		foreach (GameObject gameObject in array)
 		{
 			// Selection spreads to every friendly unit with the same squad ID, so clicking one
 			// member selects the whole squad.
