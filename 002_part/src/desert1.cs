@@ -275,8 +275,7 @@ public class desert1 : MonoBehaviour
     {
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		foreach (GameObject gameObject in array2)
+		foreach (GameObject gameObject in array)
 		{
 			Component component = gameObject.GetComponent("Engineer");
 			if ((bool)component)
@@ -455,8 +454,7 @@ public class desert1 : MonoBehaviour
 			if (num == 0)
 			{
 				array = GameObject.FindGameObjectsWithTag("Blue");
-				GameObject[] array2 = array;
-				foreach (GameObject gameObject in array2)
+				foreach (GameObject gameObject in array)
 				{
 					T_Mech t_Mech = (T_Mech)gameObject.GetComponent(typeof(T_Mech));
 					if ((bool)t_Mech)
@@ -512,8 +510,7 @@ public class desert1 : MonoBehaviour
 		int result = 0;
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		foreach (GameObject gameObject in array2)
+		foreach (GameObject gameObject in array)
 		{
 			float num = Vector3.Distance(gameObject.transform.position, myPos);
 			if (num < 100f)
@@ -907,8 +904,7 @@ public class desert1 : MonoBehaviour
 				found = 0;
 				GameObject[] array = null;
 				array = GameObject.FindGameObjectsWithTag("Blue");
-				GameObject[] array2 = array;
-				for (int i = 0; i < array2.Length; i++)
+				for (int i = 0; i < array.Length; i++)
 				{
 					// found stops the scan after the first nearby Blue unit, so each check
 					// launches at most one dropship per point.
@@ -916,7 +912,7 @@ public class desert1 : MonoBehaviour
 					{
 						continue;
 					}
-					float num = Vector3.Distance(array2[i].transform.position, ai_Pos1.position);
+					float num = Vector3.Distance(array[i].transform.position, ai_Pos1.position);
 					// A Blue unit counts as near when it is closer than 35 units to the watch
 					// point.
 					if (!(num >= 35f))
@@ -987,7 +983,7 @@ public class desert1 : MonoBehaviour
 							DropS.SendMessage("Origin", Ai_attack_Pos2.transform.position);
 							// The destination is the position of the Blue unit found near the
 							// watch point at the moment of launch. It is not updated afterwards.
-							DropS.SendMessage("Destiny", array2[i].transform.position);
+							DropS.SendMessage("Destiny", array[i].transform.position);
 							canUSEgunship = 1;
 						}
 						else
@@ -1477,8 +1473,7 @@ public class desert1 : MonoBehaviour
     {
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		foreach (GameObject gameObject in array2)
+		foreach (GameObject gameObject in array)
 		{
 			myTurret myTurret = (myTurret)gameObject.GetComponent(typeof(myTurret));
 			if (!myTurret)
@@ -1497,10 +1492,9 @@ public class desert1 : MonoBehaviour
 		int num = 0;
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("LandingZone_AI");
-		GameObject[] array2 = array;
-		for (int i = 0; i < array2.Length; i++)
+		for (int i = 0; i < array.Length; i++)
 		{
-			_ = array2[i];
+			_ = array[i];
 			num++;
 		}
 		if (num == 0)
