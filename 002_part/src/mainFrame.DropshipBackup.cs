@@ -261,12 +261,11 @@ public partial class mainFrame : MonoBehaviour
 		// backup if it carries the tag, and the ship restored above if its flag is 0.
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Platoon_Load");
-		GameObject[] array2 = array;
 		int num = 0;
-		int length = array2.Length;
+		int length = array.Length;
 		while (num < length)
 		{
-			Dropship_Cargo dropship_Cargo3 = (Dropship_Cargo)array2[num].GetComponent(typeof(Dropship_Cargo));
+			Dropship_Cargo dropship_Cargo3 = (Dropship_Cargo)array[num].GetComponent(typeof(Dropship_Cargo));
 			// The bool cast uses Unity's object test, so tagged objects without a Dropship_Cargo
 			// component are skipped rather than causing a null access.
 			if ((bool)dropship_Cargo3 && dropship_Cargo3.GoodShip == 0)
@@ -274,7 +273,7 @@ public partial class mainFrame : MonoBehaviour
 				// Object.Destroy is deferred to the end of the frame. The restored ship is
 				// therefore still usable for the GoodShip assignment below, even if it was queued
 				// here.
-				UnityEngine.Object.Destroy(array2[num]);
+				UnityEngine.Object.Destroy(array[num]);
 			}
 			num++;
 		}
