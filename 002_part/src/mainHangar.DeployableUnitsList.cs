@@ -14,11 +14,10 @@ public partial class mainHangar : MonoBehaviour
 		squadsList = GameObject.FindGameObjectsWithTag("SquadDeploy");
 		mechsList = GameObject.FindGameObjectsWithTag("MechDeploy");
 		// Count available squads with points
-		GameObject[] array = squadsList;
-		int length = array.Length;
+		int length = squadsList.Length;
 		for (int i = 0; i < length; i++)
 		{
-			GameObject go = array[i];
+			GameObject go = squadsList[i];
 			tsquad sq = (tsquad)go.GetComponent(typeof(tsquad));
 			// Every squad with points is counted here, which matches the drawing loop below.
 			if (sq != null && sq.upgradePoints > 0)
@@ -46,11 +45,10 @@ public partial class mainHangar : MonoBehaviour
 		// matching what the loops below draw.
 		scrollPosition = GUI.BeginScrollView(new Rect(pX, pY + 94, 422f, 333f), scrollPosition, new Rect(0f, 0f, 108f, (float)PilAvailable));
 		// SQUADS
-		GameObject[] array2 = squadsList;
-		int length2 = array2.Length;
+		int length2 = squadsList.Length;
 		for (int j = 0; j < length2; j++)
 		{
-			GameObject go2 = array2[j];
+			GameObject go2 = squadsList[j];
 			tsquad sq2 = (tsquad)go2.GetComponent(typeof(tsquad));
 			// Entries are chosen by upgradePoints alone here, so a squad with points and any Pilot
 			// value gets a slot.
@@ -326,11 +324,10 @@ public partial class mainHangar : MonoBehaviour
 			}
 		}
 		// MECHS
-		GameObject[] array3 = mechsList;
-		int length3 = array3.Length;
+		int length3 = mechsList.Length;
 		for (int k = 0; k < length3; k++)
 		{
-			GameObject go3 = array3[k];
+			GameObject go3 = mechsList[k];
 			tmech mech = (tmech)go3.GetComponent(typeof(tmech));
 			// Mechs need activo == 1 as well as points. Squads have no such flag check.
 			if (mech != null && mech.activo == 1 && mech.upgradePoints > 0)
