@@ -59,11 +59,10 @@ public class shieldTip : MonoBehaviour
 		this.VisibleYes = 0;
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		int length = array2.Length;
+		int length = array.Length;
 		for (int i = 0; i < length; i++) 
 		{
-			float num = Vector3.Distance(array2[i].transform.position, base.transform.position);
+			float num = Vector3.Distance(array[i].transform.position, base.transform.position);
 			if (!(num >= 70f)) 
 			{
 				this.VisibleYes = 1;
