@@ -121,30 +121,29 @@ public class shieldTrigger : MonoBehaviour
 	{
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		int length = array2.Length;
+		int length = array.Length;
 		// Every Blue unit with an Engineer, Marine1 or T_Mech component gets Remove_Obs; others
 		// are skipped.
 		for (int num = 0; num < length; num++) 
 		{
-			Component component = array2[num].GetComponent("Engineer");
+			Component component = array[num].GetComponent("Engineer");
 			if (component) 
 			{
-				array2[num].SendMessage("Remove_Obs");
+				array[num].SendMessage("Remove_Obs");
 			}
 			else
 			{
-				Component component2 = array2[num].GetComponent("Marine1");
+				Component component2 = array[num].GetComponent("Marine1");
 				if (component2) 
 				{
-					array2[num].SendMessage("Remove_Obs");
+					array[num].SendMessage("Remove_Obs");
 				}
 				else
 				{
-					Component component3 = array2[num].GetComponent("T_Mech");
+					Component component3 = array[num].GetComponent("T_Mech");
 					if (component3) 
 					{
-						array2[num].SendMessage("Remove_Obs");
+						array[num].SendMessage("Remove_Obs");
 					}
 				}
 			}
@@ -170,11 +169,10 @@ public class shieldTrigger : MonoBehaviour
 				this.TimetoCheck = 0f;
 				GameObject[] array = null;
 				array = GameObject.FindGameObjectsWithTag("Blue");
-				GameObject[] array2 = array;
-				int length = array2.Length;
+				int length = array.Length;
 				for (int i = 0; i < length; i++) 
 				{
-					float num = Vector3.Distance(array2[i].transform.position, base.transform.position);
+					float num = Vector3.Distance(array[i].transform.position, base.transform.position);
 					if (!(num >= 12f)) 
 					{
 						this.consoleTalk = 1;
@@ -210,11 +208,10 @@ public class shieldTrigger : MonoBehaviour
 		this.VisibleYes = 0;
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		int length = array2.Length;
+		int length = array.Length;
 		for (int i = 0; i < length; i++) 
 		{
-			float num = Vector3.Distance(array2[i].transform.position, base.transform.position);
+			float num = Vector3.Distance(array[i].transform.position, base.transform.position);
 			if (!(num >= 50f)) 
 			{
 				this.VisibleYes = 1;
