@@ -115,11 +115,10 @@ public class turretTrigger : MonoBehaviour
 		this.VisibleYes = 0;
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		int length = array2.Length;
+		int length = array.Length;
 		for (int i = 0; i < length; i++) 
 		{
-			float num = Vector3.Distance(array2[i].transform.position, base.transform.position);
+			float num = Vector3.Distance(array[i].transform.position, base.transform.position);
 			if (!(num >= 50f)) 
 			{
 				this.VisibleYes = 1;
@@ -144,11 +143,10 @@ public class turretTrigger : MonoBehaviour
 				this.TimetoCheck = 0f;
 				GameObject[] array = null;
 				array = GameObject.FindGameObjectsWithTag("Blue");
-				GameObject[] array2 = array;
-				int length = array2.Length;
+				int length = array.Length;
 				for (int i = 0; i < length; i++) 
 				{
-					float num = Vector3.Distance(array2[i].transform.position, base.transform.position);
+					float num = Vector3.Distance(array[i].transform.position, base.transform.position);
 					if (!(num >= 12f)) 
 					{
 						// Consoles_Close is sent once, when a Blue unit first comes within 12
