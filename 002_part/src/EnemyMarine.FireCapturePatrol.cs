@@ -363,14 +363,13 @@ public partial class EnemyMarine : MonoBehaviour
             int value = 0;
             array = GameObject.FindGameObjectsWithTag("ResourcePump_Neutral");
             int i = 0;
-            GameObject[] array2 = array;
-            for (int j = array2.Length; i < j; i++)
+            for (int j = array.Length; i < j; i++)
             {
                 // value latches at 1 after the first claim. Every later loop and tag search is
                 // skipped, so only one objective is ever notified per call.
                 if (value == 0)
                 {
-                    float num = Vector3.Distance(array2[i].transform.position, this.transform.position);
+                    float num = Vector3.Distance(array[i].transform.position, this.transform.position);
                     if (!(num >= 15))
                     {
                         value = 1;
@@ -378,7 +377,7 @@ public partial class EnemyMarine : MonoBehaviour
                         // Capturing overrides cover so that the unit leaves cover to reach the
                         // objective.
                         this.cover = false;
-                        array2[i].SendMessage("AI_Capturing_Initialized");
+                        array[i].SendMessage("AI_Capturing_Initialized");
                     }
                 }
             }
@@ -387,18 +386,17 @@ public partial class EnemyMarine : MonoBehaviour
             {
                 array = GameObject.FindGameObjectsWithTag("ResourcePump_Player");
                 int k = 0;
-                GameObject[] array3 = array;
-                for (int l = array3.Length; k < l; k++)
+                for (int l = array.Length; k < l; k++)
                 {
                     if (value == 0)
                     {
-                        float num = Vector3.Distance(array3[k].transform.position, this.transform.position);
+                        float num = Vector3.Distance(array[k].transform.position, this.transform.position);
                         if (!(num >= 15))
                         {
                             value = 1;
                             this.CapturingPump = true;
                             this.cover = false;
-                            array3[k].SendMessage("AI_Capturing_Initialized");
+                            array[k].SendMessage("AI_Capturing_Initialized");
                         }
                     }
                 }
@@ -409,18 +407,17 @@ public partial class EnemyMarine : MonoBehaviour
             {
                 array = GameObject.FindGameObjectsWithTag("LandingZone_Neutral");
                 int m = 0;
-                GameObject[] array4 = array;
-                for (int n = array4.Length; m < n; m++)
+                for (int n = array.Length; m < n; m++)
                 {
                     if (value == 0)
                     {
-                        float num = Vector3.Distance(array4[m].transform.position, this.transform.position);
+                        float num = Vector3.Distance(array[m].transform.position, this.transform.position);
                         if (!(num >= 15))
                         {
                             value = 1;
                             this.CapturingPump = true;
                             this.cover = false;
-                            array4[m].SendMessage("AI_Capturing_Initialized");
+                            array[m].SendMessage("AI_Capturing_Initialized");
                         }
                     }
                 }
@@ -430,18 +427,17 @@ public partial class EnemyMarine : MonoBehaviour
             {
                 array = GameObject.FindGameObjectsWithTag("LandingZone_Player");
                 int l = 0;
-                GameObject[] array5 = array;
-                for (int o = array5.Length; l < o; l++)
+                for (int o = array.Length; l < o; l++)
                 {
                     if (value == 0)
                     {
-                        float num = Vector3.Distance(array5[l].transform.position, this.transform.position);
+                        float num = Vector3.Distance(array[l].transform.position, this.transform.position);
                         if (!(num >= 15))
                         {
                             value = 1;
                             this.CapturingPump = true;
                             this.cover = false;
-                            array5[l].SendMessage("AI_Capturing_Initialized");
+                            array[l].SendMessage("AI_Capturing_Initialized");
                         }
                     }
                 }
@@ -451,18 +447,17 @@ public partial class EnemyMarine : MonoBehaviour
             {
                 array = GameObject.FindGameObjectsWithTag("SateliteDish_Neutral");
                 int n = 0;
-                GameObject[] array6 = array;
-                for (int p = array6.Length; n < p; n++)
+                for (int p = array.Length; n < p; n++)
                 {
                     if (value == 0)
                     {
-                        float num = Vector3.Distance(array6[n].transform.position, this.transform.position);
+                        float num = Vector3.Distance(array[n].transform.position, this.transform.position);
                         if (!(num >= 15))
                         {
                             value = 1;
                             this.CapturingPump = true;
                             this.cover = false;
-                            array6[n].SendMessage("AI_Capturing_Initialized");
+                            array[n].SendMessage("AI_Capturing_Initialized");
                         }
                     }
                 }
@@ -472,18 +467,17 @@ public partial class EnemyMarine : MonoBehaviour
             {
                 array = GameObject.FindGameObjectsWithTag("SateliteDish_Player");
                 int n = 0;
-                GameObject[] array7 = array;
-                for (int p = array7.Length; n < p; n++)
+                for (int p = array.Length; n < p; n++)
                 {
                     if (value == 0)
                     {
-                        float num = Vector3.Distance(array7[n].transform.position, this.transform.position);
+                        float num = Vector3.Distance(array[n].transform.position, this.transform.position);
                         if (!(num >= 15))
                         {
                             value = 1;
                             this.CapturingPump = true;
                             this.cover = false;
-                            array7[n].SendMessage("AI_Capturing_Initialized");
+                            array[n].SendMessage("AI_Capturing_Initialized");
                         }
                     }
                 }
@@ -518,7 +512,6 @@ public partial class EnemyMarine : MonoBehaviour
     /// </summary>
     public virtual void Crouch_Button()
     {
-        bool flag = true;
         {
             if (this.UnitSurpressed == 0)
                 if (!this.crouchedPOS)
@@ -526,7 +519,7 @@ public partial class EnemyMarine : MonoBehaviour
                     this.crouchedPOS = true;
                     this.anim_action_when_stop = 0;
                     this.myAgent.speed = 2;
-                    if (this.moving == flag)
+                    if (this.moving)
                         this.anim_.CrossFade("crounched_walk", 0.1f, PlayMode.StopAll);
                     if (this.inCombat == 1)
                         this.anim_.CrossFade("crounched_shoot", 0.1f, PlayMode.StopAll);
@@ -536,7 +529,7 @@ public partial class EnemyMarine : MonoBehaviour
                     this.crouchedPOS = false;
                     this.anim_action_when_stop = 0;
                     this.myAgent.speed = 4;
-                    if (this.moving == flag)
+                    if (this.moving)
                         this.anim_.CrossFade("running", 0.1f, PlayMode.StopAll);
 
                     if (this.inCombat == 1)
@@ -582,8 +575,7 @@ public partial class EnemyMarine : MonoBehaviour
     /// </summary>
     public virtual void UpdatePatrol()
     {
-        bool flag = true;
-        if (this.Patrol == flag)
+        if (this.Patrol)
         {
             if (!this.onPatrol)
             {
@@ -597,7 +589,7 @@ public partial class EnemyMarine : MonoBehaviour
                         // With patrolOptimization on, a leg starts only if the head is rendered or
                         // minDistancia is below 90. Otherwise the countdown restarts and the unit
                         // stays put.
-                        if (this.head.renderer.active == flag || this.minDistancia < 90)
+                        if (this.head.renderer.active || this.minDistancia < 90)
                         {
                             num = 1;
                         }
@@ -617,7 +609,7 @@ public partial class EnemyMarine : MonoBehaviour
                                 this.point_begin = 2;
                                 // With precise patrol, the platoon is notified each time a leg
                                 // starts, so other members can sync their timers.
-                                if (this.precisePatrol == flag)
+                                if (this.precisePatrol)
                                 {
                                     this.opelotao.UpdatePatrol_Platoon();
                                 }
@@ -630,7 +622,7 @@ public partial class EnemyMarine : MonoBehaviour
                     }
                     else if (this.point_begin == 2)
                     {
-                        if (this.head.renderer.active == flag || this.minDistancia < 90)
+                        if (this.head.renderer.active || this.minDistancia < 90)
                         {
                             num = 1;
                         }
@@ -648,7 +640,7 @@ public partial class EnemyMarine : MonoBehaviour
                                 this.Patrol_Destination = this.Patrol_Waypoint2.position;
                                 this.Patrol_WaitTime = this.SPatrolTime;
                                 this.point_begin = 1;
-                                if (this.precisePatrol == flag)
+                                if (this.precisePatrol)
                                 {
                                     this.opelotao.UpdatePatrol_Platoon();
                                 }
@@ -691,8 +683,7 @@ public partial class EnemyMarine : MonoBehaviour
     /// </summary>
     public virtual void UpdatePatrolBoss()
     {
-        bool flag = true;
-        if (this.Patrol == flag)
+        if (this.Patrol)
         {
             if (!this.onPatrol)
             {
@@ -703,7 +694,7 @@ public partial class EnemyMarine : MonoBehaviour
                     this.Patrol_WaitTime = this.SPatrolTime;
                     if (this.point_begin == 1)
                     {
-                        if (this.head.renderer.active == flag || this.minDistancia < 90)
+                        if (this.head.renderer.active || this.minDistancia < 90)
                         {
                             num = 1;
                         }
@@ -733,7 +724,7 @@ public partial class EnemyMarine : MonoBehaviour
                     }
                     else if (this.point_begin == 2)
                     {
-                        if (this.head.renderer.active == flag || this.minDistancia < 90)
+                        if (this.head.renderer.active || this.minDistancia < 90)
                         {
                             num = 1;
                         }
@@ -815,8 +806,7 @@ public partial class EnemyMarine : MonoBehaviour
         if (!(this.Stunn_Time > 0))
         {
             this.anim_ = (Animation)this.GetComponent(typeof(Animation));
-            GameObject gameObject = GameObject.FindWithTag("MainCamera");
-            this.main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+            this.main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
             this.AnimationSetup();
             this.anim_.CrossFade("walk", 0.1f, PlayMode.StopAll);
             this.mydest = posicao;
@@ -829,8 +819,7 @@ public partial class EnemyMarine : MonoBehaviour
         if (!(this.Stunn_Time > 0))
         {
             this.anim_ = (Animation)this.GetComponent(typeof(Animation));
-            GameObject gameObject = GameObject.FindWithTag("MainCamera");
-            this.main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+            this.main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
             this.AnimationSetup();
             this.anim_.CrossFade("walk", 0.1f, PlayMode.StopAll);
             this.mydest = alvo.transform.position;
@@ -858,9 +847,8 @@ public partial class EnemyMarine : MonoBehaviour
     /// </summary>
     public virtual void UpdateBoss()
     {
-        bool flag = true;
         int num = 0;
-        if (this.Patrol == flag && this.myTarget == null)
+        if (this.Patrol && this.myTarget == null)
         {
             this.UpdatePatrolBoss();
         }
@@ -922,16 +910,15 @@ public partial class EnemyMarine : MonoBehaviour
             float nearestDistance = num2;
             array = GameObject.FindGameObjectsWithTag("Blue");
             int i = 0;
-            GameObject[] array2 = array;
-            for (int j = array2.Length; i < j; i++)
+            for (int j = array.Length; i < j; i++)
             {
-                num2 = Vector3.Distance(array2[i].transform.position, this.transform.position);
+                num2 = Vector3.Distance(array[i].transform.position, this.transform.position);
                 if (!(num2 >= nearestDistance))
                 {
-                    if (array2[i].layer != 20)
+                    if (array[i].layer != 20)
                     {
                         nearestDistance = num2;
-                        gameObject = array2[i];
+                        gameObject = array[i];
                     }
                 }
             }
@@ -948,16 +935,15 @@ public partial class EnemyMarine : MonoBehaviour
             GameObject gameObject = null;
             GameObject[] array = GameObject.FindGameObjectsWithTag("Blue");
             int k = 0;
-            GameObject[] array3 = array;
-            for (int l = array3.Length; k < l; k++)
+            for (int l = array.Length; k < l; k++)
             {
-                float num2 = Vector3.Distance(array3[k].transform.position, this.transform.position);
+                float num2 = Vector3.Distance(array[k].transform.position, this.transform.position);
                 if (!(num2 >= num4))
                 {
-                    if (array3[k].layer != 20)
+                    if (array[k].layer != 20)
                     {
                         num4 = num2;
-                        gameObject = array3[k];
+                        gameObject = array[k];
                     }
                 }
             }
@@ -1044,16 +1030,15 @@ public partial class EnemyMarine : MonoBehaviour
             this.minDistancia = 70;
             array = GameObject.FindGameObjectsWithTag("Blue");
             int i = 0;
-            GameObject[] array2 = array;
-            for (int j = array2.Length; i < j; i++)
+            for (int j = array.Length; i < j; i++)
             {
-                num2 = Vector3.Distance(array2[i].transform.position, this.transform.position);
+                num2 = Vector3.Distance(array[i].transform.position, this.transform.position);
                 if (!(num2 >= (float)this.minDistancia))
                 {
-                    if (array2[i].layer != 20)
+                    if (array[i].layer != 20)
                     {
                         this.minDistancia = (int)num2;
-                        gameObject = array2[i];
+                        gameObject = array[i];
                     }
                 }
             }
@@ -1068,16 +1053,15 @@ public partial class EnemyMarine : MonoBehaviour
             GameObject gameObject = null;
             GameObject[] array = GameObject.FindGameObjectsWithTag("Blue");
             int k = 0;
-            GameObject[] array3 = array;
-            for (int l = array3.Length; k < l; k++)
+            for (int l = array.Length; k < l; k++)
             {
-                float num2 = Vector3.Distance(array3[k].transform.position, this.transform.position);
+                float num2 = Vector3.Distance(array[k].transform.position, this.transform.position);
                 if (!(num2 >= (float)this.minDistancia))
                 {
-                    if (array3[k].layer != 20)
+                    if (array[k].layer != 20)
                     {
                         this.minDistancia = (int)num2;
-                        gameObject = array3[k];
+                        gameObject = array[k];
                     }
                 }
             }
@@ -1116,13 +1100,12 @@ public partial class EnemyMarine : MonoBehaviour
         GameObject[] array = null;
         array = GameObject.FindGameObjectsWithTag("Red");
         int i = 0;
-        GameObject[] array2 = array;
-        for (int j = array2.Length; i < j; i++)
+        for (int j = array.Length; i < j; i++)
         {
-            float num = Vector3.Distance(array2[i].transform.position, this.transform.position);
+            float num = Vector3.Distance(array[i].transform.position, this.transform.position);
             if (!(num >= 10))
             {
-                array2[i].SendMessage("move_creature", this.myTarget.transform.position);
+                array[i].SendMessage("move_creature", this.myTarget.transform.position);
             }
         }
     }

@@ -9,14 +9,13 @@ public partial class EnemyMarine : MonoBehaviour
 	/// </summary>
 	public virtual void TakeDamage(float damage)
 	{
-		bool aa = true;
 		// The mine bonus is added before the 5000 check, so a nonzero bonus keeps a 5000 hit from
 		// bypassing armor.
 		damage += Damage_from_Mine_Bonus;
 		if (CREATURE == 0 && opelotao.Abilitie_Available == 1)
 		{
-			int num = UnityEngine.Random.Range(0, 100);
-			if (num < 70)
+			int abilityRoll = UnityEngine.Random.Range(0, 100);
+			if (abilityRoll < 70)
 			{
 				opelotao.EnableAbilitie();
 			}
@@ -24,8 +23,8 @@ public partial class EnemyMarine : MonoBehaviour
 
 		if (BOSS == 1)
 		{
-			int num2 = UnityEngine.Random.Range(0, 100);
-			if (num2 < 60)
+			int bloodRoll = UnityEngine.Random.Range(0, 100);
+			if (bloodRoll < 60)
 			{
 				GameObject gameObject = (GameObject)UnityEngine.Object.Instantiate(bloodPrefab, transform.position, Quaternion.identity);
 			}
@@ -305,7 +304,7 @@ public partial class EnemyMarine : MonoBehaviour
 				UnityEngine.Object.Instantiate(myScream, transform.position, transform.rotation);
 			}
 
-			if (CapturingPump == aa)
+			if (CapturingPump)
 			{
 				AbortCapture();
 			}
@@ -378,7 +377,6 @@ public partial class EnemyMarine : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		bool flag = true;
 
 		if (onPatrol)
 		{
@@ -406,7 +404,7 @@ public partial class EnemyMarine : MonoBehaviour
 			crouchedPOS = false;
 			anim_action_when_stop = 0;
 			myAgent.speed = 4f;
-			if (moving == flag)
+			if (moving)
 			{
 				anim_.CrossFade("running", 0.1f, PlayMode.StopAll);
 			}

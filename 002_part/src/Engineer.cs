@@ -205,8 +205,7 @@ public class Engineer : MonoBehaviour
 	{
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("hackingT");
-		GameObject[] array2 = array;
-		foreach (GameObject gameObject in array2)
+		foreach (GameObject gameObject in array)
 		{
 			UnityEngine.Object.Destroy(gameObject);
 		}
@@ -233,8 +232,7 @@ public class Engineer : MonoBehaviour
 		{
 			GameObject[] array = null;
 			array = GameObject.FindGameObjectsWithTag("hackingT");
-			GameObject[] array2 = array;
-			foreach (GameObject gameObject in array2)
+			foreach (GameObject gameObject in array)
 			{
 				UnityEngine.Object.Destroy(gameObject);
 			}
@@ -323,8 +321,7 @@ public class Engineer : MonoBehaviour
 		{
 			GameObject[] array = null;
 			array = GameObject.FindGameObjectsWithTag("Blue");
-			GameObject[] array2 = array;
-			foreach (GameObject gameObject in array2)
+			foreach (GameObject gameObject in array)
 			{
 				if (gameObject != base.gameObject)
 				{
@@ -350,8 +347,7 @@ public class Engineer : MonoBehaviour
 		{
 			GameObject[] array3 = null;
 			array3 = GameObject.FindGameObjectsWithTag("Blue");
-			GameObject[] array4 = array3;
-			foreach (GameObject gameObject2 in array4)
+			foreach (GameObject gameObject2 in array3)
 			{
 				if (gameObject2 != base.gameObject)
 				{
@@ -373,8 +369,7 @@ public class Engineer : MonoBehaviour
 		{
 			GameObject[] array5 = null;
 			array5 = GameObject.FindGameObjectsWithTag("Blue");
-			GameObject[] array6 = array5;
-			foreach (GameObject gameObject3 in array6)
+			foreach (GameObject gameObject3 in array5)
 			{
 				if (gameObject3 != base.gameObject)
 				{
@@ -398,8 +393,7 @@ public class Engineer : MonoBehaviour
 		{
 			GameObject[] array7 = null;
 			array7 = GameObject.FindGameObjectsWithTag("Blue");
-			GameObject[] array8 = array7;
-			foreach (GameObject gameObject4 in array8)
+			foreach (GameObject gameObject4 in array7)
 			{
 				if (gameObject4 != base.gameObject)
 				{
@@ -460,7 +454,6 @@ public class Engineer : MonoBehaviour
 	/// </summary>
 	public virtual void Remove_Obs()
 	{
-		bool flag = true;
 		int num = 0;
 		int navMeshLayerFromName = NavMesh.GetNavMeshLayerFromName("Default");
 		if (navMeshLayerFromName >= 0)
@@ -480,10 +473,9 @@ public class Engineer : MonoBehaviour
 		}
 		if (!main_gui)
 		{
-			GameObject gameObject = GameObject.FindWithTag("MainCamera");
-			main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+			main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 		}
-		if (main_gui.Ob1 == flag)
+		if (main_gui.Ob1)
 		{
 			int navMeshLayerFromName4 = NavMesh.GetNavMeshLayerFromName("Ob1");
 			if (navMeshLayerFromName4 >= 0)
@@ -491,7 +483,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName4;
 			}
 		}
-		if (main_gui.Ob2 == flag)
+		if (main_gui.Ob2)
 		{
 			int navMeshLayerFromName5 = NavMesh.GetNavMeshLayerFromName("Ob2");
 			if (navMeshLayerFromName5 >= 0)
@@ -499,7 +491,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName5;
 			}
 		}
-		if (main_gui.Ob3 == flag)
+		if (main_gui.Ob3)
 		{
 			int navMeshLayerFromName6 = NavMesh.GetNavMeshLayerFromName("Ob3");
 			if (navMeshLayerFromName6 >= 0)
@@ -507,7 +499,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName6;
 			}
 		}
-		if (main_gui.Ob4 == flag)
+		if (main_gui.Ob4)
 		{
 			int navMeshLayerFromName7 = NavMesh.GetNavMeshLayerFromName("Ob4");
 			if (navMeshLayerFromName7 >= 0)
@@ -515,7 +507,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName7;
 			}
 		}
-		if (main_gui.Ob5 == flag)
+		if (main_gui.Ob5)
 		{
 			int navMeshLayerFromName8 = NavMesh.GetNavMeshLayerFromName("Ob5");
 			if (navMeshLayerFromName8 >= 0)
@@ -523,7 +515,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName8;
 			}
 		}
-		if (main_gui.Ob6 == flag)
+		if (main_gui.Ob6)
 		{
 			int navMeshLayerFromName9 = NavMesh.GetNavMeshLayerFromName("Ob6");
 			if (navMeshLayerFromName9 >= 0)
@@ -531,7 +523,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName9;
 			}
 		}
-		if (main_gui.Ob7 == flag)
+		if (main_gui.Ob7)
 		{
 			int navMeshLayerFromName10 = NavMesh.GetNavMeshLayerFromName("Ob7");
 			if (navMeshLayerFromName10 >= 0)
@@ -539,7 +531,7 @@ public class Engineer : MonoBehaviour
 				num |= 1 << navMeshLayerFromName10;
 			}
 		}
-		if (main_gui.Ob8 == flag)
+		if (main_gui.Ob8)
 		{
 			int navMeshLayerFromName11 = NavMesh.GetNavMeshLayerFromName("Ob8");
 			if (navMeshLayerFromName11 >= 0)
@@ -599,7 +591,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void Crouch_Button()
 	{
-		bool flag = true;
 		// Crouch changes are ignored while suppressed. The unit resyncs when suppression expires.
 		if (UnitSurpressed != 0)
 		{
@@ -614,7 +605,7 @@ public class Engineer : MonoBehaviour
 			myAgent.speed = 3f;
 			crouch_bonus = 10;
 			crouch_armor_bonus = 5;
-			if (moving == flag)
+			if (moving)
 			{
 				anim_.CrossFade("crounched_walk", 0.1f, PlayMode.StopAll);
 			}
@@ -630,7 +621,7 @@ public class Engineer : MonoBehaviour
 			myAgent.speed = 4f;
 			crouch_bonus = 0;
 			crouch_armor_bonus = 0;
-			if (moving == flag)
+			if (moving)
 			{
 				anim_.CrossFade("running", 0.1f, PlayMode.StopAll);
 			}
@@ -643,7 +634,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void UpdateAnimationBlend(int valor)
 	{
-		bool flag = true;
 		float num = 1.5f;
 		float num2 = 4f;
 		float num3 = 0.1f;
@@ -685,7 +675,7 @@ public class Engineer : MonoBehaviour
 			{
 				// While a capture is running, the hacking animation is kept and is not restarted
 				// while it is already playing.
-				if (CapturingPump == flag)
+				if (CapturingPump)
 				{
 					if (!anim_.IsPlaying("hacking"))
 					{
@@ -923,13 +913,11 @@ public class Engineer : MonoBehaviour
 
 	public virtual void Start()
 	{
-		bool flag = true;
 		// The destination is set to the unit's own spot first, so it does not walk off before any
 		// order arrives.
 		myAgent.destination = base.transform.position;
 		anim_ = (Animation)GetComponent(typeof(Animation));
-		GameObject gameObject = GameObject.FindWithTag("MainCamera");
-		main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+		main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 		AnimationSetup();
 		opelotao = (Platoon)MyPlatoon.GetComponent(typeof(Platoon));
 		mySquadID = opelotao.squadID;
@@ -955,7 +943,7 @@ public class Engineer : MonoBehaviour
 			{
 				num |= 1 << (navMeshLayerFromName3 & 0x1F);
 			}
-			if (main_gui.Ob1 == flag)
+			if (main_gui.Ob1)
 			{
 				int navMeshLayerFromName4 = NavMesh.GetNavMeshLayerFromName("Ob1");
 				if (navMeshLayerFromName4 >= 0)
@@ -963,7 +951,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName4 & 0x1F);
 				}
 			}
-			if (main_gui.Ob2 == flag)
+			if (main_gui.Ob2)
 			{
 				int navMeshLayerFromName5 = NavMesh.GetNavMeshLayerFromName("Ob2");
 				if (navMeshLayerFromName5 >= 0)
@@ -971,7 +959,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName5 & 0x1F);
 				}
 			}
-			if (main_gui.Ob3 == flag)
+			if (main_gui.Ob3)
 			{
 				int navMeshLayerFromName6 = NavMesh.GetNavMeshLayerFromName("Ob3");
 				if (navMeshLayerFromName6 >= 0)
@@ -979,7 +967,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName6 & 0x1F);
 				}
 			}
-			if (main_gui.Ob4 == flag)
+			if (main_gui.Ob4)
 			{
 				int navMeshLayerFromName7 = NavMesh.GetNavMeshLayerFromName("Ob4");
 				if (navMeshLayerFromName7 >= 0)
@@ -987,7 +975,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName7 & 0x1F);
 				}
 			}
-			if (main_gui.Ob5 == flag)
+			if (main_gui.Ob5)
 			{
 				int navMeshLayerFromName8 = NavMesh.GetNavMeshLayerFromName("Ob5");
 				if (navMeshLayerFromName8 >= 0)
@@ -995,7 +983,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName8 & 0x1F);
 				}
 			}
-			if (main_gui.Ob6 == flag)
+			if (main_gui.Ob6)
 			{
 				int navMeshLayerFromName9 = NavMesh.GetNavMeshLayerFromName("Ob6");
 				if (navMeshLayerFromName9 >= 0)
@@ -1003,7 +991,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName9 & 0x1F);
 				}
 			}
-			if (main_gui.Ob7 == flag)
+			if (main_gui.Ob7)
 			{
 				int navMeshLayerFromName10 = NavMesh.GetNavMeshLayerFromName("Ob7");
 				if (navMeshLayerFromName10 >= 0)
@@ -1011,7 +999,7 @@ public class Engineer : MonoBehaviour
 					num |= 1 << (navMeshLayerFromName10 & 0x1F);
 				}
 			}
-			if (main_gui.Ob8 == flag)
+			if (main_gui.Ob8)
 			{
 				int navMeshLayerFromName11 = NavMesh.GetNavMeshLayerFromName("Ob8");
 				if (navMeshLayerFromName11 >= 0)
@@ -1049,7 +1037,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void newPosz(float targetPositionz)
 	{
-		bool flag = true;
 		// newPosx, newPosy and newPosz are sent as a set, and only this last call applies the
 		// destination. buildCounter lets the build order survive exactly one move: the first one,
 		// used to walk to the site, increments the counter, and the second cancels the build.
@@ -1077,7 +1064,7 @@ public class Engineer : MonoBehaviour
 			myDir = null;
 			inCombat = 0;
 		}
-		else if (Ignore_enemy == flag)
+		else if (Ignore_enemy)
 		{
 			myTarget = null;
 			myDir = null;
@@ -1092,12 +1079,10 @@ public class Engineer : MonoBehaviour
 
 	public virtual void moveSquad(int movimento)
 	{
-		bool flag = true;
 		GameObject[] array = null;
 		int num = 0;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		foreach (GameObject gameObject in array2)
+		foreach (GameObject gameObject in array)
 		{
 			if (gameObject != base.gameObject)
 			{
@@ -1110,7 +1095,7 @@ public class Engineer : MonoBehaviour
 					engineer.moving = true;
 					engineer.cover = false;
 					engineer.vamos_avancar = true;
-					if (engineer.HackingEffect.active == flag)
+					if (engineer.HackingEffect.active)
 					{
 						if (engineer.Ihave_theFlag == 1)
 						{
@@ -1153,7 +1138,7 @@ public class Engineer : MonoBehaviour
 						vector.z -= 2f;
 					}
 					myAgent.enabled = true;
-					if (engineer.CapturingPump == flag)
+					if (engineer.CapturingPump)
 					{
 						engineer.AbortCapture();
 					}
@@ -1173,7 +1158,7 @@ public class Engineer : MonoBehaviour
 						engineer.myDir = null;
 						engineer.inCombat = 0;
 					}
-					else if (engineer.Ignore_enemy == flag)
+					else if (engineer.Ignore_enemy)
 					{
 						engineer.myTarget = null;
 						engineer.myDir = null;
@@ -1185,7 +1170,7 @@ public class Engineer : MonoBehaviour
 			{
 				// The calling unit itself ends any hack: it resets the platoon's hacking state,
 				// removes all hacking markers and aborts a capture in progress.
-				if (HackingEffect.active == flag)
+				if (HackingEffect.active)
 				{
 					HackingEffect.active = false;
 					if (Ihave_theFlag == 1)
@@ -1197,7 +1182,7 @@ public class Engineer : MonoBehaviour
 				}
 				CancelHack();
 				CapturingStarted = false;
-				if (CapturingPump == flag)
+				if (CapturingPump)
 				{
 					AbortCapture();
 				}
@@ -1495,8 +1480,7 @@ public class Engineer : MonoBehaviour
 		array = GameObject.FindGameObjectsWithTag("ResourcePump_Neutral");
 		if (num == 0)
 		{
-			GameObject[] array2 = array;
-			foreach (GameObject gameObject in array2)
+			foreach (GameObject gameObject in array)
 			{
 				if (num == 0)
 				{
@@ -1517,8 +1501,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("ResourcePump_AI");
-			GameObject[] array3 = array;
-			foreach (GameObject gameObject2 in array3)
+			foreach (GameObject gameObject2 in array)
 			{
 				if (num == 0)
 				{
@@ -1536,8 +1519,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("LandingZone_Neutral");
-			GameObject[] array4 = array;
-			foreach (GameObject gameObject3 in array4)
+			foreach (GameObject gameObject3 in array)
 			{
 				if (num == 0)
 				{
@@ -1555,8 +1537,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("LandingZone_AI");
-			GameObject[] array5 = array;
-			foreach (GameObject gameObject4 in array5)
+			foreach (GameObject gameObject4 in array)
 			{
 				if (num == 0)
 				{
@@ -1574,8 +1555,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("SateliteDish_Neutral");
-			GameObject[] array6 = array;
-			foreach (GameObject gameObject5 in array6)
+			foreach (GameObject gameObject5 in array)
 			{
 				if (num == 0)
 				{
@@ -1595,8 +1575,7 @@ public class Engineer : MonoBehaviour
 			return;
 		}
 		array = GameObject.FindGameObjectsWithTag("SateliteDish_AI");
-		GameObject[] array7 = array;
-		foreach (GameObject gameObject6 in array7)
+		foreach (GameObject gameObject6 in array)
 		{
 			if (num == 0)
 			{
@@ -1623,8 +1602,7 @@ public class Engineer : MonoBehaviour
 		array = GameObject.FindGameObjectsWithTag("ResourcePump_Neutral");
 		if (num == 0)
 		{
-			GameObject[] array2 = array;
-			foreach (GameObject gameObject in array2)
+			foreach (GameObject gameObject in array)
 			{
 				if (num == 0)
 				{
@@ -1640,8 +1618,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("ResourcePump_AI");
-			GameObject[] array3 = array;
-			foreach (GameObject gameObject2 in array3)
+			foreach (GameObject gameObject2 in array)
 			{
 				if (num == 0)
 				{
@@ -1657,8 +1634,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("LandingZone_Neutral");
-			GameObject[] array4 = array;
-			foreach (GameObject gameObject3 in array4)
+			foreach (GameObject gameObject3 in array)
 			{
 				if (num == 0)
 				{
@@ -1674,8 +1650,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("LandingZone_AI");
-			GameObject[] array5 = array;
-			foreach (GameObject gameObject4 in array5)
+			foreach (GameObject gameObject4 in array)
 			{
 				if (num == 0)
 				{
@@ -1691,8 +1666,7 @@ public class Engineer : MonoBehaviour
 		if (num == 0)
 		{
 			array = GameObject.FindGameObjectsWithTag("SateliteDish_Neutral");
-			GameObject[] array6 = array;
-			foreach (GameObject gameObject5 in array6)
+			foreach (GameObject gameObject5 in array)
 			{
 				if (num == 0)
 				{
@@ -1710,8 +1684,7 @@ public class Engineer : MonoBehaviour
 			return;
 		}
 		array = GameObject.FindGameObjectsWithTag("SateliteDish_AI");
-		GameObject[] array7 = array;
-		foreach (GameObject gameObject6 in array7)
+		foreach (GameObject gameObject6 in array)
 		{
 			if (num == 0)
 			{
@@ -1727,7 +1700,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// The detection radius is clamped every frame. Anything above 40 snaps back to 32, not to
 		// 40. This means AttackDistance's 60 and large locked-target distances last at most until
 		// the next Update.
@@ -1739,13 +1711,13 @@ public class Engineer : MonoBehaviour
 		{
 			DistanciaDetect = 32;
 		}
-		if (selected == flag)
+		if (selected)
 		{
 			if (opelotao.OnclickRange == 1)
 			{
 				long_range_pre.active = true;
 			}
-			else if (long_range_pre.active == flag)
+			else if (long_range_pre.active)
 			{
 				long_range_pre.active = false;
 			}
@@ -1901,7 +1873,7 @@ public class Engineer : MonoBehaviour
 			float magnitude = vector3.magnitude;
 			velocidade = magnitude;
 		}
-		if (CapturingStarted == flag)
+		if (CapturingStarted)
 		{
 			float num7 = Vector3.Distance(base.transform.position, myAgent.destination);
 			// Capture and building start only after the unit has stopped within 2 of its
@@ -1962,8 +1934,7 @@ public class Engineer : MonoBehaviour
 				}
 				GameObject[] array2 = null;
 				array2 = GameObject.FindGameObjectsWithTag("Red");
-				GameObject[] array3 = array2;
-				foreach (GameObject gameObject in array3)
+				foreach (GameObject gameObject in array2)
 				{
 					float num12 = Vector3.Distance(opelotao.AveragePosition, gameObject.transform.position);
 					float num13 = Vector3.Distance(base.transform.position, gameObject.transform.position);
@@ -2054,12 +2025,12 @@ public class Engineer : MonoBehaviour
 				TimertoStop = 1f;
 			}
 		}
-		if ((bool)myAgent && inCombat == 0 && myAgent.enabled == flag)
+		if ((bool)myAgent && inCombat == 0 && myAgent.enabled)
 		{
 			// Arrival is detected within 0.6 of the destination, and only outside combat, so units
 			// halted to fire keep their moving flag.
 			float num20 = Vector3.Distance(base.transform.position, myAgent.destination);
-			if (!(num20 > 0.6f) && moving == flag)
+			if (!(num20 > 0.6f) && moving)
 			{
 				moving = false;
 				AgentStop();
@@ -2123,8 +2094,7 @@ public class Engineer : MonoBehaviour
 		selected = true;
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		foreach (GameObject gameObject in array2)
+		foreach (GameObject gameObject in array)
 		{
 			// Selection spreads to every friendly unit with the same squad ID, so clicking one
 			// member selects the whole squad.
@@ -2168,7 +2138,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void PlatoonSurpressed()
 	{
-		bool flag = true;
 		// Units on defensive ground or in cover ignore platoon suppression, but not a turret's.
 		if (turret_supression == 1 || (DefensiveGround == 0 && CoverGround == 0))
 		{
@@ -2193,7 +2162,7 @@ public class Engineer : MonoBehaviour
 				anim_action_when_stop = 0;
 				// A suppressed unit moves at 2, slower than the crouched speed of 3.
 				myAgent.speed = 2f;
-				if (moving == flag)
+				if (moving)
 				{
 					anim_.CrossFade("crounched_walk", 0.1f, PlayMode.StopAll);
 				}
@@ -2384,7 +2353,6 @@ public class Engineer : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		bool flag = true;
 		if (other.gameObject.tag == "Defensive_Ground")
 		{
 			DefensiveGround = 0;
@@ -2410,7 +2378,7 @@ public class Engineer : MonoBehaviour
 			MyPlatoon.SendMessage("setCrouch", crouchedPOS);
 			anim_action_when_stop = 0;
 			myAgent.speed = 4f;
-			if (moving == flag)
+			if (moving)
 			{
 				anim_.CrossFade("running", 0.1f, PlayMode.StopAll);
 			}
@@ -2423,8 +2391,7 @@ public class Engineer : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool flag = true;
-		if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == flag)
+		if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI)
 		{
 			Vector3 vector = default(Vector3);
 			Vector3 position = base.transform.position;

@@ -73,8 +73,7 @@ public class HackArray : MonoBehaviour
 
     public virtual void Start()
     {
-        GameObject gameObject = GameObject.FindWithTag("MainCamera");
-        main_gui = (mainFrame) gameObject.GetComponent(typeof(mainFrame));
+        main_gui = (mainFrame) GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
     }
 
     /// <summary>
@@ -87,18 +86,17 @@ public class HackArray : MonoBehaviour
         gameObjects = GameObject.FindGameObjectsWithTag("Red");
         EnemyMarine enemyMarine;
         A_Mech aMech;
-        int num = 0;
-        GameObject[] array = gameObjects;
+        int index = 0;
         // The array length is read once before the loop, so the count stays fixed for the whole
         // pass.
-        for (int i = array.Length; num < i; ++num)
+        for (int count = gameObjects.Length; index < count; ++index)
         {
-            enemyMarine = (EnemyMarine) array[num].GetComponent(typeof(EnemyMarine));
+            enemyMarine = (EnemyMarine) gameObjects[index].GetComponent(typeof(EnemyMarine));
             if (enemyMarine)
                 enemyMarine.Mission_Action = 0;
             else 
             {
-                aMech = (A_Mech) array[num].GetComponent(typeof(A_Mech));
+                aMech = (A_Mech) gameObjects[index].GetComponent(typeof(A_Mech));
                 if (aMech)
                     aMech.Mission_Action = 0;
             }
@@ -175,8 +173,7 @@ public class HackArray : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool flag = true;
-        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == flag)
+        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI)
         {
             Vector3 vector;
             vector = Camera.main.WorldToScreenPoint(

@@ -68,8 +68,7 @@ public class HackDownload : MonoBehaviour
 
     public virtual void Start()
     {
-        GameObject gameObject = GameObject.FindWithTag("MainCamera");
-        main_gui = (mainFrame) gameObject.GetComponent(typeof(mainFrame));
+        main_gui = (mainFrame) GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
     }
 
     public virtual void OnTriggerEnter(Collider other)
@@ -139,11 +138,10 @@ public class HackDownload : MonoBehaviour
             timer_to_check = 0f;
             gameObjects = null;
             gameObjects = GameObject.FindGameObjectsWithTag("Blue");
-            int num2 = 0;
-            GameObject[] array2 = gameObjects;
-            for (int i = array2.Length; num2 < i; ++num2)
+            int index = 0;
+            for (int count = gameObjects.Length; index < count; ++index)
             {
-                num = UnityEngine.Vector3.Distance(array2[num2].transform.position, this.transform.position);
+                num = UnityEngine.Vector3.Distance(gameObjects[index].transform.position, this.transform.position);
                 if (num < 40f)
                     showGui = 1;
             }
@@ -152,8 +150,7 @@ public class HackDownload : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool flag = true;
-        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == flag && showGui == 1)
+        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI && showGui == 1)
         {
             Vector3 vector;
             vector = Camera.main.WorldToScreenPoint(

@@ -30,26 +30,22 @@ public class LaserMarker : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		GameObject gameObject1;
-		gameObject1 = GameObject.FindWithTag("MainCamera");
-		main_gui = (mainFrame) gameObject1.GetComponent(typeof(mainFrame));
-		float num1;
-		num1 = PlayerPrefs.GetFloat("VoiceVolume");
-		audio.volume = num1;
+		main_gui = (mainFrame) GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
+		audio.volume = PlayerPrefs.GetFloat("VoiceVolume");
 		main_gui.SendMessage("laser_marker_deployed");
 	}
 
 	public virtual void ShootLaser()
 	{
-		Vector3 y1;
-		y1 = iconPos.position;
+		Vector3 laserStart;
+		laserStart = iconPos.position;
 		// The laser spawns 15 to 39 units along x and 50 units above the icon and is aimed at the
 		// icon position.
-		y1.x = y1.x + UnityEngine.Random.Range(15, 40);
-		y1.y = y1.y + 50;
-		GameObject gameObject1;
-		gameObject1 = (GameObject) UnityEngine.Object.Instantiate(LaserPrefab, y1, Quaternion.identity);
-		gameObject1.SendMessage("Target", iconPos.position);
+		laserStart.x = laserStart.x + UnityEngine.Random.Range(15, 40);
+		laserStart.y = laserStart.y + 50;
+		GameObject laser;
+		laser = (GameObject) UnityEngine.Object.Instantiate(LaserPrefab, laserStart, Quaternion.identity);
+		laser.SendMessage("Target", iconPos.position);
 	}
 
 	/// <summary>
@@ -58,19 +54,17 @@ public class LaserMarker : MonoBehaviour
 	/// </summary>
 	public virtual void MakeDamage()
 	{
-		GameObject[] gameObjectArray1 = null;
-		gameObjectArray1 = GameObject.FindGameObjectsWithTag("Red");
-		int num1 = 0;
-		GameObject[] gameObjectArray2;
-		gameObjectArray2 = gameObjectArray1;
-		for (int num2 = gameObjectArray2.Length; num1 < num2; num1++)
+		GameObject[] enemies = null;
+		enemies = GameObject.FindGameObjectsWithTag("Red");
+		int index = 0;
+		for (int count = enemies.Length; index < count; index++)
 		{
-			float num3;
-			num3 = Vector3.Distance(transform.position, gameObjectArray2[num1].transform.position);
+			float distance;
+			distance = Vector3.Distance(transform.position, enemies[index].transform.position);
 			// Strictly under 10 units; a target exactly 10 away is spared.
-			if (!(num3 >= 10))
+			if (!(distance >= 10))
 			{
-				gameObjectArray2[num1].SendMessage("TakeDamage", 5000);
+				enemies[index].SendMessage("TakeDamage", 5000);
 			}
 		}
 	}

@@ -49,8 +49,7 @@ public class shieldTip : MonoBehaviour
     
 	public virtual void Start()
 	{
-		GameObject gameObject = GameObject.FindWithTag("MainCamera");
-		this.main_gui = (mainFrame)gameObject.GetComponent(typeof(mainFrame));
+		this.main_gui = (mainFrame)GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
 		return;
 	}
 	
@@ -60,11 +59,10 @@ public class shieldTip : MonoBehaviour
 		this.VisibleYes = 0;
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Blue");
-		GameObject[] array2 = array;
-		int length = array2.Length;
+		int length = array.Length;
 		for (int i = 0; i < length; i++) 
 		{
-			float num = Vector3.Distance(array2[i].transform.position, base.transform.position);
+			float num = Vector3.Distance(array[i].transform.position, base.transform.position);
 			if (!(num >= 70f)) 
 			{
 				this.VisibleYes = 1;
@@ -97,8 +95,7 @@ public class shieldTip : MonoBehaviour
 	
 	public virtual void OnGUI()
 	{
-		bool flag = true;
-		if (this.main_gui.GUI_ENABLED == 0 && this.main_gui.RenderGUI == flag && this.VisibleYes == 1) 
+		if (this.main_gui.GUI_ENABLED == 0 && this.main_gui.RenderGUI && this.VisibleYes == 1) 
 		{
 			Vector3 vector;
 			this.nGo = 0;

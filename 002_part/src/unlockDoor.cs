@@ -81,8 +81,7 @@ public class unlockDoor : MonoBehaviour
 
     public virtual void Start()
     {
-        GameObject gameObject = GameObject.FindWithTag("MainCamera");
-        main_gui = (mainFrame) gameObject.GetComponent(typeof(mainFrame));
+        main_gui = (mainFrame) GameObject.FindWithTag("MainCamera").GetComponent(typeof(mainFrame));
         // Requires door to carry a DoorTrigger; Start reads doorName from it.
         DoorTrigger doorTrigger = (DoorTrigger) door.GetComponent(typeof(DoorTrigger));
         doorName = doorTrigger.doorName;
@@ -137,23 +136,22 @@ public class unlockDoor : MonoBehaviour
         Component component;
         Component component2;
         Component component3;
-        int num = 0;
-        GameObject[] array = gameObjects;
-        for (int i = array.Length; num < i; ++num)
+        int index = 0;
+        for (int count = gameObjects.Length; index < count; ++index)
         {
-            component = array[num].GetComponent("Engineer");
+            component = gameObjects[index].GetComponent("Engineer");
             if (component)
-                array[num].SendMessage("Remove_Obs");
+                gameObjects[index].SendMessage("Remove_Obs");
             else 
             {
-                component2 = array[num].GetComponent("Marine1");
+                component2 = gameObjects[index].GetComponent("Marine1");
                 if (component2)
-                    array[num].SendMessage("Remove_Obs");
+                    gameObjects[index].SendMessage("Remove_Obs");
                 else 
                 {
-                    component3 = array[num].GetComponent("T_Mech");
+                    component3 = gameObjects[index].GetComponent("T_Mech");
                     if (component3)
-                        array[num].SendMessage("Remove_Obs");
+                        gameObjects[index].SendMessage("Remove_Obs");
                 }
             }
         }
@@ -167,10 +165,9 @@ public class unlockDoor : MonoBehaviour
     {
         GameObject[] gameObjects = null;
         gameObjects = GameObject.FindGameObjectsWithTag("Blue");
-        int num = 0;
-        GameObject[] array = gameObjects;
-        for (int i = array.Length; num < i; ++num)
-            array[num].rigidbody.WakeUp();
+        int index = 0;
+        for (int count = gameObjects.Length; index < count; ++index)
+            gameObjects[index].rigidbody.WakeUp();
     }
 
     public virtual void Update()
@@ -230,9 +227,8 @@ public class unlockDoor : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool flag = true;
         // Drawing also stops once Open is set, in case OnGUI runs before the destroy takes effect.
-        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI == flag && showGui == 1 && !Open)
+        if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI && showGui == 1 && !Open)
         {
             Vector3 vector;
             // iconPos is checked for existence here, unlike in the other consoles.
