@@ -174,21 +174,20 @@ public class unlockDoor : MonoBehaviour
     {
         timer_to_check += Time.deltaTime;
         GameObject[] gameObjects;
-        float num;
+        float distance;
         if (timer_to_check >= 5f)
         {
             showGui = 0;
             timer_to_check = 0f;
             gameObjects = null;
             gameObjects = GameObject.FindGameObjectsWithTag("Blue");
-            int num2 = 0;
-            GameObject[] array2 = gameObjects;
-            for (int i = array2.Length; num2 < i; ++num2)
+            int index = 0;
+            for (int count = gameObjects.Length; index < count; ++index)
             {
-                num = UnityEngine.Vector3.Distance(array2[num2].transform.position, this.transform.position);
+                distance = UnityEngine.Vector3.Distance(gameObjects[index].transform.position, this.transform.position);
                 // Objects named "Civilian1" do not count toward showing the console, even when
                 // within 70 units.
-                if (num < 70f && array2[num2].name != "Civilian1")
+                if (distance < 70f && gameObjects[index].name != "Civilian1")
                     showGui = 1;
             }
         }
