@@ -129,7 +129,7 @@ public class HackDownload : MonoBehaviour
         }
         timer_to_check += Time.deltaTime;
         GameObject[] gameObjects;
-        float num;
+        float distance;
         if (timer_to_check >= 5f)
         {
             // showGui is cleared and then rebuilt from the scan, so it reflects positions at most
@@ -141,8 +141,8 @@ public class HackDownload : MonoBehaviour
             int index = 0;
             for (int count = gameObjects.Length; index < count; ++index)
             {
-                num = UnityEngine.Vector3.Distance(gameObjects[index].transform.position, this.transform.position);
-                if (num < 40f)
+                distance = UnityEngine.Vector3.Distance(gameObjects[index].transform.position, this.transform.position);
+                if (distance < 40f)
                     showGui = 1;
             }
         }
