@@ -175,62 +175,62 @@ public class HackArray : MonoBehaviour
     {
         if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI)
         {
-            Vector3 vector;
-            vector = Camera.main.WorldToScreenPoint(
+            Vector3 screenPos;
+            screenPos = Camera.main.WorldToScreenPoint(
                 iconPos.position
                 );
             nGo = 0;
             // nGo becomes 1 when the label's box, offset from the projected point, falls inside
             // the minimap rectangle; in that case nothing is drawn.
-            if (vector.x - 19f > -30f && vector.x - 19f + 40f < (float)(main_gui.minimapX + main_gui.minimapW) && Screen.height - vector.y - 78f > (float)(main_gui.minimapY - 32) && Screen.height - vector.y - 78f + 60f < (float)(main_gui.minimapY + main_gui.minimapH) + 60f)
+            if (screenPos.x - 19f > -30f && screenPos.x - 19f + 40f < (float)(main_gui.minimapX + main_gui.minimapW) && Screen.height - screenPos.y - 78f > (float)(main_gui.minimapY - 32) && Screen.height - screenPos.y - 78f + 60f < (float)(main_gui.minimapY + main_gui.minimapH) + 60f)
                 nGo = 1;
             // A z of zero or less means the console is behind the camera, where the projected x
             // and y are not meaningful.
-            if (nGo == 0 && vector.z > 0f)
+            if (nGo == 0 && screenPos.z > 0f)
             {
                 // The label sits 10 px further right when idle and 30 px when hacking, to clear
                 // the 60 px progress ring drawn only during the hack.
                 addX = 10;
                 GUI.depth = -3;
                 if (Hacking == 0)
-                    GUI.DrawTexture(new Rect(vector.x - 12f, (float)Screen.height - vector.y - 12f, 24f, 24f), IconTexture);
+                    GUI.DrawTexture(new Rect(screenPos.x - 12f, (float)Screen.height - screenPos.y - 12f, 24f, 24f), IconTexture);
                 if (Hacking == 1)
                     addX = 30;
                 if (main_gui.LANG == 0)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 280f, 64f), "Communication console");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Communication console");
                 else if (main_gui.LANG == 1)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 280f, 64f), "Console de communication");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Console de communication");
                 else if (main_gui.LANG == 2)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 280f, 64f), "Console di comunicazione");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Console di comunicazione");
                 else if (main_gui.LANG == 3)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 280f, 64f), "Консоль связи");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Консоль связи");
                 else if (main_gui.LANG == 4)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 280f, 64f), "Kommunikationskonsole");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Kommunikationskonsole");
                 else if (main_gui.LANG == 5)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 280f, 64f), "Consola de Comunicaciones");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Consola de Comunicaciones");
                 // The progress ring is drawn after the label, at depth 4; each unit of
                 // time_to_hack picks the next texture, for example 4.5 shows b5 and anything above
                 // 8 shows b9.
                 GUI.depth = 4;
                 if (Hacking == 1)
                     if (time_to_hack <= 1f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b1);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b1);
                     else if (time_to_hack > 1f && time_to_hack <= 2f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b2);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b2);
                     else if (time_to_hack > 2f && time_to_hack <= 3f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b3);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b3);
                     else if (time_to_hack > 3f && time_to_hack <= 4f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b4);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b4);
                     else if (time_to_hack > 4f && time_to_hack <= 5f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b5);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b5);
                     else if (time_to_hack > 5f && time_to_hack <= 6f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b6);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b6);
                     else if (time_to_hack > 6f && time_to_hack <= 7f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b7);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b7);
                     else if (time_to_hack > 7f && time_to_hack <= 8f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b8);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b8);
                     else if (time_to_hack > 8f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b9);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b9);
             }
         }
     }

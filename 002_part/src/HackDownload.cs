@@ -152,57 +152,57 @@ public class HackDownload : MonoBehaviour
     {
         if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI && showGui == 1)
         {
-            Vector3 vector;
-            vector = Camera.main.WorldToScreenPoint(
+            Vector3 screenPos;
+            screenPos = Camera.main.WorldToScreenPoint(
                 iconPos.position
                 );
             nGo = 0;
             // Suppresses drawing when the label would overlap the minimap area.
-            if (vector.x - 19f > -30f && vector.x - 19f + 40f < (float)(main_gui.minimapX + main_gui.minimapW) && Screen.height - vector.y - 78f > (float)(main_gui.minimapY - 32) && Screen.height - vector.y - 78f + 60f < (float)(main_gui.minimapY + main_gui.minimapH) + 60f)
+            if (screenPos.x - 19f > -30f && screenPos.x - 19f + 40f < (float)(main_gui.minimapX + main_gui.minimapW) && Screen.height - screenPos.y - 78f > (float)(main_gui.minimapY - 32) && Screen.height - screenPos.y - 78f + 60f < (float)(main_gui.minimapY + main_gui.minimapH) + 60f)
                 nGo = 1;
-            if (nGo == 0 && vector.z > 0f)
+            if (nGo == 0 && screenPos.z > 0f)
             {
                 // The label moves 30 px right during the hack to make room for the 60 px ring.
                 addX = 10;
                 GUI.depth = -3;
                 if (Hacking == 0)
-                    GUI.DrawTexture(new Rect(vector.x - 12f, (float)Screen.height - vector.y - 12f, 24f, 24f), IconTexture);
+                    GUI.DrawTexture(new Rect(screenPos.x - 12f, (float)Screen.height - screenPos.y - 12f, 24f, 24f), IconTexture);
                 if (Hacking == 1)
                     addX = 30;
                 if (main_gui.LANG == 0)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Data console");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Data console");
                 else if (main_gui.LANG == 1)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Console de données");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Console de données");
                 else if (main_gui.LANG == 2)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Console dati");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Console dati");
                 else if (main_gui.LANG == 3)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Консоль данных");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Консоль данных");
                 else if (main_gui.LANG == 4)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Datenkonsole");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Datenkonsole");
                 else if (main_gui.LANG == 5)
-                    GUI.Label(new Rect(vector.x - 12f + 20f + (float)addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Consola de Datos");
+                    GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Consola de Datos");
                 GUI.depth = 4;
                 // Picks b1 for progress up to 1, then one texture per whole unit, with b9 once
                 // progress passes 8.
                 if (Hacking == 1)
                     if (time_to_hack <= 1f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b1);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b1);
                     else if (time_to_hack > 1f && time_to_hack <= 2f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b2);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b2);
                     else if (time_to_hack > 2f && time_to_hack <= 3f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b3);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b3);
                     else if (time_to_hack > 3f && time_to_hack <= 4f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b4);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b4);
                     else if (time_to_hack > 4f && time_to_hack <= 5f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b5);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b5);
                     else if (time_to_hack > 5f && time_to_hack <= 6f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b6);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b6);
                     else if (time_to_hack > 6f && time_to_hack <= 7f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b7);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b7);
                     else if (time_to_hack > 7f && time_to_hack <= 8f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b8);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b8);
                     else if (time_to_hack > 8f)
-                        GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b9);
+                        GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b9);
             }
         }
     }

@@ -97,57 +97,57 @@ public class shieldTip : MonoBehaviour
 	{
 		if (this.main_gui.GUI_ENABLED == 0 && this.main_gui.RenderGUI && this.VisibleYes == 1) 
 		{
-			Vector3 vector;
+			Vector3 screenPos;
 			this.nGo = 0;
-			vector = Camera.main.WorldToScreenPoint(this.iconPos.position);
+			screenPos = Camera.main.WorldToScreenPoint(this.iconPos.position);
 			// nGo becomes 1 when the icon falls inside the minimap bounds, which suppresses
 			// drawing.
-			if (!(vector.x - 19f <= -30f) && !(vector.x - 19f + 40f >= (float)this.main_gui.minimapX + this.main_gui.minimapW) && !((float)Screen.height - vector.y - 78f <= (float)this.main_gui.minimapY - 32f) && !((float)Screen.height - vector.y - 78f + 60f >= (float)this.main_gui.minimapY + this.main_gui.minimapH + 60f)) 
+			if (!(screenPos.x - 19f <= -30f) && !(screenPos.x - 19f + 40f >= (float)this.main_gui.minimapX + this.main_gui.minimapW) && !((float)Screen.height - screenPos.y - 78f <= (float)this.main_gui.minimapY - 32f) && !((float)Screen.height - screenPos.y - 78f + 60f >= (float)this.main_gui.minimapY + this.main_gui.minimapH + 60f)) 
 			{
 				this.nGo = 1;
 			}
 			// A z of zero or less means the point is behind the camera, where screen coordinates
 			// are meaningless.
-			if (this.nGo == 0 && !(vector.z <= 0f)) 
+			if (this.nGo == 0 && !(screenPos.z <= 0f)) 
 			{
 				GUI.depth = -3;
 				// GUI y runs down from the top while WorldToScreenPoint y runs up, hence
 				// Screen.height minus y.
-				GUI.DrawTexture(new Rect(vector.x - 12f, (float)Screen.height - vector.y - 12f, 24f, 24f), this.IconTexture);
+				GUI.DrawTexture(new Rect(screenPos.x - 12f, (float)Screen.height - screenPos.y - 12f, 24f, 24f), this.IconTexture);
 				// LANG picks one of six label texts; any other value draws the icon with no label.
 				if (this.main_gui.LANG == 0) 
 				{
-					GUI.Label(new Rect(vector.x - 12f + 20f, (float)Screen.height - vector.y - 12f - 8f, 180f, 64f), "Passage");
+					GUI.Label(new Rect(screenPos.x - 12f + 20f, (float)Screen.height - screenPos.y - 12f - 8f, 180f, 64f), "Passage");
 				}
 				else
 				{
 					if (this.main_gui.LANG == 1) 
 					{
-						GUI.Label(new Rect(vector.x - 12f + 20f, (float)Screen.height - vector.y - 12f - 8f, 180f, 64f), "Passage");
+						GUI.Label(new Rect(screenPos.x - 12f + 20f, (float)Screen.height - screenPos.y - 12f - 8f, 180f, 64f), "Passage");
 					}
 					else
 					{
 						if (this.main_gui.LANG == 2) 
 						{
-							GUI.Label(new Rect(vector.x - 12f + 20f, (float)Screen.height - vector.y - 12f - 8f, 180f, 64f), "Passaggio");
+							GUI.Label(new Rect(screenPos.x - 12f + 20f, (float)Screen.height - screenPos.y - 12f - 8f, 180f, 64f), "Passaggio");
 						}
 						else
 						{
 							if (this.main_gui.LANG == 3) 
 							{
-								GUI.Label(new Rect(vector.x - 12f + 20f, (float)Screen.height - vector.y - 12f - 8f, 180f, 64f), "проезд");
+								GUI.Label(new Rect(screenPos.x - 12f + 20f, (float)Screen.height - screenPos.y - 12f - 8f, 180f, 64f), "проезд");
 							}
 							else
 							{
 								if (this.main_gui.LANG == 4) 
 								{
-									GUI.Label(new Rect(vector.x - 12f + 20f, (float)Screen.height - vector.y - 12f - 8f, 180f, 64f), "Passage");
+									GUI.Label(new Rect(screenPos.x - 12f + 20f, (float)Screen.height - screenPos.y - 12f - 8f, 180f, 64f), "Passage");
 								}
 								else
 								{
 									if (this.main_gui.LANG == 5) 
 									{
-										GUI.Label(new Rect(vector.x - 12f + 20f, (float)Screen.height - vector.y - 12f - 8f, 180f, 64f), "Pasaje");
+										GUI.Label(new Rect(screenPos.x - 12f + 20f, (float)Screen.height - screenPos.y - 12f - 8f, 180f, 64f), "Pasaje");
 									}
 								}
 							}

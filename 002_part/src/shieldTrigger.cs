@@ -224,14 +224,14 @@ public class shieldTrigger : MonoBehaviour
 	{
 		if (this.VisibleYes == 1 && this.main_gui.GUI_ENABLED == 0 && this.main_gui.RenderGUI) 
 		{
-			Vector3 vector;
+			Vector3 screenPos;
 			this.nGo = 0;
-			vector = Camera.main.WorldToScreenPoint(this.iconPos.position);
-			if (!(vector.x - 19f <= -30f) && !(vector.x - 19f + 40f >= (float)this.main_gui.minimapX + this.main_gui.minimapW) && !((float)Screen.height - vector.y - 78f <= (float)this.main_gui.minimapY - 32f) && !((float)Screen.height - vector.y - 78f + 60f >= (float)this.main_gui.minimapY + this.main_gui.minimapH + 60f)) 
+			screenPos = Camera.main.WorldToScreenPoint(this.iconPos.position);
+			if (!(screenPos.x - 19f <= -30f) && !(screenPos.x - 19f + 40f >= (float)this.main_gui.minimapX + this.main_gui.minimapW) && !((float)Screen.height - screenPos.y - 78f <= (float)this.main_gui.minimapY - 32f) && !((float)Screen.height - screenPos.y - 78f + 60f >= (float)this.main_gui.minimapY + this.main_gui.minimapH + 60f)) 
 			{
 				this.nGo = 1;
 			}
-			if (this.nGo == 0 && !(vector.z <= 0f)) 
+			if (this.nGo == 0 && !(screenPos.z <= 0f)) 
 			{
 				// When hacking, the label shifts right by 30 instead of 10 to clear the 60 pixel
 				// progress ring, which replaces the icon.
@@ -239,7 +239,7 @@ public class shieldTrigger : MonoBehaviour
 				GUI.depth = -3;
 				if (this.Hacking == 0) 
 				{
-					GUI.DrawTexture(new Rect(vector.x - 12f, (float)Screen.height - vector.y - 12f, 24f, 24f), this.IconTexture);
+					GUI.DrawTexture(new Rect(screenPos.x - 12f, (float)Screen.height - screenPos.y - 12f, 24f, 24f), this.IconTexture);
 				}
 				if (this.Hacking == 1) 
 				{
@@ -247,37 +247,37 @@ public class shieldTrigger : MonoBehaviour
 				}
 				if (this.main_gui.LANG == 0) 
 				{
-					GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Shield console");
+					GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Shield console");
 				}
 				else
 				{
 					if (this.main_gui.LANG == 1) 
 					{
-						GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Console de bouclier");
+						GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Console de bouclier");
 					}
 					else
 					{
 						if (this.main_gui.LANG == 2) 
 						{
-							GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Console scudo");
+							GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Console scudo");
 						}
 						else
 						{
 							if (this.main_gui.LANG == 3) 
 							{
-								GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Консоль щита");
+								GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Консоль щита");
 							}
 							else
 							{
 								if (this.main_gui.LANG == 4) 
 								{
-									GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Schildkonsole");
+									GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Schildkonsole");
 								}
 								else
 								{
 									if (this.main_gui.LANG == 5) 
 									{
-										GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Consola de Escudo");
+										GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Consola de Escudo");
 									}
 								}
 							}
@@ -291,55 +291,55 @@ public class shieldTrigger : MonoBehaviour
 					// above 8 is b9.
 					if (!(this.time_to_hack > 1f)) 
 					{
-						GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b1);
+						GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b1);
 					}
 					else
 					{
 						if (!(this.time_to_hack <= 1f) && !(this.time_to_hack > 2f)) 
 						{
-							GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b2);
+							GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b2);
 						}
 						else
 						{
 							if (!(this.time_to_hack <= 2f) && !(this.time_to_hack > 3f)) 
 							{
-								GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b3);
+								GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b3);
 							}
 							else
 							{
 								if (!(this.time_to_hack <= 3f) && !(this.time_to_hack > 4f)) 
 								{
-									GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b4);
+									GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b4);
 								}
 								else
 								{
 									if (!(this.time_to_hack <= 4f) && !(this.time_to_hack > 5f)) 
 									{
-										GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b5);
+										GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b5);
 									}
 									else
 									{
 										if (!(this.time_to_hack <= 5f) && !(this.time_to_hack > 6f)) 
 										{
-											GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b6);
+											GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b6);
 										}
 										else
 										{
 											if (!(this.time_to_hack <= 6f) && !(this.time_to_hack > 7f)) 
 											{
-												GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b7);
+												GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b7);
 											}
 											else
 											{
 												if (!(this.time_to_hack <= 7f) && !(this.time_to_hack > 8f)) 
 												{
-													GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b8);
+													GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b8);
 												}
 												else
 												{
 													if (!(this.time_to_hack <= 8f)) 
 													{
-														GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b9);
+														GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b9);
 													}
 												}
 											}

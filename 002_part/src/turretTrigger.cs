@@ -198,21 +198,21 @@ public class turretTrigger : MonoBehaviour
 		// GUI_ENABLED is 0.
 		if (this.main_gui.GUI_ENABLED == 0 && this.VisibleYes == 1) 
 		{
-			Vector3 vector;
+			Vector3 screenPos;
 			this.nGo = 0;
-			vector = Camera.main.WorldToScreenPoint(this.iconPos.position);
+			screenPos = Camera.main.WorldToScreenPoint(this.iconPos.position);
 			// nGo is 1 when the icon lies inside the minimap area; the marker is then skipped.
-			if (!(vector.x - 19f <= -30f) && !(vector.x - 19f + 40f >= (float)this.main_gui.minimapX + this.main_gui.minimapW) && !((float)Screen.height - vector.y - 78f <= (float)this.main_gui.minimapY - 32f) && !((float)Screen.height - vector.y - 78f + 60f >= (float)this.main_gui.minimapY + this.main_gui.minimapH + 60f)) 
+			if (!(screenPos.x - 19f <= -30f) && !(screenPos.x - 19f + 40f >= (float)this.main_gui.minimapX + this.main_gui.minimapW) && !((float)Screen.height - screenPos.y - 78f <= (float)this.main_gui.minimapY - 32f) && !((float)Screen.height - screenPos.y - 78f + 60f >= (float)this.main_gui.minimapY + this.main_gui.minimapH + 60f)) 
 			{
 				this.nGo = 1;
 			}
-			if (this.nGo == 0 && !(vector.z <= 0f)) 
+			if (this.nGo == 0 && !(screenPos.z <= 0f)) 
 			{
 				GUI.depth = -3;
 				this.addX = 10;
 				if (this.Hacking == 0) 
 				{
-					GUI.DrawTexture(new Rect(vector.x - 12f, (float)Screen.height - vector.y - 12f, 24f, 24f), this.IconTexture);
+					GUI.DrawTexture(new Rect(screenPos.x - 12f, (float)Screen.height - screenPos.y - 12f, 24f, 24f), this.IconTexture);
 				}
 				if (this.Hacking == 1) 
 				{
@@ -220,37 +220,37 @@ public class turretTrigger : MonoBehaviour
 				}
 				if (this.main_gui.LANG == 0) 
 				{
-					GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Turret console");
+					GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Turret console");
 				}
 				else
 				{
 					if (this.main_gui.LANG == 1) 
 					{
-						GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Console de tourelle");
+						GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Console de tourelle");
 					}
 					else
 					{
 						if (this.main_gui.LANG == 2) 
 						{
-							GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Console torretta");
+							GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Console torretta");
 						}
 						else
 						{
 							if (this.main_gui.LANG == 3) 
 							{
-								GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Консоль орудия");
+								GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Консоль орудия");
 							}
 							else
 							{
 								if (this.main_gui.LANG == 4) 
 								{
-									GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Turmkonsole");
+									GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Turmkonsole");
 								}
 								else
 								{
 									if (this.main_gui.LANG == 5) 
 									{
-										GUI.Label(new Rect(vector.x - 12f + 20f + (float)this.addX, (float)Screen.height - vector.y - 12f, 180f, 64f), "Consola de Torreta");
+										GUI.Label(new Rect(screenPos.x - 12f + 20f + (float)this.addX, (float)Screen.height - screenPos.y - 12f, 180f, 64f), "Consola de Torreta");
 									}
 								}
 							}
@@ -263,55 +263,55 @@ public class turretTrigger : MonoBehaviour
 					// Progress ring: b1 up to 1, then one texture per unit up to b9 above 8.
 					if (!(this.time_to_hack > 1f)) 
 					{
-						GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b1);
+						GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b1);
 					}
 					else
 					{
 						if (!(this.time_to_hack <= 1f) && !(this.time_to_hack > 2f)) 
 						{
-							GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b2);
+							GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b2);
 						}
 						else
 						{
 							if (!(this.time_to_hack <= 2f) && !(this.time_to_hack > 3f)) 
 							{
-								GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b3);
+								GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b3);
 							}
 							else
 							{
 								if (!(this.time_to_hack <= 3f) && !(this.time_to_hack > 4f)) 
 								{
-									GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b4);
+									GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b4);
 								}
 								else
 								{
 									if (!(this.time_to_hack <= 4f) && !(this.time_to_hack > 5f)) 
 									{
-										GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b5);
+										GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b5);
 									}
 									else
 									{
 										if (!(this.time_to_hack <= 5f) && !(this.time_to_hack > 6f)) 
 										{
-											GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b6);
+											GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b6);
 										}
 										else
 										{
 											if (!(this.time_to_hack <= 6f) && !(this.time_to_hack > 7f)) 
 											{
-												GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b7);
+												GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b7);
 											}
 											else
 											{
 												if (!(this.time_to_hack <= 7f) && !(this.time_to_hack > 8f)) 
 												{
-													GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b8);
+													GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b8);
 												}
 												else
 												{
 													if (!(this.time_to_hack <= 8f)) 
 													{
-														GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), this.b9);
+														GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), this.b9);
 													}
 												}
 											}

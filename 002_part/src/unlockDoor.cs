@@ -229,17 +229,17 @@ public class unlockDoor : MonoBehaviour
         // Drawing also stops once Open is set, in case OnGUI runs before the destroy takes effect.
         if (main_gui.GUI_ENABLED == 0 && main_gui.RenderGUI && showGui == 1 && !Open)
         {
-            Vector3 vector;
+            Vector3 screenPos;
             // iconPos is checked for existence here, unlike in the other consoles.
             if (iconPos)
             {
-                vector = Camera.main.WorldToScreenPoint(
+                screenPos = Camera.main.WorldToScreenPoint(
                     iconPos.position
                     );
                 nGo = 0;
-                if (vector.x - 19f > -30f && vector.x - 19f + 40f < (float)(main_gui.minimapX + main_gui.minimapW) && Screen.height - vector.y - 78f > (float)(main_gui.minimapY - 32) && Screen.height - vector.y - 78f + 60f < (float)(main_gui.minimapY + main_gui.minimapH) + 60f)
+                if (screenPos.x - 19f > -30f && screenPos.x - 19f + 40f < (float)(main_gui.minimapX + main_gui.minimapW) && Screen.height - screenPos.y - 78f > (float)(main_gui.minimapY - 32) && Screen.height - screenPos.y - 78f + 60f < (float)(main_gui.minimapY + main_gui.minimapH) + 60f)
                     nGo = 1;
-                if (nGo == 0 && vector.z > 0f)
+                if (nGo == 0 && screenPos.z > 0f)
                 {
                     GUI.depth = -3;
                     // The label offset is 20 px when idle and 35 px during the hack, to clear the
@@ -248,43 +248,43 @@ public class unlockDoor : MonoBehaviour
                     if (Hacking == 1)
                         addInc = 35;
                     if (Hacking == 0)
-                        GUI.DrawTexture(new Rect(vector.x - 12f, (float)Screen.height - vector.y - 12f, 24f, 24f), IconTexture);
+                        GUI.DrawTexture(new Rect(screenPos.x - 12f, (float)Screen.height - screenPos.y - 12f, 24f, 24f), IconTexture);
                     // English puts the door name first and the other languages put it last,
                     // matching each language's word order.
                     if (main_gui.LANG == 0)
-                        GUI.Label(new Rect(vector.x - 22f + 20f + (float)addInc, (float)Screen.height - vector.y - 12f, 280f, 64f), doorName + " console");
+                        GUI.Label(new Rect(screenPos.x - 22f + 20f + (float)addInc, (float)Screen.height - screenPos.y - 12f, 280f, 64f), doorName + " console");
                     else if (main_gui.LANG == 1)
-                        GUI.Label(new Rect(vector.x - 22f + 20f + (float)addInc, (float)Screen.height - vector.y - 12f, 280f, 64f), "Console de " + doorNameF);
+                        GUI.Label(new Rect(screenPos.x - 22f + 20f + (float)addInc, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Console de " + doorNameF);
                     else if (main_gui.LANG == 2)
-                        GUI.Label(new Rect(vector.x - 22f + 20f + (float)addInc, (float)Screen.height - vector.y - 12f, 280f, 64f), "Console " + doorNameI);
+                        GUI.Label(new Rect(screenPos.x - 22f + 20f + (float)addInc, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Console " + doorNameI);
                     else if (main_gui.LANG == 3)
-                        GUI.Label(new Rect(vector.x - 22f + 20f + (float)addInc, (float)Screen.height - vector.y - 12f, 280f, 64f), "Консоль " + doorNameR);
+                        GUI.Label(new Rect(screenPos.x - 22f + 20f + (float)addInc, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Консоль " + doorNameR);
                     else if (main_gui.LANG == 4)
-                        GUI.Label(new Rect(vector.x - 22f + 20f + (float)addInc, (float)Screen.height - vector.y - 12f, 280f, 64f), "Konsole für " + doorNameG);
+                        GUI.Label(new Rect(screenPos.x - 22f + 20f + (float)addInc, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Konsole für " + doorNameG);
                     else if (main_gui.LANG == 5)
-                        GUI.Label(new Rect(vector.x - 22f + 20f + (float)addInc, (float)Screen.height - vector.y - 12f, 280f, 64f), "Consola de la " + doorNameE);
+                        GUI.Label(new Rect(screenPos.x - 22f + 20f + (float)addInc, (float)Screen.height - screenPos.y - 12f, 280f, 64f), "Consola de la " + doorNameE);
                     GUI.depth = 4;
                     // One ring texture per whole unit of progress: b1 up to 1, and b9 once
                     // progress passes 8.
                     if (Hacking == 1)
                         if (time_to_hack <= 1f)
-                            GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b1);
+                            GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b1);
                         else if (time_to_hack > 1f && time_to_hack <= 2f)
-                            GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b2);
+                            GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b2);
                         else if (time_to_hack > 2f && time_to_hack <= 3f)
-                            GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b3);
+                            GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b3);
                         else if (time_to_hack > 3f && time_to_hack <= 4f)
-                            GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b4);
+                            GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b4);
                         else if (time_to_hack > 4f && time_to_hack <= 5f)
-                            GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b5);
+                            GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b5);
                         else if (time_to_hack > 5f && time_to_hack <= 6f)
-                            GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b6);
+                            GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b6);
                         else if (time_to_hack > 6f && time_to_hack <= 7f)
-                            GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b7);
+                            GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b7);
                         else if (time_to_hack > 7f && time_to_hack <= 8f)
-                            GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b8);
+                            GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b8);
                         else if (time_to_hack > 8f)
-                            GUI.DrawTexture(new Rect(vector.x - 30f, (float)Screen.height - vector.y - 30f, 60f, 60f), b9);
+                            GUI.DrawTexture(new Rect(screenPos.x - 30f, (float)Screen.height - screenPos.y - 30f, 60f, 60f), b9);
                 }
             }
         }
