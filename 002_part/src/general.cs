@@ -43,7 +43,7 @@ public class general : MonoBehaviour
 			float distance;
 			int index = 0;
 			GameObject[] blueUnits = blueObjects;
-			for (int count = (int)blueUnits.Length; index < count; index++)
+			for (int count = blueUnits.Length; index < count; index++)
 			{
 				distance = Vector3.Distance(transform.position, blueUnits[index].transform.position);
 				if ((double)distance <= 6)
