@@ -130,6 +130,34 @@ public class CampaignTests : GameTest
         Assert.Equal("loadScene", Application.levelRequested);
     }
 
+    // An open side contract whose days run out is withdrawn and rolled afresh: its own pay (the
+    // desert contract of stage 6) and its own map (the forest contract of stage 11), no other
+    // contract's.
+    [Theory]
+    [InlineData(6)]
+    [InlineData(11)]
+    public void AContractWhoseDaysRunOutRollsItsOwnPayAndMap(int stage)
+    {
+        mainHangar h = Hangar(c => c.current_Tree_level = stage);
+        var cargo = GameObject.FindWithTag("Platoon_Load").GetComponent<Dropship_Cargo>();
+        (cargo.desert3_2, cargo.desert3_2_DAYS, cargo.desert3_2_PAY, cargo.Islands3_2_PAY) = (true, 0.001f, -1, -1);
+        (cargo.forest2_2, cargo.forest2_2_DAYS, cargo.forest2_2_LEVELS, cargo.forest1_1_LEVELS) = (true, 0.001f, -1, -1);
+        Engine.Frames(1, 1f);
+        Assert.Equal(stage, h.currentTREE_level);
+        if (stage == 6)
+        {
+            Assert.False(cargo.desert3_2);
+            Assert.InRange(cargo.desert3_2_PAY, 3000, 6999);
+            Assert.Equal(-1, cargo.Islands3_2_PAY);
+        }
+        else
+        {
+            Assert.False(cargo.forest2_2);
+            Assert.NotEqual(-1, cargo.forest2_2_LEVELS);
+            Assert.Equal(-1, cargo.forest1_1_LEVELS);
+        }
+    }
+
     // The briefing window's Daikon Forge controls as the hangar links them: the text box with its
     // texts (mailContent), title, picture, planet, sector and the difficulty dropdown.
     static mailContent BriefingWindow(mainHangar h)

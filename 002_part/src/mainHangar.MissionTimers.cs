@@ -477,9 +477,7 @@ public partial class mainHangar : MonoBehaviour {
 							funcLoad.desert3_2_Contractor=LEONIS_FACTION;
 							funcLoad.desert3_2_Target=NORTHSTAR_FACTION;
 						}
-						// This writes the pay to a field under a different name from the contract
-						// whose timer and factions are set just above.
-						funcLoad.Islands3_2_PAY = Random.Range(3000, 7000);
+						funcLoad.desert3_2_PAY = Random.Range(3000, 7000);
 					}		
 				}
 			}else{
@@ -806,9 +804,7 @@ public partial class mainHangar : MonoBehaviour {
 					}else{
 						funcLoad.forest2_2 = false;
  						funcLoad.forest2_2_DAYS = Random.Range(1, 4);
-     					// The map is stored under a different contract's field from the one whose
-     					// timer, flag and factions are set here.
-     					funcLoad.forest1_1_LEVELS = Generate_Random_Forests();
+     					funcLoad.forest2_2_LEVELS = Generate_Random_Forests();
 						funcLoad.forest2_2_Contractor=NOCTAE_FACTION;
 						funcLoad.forest2_2_Target=TZANAR_FACTION;
 					}
