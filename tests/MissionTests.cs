@@ -259,6 +259,26 @@ public class MissionTests : GameTest
         Assert.Equal(0, main.AI_Turrets);
     }
 
+    // An enemy-held house (Houses) with everything its inspector links present; a blast of 400
+    // or more always goes through its armour. Destroyed, it is left as neutral ruins, and a hit
+    // on the ruins blows nothing up again.
+    [Fact]
+    public void AnEnemyHouseDestroyedBlowsUpOnceAndItsRuinsTakeHitsQuietly()
+    {
+        MissionCamera();
+        var house = Make("House", "Untagged", typeof(BoxCollider), typeof(AudioSource), typeof(Houses)).GetComponent<Houses>();
+        foreach (System.Reflection.FieldInfo f in typeof(Houses).GetFields().Where(f => f.FieldType == typeof(GameObject)))
+            if (f.GetValue(house) == null) f.SetValue(house, Make(f.Name, "Untagged", typeof(Renderer)));
+        (house.faction, house.Mother, house.VExplosion) = (2, house.gameObject, Prefab("HouseBlast", "Blast"));
+        Engine.Frame();
+
+        house.TakeDamage(1000f);
+        Assert.Equal(("Bunker_Neutral", 0), (house.tag, house.faction));
+        house.TakeDamage(400f);
+        Engine.Frame();
+        Assert.Single(GameObject.FindGameObjectsWithTag("Blast"));
+    }
+
     // A player drone (DroneT) hovering with its gun: it fires at a hostile within 35 units that
     // nothing hides, though a wall stands behind it.
     [Fact]

@@ -77,6 +77,7 @@ public class Houses : MonoBehaviour {
 		
 		public int Armor = 100;
 		public int Health = 1000;
+		public int blowDone = 0;
 		
 		public int weapon_damage = 20;
 		public float weapon_delay_counter;
@@ -576,7 +577,10 @@ public class Houses : MonoBehaviour {
 					if (RND >= Armor || damage >= 400)
 						Health = (int)(Health - damage);
 				}
-		 		if (Health <= 0) {
+		 		// blowDone makes the destruction run only once, even though the ruins can still take
+		 		// hits afterwards.
+		 		if (Health <= 0 && blowDone == 0) {
+		 			blowDone = 1;
 		 			// A kill is credited only when an enemy-held bunker is destroyed, and only if
 		 			// Killer was called before the fatal hit.
 		 			if (faction == 2) {
