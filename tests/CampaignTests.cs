@@ -386,6 +386,28 @@ public class CampaignTests : GameTest
         Assert.Equal(new[] { mission.aiPos2.position }, wave.Select(g => g.transform.position));
     }
 
+    // Forest Outpost: taking the four enemy landing zones opens the briefing of the hold phase;
+    // the mission is won at the hold's end, not there.
+    [Fact]
+    public void TakingTheFourLandingZonesOfTheForestOutpostStartsTheHoldNotTheVictory()
+    {
+        var cargo = NewCampaign().GetComponent<Dropship_Cargo>();
+        MissionCamera();
+        var mission = Make("Mission", "Untagged", typeof(Forest1)).GetComponent<Forest1>();
+        Linked(mission);
+        endGame end = EndScreen();
+        (mission.endScript, mission.voiceAudio) = (end, Make("MissionVoice", "Untagged", typeof(AudioSource), typeof(audio)));
+        Make("Squad", "Player_Platoon");
+        Engine.Frame();
+
+        foreach (GameObject zone in new[] { mission.landingZoneAI1, mission.landingZoneAI2, mission.landingZoneAI3, mission.landingZoneAI4 })
+            zone.tag = "LandingZone_Player";
+        Engine.Frames(30 * 30);
+        Dump();
+        Assert.Equal((-1, false), (end.Victory, cargo.niveis_Eliminate_Forest_Outpost));
+        Assert.NotEqual(0, mission.GUI_TALK);
+    }
+
     // An engineer squad plants the charge at the first cannon's sabotage console (AA_Sabotage);
     // during the countdown one engineer steps out of the console's zone and back in, and the cannon
     // still blows ten seconds after the charge was planted.

@@ -311,8 +311,8 @@ public class Forest1 : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Writes the same victory rewards as the capture check and Gimme_Prize: 22000 cash, GoodShip
-	/// 1, and noctae status capped at 90.
+	/// Writes the same victory rewards as Gimme_Prize: 22000 cash, GoodShip 1, and noctae status
+	/// capped at 90.
 	/// </summary>
 	public virtual void HackVictory()
 	{
@@ -450,26 +450,12 @@ public class Forest1 : MonoBehaviour
 					if(landingZoneAI4.tag == "LandingZone_Player")
 						cnt_pts++;
 					
-					// Meeting the objective sets VICTORY and writes the rewards. It also starts
-					// the GUI_TALK 1 briefing by resetting mission_time to zero.
+					// Meeting the objective starts the GUI_TALK 1 briefing of the hold phase by
+					// resetting mission_time to zero. Gimme_Prize writes the rewards at its end.
 					if(cnt_pts >= 4)
 					{
 						GUI_TALK = 1;
 						mission_time = 0;
-						VICTORY = 1;
-						
-						var pl_load = GameObject.FindWithTag("Platoon_Load");
-						var status = (Dropship_Cargo)pl_load.GetComponent(typeof(Dropship_Cargo));
-						
-						status.niveis_Eliminate_Forest_Outpost = true;
-						status.newCash = 22000;
-						status.GoodShip = 1;
-						// Noctae status rises by 10 only if the result stays at or below 90. For
-						// example, 85 would become 95, so it is left at 85.
-						int noc = status.noctae_status;
-						noc = noc + 10;
-						if(noc <= 90)
-							status.noctae_status = noc;
 					}
 				}
 			}
