@@ -24,21 +24,6 @@ public class CampaignTests : GameTest
         return Make("Platoon_Load", "Platoon_Load", typeof(Dropship_Cargo), typeof(SquadsOnCruiser));
     }
 
-    // Every object the inspector links to a script, present: the GameObject, Transform,
-    // Animation, Light and effect fields still empty get an object of their own.
-    static void Linked(MonoBehaviour script)
-    {
-        foreach (FieldInfo f in script.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
-        {
-            if (f.GetValue(script) != null) continue;
-            if (f.FieldType == typeof(GameObject)) f.SetValue(script, Make(f.Name, "Untagged", typeof(Renderer)));
-            else if (f.FieldType == typeof(MonoBehaviour)) f.SetValue(script, Make(f.Name, "Untagged", typeof(CameraEffect)).GetComponent<CameraEffect>());
-            else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(Light)) f.SetValue(script, Make(f.Name, "Untagged", f.FieldType).GetComponent(f.FieldType));
-            else if (f.FieldType == typeof(Transform)) f.SetValue(script, Make(f.Name).transform);
-            else if (f.FieldType == typeof(Renderer)) f.SetValue(script, Make(f.Name, "Untagged", typeof(Renderer)).renderer);
-        }
-    }
-
     // A new campaign out of its first scene: to_Incision builds the roster (Squad0.., hire lists,
     // pilots, mechs) on the campaign object and boards the first drop; its scene is then left.
     static GameObject NewCampaign()

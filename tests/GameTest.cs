@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Xunit;
@@ -34,6 +35,21 @@ public abstract class GameTest : IDisposable
         var go = new GameObject(name) { tag = tag };
         foreach (Type t in scripts) go.AddComponent(t);
         return go;
+    }
+
+    // Every object the inspector links to a script, present: the GameObject, Transform,
+    // Animation, Light and effect fields still empty get an object of their own.
+    protected static void Linked(MonoBehaviour script)
+    {
+        foreach (FieldInfo f in script.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+        {
+            if (f.GetValue(script) != null) continue;
+            if (f.FieldType == typeof(GameObject)) f.SetValue(script, Make(f.Name, "Untagged", typeof(Renderer)));
+            else if (f.FieldType == typeof(MonoBehaviour)) f.SetValue(script, Make(f.Name, "Untagged", typeof(CameraEffect)).GetComponent<CameraEffect>());
+            else if (f.FieldType == typeof(Animation) || f.FieldType == typeof(Light)) f.SetValue(script, Make(f.Name, "Untagged", f.FieldType).GetComponent(f.FieldType));
+            else if (f.FieldType == typeof(Transform)) f.SetValue(script, Make(f.Name).transform);
+            else if (f.FieldType == typeof(Renderer)) f.SetValue(script, Make(f.Name, "Untagged", typeof(Renderer)).renderer);
+        }
     }
 
     // Stands for the camera image effects (the menu's fly-by cameras, the hangar's effect slots).

@@ -267,8 +267,7 @@ public class MissionTests : GameTest
     {
         MissionCamera();
         var house = Make("House", "Untagged", typeof(BoxCollider), typeof(AudioSource), typeof(Houses)).GetComponent<Houses>();
-        foreach (System.Reflection.FieldInfo f in typeof(Houses).GetFields().Where(f => f.FieldType == typeof(GameObject)))
-            if (f.GetValue(house) == null) f.SetValue(house, Make(f.Name, "Untagged", typeof(Renderer)));
+        Linked(house);
         (house.faction, house.Mother, house.VExplosion) = (2, house.gameObject, Prefab("HouseBlast", "Blast"));
         Engine.Frame();
 
